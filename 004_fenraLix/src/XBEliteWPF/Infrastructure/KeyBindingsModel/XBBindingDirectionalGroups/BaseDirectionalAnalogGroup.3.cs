@@ -1,0 +1,65 @@
+using Common.AbstractClasses;
+using System.Text.Json.Serialization;
+using XBEliteWPF.Infrastructure.XBActionValue;
+
+namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups
+{
+    /// <summary>
+    /// No type discriminator is given, so derived members are written, but reading this base type
+    /// back yields a plain BaseDirectionalAnalogGroup.
+    /// </summary>
+    [JsonDerivedType(typeof(MouseDirectionalGroup))]
+    [JsonDerivedType(typeof(StickDirectionalGroup))]
+    public class BaseDirectionalAnalogGroup : BaseNotifyPropertyChanged
+    {
+        [JsonConstructor]
+        public BaseDirectionalAnalogGroup()
+        {
+
+        }
+
+        public BaseDirectionalAnalogGroup(XBActionValueMouse xbActionValueMouse)
+        {
+            // Each threshold is scaled and cast to ushort, dropping any fraction: Low 10 with
+            // Multiplier 3 gives 30. Y repeats X, so both axes start equal.
+            this.XLow = (ushort)(xbActionValueMouse.Low * xbActionValueMouse.Multiplier);
+            this.XMed = (ushort)(xbActionValueMouse.Med * xbActionValueMouse.Multiplier);
+            this.XHigh = (ushort)(xbActionValueMouse.High * xbActionValueMouse.Multiplier);
+
+            this.YLow = (ushort)(xbActionValueMouse.Low * xbActionValueMouse.Multiplier);
+            this.YMed = (ushort)(xbActionValueMouse.Med * xbActionValueMouse.Multiplier);
+            this.YHigh = (ushort)(xbActionValueMouse.High * xbActionValueMouse.Multiplier);
+
+            this.IsRadialZoning = false;
+            this.IsEllipticZoning = false;
+        }
+
+        [JsonInclude]
+        public short Rotation { get; internal set; }
+
+        [JsonInclude]
+        public ushort XLow { get; internal set; }
+
+        [JsonInclude]
+        public ushort XMed { get; internal set; }
+
+        [JsonInclude]
+        public ushort XHigh { get; internal set; }
+
+        [JsonInclude]
+        public ushort YLow { get; internal set; }
+
+        [JsonInclude]
+        public ushort YMed { get; internal set; }
+
+        [JsonInclude]
+        public ushort YHigh { get; internal set; }
+
+
+        [JsonInclude]
+        public bool IsRadialZoning { get; internal set; }
+
+        [JsonInclude]
+        public bool IsEllipticZoning { get; internal set; }
+    }
+}

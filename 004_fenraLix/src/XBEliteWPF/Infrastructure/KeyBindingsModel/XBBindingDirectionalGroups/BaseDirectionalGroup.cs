@@ -1,0 +1,246 @@
+using X360Drv;
+using x360ce.Spec;
+using fenraLix.Infrastructure.Enums;
+using fenraLix.Infrastructure.EventDatas;
+using fenraLix.Infrastructure.Utils;
+using fenraLix.Infrastructure.XInput;
+using Protocol;
+using Protocol.Utils;
+using System;
+using System.ComponentModel;
+using System.Speech.Synthesis;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using System.Xml.Serialization;
+using XBEliteWPF.Common.Utils;
+using XBEliteWPF.Infrastructure.KeyBindingsModel.Sensitivity;
+using XBEliteWPF.Infrastructure.KeyBindingsModel.XB;
+using XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups;
+using XBEliteWPF.Infrastructure.KeyBindingsModel.XMouse;
+using XBEliteWPF.Services.WIN.RidInput.Base;
+using static fenraLix.Infrastructure.WinAPI;
+using XBEliteWPF.Infrastructure.KeyBindingsModel;
+using XBEliteWPF.Infrastructure.KeyBindingsModel.DS4Touchpad;
+using XDevkit;
+using XBEliteWPF.Services.QuickControl;
+using fenraLix.ReWASDActions.GyroToMouse;
+using XBEliteWPF.Infrastructure.KeyBindingsModel.FlickStick;
+using fenraLix.Env2Process.Base;
+using fenraLix.Infrastructure.Layerset.Stat;
+using fenraLix.Infrastructure.UIUpdateUtils;
+using fenraLix.Infrastructure.UserData;
+using fenraLix.Variables;
+
+namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups {
+    public abstract partial class BaseDirectionalGroup {
+        #region Directions
+        /// <summary>
+        /// Unknown until a concrete button is assigned. Not written by System.Text.Json.
+        /// </summary>
+        [DefaultValue(GamepadButton.Unknown)]
+        [JsonIgnore]
+        public GamepadButton DownDirection { get; set; } = GamepadButton.Unknown;
+
+        public bool LeftDirectionValueExist { get { return !this.LeftDirectionValue.IsEmpty(); } }
+        public bool UpDirectionValueExist { get { return !this.UpDirectionValue.IsEmpty(); } }
+        public bool RightDirectionValueExist { get { return !this.RightDirectionValue.IsEmpty(); } }
+        public bool DownDirectionValueExist { get { return !this.DownDirectionValue.IsEmpty(); } }
+        /// <summary>
+        /// Needs all four directions bound, whereas the IsBoundTo* checks below need only one. With
+        /// only left and right bound, this is false while IsBoundToWASD is true.
+        /// </summary>
+        public bool AllDirectionExists {
+            get {
+                return LeftDirectionValueExist
+                    && RightDirectionValueExist
+                    && UpDirectionValueExist
+                    && DownDirectionValueExist;
+            }
+        }
+
+        /// <summary>
+        /// Not written by System.Text.Json. Null means the direction is unbound.
+        /// </summary>
+        [DefaultValue(null)]
+        [JsonPropertyOrder(4)]
+        [JsonIgnore]
+        public XBBinding LeftDirectionValue { get; set; }
+
+        [DefaultValue(null)]
+        [JsonPropertyOrder(1)]
+        [JsonIgnore]
+        public XBBinding UpDirectionValue { get; set; }
+
+        [DefaultValue(null)]
+        [JsonPropertyOrder(2)]
+        [JsonIgnore]
+        public XBBinding RightDirectionValue { get; set; }
+
+        [DefaultValue(null)]
+        [JsonPropertyOrder(3)]
+        [JsonIgnore]
+        public XBBinding DownDirectionValue { get; set; }
+        #endregion
+
+        #region Action Availability
+        /// <summary>
+        /// Gyro, touchpad and the tilt groups are excluded from WASD mapping and are offered DS4
+        /// touchpad mapping instead.
+        /// </summary>
+        public bool IsWASDGroupMappingAvailable { get { return !(this is GyroGroup || this is TouchpadGroup || this is AccelerometerTiltGroup || this is GyroTiltGroup); } }
+        public bool IsBoundToWASD { get { return this.DownDirectionValueExist || this.LeftDirectionValueExist || this.RightDirectionValueExist || this.UpDirectionValueExist; } }
+
+        /// <summary>
+        /// Flick and anti-flick groups, main and additional, are excluded so a group cannot be
+        /// mapped onto a flick stick of its own kind.
+        /// </summary>
+        public bool IsFlickStickGroupMappingAvailable { get { return !(this is GyroGroup || this is TouchpadGroup || this is FlickStickGroup || this is AdditionalFlickStickGroup || this is AntiFlickGroup || this is AdditionalAntiFlickGroup || this is AccelerometerTiltGroup || this is GyroTiltGroup); } }
+        public bool IsBoundToFlickStick { get { return this.DownDirectionValueExist || this.LeftDirectionValueExist || this.RightDirectionValueExist || this.UpDirectionValueExist; }  }
+
+        public bool IsArrowsGroupMappingAvailable {
+            get {
+                return !(this is GyroGroup) && !(this is AccelerometerTiltGroup) && !(this is GyroTiltGroup) && !(this is TouchpadGroup);
+            }
+        }
+        public bool IsBoundToArrows { get { return this.DownDirectionValueExist || this.LeftDirectionValueExist || this.RightDirectionValueExist || this.UpDirectionValueExist; } }
+
+        public bool IsMouseGroupMappingAvailable {
+            get {
+                return !(this is DPADGroup)
+                    && !(this is GyroGroup)
+                    && !(this is AdditionalStickGroup)
+                    && !(this is VirtualRightStickGroup)
+                    && !(this is VirtualLeftStickGroup)
+                    && !(this is FlickStickGroup)
+                    && !(this is AdditionalFlickStickGroup)
+                    && !(this is AntiFlickGroup)
+                    && !(this is AdditionalAntiFlickGroup)
+                    && !(this is VirtualDpadGroup)
+                    && !(this is AccelerometerTiltGroup)
+                    && !(this is GyroTiltGroup);
+            }
+        }
+
+        /// <summary>
+        /// This is the reverse of the WASD and arrows rules: only touchpad, gyro and the two tilt
+        /// groups may map to the DS4 touchpad.
+        /// </summary>
+        public bool IsDS4TouchpadGroupMappingAvailable {
+            get {
+                return (this is TouchpadGroup) || (this is GyroGroup) || (this is AccelerometerTiltGroup) || (this is GyroTiltGroup);
+            }
+        }
+
+        public bool IsBoundToMouse { get { return this.DownDirectionValueExist || this.LeftDirectionValueExist || this.RightDirectionValueExist || this.UpDirectionValueExist; } }
+
+        /// <summary>
+        /// Radial menu directions follow the same any-direction rule as mouse binding.
+        /// </summary>
+        public bool IsBoundToRadialMenuDirections { get { return IsBoundToMouse; } }
+
+        public bool IsBoundToDS4Touchpad { get { return this.DownDirectionValueExist || this.LeftDirectionValueExist || this.RightDirectionValueExist || this.UpDirectionValueExist; } }
+        /// <summary>
+        /// Only the vertical axis counts for Y inversion, so a group with only left or right bound
+        /// reports false.
+        /// </summary>
+        public bool IsBoundToYInvertedMouse { get { return this.DownDirectionValueExist || this.UpDirectionValueExist; } }
+        public bool IsBoundToAnyInvertedMouse { get { return this.DownDirectionValueExist || this.LeftDirectionValueExist || this.RightDirectionValueExist || this.UpDirectionValueExist; } }
+
+        public bool IsBoundToKeyboard { get { return this.DownDirectionValueExist || this.LeftDirectionValueExist || this.RightDirectionValueExist || this.UpDirectionValueExist; } }
+
+        /// <summary>
+        /// A group cannot target its own kind, so VirtualLeftStickGroup is excluded here but may
+        /// still map to the virtual right stick. Each "is" test also matches subclasses of the
+        /// named type.
+        /// </summary>
+        public bool IsVirtualLeftStickGroupMappingAvaliable { get { return !(this is StickGroup) && !(this is RightStickGroup) && !(this is GyroGroup) && !(this is VirtualLeftStickGroup) && !(this is AdditionalStickGroup) &&  !(this is TouchpadGroup) && !(this is FlickStickGroup) && !(this is AntiFlickGroup) && !(this is AdditionalFlickStickGroup) && !(this is AdditionalAntiFlickGroup) && !(this is AccelerometerTiltGroup) && !(this is GyroTiltGroup); } }
+
+        public bool IsBoundToVirtualLeftStick { get { return this.DownDirectionValueExist || this.LeftDirectionValueExist || this.RightDirectionValueExist || this.UpDirectionValueExist; } }
+
+        /// <summary>
+        /// Mirrors the left-stick rule: VirtualRightStickGroup is excluded here but may map to the
+        /// virtual left stick.
+        /// </summary>
+        public bool IsVirtualRightStickGroupMappingAvaliable { get { return !(this is StickGroup) && !(this is RightStickGroup) && !(this is GyroGroup) && !(this is VirtualRightStickGroup) && !(this is AdditionalStickGroup) && !(this is TouchpadGroup) && !(this is FlickStickGroup) && !(this is AntiFlickGroup) && !(this is AdditionalFlickStickGroup) && !(this is AdditionalAntiFlickGroup) && !(this is AccelerometerTiltGroup) && !(this is GyroTiltGroup); } }
+
+        public bool IsBoundToVirtualRightStick { get { return this.DownDirectionValueExist || this.LeftDirectionValueExist || this.RightDirectionValueExist || this.UpDirectionValueExist; } }
+
+        public bool IsBoundToVirtualDPAD { get { return this.DownDirectionValueExist || this.LeftDirectionValueExist || this.RightDirectionValueExist || this.UpDirectionValueExist; } }
+        #endregion
+
+        /// <summary>
+        /// True only when all four directions are empty, since IsBoundToArrows is true if any one
+        /// direction is bound.
+        /// </summary>
+        public bool IsUnmapped { get {
+                return !IsBoundToArrows;
+            }
+        }
+
+        public bool IsAnyDirectionRemapedOrUnmapped { get {
+                return IsNeedRemap(DownDirectionValue) || IsNeedRemap(LeftDirectionValue) || IsNeedRemap(RightDirectionValue) || IsNeedRemap(UpDirectionValue);
+            }
+        }
+
+        public bool IsAnyDirectionRadialMenuMappingPresent {
+            get {
+                return IsRadialMenuMappingPresent(DownDirectionValue) || IsRadialMenuMappingPresent(LeftDirectionValue) || IsRadialMenuMappingPresent(RightDirectionValue) || IsRadialMenuMappingPresent(UpDirectionValue);
+            }
+        }
+
+        public bool IsAnyDirectionVirtualMappingPresent {
+            get {
+                return IsVirtualMappingPresent(DownDirectionValue) || IsVirtualMappingPresent(LeftDirectionValue) || IsVirtualMappingPresent(RightDirectionValue) || IsVirtualMappingPresent(UpDirectionValue);
+            }
+        }
+
+        /// <summary>
+        /// The X axis covers left and right only.
+        /// </summary>
+        public bool IsXDirectionVirtualMappingPresent {
+            get {
+                return IsVirtualMappingPresent(LeftDirectionValue) || IsVirtualMappingPresent(RightDirectionValue);
+            }
+        }
+
+        /// <summary>
+        /// A null binding or an empty Description counts as having no description.
+        /// </summary>
+        public bool IsAnyDescriptionPresent {
+            get {
+                return !String.IsNullOrEmpty(RightDirectionValue?.Description)
+                    || !String.IsNullOrEmpty(LeftDirectionValue?.Description)
+                    || !String.IsNullOrEmpty(UpDirectionValue?.Description)
+                    || !String.IsNullOrEmpty(DownDirectionValue?.Description);
+            }
+        }
+
+        /// <summary>
+        /// HostCollection must be set before this is read, and GetData().Hana must not be null, or
+        /// the call throws. Only an entry whose Path is "Direction" and whose Value is the string
+        /// "Default" counts; a non-string Value fails the "as string" cast and never matches.
+        /// </summary>
+        public bool IsDefaultValues { get { return Array.Exists(HostCollection.GetData().Hana, x => x.Path == @"Direction"
+            && (x.Value as string) == @"Default"); } }
+
+        /// <summary>
+        /// Not written to JSON. IsDefaultValues reads from it, so it must be assigned first.
+        /// </summary>
+        [JsonIgnore]
+        public BaseXBBindingCollection HostCollection { get; set; }
+
+        public bool IsGyroTiltGroup { get { return this is GyroTiltGroup; } }
+
+        public bool IsDPADGroup { get { return this is DPADGroup; } }
+
+        /// <summary>
+        /// The left stick is tested as StickGroup, and any subclass of StickGroup also reports true
+        /// here.
+        /// </summary>
+        public bool IsLeftStickGroup { get { return this is StickGroup; } }
+        public bool IsRightStickGroup { get { return this is RightStickGroup; } }
+        public bool IsAdditionalStickGroup { get { return this is AdditionalStickGroup; } }
+
+        public bool IsMouseGroup { get { return this is MouseGroup; } }
+    }
+}

@@ -1,0 +1,17 @@
+namespace XBEliteWPF.Services;
+
+/// <summary>
+/// Pairs a service reply with its validity flag. Check IsResponseValid before using
+/// ServiceResponse.
+/// </summary>
+public class ServiceLicensingResponseWrapper<T>
+{
+    public T ServiceResponse;
+    public bool IsResponseValid;
+
+    public ServiceLicensingResponseWrapper(T serviceResponse, bool isResponseValid)
+    {
+        ServiceResponse = serviceResponse;
+        IsResponseValid = isResponseValid;
+    }
+}

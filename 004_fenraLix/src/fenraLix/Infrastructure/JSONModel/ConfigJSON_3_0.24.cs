@@ -1,0 +1,438 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Engine.NET.Base.Utils;
+using reWASD.Utils;
+using fenraLix.Infrastructure;
+using fenraLix.Infrastructure.Enums;
+using reWASDConfigJSON_3_0;
+using reWASDProtocol.Infrastructure.Enums;
+using XBEliteWPF.Infrastructure;
+using XBEliteWPF.Infrastructure.KeyBindingsModel;
+using XBEliteWPF.Infrastructure.KeyBindingsModel.Mask;
+using XBEliteWPF.Infrastructure.KeyBindingsModel.XB;
+using XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes;
+using XBEliteWPF.Utils.Extensions;
+using Device = reWASDConfigJSON_3_0.Device;
+using Mask = reWASDConfigJSON_3_0.Mask;
+
+namespace fenraLix.Infrastructure.JSONModel;
+
+public partial class ConfigJSON_3_0
+{
+    /// <summary>
+    /// Writes one keyboard or mouse device into the JSON: hardware entries, button masks, bindings
+    /// for the main layer and each shift layer, then hardware settings. Returns false at the first
+    /// failure and true when the job is done, including when there was nothing to write.
+    /// maskCounter is the next mask id; it goes up by one only after each mask is added, so ids
+    /// stay contiguous across calls.
+    /// </summary>
+    private bool WritePeripheralBindingsToFile(byte groupIndex, byte deviceIndex, bool isMouse, ref uint maskCounter, ControllerFamily controllerFamily, MainXBBindingCollection bindings, ShiftModificatorDictionary shiftModificators, bool writeRadialMenuShift, bool isGamepadPeripheral = false, bool isSendInput = false)
+    {
+        RewasdJson rewasdJson = JsonGet(readOnly: true);
+        if (rewasdJson == null)
+        {
+            Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: json peripheral object is NULL (error, skip saving config file)");
+            return false;
+        }
+
+        if (JsonGetDevices(ref rewasdJson, readOnly: true) == null)
+        {
+            Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: json peripheral devices is NULL (error, skip saving config file)");
+            return false;
+        }
+
+        List<reWASDConfigJSON_3_0.HardwareDevice> devicesHardwareList = JsonGetDevicesHardwareList(ref rewasdJson, readOnly: true);
+        if (devicesHardwareList == null)
+        {
+            Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: json peripheral hardware is NULL (error, skip saving config file)");
+            return false;
+        }
+
+        if (bindings == null)
+        {
+            Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: peripheral binding is NULL (error, skip saving config file)");
+            return false;
+        }
+
+        if (!controllerFamily.IsKeyboardOrMouse() && !controllerFamily.IsAnySendInput())
+        {
+            Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: wrong peripheral type");
+            return false;
+        }
+
+        // Each flag below marks whether one kind of virtual device is needed. The shift layers
+        // checked are those returned by FilterShiftXBBindingCollections for the current
+        // radial-menu setting. flag: mouse buttons; flag2: mouse direction or scroll that is
+        // remapped or unmapped; flag3: standard or system keys; flag4: consumer keys; flag5:
+        // SendInput keys.
+        bool flag = bindings.IsControllerBindingsMouseDigitalPresent || (bindings.FilterShiftXBBindingCollections(!writeRadialMenuShift).Count > 0 && bindings.FilterShiftXBBindingCollections(!writeRadialMenuShift).Any((ShiftXBBindingCollection x) => x.IsControllerBindingsMouseDigitalPresent));
+        bool flag2 = bindings.GamepadButtonBindings.Any((XBBinding x) => (x.GamepadButton.IsMouseDirection() || x.GamepadButton.IsMouseScroll()) && (x.IsAnyActivatorVirtualMappingPresent || x.IsUnmapped)) || (bindings.FilterShiftXBBindingCollections(!writeRadialMenuShift).Count > 0 && bindings.FilterShiftXBBindingCollections(!writeRadialMenuShift).Any((ShiftXBBindingCollection col) => col.GamepadButtonBindings.Any((XBBinding item) => (item.GamepadButton.IsMouseDirection() || item.GamepadButton.IsMouseScroll()) && (item.IsAnyActivatorVirtualMappingPresent || item.IsUnmapped)))) || bindings.MouseDirectionalGroup.IsUnmapped || (bindings.FilterShiftXBBindingCollections(!writeRadialMenuShift).Count > 0 && bindings.FilterShiftXBBindingCollections(!writeRadialMenuShift).Any((ShiftXBBindingCollection col) => col.MouseDirectionalGroup.IsUnmapped));
+        bool flag3 = bindings.IsControllerBindingsKeyboardStandartPresent || bindings.IsControllerBindingsKeyboardSystemPresent || (bindings.FilterShiftXBBindingCollections(!writeRadialMenuShift).Count > 0 && bindings.FilterShiftXBBindingCollections(!writeRadialMenuShift).Any((ShiftXBBindingCollection x) => x.IsControllerBindingsKeyboardStandartPresent || x.IsControllerBindingsKeyboardSystemPresent));
+        bool flag4 = bindings.IsControllerBindingsKeyboardConsumerPresent || (bindings.FilterShiftXBBindingCollections(!writeRadialMenuShift).Count > 0 && bindings.FilterShiftXBBindingCollections(!writeRadialMenuShift).Any((ShiftXBBindingCollection x) => x.IsControllerBindingsKeyboardConsumerPresent));
+        bool flag5 = isSendInput && (bindings.IsControllerBindingsSendInputPresent || (bindings.FilterShiftXBBindingCollections(!writeRadialMenuShift).Count > 0 && bindings.FilterShiftXBBindingCollections(!writeRadialMenuShift).Any((ShiftXBBindingCollection x) => x.IsControllerBindingsSendInputPresent)));
+        // flag6 to flag9 cover shift modifiers bound to a key of each category. A modifier alone
+        // can still require its device.
+        bool flag6 = shiftModificators.Any((KeyValuePair<int, ShiftModificator> x) => x.Value != null && x.Value.IsKeyScanCode && x.Value.KeyScanCode.IsCategoryKeyboardStandartOrSystem);
+        bool flag7 = shiftModificators.Any((KeyValuePair<int, ShiftModificator> x) => x.Value != null && x.Value.IsKeyScanCode && x.Value.KeyScanCode.IsCategoryKeyboardConsumer);
+        bool flag8 = isMouse && shiftModificators.Any((KeyValuePair<int, ShiftModificator> x) => x.Value != null && x.Value.IsKeyScanCode && x.Value.KeyScanCode.IsCategoryMouseDigital);
+        bool flag9 = isSendInput && shiftModificators.Any((KeyValuePair<int, ShiftModificator> x) => x.Value != null && x.Value.IsKeyScanCode && x.Value.KeyScanCode.IsCategorySendInput);
+        // Nothing to map and no modifier to host, so the JSON is left untouched and this still
+        // counts as success.
+        if (!flag && !flag2 && !flag3 && !flag4 && !flag5 && !flag6 && !flag7 && !flag8 && !flag9)
+        {
+            return true;
+        }
+
+        // A gamepad-style peripheral keeps only the device kind that matches its own family. The
+        // SendInput flags are kept for both families.
+        if (isGamepadPeripheral)
+        {
+            switch (controllerFamily)
+            {
+                case ControllerFamily.Keyboard:
+                    flag = false;
+                    flag2 = false;
+                    flag8 = false;
+                    break;
+                case ControllerFamily.Mouse:
+                    flag3 = false;
+                    flag4 = false;
+                    flag6 = false;
+                    flag7 = false;
+                    break;
+            }
+        }
+
+        // Hardware ids are deviceIndex * 10 + kind: 1 standard keyboard, 2 multimedia, 3 mouse, 4
+        // SendInput. deviceIndex 2 gives 21 to 24. The byte cast wraps above 255, so deviceIndex
+        // 26 gives 261, stored as 5. A modifier alone adds the entry only when no matching
+        // keyboard entry is listed yet.
+        if (flag3 || (flag6 && !devicesHardwareList.Exists((reWASDConfigJSON_3_0.HardwareDevice x) => x.Name.ToString() == "keyboard" && x.Type == reWASDConfigJSON_3_0.HardwareDeviceType.Standard)))
+        {
+            reWASDConfigJSON_3_0.HardwareDevice peripheralHardware = GetPeripheralHardware(ref rewasdJson, groupIndex, (byte)(deviceIndex * 10 + 1), "keyboard", reWASDConfigJSON_3_0.HardwareDeviceType.Standard);
+            if (peripheralHardware == null)
+            {
+                Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: get peripheral device failed");
+                return false;
+            }
+
+            // Keyboard settings are written only for a nonzero repeat rate, and mouse settings
+            // only when they differ from the defaults. The same settings go to every hardware
+            // entry created here.
+            if (bindings.VirtualKeyboardRepeatRate != 0 && !WriteKeyboardSettings(peripheralHardware, bindings))
+            {
+                Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing keyboard settings failed");
+                return false;
+            }
+
+            if (!IsMouseSettingsDefaults(bindings) && !WriteMouseSettings(peripheralHardware, bindings))
+            {
+                Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing mouse settings failed");
+                return false;
+            }
+        }
+
+        if (flag4 || (flag7 && !devicesHardwareList.Exists((reWASDConfigJSON_3_0.HardwareDevice x) => x.Name.ToString() == "keyboard" && x.Type == reWASDConfigJSON_3_0.HardwareDeviceType.Multimedia)))
+        {
+            reWASDConfigJSON_3_0.HardwareDevice peripheralHardware2 = GetPeripheralHardware(ref rewasdJson, groupIndex, (byte)(deviceIndex * 10 + 2), "keyboard", reWASDConfigJSON_3_0.HardwareDeviceType.Multimedia);
+            if (peripheralHardware2 == null)
+            {
+                Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: get peripheral device failed");
+                return false;
+            }
+
+            if (bindings.VirtualKeyboardRepeatRate != 0 && !WriteKeyboardSettings(peripheralHardware2, bindings))
+            {
+                Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing keyboard settings failed");
+                return false;
+            }
+
+            if (!IsMouseSettingsDefaults(bindings) && !WriteMouseSettings(peripheralHardware2, bindings))
+            {
+                Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing mouse settings failed");
+                return false;
+            }
+        }
+
+        // The mouse entry is matched by name only, whatever its type.
+        if (flag || flag2 || (flag8 && !devicesHardwareList.Exists((reWASDConfigJSON_3_0.HardwareDevice x) => x.Name.ToString() == "mouse")))
+        {
+            reWASDConfigJSON_3_0.HardwareDevice peripheralHardware3 = GetPeripheralHardware(ref rewasdJson, groupIndex, (byte)(deviceIndex * 10 + 3), "mouse");
+            if (peripheralHardware3 == null)
+            {
+                Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: get peripheral device failed");
+                return false;
+            }
+
+            if (bindings.VirtualKeyboardRepeatRate != 0 && !WriteKeyboardSettings(peripheralHardware3, bindings))
+            {
+                Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing keyboard settings failed");
+                return false;
+            }
+
+            if (!IsMouseSettingsDefaults(bindings) && !WriteMouseSettings(peripheralHardware3, bindings))
+            {
+                Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing mouse settings failed");
+                return false;
+            }
+        }
+
+        if (flag5 || (flag9 && !devicesHardwareList.Exists((reWASDConfigJSON_3_0.HardwareDevice x) => x.Name.ToString() == "keyboard" && x.Type == reWASDConfigJSON_3_0.HardwareDeviceType.SendInput)))
+        {
+            reWASDConfigJSON_3_0.HardwareDevice peripheralHardware4 = GetPeripheralHardware(ref rewasdJson, groupIndex, (byte)(deviceIndex * 10 + 4), "keyboard", reWASDConfigJSON_3_0.HardwareDeviceType.SendInput);
+            if (peripheralHardware4 == null)
+            {
+                Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: get peripheral SendInput device failed");
+                return false;
+            }
+
+            if (bindings.VirtualKeyboardRepeatRate != 0 && !WriteKeyboardSettings(peripheralHardware4, bindings))
+            {
+                Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing keyboard settings failed");
+                return false;
+            }
+
+            if (!IsMouseSettingsDefaults(bindings) && !WriteMouseSettings(peripheralHardware4, bindings))
+            {
+                Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing mouse settings failed");
+                return false;
+            }
+        }
+
+        // The mask and shift lists must exist before any mask is added. A null from either aborts
+        // before any masks are written.
+        List<Mask> maskList = JsonGetMaskList(ref rewasdJson);
+        if (maskList == null)
+        {
+            Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing peripheral masks failed");
+            return false;
+        }
+
+        if (JsonGetShiftList(ref rewasdJson) == null)
+        {
+            Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing peripheral shifts failed");
+            return false;
+        }
+
+        foreach (ControllerBindings.ControllerBinding controllerBinding in bindings.ControllerBindings.Items)
+        {
+            // Main-layer keys are skipped when any of these holds: SendInput mode with no virtual
+            // key set; a gamepad peripheral getting a key of the other device kind; a code that is
+            // neither keyboard nor mouse digital (nor SendInput in SendInput mode); no mapping and
+            // no activator description.
+            if (isSendInput && !controllerBinding.XBBinding.KeyScanCode.IsVirtualKeySet || (isGamepadPeripheral && ((controllerFamily == ControllerFamily.Keyboard && controllerBinding.XBBinding.KeyScanCode.IsCategoryMouseDigitalOrAnalog) || (controllerFamily == ControllerFamily.Mouse && controllerBinding.XBBinding.KeyScanCode.IsCategoryAllKeyboardTypes))) || (!controllerBinding.XBBinding.KeyScanCode.IsCategoryAllKeyboardTypesOrMouseDigital && (!isSendInput || !controllerBinding.XBBinding.KeyScanCode.IsCategorySendInput)) || (!IsPeripheralMappingExist(controllerBinding) && !controllerBinding.XBBinding.IsAnyActivatorDescriptionPresent))
+            {
+                continue;
+            }
+
+            // Each key category maps to its own device index. Keys whose index is not valid are
+            // skipped without error.
+            int num = CalculatePeripheralDeviceIndex(deviceIndex, controllerBinding.XBBinding.KeyScanCode.KeyScanCodeCategory);
+            if (!IsValidPeripheralDeviceIndex(num))
+            {
+                continue;
+            }
+
+            if (!JsonAddPeripheralSingleButtonMask(controllerFamily, (byte)num, ref maskList, maskCounter, controllerBinding.XBBinding.KeyScanCode))
+            {
+                Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing peripheral mask failed");
+                return false;
+            }
+
+            maskCounter++;
+        }
+
+        List<ShiftXBBindingCollection> shiftXBBindingCollections = bindings.ShiftXBBindingCollections;
+        if (shiftXBBindingCollections.Count > 0)
+        {
+            // A single condition object is reused as the lookup key for every shift binding. Its
+            // index and scan code are reset on each pass.
+            MaskItemCondition tempItem = new MaskItemCondition(deviceIndex, KeyScanCodeV2.NoMap, controllerFamily);
+            foreach (ShiftXBBindingCollection item2 in shiftXBBindingCollections)
+            {
+                // Radial-menu shift layers are skipped unless writeRadialMenuShift is set. The
+                // same rule applies in every shift loop below.
+                if (!writeRadialMenuShift && item2.IsRadialMenuShift)
+                {
+                    continue;
+                }
+
+                foreach (ControllerBindings.ControllerBinding item3 in item2.ControllerBindings.Items)
+                {
+                    if (isSendInput && !item3.XBBinding.KeyScanCode.IsVirtualKeySet || (isGamepadPeripheral && ((controllerFamily == ControllerFamily.Keyboard && item3.XBBinding.KeyScanCode.IsCategoryMouseDigitalOrAnalog) || (controllerFamily == ControllerFamily.Mouse && item3.XBBinding.KeyScanCode.IsCategoryAllKeyboardTypes))) || (!item3.XBBinding.KeyScanCode.IsCategoryAllKeyboardTypesOrMouseDigital && (!isSendInput || !item3.XBBinding.KeyScanCode.IsCategorySendInput)) || (!IsPeripheralMappingExist(item3) && !item3.XBBinding.IsAnyActivatorDescriptionPresent))
+                    {
+                        continue;
+                    }
+
+                    int num2 = CalculatePeripheralDeviceIndex(deviceIndex, item3.XBBinding.KeyScanCode.KeyScanCodeCategory);
+                    if (!IsValidPeripheralDeviceIndex(num2))
+                    {
+                        continue;
+                    }
+
+                    tempItem.ControllerFamilyIndex = (byte)num2;
+                    tempItem.KeyScanCode = item3.XBBinding.KeyScanCode;
+                    // A shift-layer key already registered in _maskItemConditionDictionary for the
+                    // same device index gets no second mask.
+                    if (_maskItemConditionDictionary.Values.Count((MaskItemCondition x) => x.KeyScanCode.Equals(tempItem.KeyScanCode) && x.ControllerFamilyIndex == tempItem.ControllerFamilyIndex) != 0)
+                    {
+                        continue;
+                    }
+
+                    if (!JsonAddPeripheralSingleButtonMask(controllerFamily, (byte)num2, ref maskList, maskCounter, item3.XBBinding.KeyScanCode))
+                    {
+                        Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing peripheral shift mask failed");
+                        return false;
+                    }
+
+                    maskCounter++;
+                }
+            }
+        }
+
+        // Gamepad mouse-stick and scroll buttons get masks on the MouseAnalog device index, not on
+        // a key-category index.
+        foreach (XBBinding gamepadButtonBinding in bindings.GamepadButtonBindings)
+        {
+            if (!gamepadButtonBinding.GamepadButton.IsMouseStick() && !gamepadButtonBinding.GamepadButton.IsMouseScroll())
+            {
+                continue;
+            }
+
+            // A mask is needed also when the binding only holds a zero rumble or an activator
+            // description.
+            if (IsMappingExist(gamepadButtonBinding) || IsZeroRumbleExist(gamepadButtonBinding) || gamepadButtonBinding.IsAnyActivatorDescriptionPresent)
+            {
+                int num3 = CalculatePeripheralDeviceIndex(deviceIndex, KeyScanCodeCategory.MouseAnalog);
+                if (IsValidPeripheralDeviceIndex(num3))
+                {
+                    if (!JsonAddGamepadSingleButtonMask((byte)num3, ref maskList, maskCounter, gamepadButtonBinding.GamepadButton))
+                    {
+                        Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing mask failed");
+                        return false;
+                    }
+
+                    maskCounter++;
+                }
+            }
+        }
+
+        if (shiftXBBindingCollections.Count > 0)
+        {
+            int num4 = CalculatePeripheralDeviceIndex(deviceIndex, KeyScanCodeCategory.MouseAnalog);
+            // The index is computed once for all shift layers. GamepadButton is set on each
+            // binding before the duplicate lookup, and the index is checked for validity per
+            // binding.
+            MaskItemCondition tempItem2 = new MaskItemCondition((byte)num4, GamepadButton.BTN_CONNECT)
+            {
+                ControllerFamily = ControllerFamily.Gamepad
+            };
+            foreach (ShiftXBBindingCollection item4 in shiftXBBindingCollections)
+            {
+                if (!writeRadialMenuShift && item4.IsRadialMenuShift)
+                {
+                    continue;
+                }
+
+                foreach (XBBinding gamepadButtonBinding2 in item4.GamepadButtonBindings)
+                {
+                    if ((!gamepadButtonBinding2.GamepadButton.IsMouseStick() && !gamepadButtonBinding2.GamepadButton.IsMouseScroll()) || (!IsMappingExist(gamepadButtonBinding2) && !IsZeroRumbleExist(gamepadButtonBinding2) && !gamepadButtonBinding2.IsAnyActivatorDescriptionPresent))
+                    {
+                        continue;
+                    }
+
+                    tempItem2.GamepadButton = gamepadButtonBinding2.GamepadButton;
+                    // The duplicate check matches on button and device index. The mask is added
+                    // only when no entry matches and the index is valid.
+                    if (_maskItemConditionDictionary.Values.Count((MaskItemCondition x) => x.GamepadButton == tempItem2.GamepadButton && x.ControllerFamilyIndex == tempItem2.ControllerFamilyIndex) == 0 && IsValidPeripheralDeviceIndex(num4))
+                    {
+                        if (!JsonAddGamepadSingleButtonMask((byte)num4, ref maskList, maskCounter, gamepadButtonBinding2.GamepadButton))
+                        {
+                            Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing shift mask failed");
+                            return false;
+                        }
+
+                        maskCounter++;
+                    }
+                }
+            }
+        }
+
+        // Order after masks: bindings for the main layer and then for each shift layer; after
+        // that, hardware bindings for the main layer and then for each shift layer.
+        if (!WriteBasePeripheralBindingCollection(controllerFamily, groupIndex, deviceIndex, isMouse, bindings, shiftModificators, isGamepadPeripheral, isSendInput))
+        {
+            Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing peripheral bindings failed");
+            return false;
+        }
+
+        if (shiftXBBindingCollections.Count > 0)
+        {
+            foreach (ShiftXBBindingCollection item5 in shiftXBBindingCollections)
+            {
+                if ((writeRadialMenuShift || !item5.IsRadialMenuShift) && !WriteBasePeripheralBindingCollection(controllerFamily, groupIndex, deviceIndex, isMouse, item5, shiftModificators, isGamepadPeripheral, isSendInput))
+                {
+                    Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing peripheral shift bindings failed");
+                    return false;
+                }
+            }
+        }
+
+        if (!WritePeripheralHardware(controllerFamily, deviceIndex, bindings, isGamepadPeripheral, isSendInput))
+        {
+            Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing peripheral HW bindings failed");
+            return false;
+        }
+
+        if (shiftXBBindingCollections.Count > 0)
+        {
+            foreach (ShiftXBBindingCollection item6 in shiftXBBindingCollections)
+            {
+                if ((writeRadialMenuShift || !item6.IsRadialMenuShift) && !WritePeripheralHardware(controllerFamily, deviceIndex, item6, isGamepadPeripheral, isSendInput))
+                {
+                    Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing peripheral shift HW bindings failed");
+                    return false;
+                }
+            }
+        }
+
+        return true;
+    }
+
+    /// <summary>
+    /// Overload of Dictionary.TryGetValue that returns null for a missing key instead of using an
+    /// out parameter.
+    /// </summary>
+    private class ShiftModificatorDictionary : Dictionary<int, ShiftModificator>
+    {
+        public ShiftModificator TryGetValue(int key)
+        {
+            if (!ContainsKey(key))
+            {
+                return null;
+            }
+
+            return this[key];
+        }
+    }
+
+    /// <summary>
+    /// Controller button tied to shift layer LayerNum. HostCollection refers back to the dictionary
+    /// that holds it.
+    /// </summary>
+    private class ShiftModificator : AssociatedControllerButton
+    {
+        public int LayerNum { get; set; }
+
+        public ShiftModificatorDictionary HostCollection { get; set; }
+
+        public bool IsToggle { get; set; }
+
+        public ShiftModificator(ShiftModificatorDictionary hostCollection, int layerNum)
+        {
+            HostCollection = hostCollection;
+            LayerNum = layerNum;
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace fenraLix.Infrastructure.JSONModel
+{
+    public partial class ConfigJSON_3_0
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace fenraLix.Infrastructure.LED.Orchestrator
+{
+    public interface ILedOrchestrator
+    {
+        void Stop(bool resetLeds);
+    }
+}

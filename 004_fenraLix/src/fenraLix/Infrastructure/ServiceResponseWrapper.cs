@@ -1,0 +1,16 @@
+namespace fenraLix.Infrastructure;
+
+/// <summary>
+/// The flag is independent of the value, so null can be marked valid.
+/// </summary>
+public class ServiceResponseWrapper<T>
+{
+    public T? ServiceResponse;
+    public bool IsResponseValid;
+
+    public ServiceResponseWrapper(T? serviceResponse, bool isResponseValid)
+    {
+        ServiceResponse = serviceResponse;
+        IsResponseValid = isResponseValid;
+    }
+}

@@ -1,0 +1,23 @@
+using reWASDProtocol.Infrastructure.Enums;
+using fenraLix.Infrastructure.Enums;
+using fenraLix.Infrastructure.SupportedControllers.Base;
+using fenraLix.Infrastructure.SupportedControllers.Buttons;
+
+namespace fenraLix.Infrastructure.SupportedControllers.Controllers
+{
+    /// <summary>
+    /// A plain gamepad definition. Image is constant, while the type codes, icons and button map
+    /// are init-only and set only at construction.
+    /// </summary>
+    internal class AsusRogAlly : SupportedGamepad
+    {
+		public override ControllerType ControllerType { get; init; }
+		public override uint ServiceControllerType { get; init; }
+
+        public override string Icon { get; init; }
+        public override string IconBT { get; init; }
+        public override string Image => "GamepadAsusRogAlly";
+
+        public override Dictionary<GamepadButton, SupportedGamepadButton> Buttons { get; init; }
+    }
+}

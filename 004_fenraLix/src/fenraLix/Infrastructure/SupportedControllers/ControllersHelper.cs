@@ -1,0 +1,261 @@
+using reWASDProtocol.Infrastructure.Enums;
+using fenraLix.Infrastructure.SupportedControllers.Base;
+using fenraLix.Infrastructure.SupportedControllers.Controllers;
+using fenraLix.Infrastructure.SupportedControllers.Buttons;
+using fenraLixMobile.Infrastructure.SupportedControllers.Controllers;
+using fenraLixMobile.Infrastructure.SupportedControllers.Controllers.Base;
+using GamepadButton = fenraLix.Infrastructure.Enums.GamepadButton;
+
+namespace fenraLix.Infrastructure.SupportedControllers
+{
+    /// <summary>
+    /// Central registry keyed by ControllerType. The three lookups return a fallback
+    /// ("UriBtnUnknown", null or false) instead of throwing when the type is absent or has no
+    /// gamepad buttons.
+    /// </summary>
+    public static class ControllersHelper
+    {
+        /// <summary>
+        /// This property is expression-bodied, so every read builds a new list of new controller
+        /// instances. Init relies on this to get fresh objects.
+        /// </summary>
+        private static List<SupportedController> _supportedControllersList
+            => new List<SupportedController>
+               {
+                   new Unknown(),
+                   new Xbox360(),
+                   new XboxOne(),
+                   new XboxElite(),
+                   new SonyDualshock4USB(),
+                   new SonyDualshock3(),
+                   new SonyDualshock3Adapter(),
+                   new NintendoSwitchPro(),
+                   new NintendoSwitchWired(),
+                   new NintendoSwitchJoyConL(),
+                   new NintendoSwitchJoyConR(),
+                   new NintendoSwitch2Pro(),
+                   new NintendoSwitch2JoyConL(),
+                   new NintendoSwitch2JoyConR(),
+                   new NintendoSwitch2GameCube(),
+                   new SonyPs3Navigation(),
+                   new XboxElite2(),
+                   new GoogleStadia(),
+                   new SonyDualshock4BT(),
+                   new Logitech(),
+                   new Steam(),
+                   new SteamDeck(),
+                   new GameCube(),
+                   new GameCubeMayFlash(),
+
+                   new Azeron(),
+                   new AzeronCyborg(),
+                   new AzeronCyborgV2(),
+                   new AzeronCyro(),
+                   new AzeronKeyzen(),
+
+                   new SonyDualSenseUSB(),
+                   new SonyDualSenseBT(),
+
+                   new SonyDualSenseEdgeUSB(),
+                   new SonyDualSenseEdgeBT(),
+
+                   new XboxOneX(),
+
+                   new NVidiaShield(),
+
+                   new WiiClassic(),
+                   new WiiNunchuk(),
+                   new WiiUPro(),
+                   new WiiRemote(),
+                   new NVidiaShield2(),
+                   new ThrustmasterDA4(),
+                   new RazerRaijuMobile(),
+
+                   new NESWestL(),
+                   new NESWestR(),
+                   new NESJapanL(),
+                   new NESJapanR(),
+
+                   new SNES(),
+                   new SNESNso(),
+                   new SwitchOnlineN64(),
+
+                   new SegaGenesis(),
+
+                   new _8BitDo(),
+                   new Ipega9023(),
+                   new PowerAMOGAXP5AP(),
+
+                   new Keyboard(),
+                   new KeyboardAnalog(),
+                   new Mouse(),
+                   new Consumer(),
+                   new Controllers.System(),
+                   new HID(),
+                   new Controllers.MaxKeyboard(),
+                   new Controllers.MaxMouse(),
+
+                   new Generic12B(),
+                   new Generic13B(),
+                   new Generic14B(),
+                   new Generic12BDualTriggger(),
+
+                   new FlydigiApex5(),
+                   new FlydigiApex4(),
+                   new FlydigiApex3(),
+                   new FlydigiApex2(),
+                   new FlydigiApex1(),
+
+                   new FlydigiVader2(),
+                   new FlydigiVader2Pro(),
+                   new FlydigiVader3(),
+                   new FlydigiVader3Pro(),
+                   new FlydigiVader4Pro(),
+                   new FlydigiVader5Pro(),
+
+                   new FlydigiDirewolf1(),
+                   new FlydigiDirewolf2(),
+                   new FlydigiDirewolf3(),
+                   new FlydigiDirewolf4(),
+
+                   new RazerWolverine2(),
+
+                   new XimNexusUSB(),
+                   new XimNexusBT(),
+
+                   new GameSirG7(),
+                   new HoriMiniDualshock4(),
+
+                   new HoriFightingCommanderOctaPSDualSense(),
+                   new HoriFightingCommanderOctaPSDS4(),
+                   new HoriFightingCommanderOctaPSPC(),
+                   new HoriFightingCommanderOctaXbox(),
+
+                   new DarkWalkerShotPad(),
+
+				   new Sensor(),
+				   new EngineController(),
+				   new EngineController_ControlPad(),
+				   new EngineController_Touchpad(),
+				   new Controllers.EngineController_Keyboard(),
+				   new Controllers.EngineController_Mouse(),
+				   new Controllers.EngineController_MouseTouchpad(),
+				   new Controllers.EngineController_SendInputKeyboard(),
+				   new Controllers.EngineController_SendInputMouse(),
+
+                   new AokzoeA1(),
+                   new AsusRogAlly(),
+                   new AsusRogAllyX(),
+                   new Ayaneo2S(),
+
+                   new HoripadSteam(),
+
+                   new Alpakka(),
+                   new _8BitDoUltimate2(),
+                   new ModkeMimic()
+               };
+
+        /// <summary>
+        /// Built during type initialization. Two entries sharing a ControllerType make ToDictionary
+        /// throw, which surfaces as a TypeInitializationException on the first use of this class.
+        /// </summary>
+        public static Dictionary<ControllerType, SupportedController> SupportedControllers { get; private set; }
+	        = _supportedControllersList.ToDictionary(item => item.ControllerType, item => item);
+
+		/// <summary>
+		/// Replaces the dictionary with freshly constructed controllers. Code that kept the
+		/// previous dictionary or its controllers keeps the old instances.
+		/// </summary>
+		public static void Init()
+			=> SupportedControllers = _supportedControllersList.ToDictionary(item => item.ControllerType, item => item);
+      
+
+        /// <summary>
+        /// Returns the icon resource name for a button. The result is "UriBtnUnknown" when the type
+        /// is not registered, is neither gamepad kind, or lacks the button.
+        /// </summary>
+        public static string GetAnnotationDrawingResourceNameForGamepadButton(GamepadButton gamepadButton, ControllerType controllerType = ControllerType.XboxOne, bool ExtendedMode = false)
+        {
+            // The return value is ignored. A missing key leaves raw null, so both casts below
+            // yield null and the method ends with "UriBtnUnknown".
+            SupportedControllers.TryGetValue(controllerType, out var raw);
+            var supportedController = raw as SupportedGamepad;
+            if (supportedController != null)
+            {
+                // Unknown controllers borrow the Xbox360 button set.
+                if (supportedController.ControllerType == ControllerType.Unknown)
+                {
+                    // Xbox360 must be registered as a SupportedGamepad, otherwise the indexer or
+                    // the Buttons access below throws.
+                    supportedController = SupportedControllers[ControllerType.Xbox360] as SupportedGamepad;
+                }
+
+                supportedController.Buttons.TryGetValue(gamepadButton, out var supportedControllerButton);
+                if (supportedControllerButton == null)
+                {
+                    return "UriBtnUnknown";
+                }
+                // ExtendedMode picks the extended icon variant of the same button.
+                return ExtendedMode ? supportedControllerButton.UiRes.ExtendedIconResourceName : supportedControllerButton.UiRes.IconResourceName;
+            }
+            // This is checked only after SupportedGamepad, so a controller matching both kinds is
+            // resolved by the branch above.
+            var supportedPeripheralWithGamepadButtonsController = raw as SupportedPeripheralWithGamepadButtons;
+            if (supportedPeripheralWithGamepadButtonsController != null)
+            {
+                supportedPeripheralWithGamepadButtonsController.Buttons.TryGetValue(gamepadButton, out var supportedControllerButton);
+                if (supportedControllerButton == null)
+                {
+                    return "UriBtnUnknown";
+                }
+                return ExtendedMode ? supportedControllerButton.UiRes.ExtendedIconResourceName : supportedControllerButton.UiRes.IconResourceName;
+            }
+            return "UriBtnUnknown";
+        }
+
+        /// <summary>
+        /// Uses the same lookup and the same Unknown-to-Xbox360 fallback as the icon lookup, but
+        /// returns null instead of a placeholder.
+        /// </summary>
+        public static string? GetGamepadButtonDescription(GamepadButton gamepadButton, ControllerType controllerType)
+        {
+            SupportedControllers.TryGetValue(controllerType, out var raw);
+            var supportedController = raw as SupportedGamepad;
+            if (supportedController != null)
+            {
+                if (supportedController.ControllerType == ControllerType.Unknown)
+                {
+                    supportedController = SupportedControllers[ControllerType.Xbox360] as SupportedGamepad;
+                }
+
+                supportedController.Buttons.TryGetValue(gamepadButton, out var supportedControllerButton);
+                // A button with no UiRes yields null rather than throwing.
+                return supportedControllerButton?.UiRes?.FriendlyName;
+            }
+            var supportedPeripheralWithGamepadButtonsController = raw as SupportedPeripheralWithGamepadButtons;
+            if (supportedPeripheralWithGamepadButtonsController != null)
+            {
+                supportedPeripheralWithGamepadButtonsController.Buttons.TryGetValue(gamepadButton, out var supportedControllerButton);
+                return supportedControllerButton?.UiRes?.FriendlyName;
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// Unlike the two lookups above, Unknown is not redirected to Xbox360, so its own Buttons
+        /// are checked.
+        /// </summary>
+        public static bool IsGamepadButtonExist(GamepadButton gamepadButton, ControllerType controllerType)
+        {
+            SupportedControllers.TryGetValue(controllerType, out var raw);
+            var supportedController = raw as SupportedGamepad;
+            if (supportedController != null)
+            {
+                return supportedController.Buttons.ContainsKey(gamepadButton);
+            }
+            var supportedPeripheralWithGamepadButtonsController = raw as SupportedPeripheralWithGamepadButtons;
+            return supportedPeripheralWithGamepadButtonsController != null && supportedPeripheralWithGamepadButtonsController.Buttons.ContainsKey(gamepadButton);
+        }
+    }
+}

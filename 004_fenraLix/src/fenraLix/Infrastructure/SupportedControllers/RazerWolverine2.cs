@@ -1,0 +1,64 @@
+using System.Collections.Generic;
+using fenraLix.Infrastructure.Enums;
+using fenraLix.Infrastructure.SupportedControllers.Base;
+using fenraLix.Infrastructure.SupportedControllers.Buttons;
+using fenraLix.Infrastructure.SupportedControllers.Steam;
+using reWASDProtocol.Infrastructure.Enums;
+using XBEliteWPF.Utils.Extensions;
+
+namespace fenraLix.Infrastructure.SupportedControllers
+{
+    /// <summary>
+    /// The first 17 entries match NVidiaShield, and BUTTON_86 to BUTTON_89 are added. BUTTON_88 and
+    /// BUTTON_89 show G1 and G2 icons but take the Steam shoulder A and B names that the Switch 2
+    /// files give their PADDLE_R entries.
+    /// </summary>
+    internal class RazerWolverine2 : SupportedGamepad
+    {
+        /// <summary>
+        /// The type properties are separate enums tied only by this pairing, and the uint is the
+        /// DeviceType member's numeric value.
+        /// </summary>
+        public override ControllerType ControllerType { get; init; } = ControllerType.CONTROLLER_TYPE_RAZER_WOLVERINE_2;
+        public override uint ServiceControllerType { get; init; } = (uint)XInputDevice.DeviceType.RazerWolverine2;
+        /// <summary>
+        /// These icon names use the Devices prefix instead of GamepadSteam. They are unchecked
+        /// literals.
+        /// </summary>
+        public override string Icon { get; init; } = "DevicesR1Wolverine2H";
+        public override string IconBT { get; init; } = "DevicesR1Wolverine2B";
+        public override string Image => "GamepadRazerWolverineV2";
+
+        /// <summary>
+        /// The collection initializer throws ArgumentException at construction if a key repeats. No
+        /// entry sets Order.
+        /// </summary>
+        public override Dictionary<GamepadButton, SupportedGamepadButton> Buttons { get; init; } = new Dictionary<GamepadButton, SupportedGamepadButton>()
+        {
+            { GamepadButton.BUTTON_0, new SupportedGamepadButton { Icon = "BUTTON_0_NONE_TO_TO_RIGHT_SMALL_NAME" } },
+            { GamepadButton.BUTTON_1, new SupportedGamepadButton { Icon = "BUTTON_1_NONE_TO_TO_LEFT_SMALL_NAME" } },
+            { GamepadButton.BUTTON_2, new SupportedGamepadButton { Icon = "BUTTON_2_NONE_TO_TO_RIGHT_SMALL_NAME" } },
+            { GamepadButton.BUTTON_3, new SupportedGamepadButton { Icon = "BUTTON_3_NONE_TO_TO_LEFT_SMALL_NAME" } },
+            { GamepadButton.BUTTON_38, new SupportedGamepadButton { Icon = "BUTTON_38_STICK_PRESS_TO_TO_RIGHT_SMALL_NAME" } },
+            { GamepadButton.BUTTON_39, new SupportedGamepadButton { Icon = "BUTTON_39_STICK_MOVE_TO_TO_RIGHT_SMALL_NAME" } },
+            { GamepadButton.BUTTON_79, new SupportedGamepadButton { Icon = "BUTTON_79_DPAD_SMALL" } },
+            { GamepadButton.BUTTON_90, new SupportedGamepadButton { Icon = "GamepadMxButtonIcon" } },
+
+            { GamepadButton.BUTTON_67, new SupportedGamepadButton { Icon = "BUTTON_67_CROSS_SMALL", SteamIcon = nameof(SteamIconsButtons.SteamController_Btn_Cross) } },
+            { GamepadButton.BUTTON_68, new SupportedGamepadButton { Icon = "BUTTON_68_CIRCLE_SMALL", SteamIcon = nameof(SteamIconsButtons.SteamController_Btn_Circle) } },
+            { GamepadButton.BUTTON_69, new SupportedGamepadButton { Icon = "BUTTON_69_SQUARE_SMALL", SteamIcon = nameof(SteamIconsButtons.SteamController_Btn_Square) } },
+            { GamepadButton.BUTTON_70, new SupportedGamepadButton { Icon = "BUTTON_70_TRIANGLE_SMALL", SteamIcon = nameof(SteamIconsButtons.SteamController_Btn_Triangle) } },
+            { GamepadButton.BUTTON_71, new SupportedGamepadButton { Icon = "BUTTON_71_R1_SMALL", SteamIcon = nameof(SteamIconsButtons.SteamController_Btn_Shoulder_R1) } },
+            { GamepadButton.BUTTON_72, new SupportedGamepadButton { Icon = "BUTTON_72_R3_SMALL", SteamIcon = nameof(SteamIconsButtons.SteamController_Btn_Shoulder_R3) } },
+            { GamepadButton.BUTTON_73, new SupportedGamepadButton { Icon = "BUTTON_73_L1_SMALL", SteamIcon = nameof(SteamIconsButtons.SteamController_Btn_Shoulder_L1) } },
+            { GamepadButton.BUTTON_74, new SupportedGamepadButton { Icon = "BUTTON_74_L3_SMALL", SteamIcon = nameof(SteamIconsButtons.SteamController_Btn_Shoulder_L3) } },
+            { GamepadButton.BUTTON_75, new SupportedGamepadButton { Icon = "BUTTON_75_OPTIONS_SMALL", SteamIcon = nameof(SteamIconsButtons.SteamController_Btn_Options) } },
+            { GamepadButton.BUTTON_76, new SupportedGamepadButton { Icon = "BUTTON_76_PLUSE_CIRCLE_SMALL", SteamIcon = nameof(SteamIconsButtons.SteamController_Btn_Menu) } },
+            { GamepadButton.BUTTON_77, new SupportedGamepadButton { Icon = "BUTTON_77_MINUS_SMALL", SteamIcon = nameof(SteamIconsButtons.SteamController_Btn_Start) } },
+            { GamepadButton.BUTTON_88, new SupportedGamepadButton { Icon = "BUTTON_88_G1_STANDART_SQUARE_NAME", SteamIcon = nameof(SteamIconsButtons.SteamController_Btn_Shoulder_A) } },
+            { GamepadButton.BUTTON_89, new SupportedGamepadButton { Icon = "BUTTON_89_G2_STANDART_SQUARE_NAME", SteamIcon = nameof(SteamIconsButtons.SteamController_Btn_Shoulder_B) } },
+            { GamepadButton.BUTTON_86, new SupportedGamepadButton { Icon = "BUTTON_86_PADDLE_L_DPAD_SMALL", SteamIcon = nameof(SteamIconsButtons.SteamController_Btn_Shoulder_Y) } },
+            { GamepadButton.BUTTON_87, new SupportedGamepadButton { Icon = "BUTTON_87_PADDLE_L_BUTTON_SMALL", SteamIcon = nameof(SteamIconsButtons.SteamController_Btn_Shoulder_X) } },
+        };
+    }
+}

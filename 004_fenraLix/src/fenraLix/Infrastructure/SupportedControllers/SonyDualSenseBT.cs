@@ -1,0 +1,14 @@
+using reWASDProtocol.Infrastructure.Enums;
+
+namespace fenraLix.Infrastructure.SupportedControllers
+{
+	internal class SonyDualSenseBT : SonyDualSenseUSB
+	{
+		public override ControllerType ControllerType { get; init; } = ControllerType.SONY_DUALSENSE_BT;
+
+		/// <summary>
+		/// SonyDualSenseEdgeBT uses the same value, so only ControllerType tells the two apart.
+		/// </summary>
+		public override uint ServiceControllerType { get; init; } = 26u;
+	}
+}

@@ -1,0 +1,14 @@
+using reWASDProtocol.Infrastructure.Enums;
+
+namespace fenraLix.Infrastructure.SupportedControllers
+{
+	internal class SonyDualSenseEdgeBT : SonyDualSenseEdgeUSB
+	{
+		public override ControllerType ControllerType { get; init; } = ControllerType.SONY_DUALSENSE_EDGE_BT;
+
+		/// <summary>
+		/// SonyDualSenseBT uses the same value, so only ControllerType tells the two apart.
+		/// </summary>
+		public override uint ServiceControllerType { get; init; } = 26u;
+	}
+}

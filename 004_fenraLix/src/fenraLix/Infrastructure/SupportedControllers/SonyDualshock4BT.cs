@@ -1,0 +1,14 @@
+using reWASDProtocol.Infrastructure.Enums;
+
+namespace fenraLix.Infrastructure.SupportedControllers
+{
+	/// <summary>
+	/// This keeps everything from SonyDualshock4USB except the two type codes.
+	/// </summary>
+	internal class SonyDualshock4BT : SonyDualshock4USB
+	{
+		public override ControllerType ControllerType { get; init; } = ControllerType.SONY_DS4_BT;
+
+		public override uint ServiceControllerType { get; init; } = 24u;
+	}
+}

@@ -1,0 +1,12 @@
+#nullable disable
+
+namespace fenraLix.JsonConverters
+{
+    using reWASDProtocol.DataTransferObjects;
+    using System.Text.Json.Serialization;
+
+    [JsonSerializable(typeof(AppliedConfigDto))]
+    public partial class AppliedConfigDtoContext : JsonSerializerContext
+    {
+    }
+}

@@ -1,0 +1,10 @@
+#pragma warning disable CS8669
+#nullable enable
+using System.Text.Json.Serialization;
+using XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups;
+
+namespace fenraLix.JsonConverters;
+
+[JsonSerializable(typeof(BaseDirectionalGroup))]
+public partial class BaseDirectionalGroupContext : JsonSerializerContext {
+}

@@ -1,0 +1,17 @@
+#region Using Directives
+
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using System.Text.Json.Serialization.Metadata;
+using XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups;
+using XBEliteWPF.Utils.Wrappers;
+
+#endregion
+
+namespace fenraLix.JsonConverters
+{
+    [JsonSerializable(typeof(BaseDirectionalGroup))]
+    public partial class BaseDirectionalGroupContext : JsonSerializerContext, IJsonTypeInfoResolver
+    {
+    }
+}

@@ -1,0 +1,11 @@
+namespace fenraLix.JsonConverters;
+
+using System.Text.Encodings.Web;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using XBEliteWPF.Infrastructure.KeyBindingsModel;
+
+[JsonSerializable(typeof(BaseXBBindingCollection))]
+public partial class BaseXBBindingCollectionContext : JsonSerializerContext
+{
+}

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+using fenraLix.JsonConverters;
+using XBEliteWPF.Infrastructure.KeyBindingsModel.Mask;
+
+namespace fenraLix.JsonConverters;
+
+[JsonSerializable(typeof(List<MaskItem>))]
+public partial class ListMaskItemItemContext : JsonSerializerContext;

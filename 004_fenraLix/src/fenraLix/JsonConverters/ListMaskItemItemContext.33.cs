@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using System.Diagnostics.CodeAnalysis;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using System.Text.Json.Serialization.Metadata;
+using XBEliteWPF.Infrastructure.KeyBindingsModel.Mask;
+namespace fenraLix.JsonConverters
+{
+    [JsonSerializable(typeof(List<MaskItem>))]
+    public partial class ListMaskItemItemContext : JsonSerializerContext, IJsonTypeInfoResolver
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+using System.Text.Json.Serialization.Metadata;
+using XBEliteWPF.Infrastructure.KeyBindingsModel.Mask;
+
+namespace fenraLix.JsonConverters
+{
+    [JsonSerializable(typeof(List<MaskItem>))]
+    public partial class ListMaskItemItemContext : JsonSerializerContext, IJsonTypeInfoResolver
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System.Collections.Generic;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using XBEliteWPF.Infrastructure.KeyBindingsModel;
+using XBEliteWPF.Infrastructure.KeyBindingsModel.Mask;
+using XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups;
+
+namespace fenraLix.JsonConverters;
+
+[JsonSerializable(typeof(List<MaskItem>))]
+public partial class ListMaskItemItemContext : JsonSerializerContext;

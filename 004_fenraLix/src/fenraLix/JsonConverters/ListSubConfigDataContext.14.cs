@@ -1,0 +1,296 @@
+namespace fenraLix.JsonConverters {
+  using global::System;
+  using global::System.Collections;
+  using global::System.Collections.Generic;
+  using global::System.Globalization;
+  using global::System.Text.Json;
+  using global::System.Text.Json.Serialization;
+  using global::System.Text.Json.Serialization.Converters;
+  using global::System.Text.Json.Serialization.Metadata;
+  using global::System.Diagnostics.CodeAnalysis;
+  
+  /// <summary>
+  /// Source-Generated Serialization Context Implementation.
+  /// </summary>
+  /// <remarks>
+  /// Metadata source-generation mode: Serialization + Deserialization
+  /// </remarks>
+  public partial class ListSubConfigDataContext : System.Text.Json.Serialization.JsonSerializerContext, System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
+  {
+    /// <summary>
+    /// This is the fast-path writer. Every property below is written unconditionally and in this
+    /// fixed order, with no ignore condition or default-value skipping. A property added to the
+    /// type only shows up in the output once a matching write is added here.
+    /// </summary>
+    [System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Metadata with 'System.Type' converters can be rooted by 'JsonSerializerOptions.TypeInfoResolver'.")]
+    [System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("AOT", "IL3050:RequiresDynamicCode", Justification = "Metadata with 'System.Type' converters can be rooted by 'JsonSerializerOptions.TypeInfoResolver'.")]
+    private void MouseDirectionalGroupSerializeHandler(System.Text.Json.Utf8JsonWriter writer, global::XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.MouseDirectionalGroup value)
+    {
+      // A null group becomes the JSON literal null rather than an empty object, and nothing else
+      // is written for it.
+      if (value == null)
+      {
+        writer.WriteNullValue();
+        return;
+      }
+
+      writer.WriteStartObject();
+      // A null string is written as the JSON literal null, not as an empty string.
+      writer.WriteString(PropName_GroupLabel, value.GroupLabel);
+      writer.WriteString(PropName_GroupMapToLabel, value.GroupMapToLabel);
+      writer.WriteString(PropName_ZonesLabelAxisX, value.ZonesLabelAxisX);
+      writer.WriteBoolean(PropName_IsHardwareChangesAllowed, value.IsHardwareChangesAllowed);
+      writer.WriteBoolean(PropName_IsZoneRangeInherited, value.IsZoneRangeInherited);
+      writer.WriteBoolean(PropName_IsZonesAllowed, value.IsZonesAllowed);
+      writer.WriteBoolean(PropName_IsZonesDirectionAllowed, value.IsZonesDirectionAllowed);
+      writer.WriteBoolean(PropName_IsZoneLowAllowed, value.IsZoneLowAllowed);
+      writer.WriteBoolean(PropName_IsZoneMedAllowed, value.IsZoneMedAllowed);
+      writer.WriteBoolean(PropName_IsZoneHighAllowed, value.IsZoneHighAllowed);
+      writer.WriteBoolean(PropName_IsZoneLeanAllowed, value.IsZoneLeanAllowed);
+      writer.WriteBoolean(PropName_IsZonesShapeChangeAllowed, value.IsZonesShapeChangeAllowed);
+      writer.WriteBoolean(PropName_IsRadialDeadzoneAllowed, value.IsRadialDeadzoneAllowed);
+      writer.WriteBoolean(PropName_IsSpringModeAllowed, value.IsSpringModeAllowed);
+      writer.WriteBoolean(PropName_IsAdvancedSpringDeadzoneVisible, value.IsAdvancedSpringDeadzoneVisible);
+      writer.WriteBoolean(PropName_IsMouseYSensitivityAvailable, value.IsMouseYSensitivityAvailable);
+      writer.WriteBoolean(PropName_IsMouseSmoothingAvailable, value.IsMouseSmoothingAvailable);
+      writer.WriteBoolean(PropName_IsStickCrossZonesChangeAvailable, value.IsStickCrossZonesChangeAvailable);
+      writer.WriteBoolean(PropName_IsStickCrossZonesInherited, value.IsStickCrossZonesInherited);
+      writer.WriteString(PropName_ZonesExplanation, value.ZonesExplanation);
+      writer.WriteBoolean(PropName_IsXInvert, value.IsXInvert);
+      writer.WriteBoolean(PropName_IsYInvert, value.IsYInvert);
+      // The name has to be written before the value because Serialize only emits a value. The call
+      // must produce exactly one JSON value, or the object becomes malformed.
+      writer.WritePropertyName(PropName_LeftDirection);
+      // Each direction and zone mapping goes through the context's GamepadButton metadata instead
+      // of a converter looked up at run time. Changing a property's type means changing the
+      // metadata passed here too.
+      global::System.Text.Json.JsonSerializer.Serialize(writer, value.LeftDirection, GamepadButton);
+      writer.WritePropertyName(PropName_UpDirection);
+      global::System.Text.Json.JsonSerializer.Serialize(writer, value.UpDirection, GamepadButton);
+      writer.WritePropertyName(PropName_RightDirection);
+      global::System.Text.Json.JsonSerializer.Serialize(writer, value.RightDirection, GamepadButton);
+      writer.WritePropertyName(PropName_DownDirection);
+      global::System.Text.Json.JsonSerializer.Serialize(writer, value.DownDirection, GamepadButton);
+      writer.WritePropertyName(PropName_LowZone);
+      global::System.Text.Json.JsonSerializer.Serialize(writer, value.LowZone, GamepadButton);
+      writer.WritePropertyName(PropName_MedZone);
+      global::System.Text.Json.JsonSerializer.Serialize(writer, value.MedZone, GamepadButton);
+      writer.WritePropertyName(PropName_HighZone);
+      global::System.Text.Json.JsonSerializer.Serialize(writer, value.HighZone, GamepadButton);
+      writer.WritePropertyName(PropName_LowZoneUp);
+      global::System.Text.Json.JsonSerializer.Serialize(writer, value.LowZoneUp, GamepadButton);
+      writer.WritePropertyName(PropName_LowZoneDown);
+      global::System.Text.Json.JsonSerializer.Serialize(writer, value.LowZoneDown, GamepadButton);
+      writer.WritePropertyName(PropName_LowZoneLeft);
+      global::System.Text.Json.JsonSerializer.Serialize(writer, value.LowZoneLeft, GamepadButton);
+      writer.WritePropertyName(PropName_LowZoneRight);
+      global::System.Text.Json.JsonSerializer.Serialize(writer, value.LowZoneRight, GamepadButton);
+      writer.WritePropertyName(PropName_MedZoneUp);
+      global::System.Text.Json.JsonSerializer.Serialize(writer, value.MedZoneUp, GamepadButton);
+      writer.WritePropertyName(PropName_MedZoneDown);
+      global::System.Text.Json.JsonSerializer.Serialize(writer, value.MedZoneDown, GamepadButton);
+      writer.WritePropertyName(PropName_MedZoneLeft);
+      global::System.Text.Json.JsonSerializer.Serialize(writer, value.MedZoneLeft, GamepadButton);
+      writer.WritePropertyName(PropName_MedZoneRight);
+      global::System.Text.Json.JsonSerializer.Serialize(writer, value.MedZoneRight, GamepadButton);
+      writer.WritePropertyName(PropName_HighZoneUp);
+      global::System.Text.Json.JsonSerializer.Serialize(writer, value.HighZoneUp, GamepadButton);
+      writer.WritePropertyName(PropName_HighZoneDown);
+      global::System.Text.Json.JsonSerializer.Serialize(writer, value.HighZoneDown, GamepadButton);
+      writer.WritePropertyName(PropName_HighZoneLeft);
+      global::System.Text.Json.JsonSerializer.Serialize(writer, value.HighZoneLeft, GamepadButton);
+      writer.WritePropertyName(PropName_HighZoneRight);
+      global::System.Text.Json.JsonSerializer.Serialize(writer, value.HighZoneRight, GamepadButton);
+      writer.WritePropertyName(PropName_UpLeft);
+      global::System.Text.Json.JsonSerializer.Serialize(writer, value.UpLeft, GamepadButton);
+      writer.WritePropertyName(PropName_UpRight);
+      global::System.Text.Json.JsonSerializer.Serialize(writer, value.UpRight, GamepadButton);
+      writer.WritePropertyName(PropName_DownLeft);
+      global::System.Text.Json.JsonSerializer.Serialize(writer, value.DownLeft, GamepadButton);
+      writer.WritePropertyName(PropName_DownRight);
+      global::System.Text.Json.JsonSerializer.Serialize(writer, value.DownRight, GamepadButton);
+      writer.WritePropertyName(PropName_LowZoneLeanLeft);
+      global::System.Text.Json.JsonSerializer.Serialize(writer, value.LowZoneLeanLeft, GamepadButton);
+      writer.WritePropertyName(PropName_LowZoneLeanRight);
+      global::System.Text.Json.JsonSerializer.Serialize(writer, value.LowZoneLeanRight, GamepadButton);
+      writer.WritePropertyName(PropName_MedZoneLeanLeft);
+      global::System.Text.Json.JsonSerializer.Serialize(writer, value.MedZoneLeanLeft, GamepadButton);
+      writer.WritePropertyName(PropName_MedZoneLeanRight);
+      global::System.Text.Json.JsonSerializer.Serialize(writer, value.MedZoneLeanRight, GamepadButton);
+      writer.WritePropertyName(PropName_HighZoneLeanLeft);
+      global::System.Text.Json.JsonSerializer.Serialize(writer, value.HighZoneLeanLeft, GamepadButton);
+      writer.WritePropertyName(PropName_HighZoneLeanRight);
+      global::System.Text.Json.JsonSerializer.Serialize(writer, value.HighZoneLeanRight, GamepadButton);
+      // The cast to int writes a plain integer whatever the declared type is. If the property is
+      // an enum, its numeric value is stored, not its name, so a reader must accept a number here.
+      writer.WriteNumber(PropName_DefaultXLow, (int)value.DefaultXLow);
+      writer.WriteNumber(PropName_DefaultYLow, (int)value.DefaultYLow);
+      writer.WriteNumber(PropName_DefaultXMed, (int)value.DefaultXMed);
+      writer.WriteNumber(PropName_DefaultYMed, (int)value.DefaultYMed);
+      writer.WriteNumber(PropName_DefaultXHigh, (int)value.DefaultXHigh);
+      writer.WriteNumber(PropName_DefaultYHigh, (int)value.DefaultYHigh);
+      writer.WriteBoolean(PropName_IsWASDGroupMappingAvailable, value.IsWASDGroupMappingAvailable);
+      writer.WriteBoolean(PropName_IsFlickStickGroupMappingAvailable, value.IsFlickStickGroupMappingAvailable);
+      writer.WriteBoolean(PropName_IsArrowsGroupMappingAvailable, value.IsArrowsGroupMappingAvailable);
+      writer.WriteBoolean(PropName_IsMouseGroupMappingAvailable, value.IsMouseGroupMappingAvailable);
+      // This uses the same int cast as the defaults above. Renumbering the source type would
+      // silently change what older saved JSON means.
+      writer.WriteNumber(PropName_Rotation, (int)value.Rotation);
+      writer.WriteNumber(PropName_XLow, (int)value.XLow);
+      writer.WriteNumber(PropName_XMed, (int)value.XMed);
+      writer.WriteNumber(PropName_XHigh, (int)value.XHigh);
+      writer.WriteNumber(PropName_YLow, (int)value.YLow);
+      writer.WriteNumber(PropName_YMed, (int)value.YMed);
+      writer.WriteNumber(PropName_YHigh, (int)value.YHigh);
+      writer.WriteBoolean(PropName_IsRadialZoning, value.IsRadialZoning);
+      writer.WriteBoolean(PropName_IsEllipticZoning, value.IsEllipticZoning);
+      writer.WriteNumber(PropName_XSensitivity, (int)value.XSensitivity);
+      writer.WriteNumber(PropName_YSensitivity, (int)value.YSensitivity);
+      writer.WriteBoolean(PropName_SpringMode, value.SpringMode);
+      writer.WriteNumber(PropName_ReturnTime, (int)value.ReturnTime);
+      // There is no cast here, so the value is written with its own numeric type and keeps any
+      // fractional part.
+      writer.WriteNumber(PropName_Smoothing, value.Smoothing);
+      writer.WriteNumber(PropName_NoiseFilter, value.NoiseFilter);
+      writer.WriteNumber(PropName_ScaleFactorMaximum, value.ScaleFactorMaximum);
+      writer.WriteNumber(PropName_ScaleFactorMinimum, value.ScaleFactorMinimum);
+      writer.WriteNumber(PropName_ScaleFactorX, value.ScaleFactorX);
+      writer.WriteNumber(PropName_ScaleFactorY, value.ScaleFactorY);
+      writer.WriteBoolean(PropName_IsResetToDefaultButtonAllowed, value.IsResetToDefaultButtonAllowed);
+      writer.WriteBoolean(PropName_IsDigitalMode, value.IsDigitalMode);
+      writer.WriteBoolean(PropName_IsDiagonalDirectionsAllowed, value.IsDiagonalDirectionsAllowed);
+      writer.WriteNumber(PropName_DeadZoneMinimum, value.DeadZoneMinimum);
+      // The Y axis label sits far from its X counterpart in the output. Readers that match by name
+      // are unaffected, but anything that depends on order is.
+      writer.WriteString(PropName_ZonesLabelAxisY, value.ZonesLabelAxisY);
+      writer.WriteBoolean(PropName_IsZoneMappingsInherited, value.IsZoneMappingsInherited);
+      writer.WriteBoolean(PropName_IsDiagonalDirections, value.IsDiagonalDirections);
+      writer.WriteBoolean(PropName_IsAnyDiagonalDirectionVirtualMappingPresent, value.IsAnyDiagonalDirectionVirtualMappingPresent);
+      writer.WritePropertyName(PropName_MainDirectionalAnalogGroup);
+      // This calls the generated handler directly instead of going through JsonSerializer. Any
+      // converter registered in the options for this nested type is therefore not consulted here.
+      BaseDirectionalAnalogGroupSerializeHandler(writer, value.MainDirectionalAnalogGroup);
+      writer.WritePropertyName(PropName_Sensitivity);
+      // This is also a direct handler call, so the nested object's layout is decided by that
+      // handler alone.
+      JALRALIA_GAMEPAD_STICK_DEFLECTION_NPROPCHANGESerializeHandler(writer, value.Sensitivity);
+      writer.WriteBoolean(PropName_IsCustomResponse, value.IsCustomResponse);
+      writer.WriteBoolean(PropName_IsUseGlobalMouseSensitivity, value.IsUseGlobalMouseSensitivity);
+      writer.WriteNumber(PropName_MouseSensitivity, (int)value.MouseSensitivity);
+      writer.WriteNumber(PropName_MouseSensitivityY, (int)value.MouseSensitivityY);
+      writer.WriteNumber(PropName_GlobalMouseSensitivity, (int)value.GlobalMouseSensitivity);
+      writer.WriteNumber(PropName_FlickStickSensitivity, (int)value.FlickStickSensitivity);
+      writer.WriteNumber(PropName_FlickStickThreshold, (int)value.FlickStickThreshold);
+      writer.WriteNumber(PropName_FlickStickDuration, value.FlickStickDuration);
+      writer.WriteNumber(PropName_MouseSmoothing, (int)value.MouseSmoothing);
+      writer.WriteNumber(PropName_MouseFlickSmoothing, (int)value.MouseFlickSmoothing);
+      writer.WriteBoolean(PropName_IsTrackballFriction, value.IsTrackballFriction);
+      writer.WriteNumber(PropName_TrackballFriction, (int)value.TrackballFriction);
+      writer.WriteBoolean(PropName_IsAnyZoneVirtualMappingPresent, value.IsAnyZoneVirtualMappingPresent);
+      writer.WriteBoolean(PropName_IsAnyZoneAllowedVirtualMappingPresent, value.IsAnyZoneAllowedVirtualMappingPresent);
+      writer.WriteBoolean(PropName_IsAnyZoneDirectionalVirtualMappingPresent, value.IsAnyZoneDirectionalVirtualMappingPresent);
+      writer.WriteBoolean(PropName_IsAnyDirectionalZoneHasMapping, value.IsAnyDirectionalZoneHasMapping);
+      // Flags like these are written as they are at save time, so the JSON records them even where
+      // they are derived from other state.
+      writer.WriteBoolean(PropName_LeftDirectionValueExist, value.LeftDirectionValueExist);
+      writer.WriteBoolean(PropName_UpDirectionValueExist, value.UpDirectionValueExist);
+      writer.WriteBoolean(PropName_RightDirectionValueExist, value.RightDirectionValueExist);
+      writer.WriteBoolean(PropName_DownDirectionValueExist, value.DownDirectionValueExist);
+      writer.WriteBoolean(PropName_AllDirectionExists, value.AllDirectionExists);
+      writer.WriteBoolean(PropName_IsBoundToWASD, value.IsBoundToWASD);
+      writer.WriteBoolean(PropName_IsBoundToFlickStick, value.IsBoundToFlickStick);
+      writer.WriteBoolean(PropName_IsBoundToArrows, value.IsBoundToArrows);
+      writer.WriteBoolean(PropName_IsDS4TouchpadGroupMappingAvailable, value.IsDS4TouchpadGroupMappingAvailable);
+      writer.WriteBoolean(PropName_IsBoundToMouse, value.IsBoundToMouse);
+      writer.WriteBoolean(PropName_IsBoundToRadialMenuDirections, value.IsBoundToRadialMenuDirections);
+      writer.WriteBoolean(PropName_IsBoundToDS4Touchpad, value.IsBoundToDS4Touchpad);
+      writer.WriteBoolean(PropName_IsBoundToYInvertedMouse, value.IsBoundToYInvertedMouse);
+      writer.WriteBoolean(PropName_IsBoundToAnyInvertedMouse, value.IsBoundToAnyInvertedMouse);
+      writer.WriteBoolean(PropName_IsBoundToKeyboard, value.IsBoundToKeyboard);
+      writer.WriteBoolean(PropName_IsVirtualLeftStickGroupMappingAvaliable, value.IsVirtualLeftStickGroupMappingAvaliable);
+      writer.WriteBoolean(PropName_IsBoundToVirtualLeftStick, value.IsBoundToVirtualLeftStick);
+      writer.WriteBoolean(PropName_IsVirtualRightStickGroupMappingAvaliable, value.IsVirtualRightStickGroupMappingAvaliable);
+      writer.WriteBoolean(PropName_IsBoundToVirtualRightStick, value.IsBoundToVirtualRightStick);
+      writer.WriteBoolean(PropName_IsBoundToVirtualDPAD, value.IsBoundToVirtualDPAD);
+      writer.WriteBoolean(PropName_IsUnmapped, value.IsUnmapped);
+      writer.WriteBoolean(PropName_IsAnyDirectionRemapedOrUnmapped, value.IsAnyDirectionRemapedOrUnmapped);
+      writer.WriteBoolean(PropName_IsAnyDirectionRadialMenuMappingPresent, value.IsAnyDirectionRadialMenuMappingPresent);
+      writer.WriteBoolean(PropName_IsAnyDirectionVirtualMappingPresent, value.IsAnyDirectionVirtualMappingPresent);
+      writer.WriteBoolean(PropName_IsXDirectionVirtualMappingPresent, value.IsXDirectionVirtualMappingPresent);
+      writer.WriteBoolean(PropName_IsAnyDescriptionPresent, value.IsAnyDescriptionPresent);
+      writer.WriteBoolean(PropName_IsDefaultValues, value.IsDefaultValues);
+      writer.WriteBoolean(PropName_IsGyroTiltGroup, value.IsGyroTiltGroup);
+      writer.WriteBoolean(PropName_IsDPADGroup, value.IsDPADGroup);
+      writer.WriteBoolean(PropName_IsLeftStickGroup, value.IsLeftStickGroup);
+      writer.WriteBoolean(PropName_IsRightStickGroup, value.IsRightStickGroup);
+      writer.WriteBoolean(PropName_IsAdditionalStickGroup, value.IsAdditionalStickGroup);
+      writer.WriteBoolean(PropName_IsMouseGroup, value.IsMouseGroup);
+      writer.WriteBoolean(PropName_IsTrackPad1Group, value.IsTrackPad1Group);
+      writer.WriteBoolean(PropName_IsTrackPad2Group, value.IsTrackPad2Group);
+      writer.WriteBoolean(PropName_IsAnyTrackPadGroup, value.IsAnyTrackPadGroup);
+      writer.WriteEndObject();
+    }
+    
+    /// <summary>
+    /// This describes the single constructor argument used when reading. Position 0 must stay in
+    /// step with the args[0] index the object creator reads. With no default value and nullable
+    /// allowed, a missing JSON value gives the constructor null, unless the options require
+    /// constructor parameters.
+    /// </summary>
+    private static System.Text.Json.Serialization.Metadata.JsonParameterInfoValues[] MouseDirectionalGroupCtorParamInit()
+    {
+      return new System.Text.Json.Serialization.Metadata.JsonParameterInfoValues[]
+      {
+        new()
+        {
+          Name = "hostCollection",
+          ParameterType = typeof(global::XBEliteWPF.Infrastructure.KeyBindingsModel.BaseXBBindingCollection),
+          Position = 0,
+          HasDefaultValue = false,
+          DefaultValue = null,
+          IsNullable = true,
+        },
+      };
+    }
+    /// <summary>
+    /// The first access resolves the metadata through Options and caches it. Concurrent first
+    /// accesses may each resolve it, and the last assignment wins.
+    /// </summary>
+    public System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.RightStickDirectionalGroup> RightStickDirectionalGroup
+    {
+      get => _RightStickDirectionalGroup ?? (_RightStickDirectionalGroup = (System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.RightStickDirectionalGroup>)Options.GetTypeInfo(typeof(global::XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.RightStickDirectionalGroup)));
+    }
+
+    [System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "Metadata with 'System.Type' converters can be rooted by 'JsonSerializerOptions.TypeInfoResolver'.")]
+    [System.Diagnostics.CodeAnalysis.UnconditionalSuppressMessageAttribute("AOT", "IL3050:RequiresDynamicCode", Justification = "Metadata with 'System.Type' converters can be rooted by 'JsonSerializerOptions.TypeInfoResolver'.")]
+    private System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.RightStickDirectionalGroup> Create_RightStickDirectionalGroup(System.Text.Json.JsonSerializerOptions options)
+    {
+      // If the options hold a custom converter for this type, that converter's metadata is used
+      // and everything generated below is skipped. Only the resolver link further down applies in
+      // that case.
+      if (!TryGetTypeInfoForRuntimeCustomConverter<global::XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.RightStickDirectionalGroup>(options, out System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.RightStickDirectionalGroup> jsonTypeInfo))
+      {
+        var objectInfo = new System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.RightStickDirectionalGroup>
+        {
+          // There is no parameterless path, so every deserialized instance is built through the
+          // host-collection constructor.
+          ObjectCreator = null,
+          ObjectWithParameterizedConstructorCreator = static args => new global::XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.RightStickDirectionalGroup((global::XBEliteWPF.Infrastructure.KeyBindingsModel.BaseXBBindingCollection)args[0]),
+          PropertyMetadataInitializer = _ => RightStickDirectionalGroupPropInit(options),
+          ConstructorParameterMetadataInitializer = RightStickDirectionalGroupCtorParamInit,
+          ConstructorAttributeProviderFactory = static () => typeof(global::XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.RightStickDirectionalGroup).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new[] { typeof(global::XBEliteWPF.Infrastructure.KeyBindingsModel.BaseXBBindingCollection) }, null),
+          SerializeHandler = RightStickDirectionalGroupSerializeHandler
+        };
+
+        jsonTypeInfo = System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo(options, objectInfo);
+        // Null means there is no type-level number handling override, so the options' setting
+        // applies.
+        jsonTypeInfo.NumberHandling = null;
+      }
+      // This is set on both paths, including the custom-converter one, so the info always reports
+      // this context as its source.
+      jsonTypeInfo.OriginatingResolver = this;
+      return jsonTypeInfo;
+    }
+  }
+}

@@ -1,0 +1,7 @@
+#pragma warning disable CS1591
+namespace fenraLix.JsonConverters {
+    [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::System.Collections.Generic.List<global::XBEliteWPF.Infrastructure.KeyBindingsModel.SubConfigData>))]
+    public partial class ListSubConfigDataContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver {
+    }
+}
+#pragma warning restore CS1591

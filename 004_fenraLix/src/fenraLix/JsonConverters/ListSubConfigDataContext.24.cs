@@ -1,0 +1,13 @@
+using fenraLix.Infrastructure.KeyBindingsModel;
+using System.Collections.Generic;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using XBEliteWPF.Infrastructure.KeyBindingsModel;
+
+namespace fenraLix.JsonConverters
+{
+    [JsonSerializable(typeof(List<SubConfigData>))]
+    public partial class ListSubConfigDataContext : JsonSerializerContext
+    {
+    }
+}

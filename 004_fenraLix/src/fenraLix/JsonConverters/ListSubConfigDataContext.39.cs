@@ -1,0 +1,9 @@
+namespace fenraLix.JsonConverters{
+    /// <summary>
+    /// Provides a container for source-generated type metadata for JSON CONTEXT
+    /// </summary>
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::System.Collections.Generic.List<global::XBEliteWPF.Infrastructure.KeyBindingsModel.SubConfigData>))]
+    public partial class ListSubConfigDataContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+using System.Text.Json.Serialization;
+using XBEliteWPF.Infrastructure.KeyBindingsModel;
+
+
+namespace fenraLix.JsonConverters
+{
+    [JsonSerializable(typeof(List<SubConfigData>))]
+    public partial class ListSubConfigDataContext : JsonSerializerContext
+    {
+    }
+}

@@ -1,0 +1,298 @@
+#pragma warning disable CS0162 // Unreachable code
+#pragma warning disable CS0219 // Variable is assigned but its value is never used
+#pragma warning disable CS8597 // Thrown value may be null.
+#pragma warning disable SYSLIB1100, SYSLIB1101 // Disable warnings against older language versions
+
+namespace fenraLix.JsonConverters
+{
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Text.Json.SourceGeneration", "9.0.14.17522")]
+    [global::System.Text.Json.Serialization.JsonSerializableAttribute(typeof(global::XBEliteWPF.Infrastructure.KeyBindingsModel.OverlayMenu.OverlayMenuVM))]
+    public partial class OverlayMenuVMContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
+    {
+        /// <summary>
+        /// Writes a BaseTouchpadDirectionalGroup straight to the writer, one member after another
+        /// in a fixed order. Adding, removing or reordering a member here changes the JSON shape
+        /// that readers of this output see.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Text.Json.SourceGeneration", "9.0.14.17522")]
+        private void BaseTouchpadDirectionalGroupSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.BaseTouchpadDirectionalGroup? value)
+        {
+            // A null group becomes a JSON null value. This is also what a null
+            // MainTouchpadDirectionalGroup produces and where the recursion below ends.
+            if (value == null)
+            {
+                writer.WriteNullValue();
+                return;
+            }
+
+            // Every member is written on every call; none is skipped for holding a default or null
+            // value.
+            writer.WriteStartObject();
+
+            writer.WriteBoolean(PropName_IsTouchpad1, value.IsTouchpad1);
+            writer.WriteBoolean(PropName_IsTouchpad2, value.IsTouchpad2);
+            // The nested group is written by calling this same handler directly, so its property
+            // name has to be written first, because the handler writes only a value. The chain of
+            // main groups must end in null for the recursion to stop. Nothing on this path records
+            // which objects were already written.
+            writer.WritePropertyName(PropName_MainTouchpadDirectionalGroup);
+            BaseTouchpadDirectionalGroupSerializeHandler(writer, value.MainTouchpadDirectionalGroup);
+            // Passing a null string to WriteString writes a JSON null rather than an empty string,
+            // so ZonesExplanation and the label strings below can come out as null.
+            writer.WriteString(PropName_ZonesExplanation, value.ZonesExplanation);
+            writer.WriteBoolean(PropName_IsHardwareChangesAllowed, value.IsHardwareChangesAllowed);
+            writer.WriteBoolean(PropName_IsZoneRangeInherited, value.IsZoneRangeInherited);
+            writer.WriteBoolean(PropName_IsZonesAllowed, value.IsZonesAllowed);
+            writer.WriteBoolean(PropName_IsZonesDirectionAllowed, value.IsZonesDirectionAllowed);
+            writer.WriteBoolean(PropName_IsZoneLowAllowed, value.IsZoneLowAllowed);
+            writer.WriteBoolean(PropName_IsZoneMedAllowed, value.IsZoneMedAllowed);
+            writer.WriteBoolean(PropName_IsZoneHighAllowed, value.IsZoneHighAllowed);
+            writer.WriteBoolean(PropName_IsZoneLeanAllowed, value.IsZoneLeanAllowed);
+            writer.WriteBoolean(PropName_IsZonesShapeChangeAllowed, value.IsZonesShapeChangeAllowed);
+            writer.WriteBoolean(PropName_IsSpringModeAllowed, value.IsSpringModeAllowed);
+            writer.WriteBoolean(PropName_IsAdvancedSpringDeadzoneVisible, value.IsAdvancedSpringDeadzoneVisible);
+            writer.WriteBoolean(PropName_IsRadialDeadzoneAllowed, value.IsRadialDeadzoneAllowed);
+            writer.WriteBoolean(PropName_IsStickCrossZonesChangeAvailable, value.IsStickCrossZonesChangeAvailable);
+            writer.WriteBoolean(PropName_IsStickCrossZonesInherited, value.IsStickCrossZonesInherited);
+            writer.WriteBoolean(PropName_IsDigitalMode, value.IsDigitalMode);
+            writer.WriteBoolean(PropName_IsMouseYSensitivityAvailable, value.IsMouseYSensitivityAvailable);
+            writer.WriteBoolean(PropName_IsMouseSmoothingAvailable, value.IsMouseSmoothingAvailable);
+            writer.WriteBoolean(PropName_IsDiagonalDirectionsAllowed, value.IsDiagonalDirectionsAllowed);
+            writer.WriteBoolean(PropName_DefaultTouchpadAnalogMode, value.DefaultTouchpadAnalogMode);
+            writer.WriteBoolean(PropName_DefaultTouchpadZoneClickRequired, value.DefaultTouchpadZoneClickRequired);
+            writer.WritePropertyName(PropName_Click);
+            // Button mappings go through the context's GamepadButton metadata rather than a direct
+            // write. Any converter or number handling configured for that type in the options
+            // therefore applies to each of them.
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.Click, GamepadButton);
+            writer.WritePropertyName(PropName_Tap);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.Tap, GamepadButton);
+            writer.WritePropertyName(PropName_LowZone);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.LowZone, GamepadButton);
+            writer.WritePropertyName(PropName_MedZone);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.MedZone, GamepadButton);
+            writer.WritePropertyName(PropName_HighZone);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.HighZone, GamepadButton);
+            writer.WritePropertyName(PropName_LowZoneUp);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.LowZoneUp, GamepadButton);
+            writer.WritePropertyName(PropName_LowZoneDown);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.LowZoneDown, GamepadButton);
+            writer.WritePropertyName(PropName_LowZoneLeft);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.LowZoneLeft, GamepadButton);
+            writer.WritePropertyName(PropName_LowZoneRight);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.LowZoneRight, GamepadButton);
+            writer.WritePropertyName(PropName_MedZoneUp);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.MedZoneUp, GamepadButton);
+            writer.WritePropertyName(PropName_MedZoneDown);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.MedZoneDown, GamepadButton);
+            writer.WritePropertyName(PropName_MedZoneLeft);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.MedZoneLeft, GamepadButton);
+            writer.WritePropertyName(PropName_MedZoneRight);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.MedZoneRight, GamepadButton);
+            writer.WritePropertyName(PropName_HighZoneUp);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.HighZoneUp, GamepadButton);
+            writer.WritePropertyName(PropName_HighZoneDown);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.HighZoneDown, GamepadButton);
+            writer.WritePropertyName(PropName_HighZoneLeft);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.HighZoneLeft, GamepadButton);
+            writer.WritePropertyName(PropName_HighZoneRight);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.HighZoneRight, GamepadButton);
+            writer.WritePropertyName(PropName_LowZoneLeanLeft);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.LowZoneLeanLeft, GamepadButton);
+            writer.WritePropertyName(PropName_LowZoneLeanRight);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.LowZoneLeanRight, GamepadButton);
+            writer.WritePropertyName(PropName_MedZoneLeanLeft);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.MedZoneLeanLeft, GamepadButton);
+            writer.WritePropertyName(PropName_MedZoneLeanRight);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.MedZoneLeanRight, GamepadButton);
+            writer.WritePropertyName(PropName_HighZoneLeanLeft);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.HighZoneLeanLeft, GamepadButton);
+            writer.WritePropertyName(PropName_HighZoneLeanRight);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.HighZoneLeanRight, GamepadButton);
+            writer.WriteNumber(PropName_ScaleFactorMaximum, value.ScaleFactorMaximum);
+            writer.WriteNumber(PropName_ScaleFactorMinimum, value.ScaleFactorMinimum);
+            writer.WriteBoolean(PropName_IsWASDGroupMappingAvailable, value.IsWASDGroupMappingAvailable);
+            writer.WriteBoolean(PropName_IsFlickStickGroupMappingAvailable, value.IsFlickStickGroupMappingAvailable);
+            writer.WriteBoolean(PropName_IsArrowsGroupMappingAvailable, value.IsArrowsGroupMappingAvailable);
+            writer.WriteBoolean(PropName_IsMouseGroupMappingAvailable, value.IsMouseGroupMappingAvailable);
+            writer.WriteBoolean(PropName_IsDS4TouchpadGroupMappingAvailable, value.IsDS4TouchpadGroupMappingAvailable);
+            writer.WriteBoolean(PropName_TouchpadAnalogMode, value.TouchpadAnalogMode);
+            writer.WriteBoolean(PropName_TouchpadDigitalMode, value.TouchpadDigitalMode);
+            writer.WritePropertyName(PropName_TouchpadZoneClickRequired);
+            // TouchpadZoneClickRequired is a nullable bool, so it is written through the
+            // NullableBoolean metadata. That way a null becomes a JSON null; WriteBoolean only
+            // takes a plain bool.
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.TouchpadZoneClickRequired, NullableBoolean);
+            writer.WriteBoolean(PropName_IsYInvert, value.IsYInvert);
+            writer.WriteBoolean(PropName_IsXInvert, value.IsXInvert);
+            writer.WriteBoolean(PropName_IsTouchpadAnyVirtualMappingPresent, value.IsTouchpadAnyVirtualMappingPresent);
+            writer.WriteBoolean(PropName_IsTouchpadDirectionsAnyVirtualMappingPresent, value.IsTouchpadDirectionsAnyVirtualMappingPresent);
+            // The cast writes the member's value as a plain JSON integer. Changing this member, or
+            // the ones written the same way below, to a type whose values don't fit in an int
+            // changes what ends up in the output.
+            writer.WriteNumber(PropName_Rotation, (int)value.Rotation);
+            writer.WriteNumber(PropName_XLow, (int)value.XLow);
+            writer.WriteNumber(PropName_XMed, (int)value.XMed);
+            writer.WriteNumber(PropName_XHigh, (int)value.XHigh);
+            writer.WriteNumber(PropName_YLow, (int)value.YLow);
+            writer.WriteNumber(PropName_YMed, (int)value.YMed);
+            writer.WriteNumber(PropName_YHigh, (int)value.YHigh);
+            writer.WriteBoolean(PropName_IsRadialZoning, value.IsRadialZoning);
+            writer.WriteBoolean(PropName_IsEllipticZoning, value.IsEllipticZoning);
+            writer.WriteNumber(PropName_XSensitivity, (int)value.XSensitivity);
+            writer.WriteNumber(PropName_YSensitivity, (int)value.YSensitivity);
+            writer.WriteBoolean(PropName_SpringMode, value.SpringMode);
+            writer.WriteNumber(PropName_ReturnTime, (int)value.ReturnTime);
+            // Smoothing, NoiseFilter and the scale factors are written without a cast, so they
+            // keep the precision of their own numeric type.
+            writer.WriteNumber(PropName_Smoothing, value.Smoothing);
+            writer.WriteNumber(PropName_NoiseFilter, value.NoiseFilter);
+            writer.WriteNumber(PropName_ScaleFactorX, value.ScaleFactorX);
+            writer.WriteNumber(PropName_ScaleFactorY, value.ScaleFactorY);
+            writer.WriteBoolean(PropName_IsResetToDefaultButtonAllowed, value.IsResetToDefaultButtonAllowed);
+            writer.WriteNumber(PropName_DeadZoneMinimum, value.DeadZoneMinimum);
+            writer.WritePropertyName(PropName_UpLeft);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.UpLeft, GamepadButton);
+            writer.WritePropertyName(PropName_UpRight);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.UpRight, GamepadButton);
+            writer.WritePropertyName(PropName_DownLeft);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.DownLeft, GamepadButton);
+            writer.WritePropertyName(PropName_DownRight);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.DownRight, GamepadButton);
+            writer.WriteString(PropName_ZonesLabelAxisX, value.ZonesLabelAxisX);
+            writer.WriteString(PropName_ZonesLabelAxisY, value.ZonesLabelAxisY);
+            writer.WriteBoolean(PropName_IsZoneMappingsInherited, value.IsZoneMappingsInherited);
+            writer.WriteBoolean(PropName_IsDiagonalDirections, value.IsDiagonalDirections);
+            writer.WriteBoolean(PropName_IsAnyDiagonalDirectionVirtualMappingPresent, value.IsAnyDiagonalDirectionVirtualMappingPresent);
+            writer.WritePropertyName(PropName_MainDirectionalAnalogGroup);
+            // The analog group is written through the handler for its declared base type, so the
+            // output holds what that handler writes. A null member is written the way that handler
+            // treats null.
+            BaseDirectionalAnalogGroupSerializeHandler(writer, value.MainDirectionalAnalogGroup);
+            writer.WritePropertyName(PropName_Sensitivity);
+            // Sensitivity is a nested object written by its own handler, after its property name.
+            JALRALIA_GAMEPAD_STICK_DEFLECTION_NPROPCHANGESerializeHandler(writer, value.Sensitivity);
+            writer.WriteBoolean(PropName_IsCustomResponse, value.IsCustomResponse);
+            writer.WriteBoolean(PropName_IsUseGlobalMouseSensitivity, value.IsUseGlobalMouseSensitivity);
+            writer.WriteNumber(PropName_MouseSensitivity, (int)value.MouseSensitivity);
+            writer.WriteNumber(PropName_MouseSensitivityY, (int)value.MouseSensitivityY);
+            writer.WriteNumber(PropName_GlobalMouseSensitivity, (int)value.GlobalMouseSensitivity);
+            writer.WriteNumber(PropName_FlickStickSensitivity, (int)value.FlickStickSensitivity);
+            writer.WriteNumber(PropName_FlickStickThreshold, (int)value.FlickStickThreshold);
+            writer.WriteNumber(PropName_FlickStickDuration, value.FlickStickDuration);
+            writer.WriteNumber(PropName_MouseSmoothing, (int)value.MouseSmoothing);
+            writer.WriteNumber(PropName_MouseFlickSmoothing, (int)value.MouseFlickSmoothing);
+            writer.WriteBoolean(PropName_IsTrackballFriction, value.IsTrackballFriction);
+            writer.WriteNumber(PropName_TrackballFriction, (int)value.TrackballFriction);
+            writer.WriteNumber(PropName_DefaultXLow, (int)value.DefaultXLow);
+            writer.WriteNumber(PropName_DefaultYLow, (int)value.DefaultYLow);
+            writer.WriteNumber(PropName_DefaultXMed, (int)value.DefaultXMed);
+            writer.WriteNumber(PropName_DefaultYMed, (int)value.DefaultYMed);
+            writer.WriteNumber(PropName_DefaultXHigh, (int)value.DefaultXHigh);
+            writer.WriteNumber(PropName_DefaultYHigh, (int)value.DefaultYHigh);
+            writer.WriteBoolean(PropName_IsAnyZoneVirtualMappingPresent, value.IsAnyZoneVirtualMappingPresent);
+            writer.WriteBoolean(PropName_IsAnyZoneAllowedVirtualMappingPresent, value.IsAnyZoneAllowedVirtualMappingPresent);
+            writer.WriteBoolean(PropName_IsAnyZoneDirectionalVirtualMappingPresent, value.IsAnyZoneDirectionalVirtualMappingPresent);
+            writer.WriteBoolean(PropName_IsAnyDirectionalZoneHasMapping, value.IsAnyDirectionalZoneHasMapping);
+            writer.WriteString(PropName_GroupLabel, value.GroupLabel);
+            writer.WriteString(PropName_GroupMapToLabel, value.GroupMapToLabel);
+            writer.WritePropertyName(PropName_LeftDirection);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.LeftDirection, GamepadButton);
+            writer.WritePropertyName(PropName_UpDirection);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.UpDirection, GamepadButton);
+            writer.WritePropertyName(PropName_RightDirection);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.RightDirection, GamepadButton);
+            writer.WritePropertyName(PropName_DownDirection);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.DownDirection, GamepadButton);
+            writer.WriteBoolean(PropName_LeftDirectionValueExist, value.LeftDirectionValueExist);
+            writer.WriteBoolean(PropName_UpDirectionValueExist, value.UpDirectionValueExist);
+            writer.WriteBoolean(PropName_RightDirectionValueExist, value.RightDirectionValueExist);
+            writer.WriteBoolean(PropName_DownDirectionValueExist, value.DownDirectionValueExist);
+            writer.WriteBoolean(PropName_AllDirectionExists, value.AllDirectionExists);
+            writer.WriteBoolean(PropName_IsBoundToWASD, value.IsBoundToWASD);
+            writer.WriteBoolean(PropName_IsBoundToFlickStick, value.IsBoundToFlickStick);
+            writer.WriteBoolean(PropName_IsBoundToArrows, value.IsBoundToArrows);
+            writer.WriteBoolean(PropName_IsBoundToMouse, value.IsBoundToMouse);
+            writer.WriteBoolean(PropName_IsBoundToRadialMenuDirections, value.IsBoundToRadialMenuDirections);
+            writer.WriteBoolean(PropName_IsBoundToDS4Touchpad, value.IsBoundToDS4Touchpad);
+            writer.WriteBoolean(PropName_IsBoundToYInvertedMouse, value.IsBoundToYInvertedMouse);
+            writer.WriteBoolean(PropName_IsBoundToAnyInvertedMouse, value.IsBoundToAnyInvertedMouse);
+            writer.WriteBoolean(PropName_IsBoundToKeyboard, value.IsBoundToKeyboard);
+            writer.WriteBoolean(PropName_IsVirtualLeftStickGroupMappingAvaliable, value.IsVirtualLeftStickGroupMappingAvaliable);
+            writer.WriteBoolean(PropName_IsBoundToVirtualLeftStick, value.IsBoundToVirtualLeftStick);
+            writer.WriteBoolean(PropName_IsVirtualRightStickGroupMappingAvaliable, value.IsVirtualRightStickGroupMappingAvaliable);
+            writer.WriteBoolean(PropName_IsBoundToVirtualRightStick, value.IsBoundToVirtualRightStick);
+            writer.WriteBoolean(PropName_IsBoundToVirtualDPAD, value.IsBoundToVirtualDPAD);
+            writer.WriteBoolean(PropName_IsUnmapped, value.IsUnmapped);
+            writer.WriteBoolean(PropName_IsAnyDirectionRemapedOrUnmapped, value.IsAnyDirectionRemapedOrUnmapped);
+            writer.WriteBoolean(PropName_IsAnyDirectionRadialMenuMappingPresent, value.IsAnyDirectionRadialMenuMappingPresent);
+            writer.WriteBoolean(PropName_IsAnyDirectionVirtualMappingPresent, value.IsAnyDirectionVirtualMappingPresent);
+            writer.WriteBoolean(PropName_IsXDirectionVirtualMappingPresent, value.IsXDirectionVirtualMappingPresent);
+            writer.WriteBoolean(PropName_IsAnyDescriptionPresent, value.IsAnyDescriptionPresent);
+            writer.WriteBoolean(PropName_IsDefaultValues, value.IsDefaultValues);
+            writer.WriteBoolean(PropName_IsGyroTiltGroup, value.IsGyroTiltGroup);
+            writer.WriteBoolean(PropName_IsDPADGroup, value.IsDPADGroup);
+            writer.WriteBoolean(PropName_IsLeftStickGroup, value.IsLeftStickGroup);
+            writer.WriteBoolean(PropName_IsRightStickGroup, value.IsRightStickGroup);
+            writer.WriteBoolean(PropName_IsAdditionalStickGroup, value.IsAdditionalStickGroup);
+            writer.WriteBoolean(PropName_IsMouseGroup, value.IsMouseGroup);
+            writer.WriteBoolean(PropName_IsTrackPad1Group, value.IsTrackPad1Group);
+            writer.WriteBoolean(PropName_IsTrackPad2Group, value.IsTrackPad2Group);
+            writer.WriteBoolean(PropName_IsAnyTrackPadGroup, value.IsAnyTrackPadGroup);
+
+            writer.WriteEndObject();
+        }
+
+        /// <summary>
+        /// Metadata for GyroTiltDirectionalGroup, resolved through this context's options on first
+        /// read and cached in the backing field.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Text.Json.SourceGeneration", "9.0.14.17522")]
+        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.GyroTiltDirectionalGroup> GyroTiltDirectionalGroup
+        {
+            // The read is not locked, so concurrent first reads may each resolve the metadata and
+            // store it; later reads return whichever was stored last. The cast is needed because
+            // GetTypeInfo returns the non-generic JsonTypeInfo.
+            get => _GyroTiltDirectionalGroup ?? (_GyroTiltDirectionalGroup = (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.GyroTiltDirectionalGroup>)Options.GetTypeInfo(typeof(global::XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.GyroTiltDirectionalGroup)));
+        }
+
+        /// <summary>
+        /// Builds the metadata for GyroTiltDirectionalGroup against the given options, unless a
+        /// runtime converter for the type takes over.
+        /// </summary>
+        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.GyroTiltDirectionalGroup> Create_GyroTiltDirectionalGroup(global::System.Text.Json.JsonSerializerOptions options)
+        {
+            // A converter for GyroTiltDirectionalGroup registered at runtime in the options takes
+            // precedence. In that case none of the object metadata below is built, and the
+            // generated handler is not used for this type.
+            if (!TryGetTypeInfoForRuntimeCustomConverter<global::XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.GyroTiltDirectionalGroup>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.GyroTiltDirectionalGroup> jsonTypeInfo))
+            {
+                // Property metadata is built lazily from the captured options, not from the
+                // lambda's argument.
+                var objectInfo = new global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.GyroTiltDirectionalGroup>
+                {
+                    // Without a parameterless creator, reading builds the group only through its
+                    // constructor taking a BaseXBBindingCollection. args[0] holds the value bound
+                    // to that parameter as described by GyroTiltDirectionalGroupCtorParamInit.
+                    // When the JSON lacks it and the options don't require constructor parameters,
+                    // the serializer passes null.
+                    ObjectCreator = null,
+                    ObjectWithParameterizedConstructorCreator = static args => new global::XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.GyroTiltDirectionalGroup((global::XBEliteWPF.Infrastructure.KeyBindingsModel.BaseXBBindingCollection)args[0]),
+                    PropertyMetadataInitializer = _ => GyroTiltDirectionalGroupPropInit(options),
+                    ConstructorParameterMetadataInitializer = GyroTiltDirectionalGroupCtorParamInit,
+                    ConstructorAttributeProviderFactory = static () => typeof(global::XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.GyroTiltDirectionalGroup).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {typeof(global::XBEliteWPF.Infrastructure.KeyBindingsModel.BaseXBBindingCollection)}, null),
+                    SerializeHandler = GyroTiltDirectionalGroupSerializeHandler,
+                };
+                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.GyroTiltDirectionalGroup>(options, objectInfo);
+                // A null NumberHandling means the type adds no setting of its own, so number
+                // handling comes from the options.
+                jsonTypeInfo.NumberHandling = null;
+            }
+
+            // Reached on both paths, so the metadata always records this context as the resolver
+            // that produced it, including when a runtime converter supplied it.
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+    }
+}

@@ -1,0 +1,291 @@
+#nullable enable
+#pragma warning disable CA1869 // Cache and reuse 'JsonSerializerOptions' instances
+
+namespace fenraLix.JsonConverters
+{
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Text.Json.SourceGeneration", "9.0.14.17522")]
+    [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::XBEliteWPF.Infrastructure.KeyBindingsModel.OverlayMenu.OverlayMenuVM))]
+    public partial class OverlayMenuVMContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
+    {
+        /// <summary>
+        /// Writes one gyro/tilt group as a JSON object, or JSON null for a null group. The caller
+        /// must already have written the property name, because this writes only a value.
+        /// </summary>
+        private void GyroTiltDirectionalGroupSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.GyroTiltDirectionalGroup? value)
+        {
+            // Null becomes an explicit JSON null, not a skipped property, so the enclosing object
+            // keeps every key.
+            if (value == null)
+            {
+                writer.WriteNullValue();
+                return;
+            }
+
+            // Properties are emitted in this fixed order. Each WritePropertyName below must be
+            // followed by exactly one value, or the writer rejects the next property.
+            writer.WriteStartObject();
+            writer.WritePropertyName(PropName_MainGyroTiltDirectionalGroup);
+            // Recursion into the same handler ends only when a MainGyroTiltDirectionalGroup link
+            // is null. Nothing here tracks groups already written, so every nested group is
+            // written out in full.
+            GyroTiltDirectionalGroupSerializeHandler(writer, value.MainGyroTiltDirectionalGroup);
+            writer.WriteBoolean(PropName_IsGyroMode, value.IsGyroMode);
+            writer.WriteBoolean(PropName_IsMouseYSensitivityAvailable, value.IsMouseYSensitivityAvailable);
+            writer.WriteBoolean(PropName_IsMouseSmoothingAvailable, value.IsMouseSmoothingAvailable);
+            writer.WriteBoolean(PropName_IsStickCrossZonesChangeAvailable, value.IsStickCrossZonesChangeAvailable);
+            writer.WriteBoolean(PropName_IsHardwareChangesAllowed, value.IsHardwareChangesAllowed);
+            writer.WriteBoolean(PropName_IsZoneRangeInherited, value.IsZoneRangeInherited);
+            writer.WriteBoolean(PropName_IsZonesAllowed, value.IsZonesAllowed);
+            writer.WriteBoolean(PropName_IsZonesDirectionAllowed, value.IsZonesDirectionAllowed);
+            writer.WriteBoolean(PropName_IsZoneLowAllowed, value.IsZoneLowAllowed);
+            writer.WriteBoolean(PropName_IsZoneMedAllowed, value.IsZoneMedAllowed);
+            writer.WriteBoolean(PropName_IsZoneHighAllowed, value.IsZoneHighAllowed);
+            writer.WriteBoolean(PropName_IsZoneLeanAllowed, value.IsZoneLeanAllowed);
+            writer.WriteBoolean(PropName_IsZonesShapeChangeAllowed, value.IsZonesShapeChangeAllowed);
+            writer.WriteBoolean(PropName_IsSpringModeAllowed, value.IsSpringModeAllowed);
+            writer.WriteBoolean(PropName_IsAdvancedSpringDeadzoneVisible, value.IsAdvancedSpringDeadzoneVisible);
+            writer.WriteBoolean(PropName_IsFlickStickGroupMappingAvailable, value.IsFlickStickGroupMappingAvailable);
+            writer.WriteBoolean(PropName_IsArrowsGroupMappingAvailable, value.IsArrowsGroupMappingAvailable);
+            writer.WriteBoolean(PropName_IsStickCrossZonesInherited, value.IsStickCrossZonesInherited);
+            writer.WriteString(PropName_ZonesLabelAxisX, value.ZonesLabelAxisX);
+            writer.WriteBoolean(PropName_IsYInvert, value.IsYInvert);
+            writer.WriteBoolean(PropName_IsXInvert, value.IsXInvert);
+            writer.WriteString(PropName_GroupLabel, value.GroupLabel);
+            writer.WriteString(PropName_ZonesExplanation, value.ZonesExplanation);
+            // DeadZoneMinimum is written without a cast, so its own numeric type decides the JSON
+            // number form.
+            writer.WriteNumber(PropName_DeadZoneMinimum, value.DeadZoneMinimum);
+            writer.WritePropertyName(PropName_LeftDirection);
+            // Each direction and zone slot is handed to the GamepadButton metadata, so any
+            // converter or null handling configured for that type applies to all of these slots
+            // alike.
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.LeftDirection, GamepadButton);
+            writer.WritePropertyName(PropName_UpDirection);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.UpDirection, GamepadButton);
+            writer.WritePropertyName(PropName_RightDirection);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.RightDirection, GamepadButton);
+            writer.WritePropertyName(PropName_DownDirection);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.DownDirection, GamepadButton);
+            writer.WritePropertyName(PropName_UpLeft);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.UpLeft, GamepadButton);
+            writer.WritePropertyName(PropName_UpRight);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.UpRight, GamepadButton);
+            writer.WritePropertyName(PropName_DownLeft);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.DownLeft, GamepadButton);
+            writer.WritePropertyName(PropName_DownRight);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.DownRight, GamepadButton);
+            writer.WritePropertyName(PropName_LowZone);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.LowZone, GamepadButton);
+            writer.WritePropertyName(PropName_MedZone);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.MedZone, GamepadButton);
+            writer.WritePropertyName(PropName_HighZone);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.HighZone, GamepadButton);
+            writer.WritePropertyName(PropName_LowZoneUp);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.LowZoneUp, GamepadButton);
+            writer.WritePropertyName(PropName_LowZoneDown);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.LowZoneDown, GamepadButton);
+            writer.WritePropertyName(PropName_LowZoneLeft);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.LowZoneLeft, GamepadButton);
+            writer.WritePropertyName(PropName_LowZoneRight);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.LowZoneRight, GamepadButton);
+            writer.WritePropertyName(PropName_MedZoneUp);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.MedZoneUp, GamepadButton);
+            writer.WritePropertyName(PropName_MedZoneDown);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.MedZoneDown, GamepadButton);
+            writer.WritePropertyName(PropName_MedZoneLeft);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.MedZoneLeft, GamepadButton);
+            writer.WritePropertyName(PropName_MedZoneRight);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.MedZoneRight, GamepadButton);
+            writer.WritePropertyName(PropName_HighZoneUp);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.HighZoneUp, GamepadButton);
+            writer.WritePropertyName(PropName_HighZoneDown);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.HighZoneDown, GamepadButton);
+            writer.WritePropertyName(PropName_HighZoneLeft);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.HighZoneLeft, GamepadButton);
+            writer.WritePropertyName(PropName_HighZoneRight);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.HighZoneRight, GamepadButton);
+            writer.WritePropertyName(PropName_LowZoneLeanLeft);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.LowZoneLeanLeft, GamepadButton);
+            writer.WritePropertyName(PropName_LowZoneLeanRight);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.LowZoneLeanRight, GamepadButton);
+            writer.WritePropertyName(PropName_MedZoneLeanLeft);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.MedZoneLeanLeft, GamepadButton);
+            writer.WritePropertyName(PropName_MedZoneLeanRight);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.MedZoneLeanRight, GamepadButton);
+            writer.WritePropertyName(PropName_HighZoneLeanLeft);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.HighZoneLeanLeft, GamepadButton);
+            writer.WritePropertyName(PropName_HighZoneLeanRight);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.HighZoneLeanRight, GamepadButton);
+            writer.WritePropertyName(PropName_LeanLeft);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.LeanLeft, GamepadButton);
+            writer.WritePropertyName(PropName_LeanRight);
+            global::System.Text.Json.JsonSerializer.Serialize(writer, value.LeanRight, GamepadButton);
+            // These values are cast to int and written as plain numbers, never as names. Changing
+            // the underlying values changes the saved JSON, even if the member names stay the
+            // same.
+            writer.WriteNumber(PropName_DefaultXLow, (int)value.DefaultXLow);
+            writer.WriteNumber(PropName_DefaultYLow, (int)value.DefaultYLow);
+            writer.WriteNumber(PropName_DefaultXMed, (int)value.DefaultXMed);
+            writer.WriteNumber(PropName_DefaultYMed, (int)value.DefaultYMed);
+            writer.WriteNumber(PropName_DefaultXHigh, (int)value.DefaultXHigh);
+            writer.WriteNumber(PropName_DefaultYHigh, (int)value.DefaultYHigh);
+            writer.WriteBoolean(PropName_IsLeanDirectionVirtualMappingPresent, value.IsLeanDirectionVirtualMappingPresent);
+            // Rotation follows the same int-cast rule as the zone defaults above.
+            writer.WriteNumber(PropName_Rotation, (int)value.Rotation);
+            writer.WriteNumber(PropName_XLow, (int)value.XLow);
+            writer.WriteNumber(PropName_XMed, (int)value.XMed);
+            writer.WriteNumber(PropName_XHigh, (int)value.XHigh);
+            writer.WriteNumber(PropName_YLow, (int)value.YLow);
+            writer.WriteNumber(PropName_YMed, (int)value.YMed);
+            writer.WriteNumber(PropName_YHigh, (int)value.YHigh);
+            writer.WriteBoolean(PropName_IsRadialZoning, value.IsRadialZoning);
+            writer.WriteBoolean(PropName_IsEllipticZoning, value.IsEllipticZoning);
+            writer.WriteNumber(PropName_XSensitivity, (int)value.XSensitivity);
+            writer.WriteNumber(PropName_YSensitivity, (int)value.YSensitivity);
+            writer.WriteBoolean(PropName_SpringMode, value.SpringMode);
+            writer.WriteNumber(PropName_ReturnTime, (int)value.ReturnTime);
+            // The smoothing, noise filter and scale factor values from here to ScaleFactorY are
+            // written uncast, so fractional values keep their precision instead of being truncated
+            // the way the int-cast fields are.
+            writer.WriteNumber(PropName_Smoothing, value.Smoothing);
+            writer.WriteNumber(PropName_NoiseFilter, value.NoiseFilter);
+            writer.WriteNumber(PropName_ScaleFactorMaximum, value.ScaleFactorMaximum);
+            writer.WriteNumber(PropName_ScaleFactorMinimum, value.ScaleFactorMinimum);
+            writer.WriteNumber(PropName_ScaleFactorX, value.ScaleFactorX);
+            writer.WriteNumber(PropName_ScaleFactorY, value.ScaleFactorY);
+            writer.WriteBoolean(PropName_IsResetToDefaultButtonAllowed, value.IsResetToDefaultButtonAllowed);
+            writer.WriteBoolean(PropName_IsDigitalMode, value.IsDigitalMode);
+            writer.WriteBoolean(PropName_IsDiagonalDirectionsAllowed, value.IsDiagonalDirectionsAllowed);
+            writer.WriteString(PropName_ZonesLabelAxisY, value.ZonesLabelAxisY);
+            writer.WriteBoolean(PropName_IsZoneMappingsInherited, value.IsZoneMappingsInherited);
+            writer.WriteBoolean(PropName_IsRadialDeadzoneAllowed, value.IsRadialDeadzoneAllowed);
+            writer.WriteBoolean(PropName_IsDiagonalDirections, value.IsDiagonalDirections);
+            writer.WriteBoolean(PropName_IsAnyDiagonalDirectionVirtualMappingPresent, value.IsAnyDiagonalDirectionVirtualMappingPresent);
+            writer.WritePropertyName(PropName_MainDirectionalAnalogGroup);
+            // The analog group goes through its own handler, which writes the object or null. The
+            // property name written just before it is always matched by a value.
+            BaseDirectionalAnalogGroupSerializeHandler(writer, value.MainDirectionalAnalogGroup);
+            writer.WritePropertyName(PropName_Sensitivity);
+            // The sensitivity object is written by its dedicated handler rather than inline, so
+            // its shape is defined in one place.
+            JALRALIA_GAMEPAD_STICK_DEFLECTION_NPROPCHANGESerializeHandler(writer, value.Sensitivity);
+            writer.WriteBoolean(PropName_IsCustomResponse, value.IsCustomResponse);
+            writer.WriteBoolean(PropName_IsUseGlobalMouseSensitivity, value.IsUseGlobalMouseSensitivity);
+            writer.WriteNumber(PropName_MouseSensitivity, (int)value.MouseSensitivity);
+            writer.WriteNumber(PropName_MouseSensitivityY, (int)value.MouseSensitivityY);
+            writer.WriteNumber(PropName_GlobalMouseSensitivity, (int)value.GlobalMouseSensitivity);
+            writer.WriteNumber(PropName_FlickStickSensitivity, (int)value.FlickStickSensitivity);
+            writer.WriteNumber(PropName_FlickStickThreshold, (int)value.FlickStickThreshold);
+            // FlickStickDuration is uncast, unlike the other flick stick settings.
+            writer.WriteNumber(PropName_FlickStickDuration, value.FlickStickDuration);
+            writer.WriteNumber(PropName_MouseSmoothing, (int)value.MouseSmoothing);
+            writer.WriteNumber(PropName_MouseFlickSmoothing, (int)value.MouseFlickSmoothing);
+            writer.WriteBoolean(PropName_IsTrackballFriction, value.IsTrackballFriction);
+            writer.WriteNumber(PropName_TrackballFriction, (int)value.TrackballFriction);
+            writer.WriteBoolean(PropName_IsAnyZoneVirtualMappingPresent, value.IsAnyZoneVirtualMappingPresent);
+            writer.WriteBoolean(PropName_IsAnyZoneAllowedVirtualMappingPresent, value.IsAnyZoneAllowedVirtualMappingPresent);
+            writer.WriteBoolean(PropName_IsAnyZoneDirectionalVirtualMappingPresent, value.IsAnyZoneDirectionalVirtualMappingPresent);
+            writer.WriteBoolean(PropName_IsAnyDirectionalZoneHasMapping, value.IsAnyDirectionalZoneHasMapping);
+            writer.WriteString(PropName_GroupMapToLabel, value.GroupMapToLabel);
+            writer.WriteBoolean(PropName_LeftDirectionValueExist, value.LeftDirectionValueExist);
+            writer.WriteBoolean(PropName_UpDirectionValueExist, value.UpDirectionValueExist);
+            writer.WriteBoolean(PropName_RightDirectionValueExist, value.RightDirectionValueExist);
+            writer.WriteBoolean(PropName_DownDirectionValueExist, value.DownDirectionValueExist);
+            writer.WriteBoolean(PropName_AllDirectionExists, value.AllDirectionExists);
+            writer.WriteBoolean(PropName_IsWASDGroupMappingAvailable, value.IsWASDGroupMappingAvailable);
+            writer.WriteBoolean(PropName_IsBoundToWASD, value.IsBoundToWASD);
+            writer.WriteBoolean(PropName_IsBoundToFlickStick, value.IsBoundToFlickStick);
+            writer.WriteBoolean(PropName_IsBoundToArrows, value.IsBoundToArrows);
+            writer.WriteBoolean(PropName_IsMouseGroupMappingAvailable, value.IsMouseGroupMappingAvailable);
+            writer.WriteBoolean(PropName_IsDS4TouchpadGroupMappingAvailable, value.IsDS4TouchpadGroupMappingAvailable);
+            writer.WriteBoolean(PropName_IsBoundToMouse, value.IsBoundToMouse);
+            writer.WriteBoolean(PropName_IsBoundToRadialMenuDirections, value.IsBoundToRadialMenuDirections);
+            writer.WriteBoolean(PropName_IsBoundToDS4Touchpad, value.IsBoundToDS4Touchpad);
+            writer.WriteBoolean(PropName_IsBoundToYInvertedMouse, value.IsBoundToYInvertedMouse);
+            writer.WriteBoolean(PropName_IsBoundToAnyInvertedMouse, value.IsBoundToAnyInvertedMouse);
+            writer.WriteBoolean(PropName_IsBoundToKeyboard, value.IsBoundToKeyboard);
+            writer.WriteBoolean(PropName_IsVirtualLeftStickGroupMappingAvaliable, value.IsVirtualLeftStickGroupMappingAvaliable);
+            writer.WriteBoolean(PropName_IsBoundToVirtualLeftStick, value.IsBoundToVirtualLeftStick);
+            writer.WriteBoolean(PropName_IsVirtualRightStickGroupMappingAvaliable, value.IsVirtualRightStickGroupMappingAvaliable);
+            writer.WriteBoolean(PropName_IsBoundToVirtualRightStick, value.IsBoundToVirtualRightStick);
+            writer.WriteBoolean(PropName_IsBoundToVirtualDPAD, value.IsBoundToVirtualDPAD);
+            writer.WriteBoolean(PropName_IsUnmapped, value.IsUnmapped);
+            writer.WriteBoolean(PropName_IsAnyDirectionRemapedOrUnmapped, value.IsAnyDirectionRemapedOrUnmapped);
+            writer.WriteBoolean(PropName_IsAnyDirectionRadialMenuMappingPresent, value.IsAnyDirectionRadialMenuMappingPresent);
+            writer.WriteBoolean(PropName_IsAnyDirectionVirtualMappingPresent, value.IsAnyDirectionVirtualMappingPresent);
+            writer.WriteBoolean(PropName_IsXDirectionVirtualMappingPresent, value.IsXDirectionVirtualMappingPresent);
+            writer.WriteBoolean(PropName_IsAnyDescriptionPresent, value.IsAnyDescriptionPresent);
+            writer.WriteBoolean(PropName_IsDefaultValues, value.IsDefaultValues);
+            writer.WriteBoolean(PropName_IsGyroTiltGroup, value.IsGyroTiltGroup);
+            writer.WriteBoolean(PropName_IsDPADGroup, value.IsDPADGroup);
+            writer.WriteBoolean(PropName_IsLeftStickGroup, value.IsLeftStickGroup);
+            writer.WriteBoolean(PropName_IsRightStickGroup, value.IsRightStickGroup);
+            writer.WriteBoolean(PropName_IsAdditionalStickGroup, value.IsAdditionalStickGroup);
+            writer.WriteBoolean(PropName_IsMouseGroup, value.IsMouseGroup);
+            writer.WriteBoolean(PropName_IsTrackPad1Group, value.IsTrackPad1Group);
+            writer.WriteBoolean(PropName_IsTrackPad2Group, value.IsTrackPad2Group);
+            writer.WriteBoolean(PropName_IsAnyTrackPadGroup, value.IsAnyTrackPadGroup);
+            // Closes the object opened at the top. Every return path after the null check must
+            // reach this line, or the writer is left unbalanced.
+            writer.WriteEndObject();
+        }
+        /// <summary>
+        /// Describes the single constructor parameter so that reading can build the group through
+        /// its constructor.
+        /// </summary>
+        private static global::System.Text.Json.Serialization.Metadata.JsonParameterInfoValues[] GyroTiltDirectionalGroupCtorParamInit() => new global::System.Text.Json.Serialization.Metadata.JsonParameterInfoValues[]
+        {
+            new global::System.Text.Json.Serialization.Metadata.JsonParameterInfoValues
+            {
+                // Name and Position must match the real constructor parameter and the args[0]
+                // index used by the creator.
+                Name = "hostCollection",
+                ParameterType = typeof(global::XBEliteWPF.Infrastructure.KeyBindingsModel.BaseXBBindingCollection),
+                Position = 0,
+                HasDefaultValue = false,
+                DefaultValue = null,
+                IsNullable = true
+            }
+        };
+        /// <summary>
+        /// Defines how "XBBindingDirectionalGroups.LeftStickDirectionalGroup" should be serialized
+        /// </summary>
+        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.LeftStickDirectionalGroup> LeftStickDirectionalGroup
+        {
+            // Resolves through Options, so resolvers or converters added to the options take part.
+            // The ??= has no lock, so concurrent first calls may each resolve, and the field keeps
+            // whichever assignment lands last.
+            get => _LeftStickDirectionalGroup ??= (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.LeftStickDirectionalGroup>)Options.GetTypeInfo(typeof(global::XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.LeftStickDirectionalGroup));
+        }
+
+        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.LeftStickDirectionalGroup> Create_LeftStickDirectionalGroup(global::System.Text.Json.JsonSerializerOptions options)
+        {
+            // A converter registered on the options at run time for this type wins. In that case
+            // the object metadata below is never built.
+            if (!TryGetTypeInfoForRuntimeCustomConverter<global::XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.LeftStickDirectionalGroup>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.LeftStickDirectionalGroup> jsonTypeInfo))
+            {
+                // ObjectCreator is left null, so there is no parameterless path. Reading always
+                // goes through the constructor that takes a BaseXBBindingCollection.
+                global::System.Text.Json.Serialization.Metadata.JsonObjectInfoValues<global::XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.LeftStickDirectionalGroup> objectInfo = new()
+                {
+                    ObjectCreator = null,
+                    ObjectWithParameterizedConstructorCreator = static args => new global::XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.LeftStickDirectionalGroup((global::XBEliteWPF.Infrastructure.KeyBindingsModel.BaseXBBindingCollection)args[0]!),
+                    PropertyMetadataInitializer = _ => LeftStickDirectionalGroupPropInit(options),
+                    ConstructorParameterMetadataInitializer = LeftStickDirectionalGroupCtorParamInit,
+                    ConstructorAttributeProviderFactory = static () => typeof(global::XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.LeftStickDirectionalGroup).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, new global::System.Type[] { typeof(global::XBEliteWPF.Infrastructure.KeyBindingsModel.BaseXBBindingCollection) }, modifiers: null),
+                    SerializeHandler = LeftStickDirectionalGroupSerializeHandler
+                };
+
+                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.LeftStickDirectionalGroup>(options, objectInfo);
+                // Null means no per-type override, so number handling comes from the options.
+                jsonTypeInfo.NumberHandling = null;
+            }
+
+            // Set on both paths, including the runtime converter one, so the metadata records
+            // which resolver produced it.
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+    }
+}
+#pragma warning restore CA1869 // Cache and reuse 'JsonSerializerOptions' instances

@@ -1,0 +1,11 @@
+#region usings
+
+using System.Text.Json.Serialization;
+using XBEliteWPF.Infrastructure.KeyBindingsModel.OverlayMenu;
+
+#endregion
+
+namespace fenraLix.JsonConverters;
+
+[JsonSerializable(typeof(OverlayMenuVM))]
+public partial class OverlayMenuVMContext: JsonSerializerContext;

@@ -1,0 +1,10 @@
+using System.Text.Json.Serialization;
+using XBEliteWPF.Infrastructure.KeyBindingsModel.OverlayMenu;
+
+namespace fenraLix.JsonConverters
+{
+    [JsonSerializable(typeof(OverlayMenuVM))]
+    public partial class OverlayMenuVMContext : JsonSerializerContext
+    {
+    }
+}

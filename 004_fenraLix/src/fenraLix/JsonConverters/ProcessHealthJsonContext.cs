@@ -1,0 +1,7 @@
+namespace fenraLix.JsonConverters;
+
+[JsonSerializable(typeof(EngineProcessWatcherForFiles.ProcessHealthCheckData))]
+[JsonSourceGenerationOptions(GenerationMode = JsonSourceGenerationMode.Default)]
+public partial class ProcessHealthJsonContext : JsonSerializerContext
+{
+}

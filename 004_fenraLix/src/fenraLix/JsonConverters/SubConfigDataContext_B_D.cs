@@ -1,0 +1,7 @@
+using System.Text.Json.Serialization;
+
+namespace fenraLix.JsonConverters {
+	[JsonSerializable(typeof(XBEliteWPF.Infrastructure.KeyBindingsModel.SubConfigData))]
+	public partial class SubConfigDataContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver {
+	}
+}

@@ -1,0 +1,11 @@
+using System.Text.Json.Serialization;
+using XBEliteWPF.Infrastructure.KeyBindingsModel.XB;
+
+namespace fenraLix.JsonConverters
+{
+    [JsonSerializable(typeof(XBBinding))]
+    internal partial class XBBindingContext : JsonSerializerContext
+    {
+    }
+
+}

@@ -1,0 +1,12 @@
+using System.Text.Json.Serialization;
+using XBEliteWPF.Infrastructure.KeyBindingsModel;
+using XBEliteWPF.Infrastructure.KeyBindingsModel.XB;
+using XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups;
+
+namespace fenraLix.JsonConverters
+{
+    [JsonSerializable(typeof(XBBinding))]
+    internal partial class XBBindingContext : JsonSerializerContext
+    {
+    }
+}

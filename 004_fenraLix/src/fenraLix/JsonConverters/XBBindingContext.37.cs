@@ -1,0 +1,10 @@
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using XBEliteWPF.Infrastructure.KeyBindingsModel.XB;
+
+namespace fenraLix.JsonConverters;
+
+[JsonSerializable(typeof(XBBinding))]
+internal partial class XBBindingContext : JsonSerializerContext
+{
+}

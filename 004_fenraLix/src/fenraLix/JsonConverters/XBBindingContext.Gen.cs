@@ -1,0 +1,9 @@
+using System.Text.Json.Serialization;
+
+namespace fenraLix.JsonConverters
+{
+    [JsonSerializable(typeof(global::XBEliteWPF.Infrastructure.KeyBindingsModel.XB.XBBinding))]
+    internal partial class XBBindingContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
+    {
+    }
+}

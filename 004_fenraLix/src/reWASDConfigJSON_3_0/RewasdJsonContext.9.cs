@@ -1,0 +1,8 @@
+using System.Text.Json;
+using System.Text.Json.Serialization;
+
+namespace reWASDConfigJSON_3_0;
+
+[JsonSourceGenerationOptions(WriteIndented = true)]
+[JsonSerializable(typeof(RewasdJson))]
+internal partial class RewasdJsonContext : JsonSerializerContext { }
