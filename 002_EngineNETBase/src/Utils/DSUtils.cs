@@ -23,7 +23,7 @@ namespace Engine.NET.Base.Utils
     /// <summary>
     /// Static helpers, except GetMD5Hash, which needs an instance.
     /// </summary>
-    public class DSUtils
+    public partial class DSUtils
     {
         private const Int32 WM_CLOSE = 0x0010;
 
