@@ -1,0 +1,12 @@
+using System.Windows.Controls;
+
+namespace RewasdWpfInstaller
+{
+    public partial class WelcomePage : UserControl
+    {
+        public WelcomePage()
+        {
+            InitializeComponent();
+        }
+    }
+}
