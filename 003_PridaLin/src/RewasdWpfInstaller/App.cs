@@ -2,7 +2,6 @@ using System;
 using System.Windows;
 using Engine.NET.Base.Localization;
 using Engine.NET.Base.Utils;
-using fenraLix.Infrastructure;
 
 namespace RewasdWpfInstaller
 {
@@ -12,11 +11,12 @@ namespace RewasdWpfInstaller
     /// </summary>
     public static class App
     {
-        public static string EULAUrl => Constants.EULAUrl;
+        // Empty until the core's Constants (EULAUrl, TermsOfUseUrl, SupportUrl) is in the build.
+        public static string EULAUrl => "";
 
-        public static string TermsUrl => Constants.TermsOfUseUrl;
+        public static string TermsUrl => "";
 
-        public static string SupportLink => Constants.SupportUrl;
+        public static string SupportLink => "";
 
         // This installer carries the full product: its language choice and release notes apply,
         // the basic edition's welcome art does not.

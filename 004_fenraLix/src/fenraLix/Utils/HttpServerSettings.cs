@@ -1,3 +1,5 @@
+using System;
+using System.Threading.Tasks;
 using System.Diagnostics;
 using Engine.NET.Base.Utils.Settings;
 using Engine.NET.Base.Utils;

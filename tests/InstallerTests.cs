@@ -1,0 +1,128 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using Engine.NET.Base.Localization;
+using Engine.NET.Base.Utils.Settings;
+using RewasdWpfInstaller.Utils;
+using RewasdWpfInstaller.ViewModel;
+using RewasdWpfInstaller.ViewModel.Pages;
+using Xunit;
+
+namespace Tests;
+
+// These tests switch the language and write the installer's settings, which are process-wide.
+[CollectionDefinition("InstallerGlobalState", DisableParallelization = true)]
+public class InstallerGlobalState { }
+
+[Collection("InstallerGlobalState")]
+public class InstallerTests : IDisposable
+{
+    private readonly string _dir = Path.Combine(Path.GetTempPath(), "installer-tests-" + Guid.NewGuid().ToString("N"));
+
+    public InstallerTests()
+    {
+        Directory.CreateDirectory(_dir);
+        if (!TranslationManager.Instance.IsInitialized)
+            TranslationManager.InitLocalization(new LocalizationManager(1033));
+    }
+
+    public void Dispose() => Directory.Delete(_dir, true);
+
+    // I3: the install runs its steps into the folder, its progress and status reach the Install
+    // page, and the Finish page's "Path" setting names the folder.
+    [Fact]
+    public async Task InstallReportsToInstallPageAndWritesPath()
+    {
+        var page = new InstallPageVM(InstallerWizard.Instance);
+        string folder = Path.Combine(_dir, "Target");
+
+        Task<bool> install = Installer.Instance.Install(folder);
+        Assert.Same(install, await Task.WhenAny(install, Task.Delay(TimeSpan.FromSeconds(30))));
+
+        Assert.True(await install);
+        Assert.True(Directory.Exists(folder));
+        Assert.Equal(100, page.ProgressValue);
+        Assert.Equal(DTLocalization.GetString(10355), page.Status);
+        Assert.False(Installer.Instance.RallbackDone);
+        Assert.Equal(folder, Settings.GetString("", "Path", ""));
+        Assert.Equal(100, Settings.GetValue("Config", "InstallProgress", 0));
+    }
+
+    // I3: a folder that cannot be made fails the install, which rolls back and says so.
+    [Fact]
+    public async Task InstallIntoUnusableFolderFailsAndRollsBack()
+    {
+        var page = new InstallPageVM(InstallerWizard.Instance);
+        string blocker = Path.Combine(_dir, "file");
+        File.WriteAllText(blocker, "");
+        string before = Settings.GetString("", "Path", "");
+
+        Task<bool> install = Installer.Instance.Install(Path.Combine(blocker, "Target"));
+        Assert.Same(install, await Task.WhenAny(install, Task.Delay(TimeSpan.FromSeconds(30))));
+
+        Assert.False(await install);
+        Assert.True(Installer.Instance.RallbackDone);
+        Assert.Equal(DTLocalization.GetString(10369), page.Status);
+        Assert.Equal(before, Settings.GetString("", "Path", ""));
+    }
+
+    // I2: the Configure page's IDataErrorInfo refuses relative and network paths (the latter with
+    // the local-folder hint) and accepts a local folder; Welcome's Next reads IsInstallFolderValid.
+    [Fact]
+    public void ConfigureValidatesInstallFolder()
+    {
+        var page = new ConfigurePageVM(InstallerWizard.Instance);
+
+        page.InstallFolder = "relative" + Path.DirectorySeparatorChar + "folder";
+        Assert.Equal(DTLocalization.GetString(11944), page["InstallFolder"]);
+        Assert.False(page.IsInstallFolderValid);
+        Assert.Null(page.InstallButtonTooltip);
+
+        page.InstallFolder = @"\\server\share\app";
+        Assert.NotEqual("", page["InstallFolder"]);
+        Assert.False(page.IsInstallFolderValid);
+        Assert.Equal("Please choose a local folder.", page.InstallButtonTooltip);
+
+        page.InstallFolder = Path.Combine(_dir, "App");
+        Assert.Equal("", page["InstallFolder"]);
+        Assert.True(page.IsInstallFolderValid);
+    }
+
+    // I2: choosing a language on the Configure page stores its LCID and makes it active.
+    [Fact]
+    public void ConfigureLanguageChoiceIsSavedAndApplied()
+    {
+        var page = new ConfigurePageVM(InstallerWizard.Instance);
+        ILanguage previous = TranslationManager.Instance.ActiveLanguage;
+        ILanguage other = page.Languages.First(l => l.LCID != previous.LCID);
+        try
+        {
+            page.ActiveLanguage = other;
+
+            Assert.Equal(other.LCID, Settings.GetValue("View", "Language", 0u));
+            Assert.Same(other, TranslationManager.Instance.ActiveLanguage);
+        }
+        finally
+        {
+            page.ActiveLanguage = previous;
+        }
+        Assert.Equal(previous.LCID, Settings.GetValue("View", "Language", 0u));
+    }
+
+    // I2: the checks Welcome's Next makes before Install: free space on the folder's drive and a
+    // writable folder (not yet made); a folder nothing can be written to fails the check.
+    [Fact]
+    public void WelcomeNextChecksSpaceAndWriteAccess()
+    {
+        string folder = Path.Combine(_dir, "NotYetMade", "App");
+
+        Assert.True(Helper.DriveFreeBytes(folder, out ulong free));
+        Assert.True(free > 0);
+        Assert.True(Helper.HaveWritePerimssionsToFolder(folder));
+        Assert.False(Directory.Exists(folder));
+
+        if (OperatingSystem.IsLinux())
+            Assert.False(Helper.HaveWritePerimssionsToFolder("/proc/no-such-folder/App"));
+    }
+}
