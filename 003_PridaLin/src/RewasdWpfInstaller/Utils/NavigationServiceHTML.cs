@@ -170,7 +170,7 @@ namespace RewasdWpfInstaller.Utils
 			}
 			else
 			{
-				Process.Start(hyperlink.NavigateUri.ToString());
+				Process.Start(new ProcessStartInfo(hyperlink.NavigateUri.ToString()) { UseShellExecute = true });
 			}
 		}
 	}

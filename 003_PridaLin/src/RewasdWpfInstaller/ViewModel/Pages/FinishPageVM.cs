@@ -148,7 +148,7 @@ namespace RewasdWpfInstaller.ViewModel.Pages
 
         private void SupportExecute()
         {
-            Process.Start(App.SupportLink);
+            Helper.GoUrl(App.SupportLink);
         }
 
         public ICommand SupportCommand
@@ -169,7 +169,7 @@ namespace RewasdWpfInstaller.ViewModel.Pages
             {
                 // Any Process.Start failure, such as a missing logs folder, is shown in a message
                 // box on the UI thread. The ?. skips it when no Application exists.
-                Process.Start(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\reWASD\Logs");
+                Process.Start(new ProcessStartInfo(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\reWASD\Logs") { UseShellExecute = true });
                 
             }
             catch (Exception ex)
