@@ -342,12 +342,12 @@ public class REWASD_CONTROLLER_PROFILE_EX
 
 	public bool HasKeyboard()
 	{
-		return ControllerPhysicalTypes.Contains((uint)ControllerType.Keyboard);
+		return ControllerPhysicalTypes.Contains((uint)ControllerType.ControllerType_Keyboard);
 	}
 
 	public bool HasKeyboardAnalog()
 	{
-		return ControllerPhysicalTypes.Contains((uint)ControllerType.KeyboardAnalog);
+		return ControllerPhysicalTypes.Contains((uint)ControllerType.ControllerType_KeyboardAnalog);
 	}
 
 	public bool IsUdpPresent()

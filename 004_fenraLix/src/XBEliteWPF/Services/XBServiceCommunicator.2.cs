@@ -45,7 +45,7 @@ namespace XBEliteWPF.Services
             ServiceResponseWrapper<REWASD_SET_VIBRATION_RESPONSE> rResponse = new(new(), false);
 
             if (apiHandle == 0 ||
-                type == ControllerType.Unknown.ConvertEnumToPhysicalType() ||
+                type == ControllerType.ControllerType_None.ConvertEnumToPhysicalType() ||
                 type.IsPeripheral())
             {
                 return;
@@ -184,7 +184,7 @@ namespace XBEliteWPF.Services
             // is used.
             if (id == 0
                 || apiHandle == 0
-                || type == ControllerType.Unknown.ConvertEnumToPhysicalType()
+                || type == ControllerType.ControllerType_None.ConvertEnumToPhysicalType()
                 || type != 141u)
             {
                 return false;
@@ -318,7 +318,7 @@ namespace XBEliteWPF.Services
             // Engine controllers are always rejected. Other types need to be Sony or on this list,
             // or an invalid response is returned without contacting the service.
             if (apiHandle == 0
-                || typeEnum == ControllerType.Unknown
+                || typeEnum == ControllerType.ControllerType_None
                 || typeEnum.IsAnyEngineController()
                 || (!typeEnum.IsSony() && type != 48u && type != 49u
                 && type != 50u && type != 58u && type != 59u
@@ -401,7 +401,7 @@ namespace XBEliteWPF.Services
             // here but rejected there still returns false, because SetLed returns an invalid
             // response.
             if (apiHandle == 0
-                || typeEnum == ControllerType.Unknown
+                || typeEnum == ControllerType.ControllerType_None
                 || (type != 140u && type != 141u && type != 20u
                 && type != 21u && type != 48u && type != 49u
                 && type != 50u && type != 58u && type != 59u
@@ -473,7 +473,7 @@ namespace XBEliteWPF.Services
 
             if (id == 0
                 || apiHandle == 0
-                || type == ControllerType.Unknown.ConvertEnumToPhysicalType()
+                || type == ControllerType.ControllerType_None.ConvertEnumToPhysicalType()
                 || !ctrlType.IsAnySonyDualSense()
                 )
             {

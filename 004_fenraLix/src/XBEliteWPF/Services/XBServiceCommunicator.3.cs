@@ -284,7 +284,7 @@ namespace XBEliteWPF.Services
                 var rResponse = new ServiceResponseWrapper<REWASD_SET_CONTROLLER_OPTIONS_RESPONSE>(default, false);
                 // Handle 0 or an unknown type returns the invalid wrapper without sending
                 // anything.
-                if (apiHandle == 0 || type == ControllerTypeExtensions.ConvertEnumToPhysicalType(ControllerType.Unknown))
+                if (apiHandle == 0 || type == ControllerTypeExtensions.ConvertEnumToPhysicalType(ControllerType.ControllerType_None))
                 {
                     return rResponse;
                 }

@@ -561,7 +561,7 @@ namespace XBEliteWPF.Services
 
                 // id is checked here but never sent. The request carries only apiHandle, Capture
                 // and State.
-                if (id == default(ulong) || apiHandle == default(uint) || type == ControllerType.Unknown.ConvertEnumToPhysicalType())
+                if (id == default(ulong) || apiHandle == default(uint) || type == ControllerType.ControllerType_None.ConvertEnumToPhysicalType())
                 {
                     return rResponse;
                 }
@@ -616,7 +616,7 @@ namespace XBEliteWPF.Services
             {
                 var rResponse = new ServiceResponseWrapper<REWASD_GET_CONTROLLER_STATE_RESPONSE>();
 
-                if (id == default(ulong) || apiHandle == default(uint) || type == ControllerType.Unknown.ConvertEnumToPhysicalType())
+                if (id == default(ulong) || apiHandle == default(uint) || type == ControllerType.ControllerType_None.ConvertEnumToPhysicalType())
                 {
                     return rResponse;
                 }

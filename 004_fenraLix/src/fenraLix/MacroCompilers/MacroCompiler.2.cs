@@ -114,7 +114,7 @@ public static partial class MacroCompiler
                 {
                     break;
                 }
-                keyFriendlyName = buildBinding.ControllerButton.IsGamepad ? GetGamepadButtonDescriptionForTrace((BelsaZo.JALRALIA_GAMEPAD_BUTTON)GetGamepadButtonIndex(buildBinding.ControllerButton.GamepadButton, ControllerType.Xbox360, false, false), ControllerType.Xbox360) : buildBinding.ControllerButton.KeyScanCode.FriendlyName;
+                keyFriendlyName = buildBinding.ControllerButton.IsGamepad ? GetGamepadButtonDescriptionForTrace((BelsaZo.JALRALIA_GAMEPAD_BUTTON)GetGamepadButtonIndex(buildBinding.ControllerButton.GamepadButton, ControllerType.ControllerType_XBOX360, false, false), ControllerType.ControllerType_XBOX360) : buildBinding.ControllerButton.KeyScanCode.FriendlyName;
                 // Toggle wording needs both a Toggle jump activator and an unlocked toggle
                 // feature. Otherwise the hold wording is used.
                 if (!buildBinding.ActivatorXBBindingDictionary.Dictionary.Any(x => x.Value.IsJumpToShiftPresent && x.Value.GetCurrentShiftType() == ActivatorShiftType.Toggle) || !licenseData.IsToggleFeatureUnlocked)
@@ -143,7 +143,7 @@ public static partial class MacroCompiler
                     {
                         if (bindingToHold?.ControllerButton?.IsSet == true)
                         {
-                            keyFriendlyName = bindingToHold.ControllerButton.IsGamepad ? GetGamepadButtonDescriptionForTrace((BelsaZo.JALRALIA_GAMEPAD_BUTTON)GetGamepadButtonIndex(bindingToHold.ControllerButton.GamepadButton, ControllerType.Xbox360, false, false), ControllerType.Xbox360) : bindingToHold.ControllerButton.KeyScanCode.FriendlyName;
+                            keyFriendlyName = bindingToHold.ControllerButton.IsGamepad ? GetGamepadButtonDescriptionForTrace((BelsaZo.JALRALIA_GAMEPAD_BUTTON)GetGamepadButtonIndex(bindingToHold.ControllerButton.GamepadButton, ControllerType.ControllerType_XBOX360, false, false), ControllerType.ControllerType_XBOX360) : bindingToHold.ControllerButton.KeyScanCode.FriendlyName;
                             if (bindingToHold.ActivatorXBBindingDictionary.Dictionary.Any(x => x.Value.IsJumpToShiftPresent && x.Value.GetCurrentShiftType() == ActivatorShiftType.Toggle) && licenseData.IsToggleFeatureUnlocked)
                             {
                                 isToggleActivatorNeeded = true;
@@ -170,7 +170,7 @@ public static partial class MacroCompiler
                     {
                         if (bindingToHold?.ControllerButton?.IsSet == true)
                         {
-                            keyFriendlyName = bindingToHold.ControllerButton.IsGamepad ? GetGamepadButtonDescriptionForTrace((BelsaZo.JALRALIA_GAMEPAD_BUTTON)GetGamepadButtonIndex(bindingToHold.ControllerButton.GamepadButton, ControllerType.Xbox360, false, false), ControllerType.Xbox360) : bindingToHold.ControllerButton.KeyScanCode.FriendlyName;
+                            keyFriendlyName = bindingToHold.ControllerButton.IsGamepad ? GetGamepadButtonDescriptionForTrace((BelsaZo.JALRALIA_GAMEPAD_BUTTON)GetGamepadButtonIndex(bindingToHold.ControllerButton.GamepadButton, ControllerType.ControllerType_XBOX360, false, false), ControllerType.ControllerType_XBOX360) : bindingToHold.ControllerButton.KeyScanCode.FriendlyName;
                             if (bindingToHold.ActivatorXBBindingDictionary.Dictionary.Any(x => x.Value.IsJumpToShiftPresent && x.Value.GetCurrentShiftType() == ActivatorShiftType.Toggle) && licenseData.IsToggleFeatureUnlocked)
                             {
                                 isToggleActivatorNeeded = true;

@@ -14,23 +14,23 @@ namespace fenraLix.Utils
         {
             switch (deviceType)
             {
-                case ExternalDeviceType.BLUETOOTH:
+                case ExternalDeviceType.Bluetooth:
                     return "Bluetooth";
                 case ExternalDeviceType.GIMX:
                     return $"GIMX {serialPort.ToUpper()}";
-                case ExternalDeviceType.ESP32:
+                case ExternalDeviceType.ESP32Serial:
                     if(!string.IsNullOrEmpty(hardwareDongleBluetoothMacAddress))
                     {
                         return $"ESP32 {hardwareDongleBluetoothMacAddress.ToUpper()}";
                     }
                     return $"ESP32 {serialPort.ToUpper()}";
-                case ExternalDeviceType.ESP32S2:
+                case ExternalDeviceType.ESP32S2Serial:
                     if (!string.IsNullOrEmpty(hardwareBridgeMacAddress))
                     {
                         return $"ESP32S2 {hardwareBridgeMacAddress.ToUpper()}";
                     }
                     return $"ESP32S2 {serialPort.ToUpper()}";
-                case ExternalDeviceType.ESP32S3:
+                case ExternalDeviceType.ESP32S3Serial:
                     if (!string.IsNullOrEmpty(hardwareBridgeMacAddress))
                     {
                         return $"ESP32S3 {hardwareBridgeMacAddress.ToUpper()}";

@@ -325,7 +325,7 @@ namespace XBEliteWPF.Utils.XBUtilModel
         }
 
         public static Drawing GetAnnotationDrawingForGamepadButton(GamepadButton gamepadButton,
-            ControllerType? controllerType = ControllerType.Xbox360Controller, bool ExtendedMode = false)
+            ControllerType? controllerType = ControllerType.ControllerType_XBOX360, bool ExtendedMode = false)
         {
             if (gamepadButton == GamepadButton.EmptyBinding)
             {
@@ -340,7 +340,7 @@ namespace XBEliteWPF.Utils.XBUtilModel
 
             // A null controller type is treated as Xbox360Controller, the same as the parameter
             // default.
-            string resourceName = ControllersHelper.GetAnnotationDrawingResourceNameForGamepadButton(gamepadButton, controllerType.GetValueOrDefault(ControllerType.Xbox360Controller),
+            string resourceName = ControllersHelper.GetAnnotationDrawingResourceNameForGamepadButton(gamepadButton, controllerType.GetValueOrDefault(ControllerType.ControllerType_XBOX360),
                 ExtendedMode);
 
 
@@ -454,7 +454,7 @@ namespace XBEliteWPF.Utils.XBUtilModel
             Drawing resultDrawingImage = controllerFamily switch
             {
                 ControllerFamily.GamepadDevices => Application.Current.TryFindResource("GamepadDevices") as Drawing,
-                ControllerFamily.Keyboard => Application.Current.TryFindResource("MicroKeyboard") as Drawing,
+                ControllerFamily.ControllerFamily_Keyboard => Application.Current.TryFindResource("MicroKeyboard") as Drawing,
                 ControllerFamily.Mouse5btn => Application.Current.TryFindResource("MicroMouse") as Drawing,
                 ControllerFamily.KeyboardDevices => Application.Current.TryFindResource("MicroKeyboard") as Drawing,
                 ControllerFamily.MouseDevices => Application.Current.TryFindResource("MicroMouse") as Drawing,
@@ -517,7 +517,7 @@ namespace XBEliteWPF.Utils.XBUtilModel
                     return Application.Current.TryFindResource("MiniGamepadCompositeDevice") as Drawing;
                 case ControllerFamily.Plain:
                     return Application.Current.TryFindResource("MiniGamepadPlain") as Drawing;
-                case ControllerFamily.Keyboard:
+                case ControllerFamily.ControllerFamily_Keyboard:
                     return Application.Current.TryFindResource("MiniGamepadKeyboard") as Drawing;
                 case ControllerFamily.Mouse5btn:
                     return Application.Current.TryFindResource("MiniGamepadMouse5btn") as Drawing;

@@ -470,27 +470,27 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel
 
         public SubConfigData FindSubConfigGamepad(int index, bool createOnDemand = false)
         {
-            return FindControllerCollection(ControllerFamily.Gamepad, index, createOnDemand);
+            return FindControllerCollection(ControllerFamily.ControllerFamily_Gamepad, index, createOnDemand);
         }
 
         public SubConfigData FindSubConfigKeyboard(int index, bool createOnDemand = false)
         {
-            return FindControllerCollection(ControllerFamily.Keyboard, index, createOnDemand);
+            return FindControllerCollection(ControllerFamily.ControllerFamily_Keyboard, index, createOnDemand);
         }
 
         public SubConfigData FindSubConfigMouse(int index, bool createOnDemand = false)
         {
-            return FindControllerCollection(ControllerFamily.Mouse, index, createOnDemand);
+            return FindControllerCollection(ControllerFamily.ControllerFamily_Mouse, index, createOnDemand);
         }
 
         public SubConfigData FindSubConfigSendInputKeyboard(int index, bool createOnDemand = false)
         {
-            return FindControllerCollection(ControllerFamily.KeyboardSendInput, index, createOnDemand);
+            return FindControllerCollection(ControllerFamily.ControllerFamily_SendInput_Keyboard, index, createOnDemand);
         }
 
         public SubConfigData FindSubConfigSendInputMouse(int index, bool createOnDemand = false)
         {
-            return FindControllerCollection(ControllerFamily.MouseSendInput, index, createOnDemand);
+            return FindControllerCollection(ControllerFamily.ControllerFamily_SendInput_Mouse, index, createOnDemand);
         }
 
         /// <summary>

@@ -240,15 +240,15 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel
         {
             switch (family)
             {
-                case ControllerFamily.Gamepad:
+                case ControllerFamily.ControllerFamily_Gamepad:
                     return SubConfigType.Gamepad;
-                case ControllerFamily.Keyboard:
+                case ControllerFamily.ControllerFamily_Keyboard:
                     return SubConfigType.Keyboard;
-                case ControllerFamily.Mouse:
+                case ControllerFamily.ControllerFamily_Mouse:
                     return SubConfigType.Mouse;
-                case ControllerFamily.SendInputKeyboard:
+                case ControllerFamily.ControllerFamily_SendInput_Keyboard:
                     return SubConfigType.SendInputKeyboard;
-                case ControllerFamily.SendInputMouse:
+                case ControllerFamily.ControllerFamily_SendInput_Mouse:
                     return SubConfigType.SendInputMouse;
                 // Any other family maps to Gamepad.
                 default:

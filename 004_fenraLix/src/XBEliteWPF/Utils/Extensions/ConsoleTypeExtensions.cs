@@ -13,16 +13,16 @@ public static class ConsoleTypeExtensions
         switch (consoleType)
         {
             case ConsoleType.PS4:
-                return VirtualGamepadType.DS4;
+                return VirtualGamepadType.DualShock4;
 
             case ConsoleType.Xbox:
-                return VirtualGamepadType.Xbox;
+                return VirtualGamepadType.XboxOne;
 
             case ConsoleType.NintendoSwitch:
-                return VirtualGamepadType.Switch;
+                return VirtualGamepadType.NintendoSwitchPro;
 
             default:
-                return VirtualGamepadType.Xbox;
+                return VirtualGamepadType.XboxOne;
         }
     }
 }

@@ -17,16 +17,16 @@ namespace XBEliteWPF.Utils.Extensions
         /// ESP32_Bluetooth is left out, so no type supports both serial and Bluetooth transport.
         /// </summary>
         public static bool IsSerialPortTransportSupported(this ExternalDeviceType externalDeviceType) => externalDeviceType == ExternalDeviceType.GIMX
-            || externalDeviceType == ExternalDeviceType.ESP32
+            || externalDeviceType == ExternalDeviceType.ESP32Serial
             || externalDeviceType == ExternalDeviceType.ESP32_S3HID;
         // ESP32-S2 or ESP32-S3 devices has external MCU and prety customizable, so it can be used with everything.
-        public static bool IsESP32S2orS3(this ExternalDeviceType externalDeviceType) => externalDeviceType == ExternalDeviceType.ESP32
+        public static bool IsESP32S2orS3(this ExternalDeviceType externalDeviceType) => externalDeviceType == ExternalDeviceType.ESP32Serial
             || externalDeviceType == ExternalDeviceType.ESP32_S3HID;
         /// <summary>
         /// Unlike IsESP32S2orS3, this also matches ESP32_Bluetooth.
         /// </summary>
         public static bool IsAnyESP32(this ExternalDeviceType externalDeviceType) => externalDeviceType == ExternalDeviceType.ESP32_Bluetooth
-            || externalDeviceType == ExternalDeviceType.ESP32
+            || externalDeviceType == ExternalDeviceType.ESP32Serial
             || externalDeviceType == ExternalDeviceType.ESP32_S3HID;
         public static bool IsGIMX(this ExternalDeviceType externalDeviceType) => externalDeviceType == ExternalDeviceType.GIMX;
 

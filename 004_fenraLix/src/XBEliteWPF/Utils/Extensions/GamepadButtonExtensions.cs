@@ -1105,7 +1105,7 @@ public static class GamepadButtonExtensions
     public static bool IsPressureZonesMappingAvailiable(this GamepadButton gb, ControllerType? controllerType)
     {
         // Только на Steam Deck
-        return gb.IsAnyPhysicalTrackPadDirection() && controllerType == ControllerType.SteamDeck;
+        return gb.IsAnyPhysicalTrackPadDirection() && controllerType == ControllerType.ControllerType_SteamDeck;
     }
 
     /// <summary>

@@ -12,16 +12,16 @@ namespace XBEliteWPF.Utils.Extensions
         {
             switch (vgt)
             {
-                case VirtualGamepadType.PS4:
-                    return ControllerType.DS4;
-                case VirtualGamepadType.PS5:
-                    return ControllerType.DualSense;
-                case VirtualGamepadType.XBoxOne:
-                    return ControllerType.XBOX;
-                case VirtualGamepadType.NintendoSwitch:
-                    return ControllerType.Switch;
+                case VirtualGamepadType.DualShock4:
+                    return ControllerType.ControllerType_SonyDS4USB;
+                case VirtualGamepadType.DualSense:
+                    return ControllerType.ControllerType_SonyDualSense;
+                case VirtualGamepadType.XboxOne:
+                    return ControllerType.ControllerType_XboxOne;
+                case VirtualGamepadType.NintendoSwitchPro:
+                    return ControllerType.ControllerType_NintendoSwitchPro;
                 default:
-                    return ControllerType.None;
+                    return ControllerType.ControllerType_None;
             }
         }
 
@@ -32,9 +32,9 @@ namespace XBEliteWPF.Utils.Extensions
         public static bool CanWorkOnConsole(this VirtualGamepadType vgt, ConsoleType consoleType)
         {
             return consoleType == 0 ||
-                   (vgt == VirtualGamepadType.NintendoSwitch && consoleType == ConsoleType.NintendoSwitch) ||
-                   (vgt == VirtualGamepadType.PS4 && consoleType == ConsoleType.PS4) ||
-                   (vgt == VirtualGamepadType.XBoxOne && consoleType == ConsoleType.Xbox);
+                   (vgt == VirtualGamepadType.NintendoSwitchPro && consoleType == ConsoleType.NintendoSwitch) ||
+                   (vgt == VirtualGamepadType.DualShock4 && consoleType == ConsoleType.PS4) ||
+                   (vgt == VirtualGamepadType.XboxOne && consoleType == ConsoleType.Xbox);
         }
         
         /// <summary>
@@ -44,11 +44,11 @@ namespace XBEliteWPF.Utils.Extensions
         {
             switch (vgt)
             {
-                case VirtualGamepadType.XBoxOne:
+                case VirtualGamepadType.XboxOne:
                     return ConsoleType.Xbox;
-                case VirtualGamepadType.PS4:
+                case VirtualGamepadType.DualShock4:
                     return ConsoleType.PS4;
-                case VirtualGamepadType.NintendoSwitch:
+                case VirtualGamepadType.NintendoSwitchPro:
                     return ConsoleType.NintendoSwitch;
             }
             return ConsoleType.Unknown;

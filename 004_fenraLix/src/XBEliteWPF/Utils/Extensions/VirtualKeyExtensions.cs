@@ -8,10 +8,10 @@ namespace XBEliteWPF.Utils.Extensions
         {
             // The checks rely on enum order: every value between two bounds counts, so members
             // added inside a range change the result.
-            if (vKey >= VirtualKey.Key0 && vKey <= VirtualKey.Z || //Numbers and letters
-                vKey >= VirtualKey.Numpad0 && vKey <= VirtualKey.Numpad9 || //Numpad numbers
-                vKey >= VirtualKey.DOT && vKey <= VirtualKey.Question || //Some special buttons
-                vKey == VirtualKey.OEM1000)
+            if (vKey >= VirtualKey.VK_0 && vKey <= VirtualKey.VK_Z || //Numbers and letters
+                vKey >= VirtualKey.VK_NUMPAD0 && vKey <= VirtualKey.VK_NUMPAD9 || //Numpad numbers
+                vKey >= VirtualKey.VK_OEM_PERIOD && vKey <= VirtualKey.VK_OEM_2 || //Some special buttons
+                vKey == VirtualKey.VK_OEM_102)
                 return true;
 
             return false;

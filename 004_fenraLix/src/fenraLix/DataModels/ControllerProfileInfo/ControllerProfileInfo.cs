@@ -33,6 +33,6 @@ public class ControllerProfileInfoCollection
     /// <summary>
     /// Missing fields in the JSON keep these defaults, so both start non-null.
     /// </summary>
-    public ControllerFamily ControllerFamily { get; set; } = ControllerFamily.Unknown;
+    public ControllerFamily ControllerFamily { get; set; } = ControllerFamily.ControllerFamily_Unknown;
     public List<ControllerProfileInfo> ControllerProfileInfos { get; set; } = new List<ControllerProfileInfo>();
 }

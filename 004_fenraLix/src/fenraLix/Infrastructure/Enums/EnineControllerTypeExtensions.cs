@@ -11,14 +11,14 @@ public static class EnineControllerTypeExtensions
     /// </summary>
     public static ControllerType ToControllerTypeEnum(this EngineControllerType t) => t switch
     {
-        EngineControllerType.Gamepad           => ControllerType.Virtual,      
-        EngineControllerType.Touchpad          => ControllerType.Umpalumpa,    
-        EngineControllerType.ControlPad        => ControllerType.Octojellyfish,
-        EngineControllerType.Keyboard          => ControllerType.VirtualKbcm,  
-        EngineControllerType.Mouse             => ControllerType.VirtualMouse, 
-        EngineControllerType.MouseTouchpad     => ControllerType.UmpalumpaMouse,
-        EngineControllerType.SendInputKeyboard => ControllerType.SendInputKeyboard,
-        EngineControllerType.SendInputMouse    => ControllerType.SendInputMouse,
+        EngineControllerType.Gamepad           => ControllerType.ControllerType_EngineControllerGamepad,      
+        EngineControllerType.Touchpad          => ControllerType.ControllerType_EngineControllerTouchpad,    
+        EngineControllerType.ControlPad        => ControllerType.ControllerType_EngineControllerControlPad,
+        EngineControllerType.Keyboard          => ControllerType.ControllerType_EngineControllerKeyboard,  
+        EngineControllerType.Mouse             => ControllerType.ControllerType_EngineControllerMouse, 
+        EngineControllerType.MouseTouchpad     => ControllerType.ControllerType_EngineControllerMouseTouchpad,
+        EngineControllerType.SendInputKeyboard => ControllerType.ControllerType_SendInputKeyboard,
+        EngineControllerType.SendInputMouse    => ControllerType.ControllerType_SendInputMouse,
         _ => throw new ArgumentException($"Unhandled {nameof(EngineControllerType)}: {t}")
     };
 
@@ -27,14 +27,14 @@ public static class EnineControllerTypeExtensions
     /// </summary>
     public static EngineControllerType ToEngineControllerType(this ControllerType t) => t switch
     {
-        ControllerType.Virtual          => EngineControllerType.Gamepad,
-        ControllerType.Umpalumpa        => EngineControllerType.Touchpad,
-        ControllerType.Octojellyfish    => EngineControllerType.ControlPad,
-        ControllerType.VirtualKbcm      => EngineControllerType.Keyboard,
-        ControllerType.VirtualMouse     => EngineControllerType.Mouse,
-        ControllerType.UmpalumpaMouse   => EngineControllerType.MouseTouchpad,
-        ControllerType.SendInputKeyboard => EngineControllerType.SendInputKeyboard,
-        ControllerType.SendInputMouse   => EngineControllerType.SendInputMouse,
+        ControllerType.ControllerType_EngineControllerGamepad          => EngineControllerType.Gamepad,
+        ControllerType.ControllerType_EngineControllerTouchpad        => EngineControllerType.Touchpad,
+        ControllerType.ControllerType_EngineControllerControlPad    => EngineControllerType.ControlPad,
+        ControllerType.ControllerType_EngineControllerKeyboard      => EngineControllerType.Keyboard,
+        ControllerType.ControllerType_EngineControllerMouse     => EngineControllerType.Mouse,
+        ControllerType.ControllerType_EngineControllerMouseTouchpad   => EngineControllerType.MouseTouchpad,
+        ControllerType.ControllerType_SendInputKeyboard => EngineControllerType.SendInputKeyboard,
+        ControllerType.ControllerType_SendInputMouse   => EngineControllerType.SendInputMouse,
         _ => throw new ArgumentException($"Cannot convert {t} to {nameof(EngineControllerType)}")
     };
 }

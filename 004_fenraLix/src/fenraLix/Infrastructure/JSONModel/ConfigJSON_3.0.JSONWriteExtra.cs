@@ -38,7 +38,7 @@ namespace fenraLix.Infrastructure.JSONModel
                 {
                     type = reWASDConfigJSON_3_0.GamepadType.Ds4;
                 }
-                if (configData.VirtualGamepadType == VirtualGamepadType.Ds3)
+                if (configData.VirtualGamepadType == VirtualGamepadType.DualShock3)
                 {
                     type = reWASDConfigJSON_3_0.GamepadType.Ds3;
                 }
@@ -46,7 +46,7 @@ namespace fenraLix.Infrastructure.JSONModel
                 {
                     type = reWASDConfigJSON_3_0.GamepadType.XboxOneBT;
                 }
-                if (configData.VirtualGamepadType == VirtualGamepadType.SwitchPro)
+                if (configData.VirtualGamepadType == VirtualGamepadType.NintendoSwitchPro)
                 {
                     type = reWASDConfigJSON_3_0.GamepadType.NintendoSwitchPro;
                 }
@@ -61,9 +61,9 @@ namespace fenraLix.Infrastructure.JSONModel
                 if (configData.IsExternal)
                 {
                     if (configData.VirtualGamepadType == VirtualGamepadType.Ds4Wireless ||
-                        configData.VirtualGamepadType == VirtualGamepadType.Ds3 ||
+                        configData.VirtualGamepadType == VirtualGamepadType.DualShock3 ||
                         configData.VirtualGamepadType == VirtualGamepadType.XboxOneBT ||
-                        configData.VirtualGamepadType == VirtualGamepadType.SwitchPro ||
+                        configData.VirtualGamepadType == VirtualGamepadType.NintendoSwitchPro ||
                         configData.VirtualGamepadType == VirtualGamepadType.Generic)
                     {
                         gamepad.External = true;
@@ -434,8 +434,8 @@ namespace fenraLix.Infrastructure.JSONModel
                     }
                 }
             }
-            else if ((controllerFamily == ControllerFamily.Keyboard) || (controllerFamily == ControllerFamily.Mouse) ||
-                (controllerFamily == ControllerFamily.SendInputKeyboard) || (controllerFamily == ControllerFamily.Headtracking))
+            else if ((controllerFamily == ControllerFamily.ControllerFamily_Keyboard) || (controllerFamily == ControllerFamily.ControllerFamily_Mouse) ||
+                (controllerFamily == ControllerFamily.ControllerFamily_SendInput_Keyboard) || (controllerFamily == ControllerFamily.Headtracking))
             {
                 // Unlike the controller branch, nothing here drops repeated conditions for the
                 // same index, so the group and device lookups run again for each one.
@@ -464,17 +464,17 @@ namespace fenraLix.Infrastructure.JSONModel
                             // null, so only the devices are created, without keyboard or mouse
                             // settings.
                             XBEliteWPF.Infrastructure.KeyBindingsModel.MainXBBindingCollection mainXBBindingCollection = null;
-                            if ((controllerFamily == ControllerFamily.Keyboard) && (configData.IsSubConfigKeyboardExist(controllerFamilyIndex)))
+                            if ((controllerFamily == ControllerFamily.ControllerFamily_Keyboard) && (configData.IsSubConfigKeyboardExist(controllerFamilyIndex)))
                             {
                                 mainXBBindingCollection = configData.FindSubConfigKeyboard(controllerFamilyIndex, false)?.MainXBBindingCollection;
                             }
-                            if ((controllerFamily == ControllerFamily.Mouse) && (configData.IsSubConfigMouseExist(controllerFamilyIndex)))
+                            if ((controllerFamily == ControllerFamily.ControllerFamily_Mouse) && (configData.IsSubConfigMouseExist(controllerFamilyIndex)))
                             {
                                 mainXBBindingCollection = configData.FindSubConfigMouse(controllerFamilyIndex, false)?.MainXBBindingCollection;
                             }
                             // SendInput settings are used only while Constants.SendInputKeyboard
                             // is on; the same flag gates the SendInput device below.
-                            if (Constants.SendInputKeyboard && (controllerFamily == ControllerFamily.SendInputKeyboard) && (configData.IsSubConfigSendInputKeyboardExist(controllerFamilyIndex)))
+                            if (Constants.SendInputKeyboard && (controllerFamily == ControllerFamily.ControllerFamily_SendInput_Keyboard) && (configData.IsSubConfigSendInputKeyboardExist(controllerFamilyIndex)))
                             {
                                 mainXBBindingCollection = configData.FindSubConfigSendInputKeyboard(controllerFamilyIndex, false)?.MainXBBindingCollection;
                             }

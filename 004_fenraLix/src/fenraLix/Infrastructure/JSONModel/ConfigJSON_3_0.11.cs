@@ -53,10 +53,10 @@ public partial class ConfigJSON_3_0
         if (readHardwareGroupsList != null)
         {
             if (readHardwareGroupsList.Count(x =>
-                   x.Name == GetGroupDescription(ControllerFamily.Keyboard)) > 0)
+                   x.Name == GetGroupDescription(ControllerFamily.ControllerFamily_Keyboard)) > 0)
             {
                 keyboardGroupOffset = (byte)readHardwareGroupsList.Where(x =>
-                    x.Name == GetGroupDescription(ControllerFamily.Keyboard)).Min(id => id.Id);
+                    x.Name == GetGroupDescription(ControllerFamily.ControllerFamily_Keyboard)).Min(id => id.Id);
                 if (keyboardGroupOffset > 0)
                 {
                     keyboardGroupOffset -= 1;
@@ -64,10 +64,10 @@ public partial class ConfigJSON_3_0
             }
 
             if (readHardwareGroupsList.Count(x =>
-                    x.Name == GetGroupDescription(ControllerFamily.Mouse)) > 0)
+                    x.Name == GetGroupDescription(ControllerFamily.ControllerFamily_Mouse)) > 0)
             {
                 mouseGroupOffset = (byte)readHardwareGroupsList.Where(x =>
-                    x.Name == GetGroupDescription(ControllerFamily.Mouse)).Min(id => id.Id);
+                    x.Name == GetGroupDescription(ControllerFamily.ControllerFamily_Mouse)).Min(id => id.Id);
                 if (mouseGroupOffset > 0)
                 {
                     mouseGroupOffset -= 1;
@@ -152,7 +152,7 @@ public partial class ConfigJSON_3_0
                             {
                                 maskItem.MaskConditions[idx].GamepadButton =
                                     (GamepadButton)(int)maskItemSet.ButtonId;
-                                maskItem.MaskConditions[idx].ControllerFamily = ControllerFamily.Gamepad;
+                                maskItem.MaskConditions[idx].ControllerFamily = ControllerFamily.ControllerFamily_Gamepad;
                                 // Gamepad device 1 becomes index 0.
                                 maskItem.MaskConditions[idx].ControllerFamilyIndex = (byte)(maskItemSet.DeviceId - 1);
                                 idx++;
@@ -168,7 +168,7 @@ public partial class ConfigJSON_3_0
                                     // keyboard/mouse
                                     var readKeyboardMouseGroup = readHardwareGroupsList.Find(x =>
                                         x.Id == readDevice.GroupId &&
-                                        x.Name == GetGroupDescription(ControllerFamily.Gamepad));
+                                        x.Name == GetGroupDescription(ControllerFamily.ControllerFamily_Gamepad));
                                     if (readKeyboardMouseGroup != null)
                                     {
                                         // A keyboard or mouse device whose group is named as a
@@ -186,11 +186,11 @@ public partial class ConfigJSON_3_0
                                         if (scanCodeKeyboardMouseIndex <=
                                             KeyScanCodeV2.SCAN_CODE_TABLE.Length - 1 &&
                                             readKeyboardMouseGroup.Name ==
-                                            GetGroupDescription(ControllerFamily.Gamepad)
+                                            GetGroupDescription(ControllerFamily.ControllerFamily_Gamepad)
                                            )
                                         {
                                             maskItem.MaskConditions[idx].ControllerFamily =
-                                                ControllerFamily.Gamepad;
+                                                ControllerFamily.ControllerFamily_Gamepad;
                                             // This branch subtracts no family offset, so the index
                                             // is the raw group Id minus one. Group Id 2 gives
                                             // index 1.
@@ -206,9 +206,9 @@ public partial class ConfigJSON_3_0
                                     // mouse/ddmouse
                                     var readMouseGroup = readHardwareGroupsList.Find(x =>
                                         x.Id == readDevice.GroupId && (x.Name ==
-                                                                       GetGroupDescription(ControllerFamily.Keyboard) ||
+                                                                       GetGroupDescription(ControllerFamily.ControllerFamily_Keyboard) ||
                                                                        x.Name ==
-                                                                       GetGroupDescription(ControllerFamily.Mouse) ||
+                                                                       GetGroupDescription(ControllerFamily.ControllerFamily_Mouse) ||
                                                                        x.Name ==
                                                                        GetGroupDescription(ControllerFamily.DDmouse))
                                         );
@@ -226,9 +226,9 @@ public partial class ConfigJSON_3_0
                                         if (scanCodeMouseIndex <= KeyScanCodeV2.SCAN_CODE_TABLE.Length - 1)
                                         {
                                             if (readMouseGroup.Name ==
-                                                GetGroupDescription(ControllerFamily.Keyboard) ||
+                                                GetGroupDescription(ControllerFamily.ControllerFamily_Keyboard) ||
                                                 readMouseGroup.Name ==
-                                                GetGroupDescription(ControllerFamily.Mouse) ||
+                                                GetGroupDescription(ControllerFamily.ControllerFamily_Mouse) ||
                                                 readMouseGroup.Name ==
                                                 GetGroupDescription(ControllerFamily.DDmouse))
                                             {
@@ -237,21 +237,21 @@ public partial class ConfigJSON_3_0
                                                 // and index it already had, but the scan code is
                                                 // still written and idx still advances.
                                                 if (readMouseGroup.Name ==
-                                                    GetGroupDescription(ControllerFamily.Keyboard) &&
+                                                    GetGroupDescription(ControllerFamily.ControllerFamily_Keyboard) &&
                                                     readMouseGroup.Id > 0)
                                                 {
                                                     maskItem.MaskConditions[idx].ControllerFamily =
-                                                        ControllerFamily.Keyboard;
+                                                        ControllerFamily.ControllerFamily_Keyboard;
                                                     maskItem.MaskConditions[idx].ControllerFamilyIndex =
                                                         (byte)(readMouseGroup.Id - keyboardGroupOffset - 1);
                                                 }
 
                                                 if (readMouseGroup.Name ==
-                                                    GetGroupDescription(ControllerFamily.Mouse) &&
+                                                    GetGroupDescription(ControllerFamily.ControllerFamily_Mouse) &&
                                                     readMouseGroup.Id > 0)
                                                 {
                                                     maskItem.MaskConditions[idx].ControllerFamily =
-                                                        ControllerFamily.Mouse;
+                                                        ControllerFamily.ControllerFamily_Mouse;
                                                     maskItem.MaskConditions[idx].ControllerFamilyIndex =
                                                         (byte)(readMouseGroup.Id - mouseGroupOffset - 1);
                                                 }

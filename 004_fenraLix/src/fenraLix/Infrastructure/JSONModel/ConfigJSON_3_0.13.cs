@@ -39,7 +39,7 @@ namespace fenraLix.Infrastructure.JSONModel
 			{
 				// Without a vk_packet entry in the scan code table there is nothing to clone, so
 				// no vk_packet binding is read.
-				var vkPacketKeyScanCode = KeyScanCodeV2.FindKeyScanCodeByVirtualKeyCode(VirtualKey.vk_scancode) as VkPacketScanCode;
+				var vkPacketKeyScanCode = KeyScanCodeV2.FindKeyScanCodeByVirtualKeyCode(VirtualKey.VK_PACKET) as VkPacketScanCode;
 				if (vkPacketKeyScanCode == null) {
 					return false;
 				}
@@ -151,7 +151,7 @@ namespace fenraLix.Infrastructure.JSONModel
 				|| ksc.KeyScanCodeCategory == KeyScanCodeCategory.KeyboardStandart
 				|| ksc.KeyScanCodeCategory == KeyScanCodeCategory.KeyboardConsumer
 				|| ksc.KeyScanCodeCategory == KeyScanCodeCategory.MouseDigital
-				|| ksc.KeyScanCodeCategory == KeyScanCodeCategory.SendInput && ksc.VirtualKeyCode != VirtualKey.vk_scancode);
+				|| ksc.KeyScanCodeCategory == KeyScanCodeCategory.SendInput && ksc.VirtualKeyCode != VirtualKey.VK_PACKET);
 			}
 			else
 			{

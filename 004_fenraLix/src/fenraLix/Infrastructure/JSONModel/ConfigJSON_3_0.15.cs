@@ -366,7 +366,7 @@ namespace fenraLix.Infrastructure.JSONModel
                         // Keyboard and mouse for the same gamepad share the trigger slot reached
                         // after the increment above.
                         if (!WritePeripheralBindingsToFile(controllerGroupIndex, controllerTriggerIndex, false, ref uniqueIndex,
-                            ControllerFamily.Keyboard,
+                            ControllerFamily.ControllerFamily_Keyboard,
                             subConfigData.MainXBBindingCollection, shiftModificatorCollection,
                             needToCreateRadialMenu,
                             true, false))
@@ -392,7 +392,7 @@ namespace fenraLix.Infrastructure.JSONModel
                     if (isNeedToSaveMouse || isNeedToSaveMouseAutomatically)
                     {
                         if (!WritePeripheralBindingsToFile(controllerGroupIndex, controllerTriggerIndex, true, ref uniqueIndex,
-                            ControllerFamily.Mouse, subConfigData.MainXBBindingCollection, shiftModificatorCollection,
+                            ControllerFamily.ControllerFamily_Mouse, subConfigData.MainXBBindingCollection, shiftModificatorCollection,
                             needToCreateRadialMenu,
                             true, false))
                         {
@@ -528,7 +528,7 @@ namespace fenraLix.Infrastructure.JSONModel
             #endregion
 
             // Advances controllerMaskIndex by ref past the gamepad mask devices.
-            if (!WriteMaskDevices(configData, 0, 0, ControllerFamily.Gamepad, ref controllerMaskIndex))
+            if (!WriteMaskDevices(configData, 0, 0, ControllerFamily.ControllerFamily_Gamepad, ref controllerMaskIndex))
             {
                 Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: write gamepad mask devices failed", false);
                 return false;
@@ -578,7 +578,7 @@ namespace fenraLix.Infrastructure.JSONModel
             byte tempMaskIndex = (byte)(controllerTriggerIndex - hardwareStartIndex);
 
             if (!WriteMaskDevices(configData, controllerBindingIndex,
-                (byte)hardwareStartIndex, ControllerFamily.Keyboard, ref tempMaskIndex))
+                (byte)hardwareStartIndex, ControllerFamily.ControllerFamily_Keyboard, ref tempMaskIndex))
             {
                 Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: write keyboard mask devices failed", false);
                 return false;
@@ -624,7 +624,7 @@ namespace fenraLix.Infrastructure.JSONModel
 
             // Mouse bindings are numbered after the gamepad and keyboard bindings.
             if (!WriteMaskDevices(configData, (byte)(controllerBindingIndex + keyboardBindingIndex),
-                (byte)mouseHardwareStartIndex, ControllerFamily.Mouse, ref tempMouseMaskIndex))
+                (byte)mouseHardwareStartIndex, ControllerFamily.ControllerFamily_Mouse, ref tempMouseMaskIndex))
             {
                 Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: write mouse mask devices failed", false);
                 return false;

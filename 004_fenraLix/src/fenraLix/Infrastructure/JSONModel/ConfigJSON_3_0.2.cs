@@ -546,15 +546,15 @@ namespace fenraLix.Infrastructure.JSONModel
         {
             switch (controllerFamily)
             {
-                case ControllerFamily.Gamepad:
+                case ControllerFamily.ControllerFamily_Gamepad:
                     return "gamepad";
-                case ControllerFamily.Keyboard:
+                case ControllerFamily.ControllerFamily_Keyboard:
                     return "keyboard";
-                case ControllerFamily.Mouse:
+                case ControllerFamily.ControllerFamily_Mouse:
                     return "mouse";
-                case ControllerFamily.SendInputKeyboard:
+                case ControllerFamily.ControllerFamily_SendInput_Keyboard:
                     return "sendInputKeyboard";
-                case ControllerFamily.SendInputMouse:
+                case ControllerFamily.ControllerFamily_SendInput_Mouse:
                     return "sendInputMouse";
                 default:
                     return "";

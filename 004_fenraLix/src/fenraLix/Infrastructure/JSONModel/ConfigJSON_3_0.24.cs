@@ -90,12 +90,12 @@ public partial class ConfigJSON_3_0
         {
             switch (controllerFamily)
             {
-                case ControllerFamily.Keyboard:
+                case ControllerFamily.ControllerFamily_Keyboard:
                     flag = false;
                     flag2 = false;
                     flag8 = false;
                     break;
-                case ControllerFamily.Mouse:
+                case ControllerFamily.ControllerFamily_Mouse:
                     flag3 = false;
                     flag4 = false;
                     flag6 = false;
@@ -221,7 +221,7 @@ public partial class ConfigJSON_3_0
             // key set; a gamepad peripheral getting a key of the other device kind; a code that is
             // neither keyboard nor mouse digital (nor SendInput in SendInput mode); no mapping and
             // no activator description.
-            if (isSendInput && !controllerBinding.XBBinding.KeyScanCode.IsVirtualKeySet || (isGamepadPeripheral && ((controllerFamily == ControllerFamily.Keyboard && controllerBinding.XBBinding.KeyScanCode.IsCategoryMouseDigitalOrAnalog) || (controllerFamily == ControllerFamily.Mouse && controllerBinding.XBBinding.KeyScanCode.IsCategoryAllKeyboardTypes))) || (!controllerBinding.XBBinding.KeyScanCode.IsCategoryAllKeyboardTypesOrMouseDigital && (!isSendInput || !controllerBinding.XBBinding.KeyScanCode.IsCategorySendInput)) || (!IsPeripheralMappingExist(controllerBinding) && !controllerBinding.XBBinding.IsAnyActivatorDescriptionPresent))
+            if (isSendInput && !controllerBinding.XBBinding.KeyScanCode.IsVirtualKeySet || (isGamepadPeripheral && ((controllerFamily == ControllerFamily.ControllerFamily_Keyboard && controllerBinding.XBBinding.KeyScanCode.IsCategoryMouseDigitalOrAnalog) || (controllerFamily == ControllerFamily.ControllerFamily_Mouse && controllerBinding.XBBinding.KeyScanCode.IsCategoryAllKeyboardTypes))) || (!controllerBinding.XBBinding.KeyScanCode.IsCategoryAllKeyboardTypesOrMouseDigital && (!isSendInput || !controllerBinding.XBBinding.KeyScanCode.IsCategorySendInput)) || (!IsPeripheralMappingExist(controllerBinding) && !controllerBinding.XBBinding.IsAnyActivatorDescriptionPresent))
             {
                 continue;
             }
@@ -260,7 +260,7 @@ public partial class ConfigJSON_3_0
 
                 foreach (ControllerBindings.ControllerBinding item3 in item2.ControllerBindings.Items)
                 {
-                    if (isSendInput && !item3.XBBinding.KeyScanCode.IsVirtualKeySet || (isGamepadPeripheral && ((controllerFamily == ControllerFamily.Keyboard && item3.XBBinding.KeyScanCode.IsCategoryMouseDigitalOrAnalog) || (controllerFamily == ControllerFamily.Mouse && item3.XBBinding.KeyScanCode.IsCategoryAllKeyboardTypes))) || (!item3.XBBinding.KeyScanCode.IsCategoryAllKeyboardTypesOrMouseDigital && (!isSendInput || !item3.XBBinding.KeyScanCode.IsCategorySendInput)) || (!IsPeripheralMappingExist(item3) && !item3.XBBinding.IsAnyActivatorDescriptionPresent))
+                    if (isSendInput && !item3.XBBinding.KeyScanCode.IsVirtualKeySet || (isGamepadPeripheral && ((controllerFamily == ControllerFamily.ControllerFamily_Keyboard && item3.XBBinding.KeyScanCode.IsCategoryMouseDigitalOrAnalog) || (controllerFamily == ControllerFamily.ControllerFamily_Mouse && item3.XBBinding.KeyScanCode.IsCategoryAllKeyboardTypes))) || (!item3.XBBinding.KeyScanCode.IsCategoryAllKeyboardTypesOrMouseDigital && (!isSendInput || !item3.XBBinding.KeyScanCode.IsCategorySendInput)) || (!IsPeripheralMappingExist(item3) && !item3.XBBinding.IsAnyActivatorDescriptionPresent))
                     {
                         continue;
                     }
@@ -326,7 +326,7 @@ public partial class ConfigJSON_3_0
             // binding.
             MaskItemCondition tempItem2 = new MaskItemCondition((byte)num4, GamepadButton.BTN_CONNECT)
             {
-                ControllerFamily = ControllerFamily.Gamepad
+                ControllerFamily = ControllerFamily.ControllerFamily_Gamepad
             };
             foreach (ShiftXBBindingCollection item4 in shiftXBBindingCollections)
             {

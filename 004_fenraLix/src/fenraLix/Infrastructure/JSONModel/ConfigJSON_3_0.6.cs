@@ -309,7 +309,7 @@ namespace fenraLix.Infrastructure.JSONModel
 
 						// Runs after the gamepad's own bindings have been read, so legacy
 						// modifiers are converted on filled layers.
-						ConvertOldShiftModifier(shiftModificatonDict, subConfigGamepadData.MainXBBindingCollection, ControllerFamily.Gamepad);
+						ConvertOldShiftModifier(shiftModificatonDict, subConfigGamepadData.MainXBBindingCollection, ControllerFamily.ControllerFamily_Gamepad);
 
 						gamepadSubIndex++;
 
@@ -318,7 +318,7 @@ namespace fenraLix.Infrastructure.JSONModel
 							long gamepadGroupId = jsonGamepadDevice.GroupId.GetValueOrDefault();
 							// Keyboards and a mouse placed in the gamepad's own group write into
 							// the gamepad's collection, not into separate sub-configs.
-							if (gamepadGroupId > 0 && jsonHardwareGroups.Exists(x => x.Name == GetGroupDescription(ControllerFamily.Gamepad) && x.Id == gamepadGroupId))
+							if (gamepadGroupId > 0 && jsonHardwareGroups.Exists(x => x.Name == GetGroupDescription(ControllerFamily.ControllerFamily_Gamepad) && x.Id == gamepadGroupId))
 							{
 								//Keyboard MM
 
@@ -338,7 +338,7 @@ namespace fenraLix.Infrastructure.JSONModel
 										result |= add;
 									}
 
-									ConvertOldShiftModifier(shiftModificatonDict, subConfigGamepadData.MainXBBindingCollection, ControllerFamily.Keyboard);
+									ConvertOldShiftModifier(shiftModificatonDict, subConfigGamepadData.MainXBBindingCollection, ControllerFamily.ControllerFamily_Keyboard);
 								}
 
 								//Keyboard standart
@@ -379,7 +379,7 @@ namespace fenraLix.Infrastructure.JSONModel
 						// Each keyboard group gets its own sub-config, and all devices in that
 						// group share one collection. A group with no devices does not use up an
 						// index.
-						foreach (var jsonKeyboardGroupsHardware in jsonHardwareGroups.Where(x => x.Name == GetGroupDescription(ControllerFamily.Keyboard) && x.Id > 0))
+						foreach (var jsonKeyboardGroupsHardware in jsonHardwareGroups.Where(x => x.Name == GetGroupDescription(ControllerFamily.ControllerFamily_Keyboard) && x.Id > 0))
 						{
 							var jsonKeyboardDevices = jsonHardwareDevices.Where(x => x.GroupId == jsonKeyboardGroupsHardware.Id).ToList();
 							if (jsonKeyboardDevices.Count > 0)
@@ -411,7 +411,7 @@ namespace fenraLix.Infrastructure.JSONModel
 								}
 
 								keyboardSubIndex++;
-								ConvertOldShiftModifier(shiftModificatonDict, subConfigKeyboardData.MainXBBindingCollection, ControllerFamily.Keyboard);
+								ConvertOldShiftModifier(shiftModificatonDict, subConfigKeyboardData.MainXBBindingCollection, ControllerFamily.ControllerFamily_Keyboard);
 							}
 						}
 
@@ -434,7 +434,7 @@ namespace fenraLix.Infrastructure.JSONModel
 
 						byte mouseSubIndex = 0;
 						// Same grouping rules as for keyboards.
-						foreach (var jsonMouseGroupsHardware in jsonHardwareGroups.Where(x => x.Name == GetGroupDescription(ControllerFamily.Mouse) && x.Id > 0))
+						foreach (var jsonMouseGroupsHardware in jsonHardwareGroups.Where(x => x.Name == GetGroupDescription(ControllerFamily.ControllerFamily_Mouse) && x.Id > 0))
 						{
 							var jsonMouseDevices = jsonHardwareDevices.Where(x => x.GroupId == jsonMouseGroupsHardware.Id).ToList();
 							if (jsonMouseDevices.Count > 0)
@@ -465,7 +465,7 @@ namespace fenraLix.Infrastructure.JSONModel
 								}
 
 								mouseSubIndex++;
-								ConvertOldShiftModifier(shiftModificatonDict, subConfigMouseData.MainXBBindingCollection, ControllerFamily.Mouse);
+								ConvertOldShiftModifier(shiftModificatonDict, subConfigMouseData.MainXBBindingCollection, ControllerFamily.ControllerFamily_Mouse);
 							}
 						}
 
@@ -490,7 +490,7 @@ namespace fenraLix.Infrastructure.JSONModel
 						{
 							byte sendInputkeyboardSubIndex = 0;
 							foreach (var jsonSendInputKeyboardGroupsHardware in
-							         jsonHardwareGroups.Where(x => x.Name == GetGroupDescription(ControllerFamily.SendInputKeyboard) && x.Id > 0))
+							         jsonHardwareGroups.Where(x => x.Name == GetGroupDescription(ControllerFamily.ControllerFamily_SendInput_Keyboard) && x.Id > 0))
 							{
 								var jsonSendInputKeyboardDevices = jsonHardwareDevices
 									.Where(x => x.GroupId == jsonSendInputKeyboardGroupsHardware.Id).ToList();

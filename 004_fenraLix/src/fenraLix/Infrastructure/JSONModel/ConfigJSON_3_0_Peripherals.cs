@@ -50,7 +50,7 @@ namespace fenraLix.Infrastructure.JSONModel
 					// keyboard bindings for the Keyboard family.
 					if (!isGamepadPeripheral ||
 						    ((controllerFamily != ControllerFamily.PS4 || !controllerBinding.XBBinding.KeyScanCode.IsCategoryMouseDigitalOrAnalog) &&
-						     (controllerFamily != ControllerFamily.Keyboard || !controllerBinding.XBBinding.KeyScanCode.IsCategoryAllKeyboardTypes)))
+						     (controllerFamily != ControllerFamily.ControllerFamily_Keyboard || !controllerBinding.XBBinding.KeyScanCode.IsCategoryAllKeyboardTypes)))
 					{
 						if (IsPeripheralHWMappingExist(controllerBinding) && KeyScanCodeV2.IsValid(controllerBinding.XBBinding.KeyScanCode))
 						{
@@ -441,7 +441,7 @@ namespace fenraLix.Infrastructure.JSONModel
 					{
 						if (!isGamepadPeripheral ||
 						    ((controllerFamily != ControllerFamily.PS4 || !controllerBinding.XBBinding.KeyScanCode.IsCategoryMouseDigitalOrAnalog) &&
-						     (controllerFamily != ControllerFamily.Keyboard || !controllerBinding.XBBinding.KeyScanCode.IsCategoryAllKeyboardTypes)))
+						     (controllerFamily != ControllerFamily.ControllerFamily_Keyboard || !controllerBinding.XBBinding.KeyScanCode.IsCategoryAllKeyboardTypes)))
 						{
 							if (IsPeripheralMappingExist(controllerBinding) ||
 							    controllerBinding.XBBinding.IsAnyActivatorDescriptionPresent)

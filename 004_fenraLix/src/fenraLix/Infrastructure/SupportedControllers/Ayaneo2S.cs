@@ -16,7 +16,7 @@ namespace fenraLix.Infrastructure.SupportedControllers;
 /// </summary>
 internal class Ayaneo2S : SupportedGamepad
 {
-    public override ControllerType ControllerType { get; init; } = ControllerType.Ayaneo2S;
+    public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_Ayaneo2S;
     public override uint ServiceControllerType { get; init; } = 170;
     public override string Icon { get; init; } = "MiniGamepadAyaNeo";
     public override string IconBT { get; init; } = "MiniGamepadAyaNeo";

@@ -17,7 +17,7 @@ namespace fenraLix.Infrastructure.SupportedControllers;
 /// </summary>
 internal class Azeron : SupportedGamepad
 {
-    public override ControllerType ControllerType { get; init; } = ControllerType.Azeron;
+    public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_Azeron;
     public override uint ServiceControllerType { get; init; } = 96;
     public override string Icon { get; init; } = "MiniGamepadAzeron";
     public override string IconBT { get; init; } = "MiniGamepadAzeron";

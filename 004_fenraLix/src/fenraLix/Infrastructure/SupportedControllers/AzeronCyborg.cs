@@ -18,7 +18,7 @@ namespace fenraLix.Infrastructure.SupportedControllers;
 /// </summary>
 internal class AzeronCyborg : SupportedGamepad
 {
-    public override ControllerType ControllerType { get; init; } = ControllerType.AzeronCyborg;
+    public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_AzeronCyborg;
     public override uint ServiceControllerType { get; init; } = 86;
     public override string Icon { get; init; } = "MiniGamepadAzeronCyborg";
     public override string IconBT { get; init; } = "MiniGamepadAzeronCyborg";

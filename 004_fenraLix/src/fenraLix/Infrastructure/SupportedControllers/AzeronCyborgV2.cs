@@ -13,12 +13,12 @@ using reWASDProtocol.Infrastructure.Enums;
 namespace fenraLix.Infrastructure.SupportedControllers;
 
 /// <summary>
-/// Azeron Cyborg V2. It uses ControllerType.AzeronCyborg2 and its own service code, 91, separate
+/// Azeron Cyborg V2. It uses ControllerType.ControllerType_AzeronCyborgV2 and its own service code, 91, separate
 /// from the first Cyborg's 86.
 /// </summary>
 internal class AzeronCyborgV2 : SupportedGamepad
 {
-    public override ControllerType ControllerType { get; init; } = ControllerType.AzeronCyborg2;
+    public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_AzeronCyborgV2;
     public override uint ServiceControllerType { get; init; } = 91;
     public override string Icon { get; init; } = "MiniGamepadAzeronCyborgV2";
     public override string IconBT { get; init; } = "MiniGamepadAzeronCyborgV2";

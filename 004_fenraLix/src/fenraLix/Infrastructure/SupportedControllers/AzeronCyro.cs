@@ -18,7 +18,7 @@ namespace fenraLix.Infrastructure.SupportedControllers;
 /// </summary>
 internal class AzeronCyro : SupportedGamepad
 {
-    public override ControllerType ControllerType { get; init; } = ControllerType.AzeronCyro;
+    public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_AzeronCyro;
     public override uint ServiceControllerType { get; init; } = 101;
     public override string Icon { get; init; } = "MiniGamepadAzeronCyro";
     public override string IconBT { get; init; } = "MiniGamepadAzeronCyroBT";

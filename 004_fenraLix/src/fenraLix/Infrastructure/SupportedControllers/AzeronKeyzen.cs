@@ -17,7 +17,7 @@ namespace fenraLix.Infrastructure.SupportedControllers;
 /// </summary>
 internal class AzeronKeyzen : SupportedGamepad
 {
-    public override ControllerType ControllerType { get; init; } = ControllerType.AzeronKeyzen;
+    public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_AzeronKeyzen;
     public override uint ServiceControllerType { get; init; } = 111;
     public override string Icon { get; init; } = "MiniGamepadAzeronKeyzen";
     public override string IconBT { get; init; } = "MiniGamepadAzeronKeyzenBT";

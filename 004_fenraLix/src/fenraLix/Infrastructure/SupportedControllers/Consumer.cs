@@ -12,7 +12,7 @@ namespace fenraLix.Infrastructure.SupportedControllers;
 /// </summary>
 internal class Consumer : SupportedPeripheral
 {
-    public override ControllerType ControllerType { get; init; } = ControllerType.VirtualConsumerController;
+    public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_Consumer;
     /// <summary>
     /// 2147483650 is above int.MaxValue (2147483647), so this value fits only because the property
     /// is uint.

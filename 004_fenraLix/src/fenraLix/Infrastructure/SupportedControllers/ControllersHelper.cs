@@ -174,7 +174,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
         /// Returns the icon resource name for a button. The result is "UriBtnUnknown" when the type
         /// is not registered, is neither gamepad kind, or lacks the button.
         /// </summary>
-        public static string GetAnnotationDrawingResourceNameForGamepadButton(GamepadButton gamepadButton, ControllerType controllerType = ControllerType.XboxOne, bool ExtendedMode = false)
+        public static string GetAnnotationDrawingResourceNameForGamepadButton(GamepadButton gamepadButton, ControllerType controllerType = ControllerType.ControllerType_XboxOne, bool ExtendedMode = false)
         {
             // The return value is ignored. A missing key leaves raw null, so both casts below
             // yield null and the method ends with "UriBtnUnknown".
@@ -183,11 +183,11 @@ namespace fenraLix.Infrastructure.SupportedControllers
             if (supportedController != null)
             {
                 // Unknown controllers borrow the Xbox360 button set.
-                if (supportedController.ControllerType == ControllerType.Unknown)
+                if (supportedController.ControllerType == ControllerType.ControllerType_None)
                 {
                     // Xbox360 must be registered as a SupportedGamepad, otherwise the indexer or
                     // the Buttons access below throws.
-                    supportedController = SupportedControllers[ControllerType.Xbox360] as SupportedGamepad;
+                    supportedController = SupportedControllers[ControllerType.ControllerType_XBOX360] as SupportedGamepad;
                 }
 
                 supportedController.Buttons.TryGetValue(gamepadButton, out var supportedControllerButton);
@@ -223,9 +223,9 @@ namespace fenraLix.Infrastructure.SupportedControllers
             var supportedController = raw as SupportedGamepad;
             if (supportedController != null)
             {
-                if (supportedController.ControllerType == ControllerType.Unknown)
+                if (supportedController.ControllerType == ControllerType.ControllerType_None)
                 {
-                    supportedController = SupportedControllers[ControllerType.Xbox360] as SupportedGamepad;
+                    supportedController = SupportedControllers[ControllerType.ControllerType_XBOX360] as SupportedGamepad;
                 }
 
                 supportedController.Buttons.TryGetValue(gamepadButton, out var supportedControllerButton);

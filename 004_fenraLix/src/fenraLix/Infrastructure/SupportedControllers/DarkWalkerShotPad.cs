@@ -13,7 +13,7 @@ namespace fenraLix.Infrastructure.SupportedControllers;
 /// </summary>
 internal class DarkWalkerShotPad : SupportedGamepad
 {
-    public override ControllerType ControllerType { get; init; } = ControllerType.DarkWalkerShotPad;
+    public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_DarkWalkerShotPad;
     public override uint ServiceControllerType { get; init; } = 95;
     public override string Icon { get; init; } = "MiniGamepadDarkWalkerShotPad";
     public override string IconBT { get; init; } = "MiniGamepadDarkWalkerShotPad";

@@ -18,7 +18,7 @@ namespace fenraLix.Infrastructure.SupportedControllers;
 /// </summary>
 internal class EngineController : SupportedGamepad
 {
-    public override ControllerType ControllerType { get; init; } = ControllerType.Engine;
+    public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_EngineControllerGamepad;
     public override uint ServiceControllerType { get; init; } = 55;
     public override string Icon { get; init; } = "MiniGamepadEngine";
     public override string IconBT { get; init; } = "MiniGamepadEngine";

@@ -13,7 +13,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
     /// </summary>
     internal class EngineController_ControlPad : SupportedGamepad
     {
-        public override ControllerType ControllerType { get; init; } = ControllerType.EngineControllerControlPad;
+        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_EngineControllerControlPad;
         /// <summary>
         /// This is set together with ControllerType above. Both are init properties, so an object
         /// initializer can replace either one on its own.

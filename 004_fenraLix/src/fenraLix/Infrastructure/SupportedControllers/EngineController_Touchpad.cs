@@ -12,7 +12,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
     /// </summary>
     internal class EngineController_Touchpad : SupportedGamepad
     {
-        public override ControllerType ControllerType { get; init; } = ControllerType.EngineControllerTouchpad;
+        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_EngineControllerTouchpad;
         public override uint ServiceControllerType { get; init; } = XusbvircusESP.xusbvircusesp_controller_enum.XUSBVIRCUSESP_CONTROLLER_ENGINECONTROL_TOUCHPAD;
 
         public override string Icon { get; init; } = "pack://application:,,,/fenraLix;component/Resources/Controllers/EngineTouchpad.png";

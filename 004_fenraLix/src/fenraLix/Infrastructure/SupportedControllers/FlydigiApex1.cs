@@ -13,7 +13,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
     /// </summary>
     internal class FlydigiApex1 : SupportedGamepad
     {
-        public override ControllerType ControllerType { get; init; } = ControllerType.FlydigiApex1;
+        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_FlydigiApex1;
         public override uint ServiceControllerType { get; init; } = XusbvircusESP.xusbvircusesp_controller_enum.XUSBVIRCUSESP_CONTROLLER_FLYDIGIAPEX1;
 
         /// <summary>

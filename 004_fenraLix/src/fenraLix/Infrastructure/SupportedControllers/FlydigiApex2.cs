@@ -13,7 +13,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
     /// </summary>
     internal class FlydigiApex2 : SupportedGamepad
     {
-        public override ControllerType ControllerType { get; init; } = ControllerType.FlydigiApex2;
+        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_FlydigiApex2;
         public override uint ServiceControllerType { get; init; } = XusbvircusESP.xusbvircusesp_controller_enum.XUSBVIRCUSESP_CONTROLLER_FLYDIGIAPEX2;
 
         /// <summary>

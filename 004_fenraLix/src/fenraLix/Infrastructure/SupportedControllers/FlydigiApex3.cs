@@ -12,7 +12,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
     /// </summary>
     internal class FlydigiApex3 : SupportedGamepad
     {
-        public override ControllerType ControllerType { get; init; } = ControllerType.FlydigiApex3;
+        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_FlydigiApex3;
         /// <summary>
         /// Only the two type codes and Image set this class apart from FlydigiApex2.
         /// </summary>

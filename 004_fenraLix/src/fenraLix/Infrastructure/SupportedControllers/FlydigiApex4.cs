@@ -13,7 +13,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
     /// </summary>
     internal class FlydigiApex4 : SupportedGamepad
     {
-        public override ControllerType ControllerType { get; init; } = ControllerType.FlydigiApex4;
+        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_FlydigiApex4;
         public override uint ServiceControllerType { get; init; } = XusbvircusESP.xusbvircusesp_controller_enum.XUSBVIRCUSESP_CONTROLLER_FLYDIGIAPEX4;
 
         /// <summary>

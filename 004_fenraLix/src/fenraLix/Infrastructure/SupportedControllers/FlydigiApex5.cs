@@ -13,7 +13,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
     /// </summary>
     internal class FlydigiApex5 : SupportedGamepad
     {
-        public override ControllerType ControllerType { get; init; } = ControllerType.FlydigiApex5;
+        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_FlydigiApex5;
         public override uint ServiceControllerType { get; init; } = XusbvircusESP.xusbvircusesp_controller_enum.XUSBVIRCUSESP_CONTROLLER_FLYDIGIAPEX5;
 
         public override string Icon { get; init; } = "pack://application:,,,/fenraLix;component/Resources/Controllers/Apex_5_Large.png";

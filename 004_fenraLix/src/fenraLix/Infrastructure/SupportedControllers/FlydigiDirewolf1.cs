@@ -12,7 +12,7 @@ namespace fenraLix.Infrastructure.SupportedControllers;
 /// </summary>
 internal class FlydigiDirewolf1 : SupportedGamepad
 {
-    public override ControllerType ControllerType { get; init; } = ControllerType.FlydigiDirewolf1;
+    public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_FlydigiAstrox;
     public override uint ServiceControllerType { get; init; } = XusbvircusESP.xusbvircusesp_controller_enum.XUSBVIRCUSESP_CONTROLLER_FLYDIGIDIREWOLF1;
 
     /// <summary>

@@ -12,7 +12,7 @@ namespace fenraLix.Infrastructure.SupportedControllers;
 /// </summary>
 internal class FlydigiDirewolf2 : SupportedGamepad
 {
-    public override ControllerType ControllerType { get; init; } = ControllerType.FlydigiDirewolf2;
+    public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_FlydigiAstrox2;
     /// <summary>
     /// Only these type codes and Image set it apart from FlydigiDirewolf3 and FlydigiDirewolf4.
     /// </summary>

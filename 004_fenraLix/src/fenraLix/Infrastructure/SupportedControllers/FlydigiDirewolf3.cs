@@ -12,7 +12,7 @@ namespace fenraLix.Infrastructure.SupportedControllers;
 /// </summary>
 internal class FlydigiDirewolf3 : SupportedGamepad
 {
-    public override ControllerType ControllerType { get; init; } = ControllerType.FlydigiDirewolf3;
+    public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_FlydigiAstrox3;
     public override uint ServiceControllerType { get; init; } = XusbvircusESP.xusbvircusesp_controller_enum.XUSBVIRCUSESP_CONTROLLER_FLYDIGIDIREWOLF3;
 
     /// <summary>

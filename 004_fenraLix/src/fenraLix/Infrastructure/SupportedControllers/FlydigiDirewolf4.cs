@@ -12,7 +12,7 @@ namespace fenraLix.Infrastructure.SupportedControllers;
 /// </summary>
 internal class FlydigiDirewolf4 : SupportedGamepad
 {
-    public override ControllerType ControllerType { get; init; } = ControllerType.FlydigiDirewolf4;
+    public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_FlydigiAstrox4;
     public override uint ServiceControllerType { get; init; } = XusbvircusESP.xusbvircusesp_controller_enum.XUSBVIRCUSESP_CONTROLLER_FLYDIGIDIREWOLF4;
 
     public override string Icon { get; init; } = "pack://application:,,,/fenraLix;component/Resources/Controllers/DirewolfGamepadLarge.png";

@@ -12,7 +12,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
     /// </summary>
     internal class FlydigiVader2 : SupportedGamepad
     {
-        public override ControllerType ControllerType { get; init; } = ControllerType.FlydigiVader2;
+        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_FlydigiVader2;
         public override uint ServiceControllerType { get; init; } = XusbvircusESP.xusbvircusesp_controller_enum.XUSBVIRCUSESP_CONTROLLER_FLYDIGIVADER2;
 
         public override string Icon { get; init; } = "pack://application:,,,/fenraLix;component/Resources/Controllers/FlydigiVaderGamepadLarge.png";
@@ -46,7 +46,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
     /// </summary>
     internal class FlydigiVader2Pro : FlydigiVader2
     {
-        public override ControllerType ControllerType { get; init; } = ControllerType.FlydigiVader2Pro;
+        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_FlydigiVader2Pro;
         public override uint ServiceControllerType { get; init; } = 801;
     }
 }

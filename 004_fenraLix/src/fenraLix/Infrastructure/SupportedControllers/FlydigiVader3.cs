@@ -8,7 +8,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
     /// </summary>
     internal class FlydigiVader3 : FlydigiVader3Pro
     {
-        public override ControllerType ControllerType { get; init; } = ControllerType.FlydigiVader3;
+        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_FlydigiVader3;
         public override uint ServiceControllerType { get; init; } = 802;
     }
 }

@@ -12,7 +12,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
     /// </summary>
     internal class FlydigiVader3Pro : SupportedGamepad
     {
-        public override ControllerType ControllerType { get; init; } = ControllerType.FlydigiVader3Pro;
+        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_FlydigiVader3Pro;
         public override uint ServiceControllerType { get; init; } = XusbvircusESP.xusbvircusesp_controller_enum.XUSBVIRCUSESP_CONTROLLER_FLYDIGIVADER3PRO;
 
         /// <summary>

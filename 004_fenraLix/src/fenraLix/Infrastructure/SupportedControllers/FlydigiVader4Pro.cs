@@ -23,7 +23,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
         /// GameSirG7 uses the same value, so ControllerType alone does not tell these two models
         /// apart. ServiceControllerType, Image and IconBT do.
         /// </summary>
-        public override ControllerType ControllerType { get; init; } = ControllerType.XBoxOne;
+        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_XboxOne;
         /// <summary>
         /// Each controller class in these files uses its own value here (182, 197, 41, 42, 130).
         /// The setter is init, so a subclass override or an object initializer can replace it.

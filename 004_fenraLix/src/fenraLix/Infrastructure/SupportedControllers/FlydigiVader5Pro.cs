@@ -24,7 +24,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
         /// This is the only class here with XBoxSeriesX. The Vader 4 Pro and GameSir G7 both use
         /// XBoxOne.
         /// </summary>
-        public override ControllerType ControllerType { get; init; } = ControllerType.XBoxSeriesX;
+        public override ControllerType ControllerType { get; init; } = ControllerType.XboxSeriesX;
         /// <summary>
         /// The value differs from every other controller class in these files. An init setter lets
         /// an object initializer replace it.

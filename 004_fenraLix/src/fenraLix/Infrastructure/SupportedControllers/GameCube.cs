@@ -23,7 +23,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
         /// GameCubeMayFlash overrides this. Because the property is virtual, a read through a
         /// GameCube-typed reference to that subclass returns the subclass value.
         /// </summary>
-        public override ControllerType ControllerType { get; init; } = ControllerType.GamecubeNormal;
+        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_GameCubeController;
         /// <summary>
         /// The value is 41 here and 42 in GameCubeMayFlash. No other class in these files uses
         /// either value.

@@ -7,7 +7,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
     /// </summary>
     internal class GameCubeMayFlash : GameCube
     {
-        public override ControllerType ControllerType { get; init; } = ControllerType.GameCubeMayFlash;
+        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_UsbGameCubeController;
         public override uint ServiceControllerType { get; init; } = 42;
     }
 }

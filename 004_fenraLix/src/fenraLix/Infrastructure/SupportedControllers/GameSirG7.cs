@@ -22,7 +22,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
         /// FlydigiVader4Pro uses the same value, so ControllerType alone does not tell these two
         /// models apart. ServiceControllerType, Image and IconBT do.
         /// </summary>
-        public override ControllerType ControllerType { get; init; } = ControllerType.XBoxOne;
+        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_XboxOne;
         /// <summary>
         /// The value differs from every other controller class in these files. The init setter lets
         /// an object initializer replace it.

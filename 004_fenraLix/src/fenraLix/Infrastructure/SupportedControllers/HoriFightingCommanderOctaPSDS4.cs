@@ -10,7 +10,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
     {
         public override string Image => "GamepadHoriFightingCommanderOctaPS";
 
-        public override ControllerType ControllerType { get; init; } = ControllerType.HoriFightingCommanderOctaPSDS4;
+        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_HoriFightingCommanderOctaSonySvgPS4;
         public override uint ServiceControllerType { get; init; } = 23;
     }
 }

@@ -24,7 +24,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
 
         public override bool IsBackVisible => false;
 
-        public override ControllerType ControllerType { get; init; } = ControllerType.Keyboard;
+        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_Keyboard;
         public override uint ServiceControllerType { get; init; } = 2147483648;
 
         public override List<SupportedKey> Keys { get; init; } = new KeyboardStandard().Keys;

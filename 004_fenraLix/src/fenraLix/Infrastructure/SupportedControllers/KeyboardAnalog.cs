@@ -10,7 +10,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
 {
     internal class KeyboardAnalog : Keyboard
     {
-        public override ControllerType ControllerType { get; init; } = ControllerType.KeyboardAnalog;
+        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_KeyboardAnalog;
         public override uint ServiceControllerType { get; init; } = 1342177280;
 
         /// <summary>

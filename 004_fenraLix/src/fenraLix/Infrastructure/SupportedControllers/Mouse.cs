@@ -11,7 +11,7 @@ namespace fenraLix.Infrastructure.SupportedControllers;
 /// initializer can replace.
 /// </summary>
 internal class Mouse : SupportedPeripheralWithGamepadButtons {
-    public override ControllerType ControllerType { get; init; } = ControllerType.Mouse;
+    public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_Mouse;
 
     /// <summary>
     /// 2147483649 is int.MaxValue + 2, so this value only fits because the property is uint.

@@ -18,7 +18,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
         /// ControllerType and the cast DeviceType value are separate enums, and only this pairing
         /// links them. Renumbering DeviceType changes the stored uint with no compile error.
         /// </summary>
-        public override ControllerType ControllerType { get; init; } = ControllerType.CONTROLLER_TYPE_SHIELD;
+        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_NVidiaShield2015;
         public override uint ServiceControllerType { get; init; } = (uint)XInputDevice.DeviceType.NVidiaShield;
         /// <summary>
         /// Icon and Image are unchecked string literals, so a wrong resource name compiles and

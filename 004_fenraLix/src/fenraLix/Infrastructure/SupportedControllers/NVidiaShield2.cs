@@ -18,7 +18,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
         /// ControllerType and ServiceControllerType come from separate enums, and only this pairing
         /// links them. The uint is the DeviceType member's numeric value.
         /// </summary>
-        public override ControllerType ControllerType { get; init; } = ControllerType.CONTROLLER_TYPE_SHIELD2;
+        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_NVidiaShield2017;
         public override uint ServiceControllerType { get; init; } = (uint)XInputDevice.DeviceType.NVidiaShield2;
         /// <summary>
         /// Icon, IconBT and Image are string literals with no compile-time check that the resources

@@ -19,7 +19,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
         /// ControllerType and ServiceControllerType come from separate enums, and only this pairing
         /// ties them to one device.
         /// </summary>
-        public override ControllerType ControllerType { get; init; } = ControllerType.CONTROLLER_TYPE_NINTENDO_SWITCH_2_JOY_CON_L;
+        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_NintendoSwitch2JoyConL;
         /// <summary>
         /// The cast stores the numeric value of the DeviceType member, so renumbering that enum
         /// changes what this class reports with no compile error.

@@ -15,7 +15,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
     /// </summary>
     internal class NintendoSwitch2JoyConR : SupportedGamepad
     {
-        public override ControllerType ControllerType { get; init; } = ControllerType.CONTROLLER_TYPE_NINTENDO_SWITCH_2_JOY_CON_R;
+        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_NintendoSwitch2JoyConR;
         public override uint ServiceControllerType { get; init; } = (uint)XInputDevice.DeviceType.NintendoSwitch2JoyConR;
         public override string Icon { get; init; } = "GamepadSteamNJCon2RH";
         public override string IconBT { get; init; } = "GamepadSteamNJCon2RB";

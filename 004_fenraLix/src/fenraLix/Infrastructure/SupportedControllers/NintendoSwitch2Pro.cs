@@ -14,7 +14,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
     /// </summary>
     internal class NintendoSwitch2Pro : SupportedGamepad
     {
-        public override ControllerType ControllerType { get; init; } = ControllerType.CONTROLLER_TYPE_NINTENDO_SWITCH_2_PRO;
+        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_NintendoSwitch2Pro;
         /// <summary>
         /// The numeric value of the DeviceType member is stored, so renumbering that enum silently
         /// changes this value.

@@ -15,7 +15,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
     /// </summary>
     internal class NintendoSwitchJoyConL : SupportedGamepad
     {
-        public override ControllerType ControllerType { get; init; } = ControllerType.CONTROLLER_TYPE_NINTENDO_SWITCH_JOY_CON_L;
+        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_NintendoSwitchJoyConL;
         public override uint ServiceControllerType { get; init; } = (uint)XInputDevice.DeviceType.NintendoSwitchJoyConL;
         public override string Icon { get; init; } = "GamepadSteamNJConLH";
         public override string IconBT { get; init; } = "GamepadSteamNJConLB";

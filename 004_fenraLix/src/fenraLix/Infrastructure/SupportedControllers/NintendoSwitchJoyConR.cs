@@ -15,7 +15,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
     /// </summary>
     internal class NintendoSwitchJoyConR : SupportedGamepad
     {
-        public override ControllerType ControllerType { get; init; } = ControllerType.CONTROLLER_TYPE_NINTENDO_SWITCH_JOY_CON_R;
+        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_NintendoSwitchJoyConR;
         public override uint ServiceControllerType { get; init; } = (uint)XInputDevice.DeviceType.NintendoSwitchJoyConR;
         public override string Icon { get; init; } = "GamepadSteamNJConRH";
         public override string IconBT { get; init; } = "GamepadSteamNJConRB";

@@ -17,7 +17,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
         /// The ControllerType member name does not follow the DeviceType name, and nothing but this
         /// pairing links the two.
         /// </summary>
-        public override ControllerType ControllerType { get; init; } = ControllerType.CONTROLLER_TYPE_NINTENDO_SWITCH4;
+        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_NintendoSwitchPro;
         public override uint ServiceControllerType { get; init; } = (uint)XInputDevice.DeviceType.NintendoSwitchPro;
         /// <summary>
         /// Icon, IconBT and Image equal those of NintendoSwitchWired, so only the two type

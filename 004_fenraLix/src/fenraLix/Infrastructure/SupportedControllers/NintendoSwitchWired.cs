@@ -17,7 +17,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
         /// <summary>
         /// Only this property and ServiceControllerType separate this class from NintendoSwitchPro.
         /// </summary>
-        public override ControllerType ControllerType { get; init; } = ControllerType.CONTROLLER_TYPE_NINTENDO_SWITCH_WIRED;
+        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_NintendoSwitchWired;
         public override uint ServiceControllerType { get; init; } = (uint)XInputDevice.DeviceType.NintendoSwitchWired;
         /// <summary>
         /// Icon, IconBT and Image are the NintendoSwitchPro resources, so both devices look the

@@ -18,7 +18,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
         /// The type properties come from separate enums tied only by this pairing. The uint is the
         /// DeviceType member's numeric value, so renumbering it goes unnoticed at compile time.
         /// </summary>
-        public override ControllerType ControllerType { get; init; } = ControllerType.CONTROLLER_TYPE_AMOGA_XP5AP;
+        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_PowerAMOGAXP5AP;
         public override uint ServiceControllerType { get; init; } = (uint)XInputDevice.DeviceType.PowerAMOGAXP5AP;
         public override string Icon { get; init; } = "GamepadSteamAmogaXPH";
         public override string IconBT { get; init; } = "GamepadSteamAmogaXPB";

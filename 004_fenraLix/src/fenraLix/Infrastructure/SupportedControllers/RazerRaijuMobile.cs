@@ -14,7 +14,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
     /// </summary>
     internal class RazerRaijuMobile : SupportedGamepadWithPeripheralKeys
     {
-        public override ControllerType ControllerType { get; init; } = ControllerType.CONTROLLER_TYPE_RAZER_RAIJU_MOBILE;
+        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_Raiju;
         public override uint ServiceControllerType { get; init; } = (uint)XInputDevice.DeviceType.RazerRaijuMobile;
         public override string Icon { get; init; } = "GamepadSteamRazerRaijuMobileH";
         public override string IconBT { get; init; } = "GamepadSteamRazerRaijuMobileB";

@@ -19,7 +19,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
         /// The type properties are separate enums tied only by this pairing, and the uint is the
         /// DeviceType member's numeric value.
         /// </summary>
-        public override ControllerType ControllerType { get; init; } = ControllerType.CONTROLLER_TYPE_RAZER_WOLVERINE_2;
+        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_RazerWolverine2;
         public override uint ServiceControllerType { get; init; } = (uint)XInputDevice.DeviceType.RazerWolverine2;
         /// <summary>
         /// These icon names use the Devices prefix instead of GamepadSteam. They are unchecked

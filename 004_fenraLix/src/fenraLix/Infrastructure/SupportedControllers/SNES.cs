@@ -22,7 +22,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
 
 		public override string Image => "GamepadSNES";
 
-		public override ControllerType ControllerType { get; init; } = ControllerType.SNES;
+		public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_SNESController;
 
 		public override uint ServiceControllerType { get; init; } = 40u;
 

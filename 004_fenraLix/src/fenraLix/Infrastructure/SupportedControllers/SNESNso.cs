@@ -17,7 +17,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
 
 		public override string Image => "GamepadSNES_NSO";
 
-		public override ControllerType ControllerType { get; init; } = ControllerType.SNES_NSO;
+		public override ControllerType ControllerType { get; init; } = ControllerType.NSOSNES;
 
 		public override uint ServiceControllerType { get; init; } = 55u;
 

@@ -14,7 +14,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
 	/// </summary>
 	internal class SegaGenesis : SupportedGamepad
 	{
-		public override ControllerType ControllerType { get; init; } = ControllerType.SEGA_GENESIS;
+		public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_SegaCommander;
 
 		public override uint ServiceControllerType { get; init; } = 57u;
 

@@ -4,7 +4,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
 {
 	internal class SonyDualSenseBT : SonyDualSenseUSB
 	{
-		public override ControllerType ControllerType { get; init; } = ControllerType.SONY_DUALSENSE_BT;
+		public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_SonyDualSenseBT;
 
 		/// <summary>
 		/// SonyDualSenseEdgeBT uses the same value, so only ControllerType tells the two apart.

@@ -4,7 +4,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
 {
 	internal class SonyDualSenseEdgeBT : SonyDualSenseEdgeUSB
 	{
-		public override ControllerType ControllerType { get; init; } = ControllerType.SONY_DUALSENSE_EDGE_BT;
+		public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_SonyDualSenseEdgeBT;
 
 		/// <summary>
 		/// SonyDualSenseBT uses the same value, so only ControllerType tells the two apart.

@@ -7,7 +7,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
 	/// </summary>
 	internal class SonyDualshock4BT : SonyDualshock4USB
 	{
-		public override ControllerType ControllerType { get; init; } = ControllerType.SONY_DS4_BT;
+		public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_SonyDS4BT;
 
 		public override uint ServiceControllerType { get; init; } = 24u;
 	}

@@ -11,7 +11,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
     /// </summary>
     class System : SupportedPeripheral
     {
-        public override ControllerType ControllerType { get; init; } = ControllerType.System;
+        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_System;
 
         /// <summary>
         /// Its defaults can be replaced at init. IconBT has no default and stays null.

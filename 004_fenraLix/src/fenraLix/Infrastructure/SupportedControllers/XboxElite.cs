@@ -32,7 +32,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
     {
         public override string Image => "GamepadXBElite2";
 
-        public override ControllerType ControllerType { get; init; } = ControllerType.XboxElite2;
+        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_XBOXEliteBT;
 
         public override uint ServiceControllerType { get; init; } = 4;
     }

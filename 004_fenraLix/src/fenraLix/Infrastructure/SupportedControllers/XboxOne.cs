@@ -8,7 +8,7 @@ using reWASDProtocol.Infrastructure.Enums;
 namespace fenraLix.Infrastructure.SupportedControllers;
 
 /// <summary>
-/// Button map for ControllerType.XboxOne, 25 entries: face, menu and stick-click buttons, both
+/// Button map for ControllerType.ControllerType_XboxOne, 25 entries: face, menu and stick-click buttons, both
 /// bumpers, the d-pad, four directions per stick and both triggers.
 /// </summary>
 internal class XboxOne : SupportedGamepad
@@ -17,7 +17,7 @@ internal class XboxOne : SupportedGamepad
     /// With init, an object initializer can replace this default for one instance; otherwise every
     /// instance reports the same value.
     /// </summary>
-    public override ControllerType ControllerType { get; init; } = ControllerType.XboxOne;
+    public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_XboxOne;
 
     /// <summary>
     /// Driver-level type code, shared with XboxOneX and _8BitDo.

@@ -16,9 +16,9 @@ namespace fenraLix.Infrastructure.SupportedControllers;
 internal class XboxOneX : SupportedGamepad
 {
     /// <summary>
-    /// Lookups by ControllerType.XboxOneS resolve to this layout.
+    /// Lookups by ControllerType.ControllerType_XboxOneX resolve to this layout.
     /// </summary>
-    public override ControllerType ControllerType { get; init; } = ControllerType.XboxOneS;
+    public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_XboxOneX;
 
     /// <summary>
     /// Same type code 1 as XboxOne and _8BitDo.

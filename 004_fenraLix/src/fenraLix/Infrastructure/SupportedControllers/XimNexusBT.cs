@@ -8,7 +8,7 @@ namespace fenraLix.Infrastructure.SupportedControllers;
 /// </summary>
 internal class XimNexusBT : XimNexusUSB
 {
-    public override ControllerType ControllerType { get; init; } = ControllerType.XimNexusBT;
+    public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_XimNexusPro;
 
     public override uint ServiceControllerType { get; init; } = 2;
 

@@ -14,7 +14,7 @@ namespace fenraLix.Infrastructure.SupportedControllers;
 /// </summary>
 internal class XimNexusUSB : SupportedGamepad
 {
-    public override ControllerType ControllerType { get; init; } = ControllerType.XimNexusUSB;
+    public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_XimNexusStandart;
 
     /// <summary>
     /// Type code 2, shared with XimNexusBT and _8BitDoUltimate2.

@@ -13,7 +13,7 @@ namespace fenraLix.Infrastructure.SupportedControllers;
 /// </summary>
 internal class _8BitDo : SupportedGamepad
 {
-    public override ControllerType ControllerType { get; init; } = ControllerType._8BitDo;
+    public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_8BitDo;
 
     /// <summary>
     /// Type code 1, as XboxOne, while _8BitDoUltimate2 uses 2.

@@ -15,7 +15,7 @@ namespace fenraLix.Infrastructure.SupportedControllers;
 /// </summary>
 internal class _8BitDoUltimate2 : SupportedGamepad
 {
-    public override ControllerType ControllerType { get; init; } = ControllerType.EightBitDoUltimate2;
+    public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_8BitDoUltimate2C;
 
     public override uint ServiceControllerType { get; init; } = 2;
 

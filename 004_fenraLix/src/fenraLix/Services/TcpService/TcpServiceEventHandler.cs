@@ -85,25 +85,25 @@ public class TcpServiceEventHandler : IServiceEventHandler
 		if ( header.Guid.Equals(JalraLiaReWASDGui.GUID_REWASD_SERVICE_PHYS_SLOT_1_SELECTED) )
 		{
 			Tracer.TraceWrite($"Service Event GUID_REWASD_SERVICE_PHYS_SLOT_1_SELECTED for controller ApiHandle {id}.");
-			PhysSlotSelected?.Invoke(new SlotChangedEventArgs(Slot.One, id));
+			PhysSlotSelected?.Invoke(new SlotChangedEventArgs(Slot.Slot1, id));
 			return;
 		}
 		if ( header.Guid.Equals(JalraLiaReWASDGui.GUID_REWASD_SERVICE_PHYS_SLOT_2_SELECTED) )
 		{
 			Tracer.TraceWrite($"Service Event GUID_REWASD_SERVICE_PHYS_SLOT_2_SELECTED for controller ApiHandle {id}.");
-			PhysSlotSelected?.Invoke(new SlotChangedEventArgs(Slot.Two, id));
+			PhysSlotSelected?.Invoke(new SlotChangedEventArgs(Slot.Slot2, id));
 			return;
 		}
 		if ( header.Guid.Equals(JalraLiaReWASDGui.GUID_REWASD_SERVICE_PHYS_SLOT_3_SELECTED) )
 		{
 			Tracer.TraceWrite($"Service Event GUID_REWASD_SERVICE_PHYS_SLOT_3_SELECTED for controller ApiHandle {id}.");
-			PhysSlotSelected?.Invoke(new SlotChangedEventArgs(Slot.Three, id));
+			PhysSlotSelected?.Invoke(new SlotChangedEventArgs(Slot.Slot3, id));
 			return;
 		}
 		if ( header.Guid.Equals(JalraLiaReWASDGui.GUID_REWASD_SERVICE_PHYS_SLOT_4_SELECTED) )
 		{
 			Tracer.TraceWrite($"Service Event GUID_REWASD_SERVICE_PHYS_SLOT_4_SELECTED for controller ApiHandle {id}.");
-			PhysSlotSelected?.Invoke(new SlotChangedEventArgs(Slot.Four, id));
+			PhysSlotSelected?.Invoke(new SlotChangedEventArgs(Slot.Slot4, id));
 			return;
 		}
 

@@ -72,25 +72,25 @@ namespace fenraLix.Utils.Converters
                                     // method.
                                     if (!Settings.ValueExists($"Controllers\\{controllerId}", "ControllerTypeEnum", false))
                                     {
-                                        ct = ControllerType.Xbox360Wireless;
+                                        ct = ControllerType.ControllerType_XBOX360;
                                         break;
                                     }
                                     // ConvertAndSaveFromServiceType stores this value for the pads
                                     // it recognises under the same key and name. The base kind is
                                     // also passed as the default.
-                                    ct = (ControllerType)Settings.GetValue($"Controllers\\{controllerId}", "ControllerTypeEnum", (int)ControllerType.Xbox360Wireless, false);
+                                    ct = (ControllerType)Settings.GetValue($"Controllers\\{controllerId}", "ControllerTypeEnum", (int)ControllerType.ControllerType_XBOX360, false);
                                 }
                                 catch
                                 {
                                     // Any failure while reading settings falls back to the base
                                     // kind, so this method does not throw because of the settings
                                     // store.
-                                    ct = ControllerType.Xbox360Wireless;
+                                    ct = ControllerType.ControllerType_XBOX360;
                                 }
                             }
                             else
                             {
-                                return ControllerType.Xbox360Wireless;
+                                return ControllerType.ControllerType_XBOX360;
                             }
                             break;
                         }
@@ -104,19 +104,19 @@ namespace fenraLix.Utils.Converters
                                 {
                                     if (!Settings.ValueExists($"Controllers\\{controllerId}", "ControllerTypeEnum", false))
                                     {
-                                        ct = ControllerType.XboxOneWireless;
+                                        ct = ControllerType.ControllerType_XboxOne;
                                         break;
                                     }
-                                    ct = (ControllerType)Settings.GetValue($"Controllers\\{controllerId}", "ControllerTypeEnum", (int)ControllerType.XboxOneWireless, false);
+                                    ct = (ControllerType)Settings.GetValue($"Controllers\\{controllerId}", "ControllerTypeEnum", (int)ControllerType.ControllerType_XboxOne, false);
                                 }
                                 catch
                                 {
-                                    ct = ControllerType.XboxOneWireless;
+                                    ct = ControllerType.ControllerType_XboxOne;
                                 }
                             }
                             else
                             {
-                                return ControllerType.XboxOneWireless;
+                                return ControllerType.ControllerType_XboxOne;
                             }
                             break;
                         }
@@ -152,19 +152,19 @@ namespace fenraLix.Utils.Converters
                                 {
                                     if (!Settings.ValueExists($"Controllers\\{controllerId}", "ControllerTypeEnum", false))
                                     {
-                                        ct = ControllerType.PS4;
+                                        ct = ControllerType.ControllerType_SonyDS4USB;
                                         break;
                                     }
-                                    ct = (ControllerType)Settings.GetValue($"Controllers\\{controllerId}", "ControllerTypeEnum", (int)ControllerType.PS4, false);
+                                    ct = (ControllerType)Settings.GetValue($"Controllers\\{controllerId}", "ControllerTypeEnum", (int)ControllerType.ControllerType_SonyDS4USB, false);
                                 }
                                 catch
                                 {
-                                    ct = ControllerType.PS4;
+                                    ct = ControllerType.ControllerType_SonyDS4USB;
                                 }
                             }
                             else
                             {
-                                return ControllerType.PS4;
+                                return ControllerType.ControllerType_SonyDS4USB;
                             }
                             break;
                         }
@@ -176,19 +176,19 @@ namespace fenraLix.Utils.Converters
                                 {
                                     if (!Settings.ValueExists($"Controllers\\{controllerId}", "ControllerTypeEnum", false))
                                     {
-                                        ct = ControllerType.PS5;
+                                        ct = ControllerType.ControllerType_SonyDualSense;
                                         break;
                                     }
-                                    ct = (ControllerType)Settings.GetValue($"Controllers\\{controllerId}", "ControllerTypeEnum", (int)ControllerType.PS5, false);
+                                    ct = (ControllerType)Settings.GetValue($"Controllers\\{controllerId}", "ControllerTypeEnum", (int)ControllerType.ControllerType_SonyDualSense, false);
                                 }
                                 catch
                                 {
-                                    ct = ControllerType.PS5;
+                                    ct = ControllerType.ControllerType_SonyDualSense;
                                 }
                             }
                             else
                             {
-                                return ControllerType.PS5;
+                                return ControllerType.ControllerType_SonyDualSense;
                             }
                             break;
                         }
@@ -200,19 +200,19 @@ namespace fenraLix.Utils.Converters
                                 {
                                     if (!Settings.ValueExists($"Controllers\\{controllerId}", "ControllerTypeEnum", false))
                                     {
-                                        ct = ControllerType.PS5BT;
+                                        ct = ControllerType.ControllerType_SonyDualSenseBT;
                                         break;
                                     }
-                                    ct = (ControllerType)Settings.GetValue($"Controllers\\{controllerId}", "ControllerTypeEnum", (int)ControllerType.PS5BT, false);
+                                    ct = (ControllerType)Settings.GetValue($"Controllers\\{controllerId}", "ControllerTypeEnum", (int)ControllerType.ControllerType_SonyDualSenseBT, false);
                                 }
                                 catch
                                 {
-                                    ct = ControllerType.PS5BT;
+                                    ct = ControllerType.ControllerType_SonyDualSenseBT;
                                 }
                             }
                             else
                             {
-                                return ControllerType.PS5BT;
+                                return ControllerType.ControllerType_SonyDualSenseBT;
                             }
                             break;
                         }
@@ -224,19 +224,19 @@ namespace fenraLix.Utils.Converters
                                 {
                                     if (!Settings.ValueExists($"Controllers\\{controllerId}", "ControllerTypeEnum", false))
                                     {
-                                        ct = ControllerType.AzeronCyborg;
+                                        ct = ControllerType.ControllerType_AzeronCyborg;
                                         break;
                                     }
-                                    ct = (ControllerType)Settings.GetValue($"Controllers\\{controllerId}", "ControllerTypeEnum", (int)ControllerType.AzeronCyborg, false);
+                                    ct = (ControllerType)Settings.GetValue($"Controllers\\{controllerId}", "ControllerTypeEnum", (int)ControllerType.ControllerType_AzeronCyborg, false);
                                 }
                                 catch
                                 {
-                                    ct = ControllerType.AzeronCyborg;
+                                    ct = ControllerType.ControllerType_AzeronCyborg;
                                 }
                             }
                             else
                             {
-                                return ControllerType.AzeronCyborg;
+                                return ControllerType.ControllerType_AzeronCyborg;
                             }
                             break;
                         }
@@ -254,12 +254,12 @@ namespace fenraLix.Utils.Converters
                                 }
                                 catch
                                 {
-                                    ct = ControllerType.ECController;
+                                    ct = ControllerType.ControllerType_EngineControllerGamepad;
                                 }
                             }
                             else
                             {
-                                return ControllerType.ECController;
+                                return ControllerType.ControllerType_EngineControllerGamepad;
                             }
                             break;
                         }
@@ -273,12 +273,12 @@ namespace fenraLix.Utils.Converters
                                 }
                                 catch
                                 {
-                                    ct = ControllerType.ECKeyboard;
+                                    ct = ControllerType.ControllerType_EngineControllerKeyboard;
                                 }
                             }
                             else
                             {
-                                return ControllerType.ECKeyboard;
+                                return ControllerType.ControllerType_EngineControllerKeyboard;
                             }
                             break;
                         }
@@ -292,12 +292,12 @@ namespace fenraLix.Utils.Converters
                                 }
                                 catch
                                 {
-                                    ct = ControllerType.ECMouse;
+                                    ct = ControllerType.ControllerType_EngineControllerMouse;
                                 }
                             }
                             else
                             {
-                                return ControllerType.ECMouse;
+                                return ControllerType.ControllerType_EngineControllerMouse;
                             }
                             break;
                         }
@@ -305,12 +305,12 @@ namespace fenraLix.Utils.Converters
                         // Any other code is looked up by ServiceControllerType, and the first
                         // match in enumeration order wins. With no match, FirstOrDefault yields a
                         // pair whose Value is null, so the result becomes None.
-                        return ControllersHelper.SupportedControllers.FirstOrDefault(x => x.Value.ServiceControllerType == physicalType).Value?.ControllerType ?? ControllerType.None;
+                        return ControllersHelper.SupportedControllers.FirstOrDefault(x => x.Value.ServiceControllerType == physicalType).Value?.ControllerType ?? ControllerType.ControllerType_None;
                 }
             }
             else
             {
-                return ControllerType.None;
+                return ControllerType.ControllerType_None;
             }
             // Only the break paths reach this line, that is, the cases that had a non-zero id.
             return ct;
@@ -349,15 +349,15 @@ namespace fenraLix.Utils.Converters
                             // this call does not teach FromPhysicalType about them.
                             if (UtilsCommon.IsVidPidLogitechXinput(vendorId, productId))
                             {
-                                return ControllerType.LogitechGamepad;
+                                return ControllerType.ControllerType_Logitech;
                             }
                             if (UtilsCommon.IsVidPidPowerAMOGAXP5AP(vendorId, productId))
                             {
-                                return ControllerType.PowerAMogaXP5AP;
+                                return ControllerType.ControllerType_PowerAMOGAXP5AP;
                             }
                             if (UtilsCommon.IsVidPidHoriFightingCommanderOctaSonySvgPC(vendorId, productId))
                             {
-                                return ControllerType.HoriFightingCommanderOctaSonySvgPC;
+                                return ControllerType.ControllerType_HoriFightingCommanderOctaSonySvgPC;
                             }
                             // Recognised pads store both their kind and a service code for the id.
                             // For code 1 the stored service code equals the incoming code.
@@ -368,21 +368,21 @@ namespace fenraLix.Utils.Converters
                                     // A failed write is swallowed. The recognised kind is still
                                     // returned, and later lookups by id will then give the base
                                     // kind.
-                                    Settings.SetValue($"Controllers\\{controllerId}", "ControllerTypeEnum", (int)ControllerType.AlpakkaController, false);
+                                    Settings.SetValue($"Controllers\\{controllerId}", "ControllerTypeEnum", (int)ControllerType.ControllerType_AlpakkaControlPad, false);
                                     Settings.SetValue($"Controllers\\{controllerId}", "ServiceControllerTypeEnum", 1, false);
                                 }
                                 catch (Exception) { }
-                                return ControllerType.AlpakkaController;
+                                return ControllerType.ControllerType_AlpakkaControlPad;
                             }
                             if (UtilsCommon.IsVidPidModkeMimic(vendorId, productId))
                             {
                                 try
                                 {
-                                    Settings.SetValue($"Controllers\\{controllerId}", "ControllerTypeEnum", (int)ControllerType.ModkeMimic, false);
+                                    Settings.SetValue($"Controllers\\{controllerId}", "ControllerTypeEnum", (int)ControllerType.ControllerType_ModkeMimic, false);
                                     Settings.SetValue($"Controllers\\{controllerId}", "ServiceControllerTypeEnum", 1, false);
                                 }
                                 catch (Exception) { }
-                                return ControllerType.ModkeMimic;
+                                return ControllerType.ControllerType_ModkeMimic;
                             }
                             // The XIM flag is checked only after every vendor and product check,
                             // so a vendor and product match takes precedence over it.
@@ -390,15 +390,15 @@ namespace fenraLix.Utils.Converters
                             {
                                 try
                                 {
-                                    Settings.SetValue($"Controllers\\{controllerId}", "ControllerTypeEnum", (int)ControllerType.XIMNexus, false);
+                                    Settings.SetValue($"Controllers\\{controllerId}", "ControllerTypeEnum", (int)ControllerType.ControllerType_XimNexusStandart, false);
                                     Settings.SetValue($"Controllers\\{controllerId}", "ServiceControllerTypeEnum", 1, false);
                                 }
                                 catch (Exception) { }
-                                return ControllerType.XIMNexus;
+                                return ControllerType.ControllerType_XimNexusStandart;
                             }
                             // Falling back to the base kind does not clear a kind stored earlier
                             // for this id, so FromPhysicalType can still return that stored kind.
-                            return ControllerType.Xbox360Wireless;
+                            return ControllerType.ControllerType_XBOX360;
                         }
                     case 2:
                         {
@@ -408,13 +408,13 @@ namespace fenraLix.Utils.Converters
                             {
                                 try
                                 {
-                                    Settings.SetValue($"Controllers\\{controllerId}", "ControllerTypeEnum", (int)ControllerType.XIMNexus2, false);
+                                    Settings.SetValue($"Controllers\\{controllerId}", "ControllerTypeEnum", (int)ControllerType.ControllerType_XimNexusPro, false);
                                     Settings.SetValue($"Controllers\\{controllerId}", "ServiceControllerTypeEnum", 2, false);
                                 }
                                 catch (Exception) { }
-                                return ControllerType.XIMNexus2;
+                                return ControllerType.ControllerType_XimNexusPro;
                             }
-                            return ControllerType.XboxOneWireless;
+                            return ControllerType.ControllerType_XboxOne;
                         }
                     case 5:
                         {
@@ -422,20 +422,20 @@ namespace fenraLix.Utils.Converters
                             // stored.
                             if (UtilsCommon.IsVidPidHoriFightingCommanderOctaXboxSvg(vendorId, productId))
                             {
-                                return ControllerType.HoriFightingCommanderOctaXboxSvg;
+                                return ControllerType.ControllerType_HoriFightingCommanderOctaXboxSvg;
                             }
                             if (UtilsCommon.IsVidPidRazerWolverine2(vendorId, productId))
                             {
                                 try
                                 {
-                                    Settings.SetValue($"Controllers\\{controllerId}", "ControllerTypeEnum", (int)ControllerType.RazerWolverineV2, false);
+                                    Settings.SetValue($"Controllers\\{controllerId}", "ControllerTypeEnum", (int)ControllerType.ControllerType_RazerWolverine2, false);
                                     // The stored service code, 22, differs from the incoming code
                                     // 5. The stored pair therefore does not simply repeat the
                                     // input.
                                     Settings.SetValue($"Controllers\\{controllerId}", "ServiceControllerTypeEnum", 22, false);
                                 }
                                 catch (Exception) { }
-                                return ControllerType.RazerWolverineV2;
+                                return ControllerType.ControllerType_RazerWolverine2;
                             }
                             return ControllerType.XboxOneBluetooth;
                         }
@@ -443,7 +443,7 @@ namespace fenraLix.Utils.Converters
                         {
                             if (UtilsCommon.IsVidPidHoriFightingCommanderOctaSonySvgPS4(vendorId, productId))
                             {
-                                return ControllerType.HoriFightingCommanderOctaSonySvgPS4;
+                                return ControllerType.ControllerType_HoriFightingCommanderOctaSonySvgPS4;
                             }
                             // A HoriMiniDualshock4 match stores service code 4 with its kind. The
                             // Hori Octa check above it is not stored.
@@ -451,19 +451,19 @@ namespace fenraLix.Utils.Converters
                             {
                                 try
                                 {
-                                    Settings.SetValue($"Controllers\\{controllerId}", "ControllerTypeEnum", (int)ControllerType.HoriMiniDualshock4, false);
+                                    Settings.SetValue($"Controllers\\{controllerId}", "ControllerTypeEnum", (int)ControllerType.ControllerType_HoriMiniDualshock4, false);
                                     Settings.SetValue($"Controllers\\{controllerId}", "ServiceControllerTypeEnum", 4, false);
                                 }
                                 catch (Exception) { }
-                                return ControllerType.HoriMiniDualshock4;
+                                return ControllerType.ControllerType_HoriMiniDualshock4;
                             }
-                            return ControllerType.PS4;
+                            return ControllerType.ControllerType_SonyDS4USB;
                         }
                     case 25:
                         {
                             if (UtilsCommon.IsVidPidHoriFightingCommanderOctaSonySvgPS5(vendorId, productId))
                             {
-                                return ControllerType.HoriFightingCommanderOctaSonySvgPS5;
+                                return ControllerType.ControllerType_HoriFightingCommanderOctaSonySvgPS5;
                             }
                             // Wired and Bluetooth DualSense Edge use the same vendor and product
                             // check. Only the incoming code separates them: 25 stores the wired
@@ -472,13 +472,13 @@ namespace fenraLix.Utils.Converters
                             {
                                 try
                                 {
-                                    Settings.SetValue($"Controllers\\{controllerId}", "ControllerTypeEnum", (int)ControllerType.SonyDualSenseEdge, false);
+                                    Settings.SetValue($"Controllers\\{controllerId}", "ControllerTypeEnum", (int)ControllerType.ControllerType_SonyDualSenseEdgeUSB, false);
                                     Settings.SetValue($"Controllers\\{controllerId}", "ServiceControllerTypeEnum", 20, false);
                                 }
                                 catch (Exception) { }
-                                return ControllerType.SonyDualSenseEdge;
+                                return ControllerType.ControllerType_SonyDualSenseEdgeUSB;
                             }
-                            return ControllerType.PS5;
+                            return ControllerType.ControllerType_SonyDualSense;
                         }
                     case 26:
                         {
@@ -486,13 +486,13 @@ namespace fenraLix.Utils.Converters
                             {
                                 try
                                 {
-                                    Settings.SetValue($"Controllers\\{controllerId}", "ControllerTypeEnum", (int)ControllerType.SonyDualSenseEdgeBT, false);
+                                    Settings.SetValue($"Controllers\\{controllerId}", "ControllerTypeEnum", (int)ControllerType.ControllerType_SonyDualSenseEdgeBT, false);
                                     Settings.SetValue($"Controllers\\{controllerId}", "ServiceControllerTypeEnum", 21, false);
                                 }
                                 catch (Exception) { }
-                                return ControllerType.SonyDualSenseEdgeBT;
+                                return ControllerType.ControllerType_SonyDualSenseEdgeBT;
                             }
-                            return ControllerType.PS5BT;
+                            return ControllerType.ControllerType_SonyDualSenseBT;
                         }
                     case 101:
                         {
@@ -502,13 +502,13 @@ namespace fenraLix.Utils.Converters
                             {
                                 try
                                 {
-                                    Settings.SetValue($"Controllers\\{controllerId}", "ControllerTypeEnum", (int)ControllerType.AzeronCyborgV2, false);
+                                    Settings.SetValue($"Controllers\\{controllerId}", "ControllerTypeEnum", (int)ControllerType.ControllerType_AzeronCyborgV2, false);
                                     Settings.SetValue($"Controllers\\{controllerId}", "ServiceControllerTypeEnum", 28, false);
                                 }
                                 catch (Exception) { }
-                                return ControllerType.AzeronCyborgV2;
+                                return ControllerType.ControllerType_AzeronCyborgV2;
                             }
-                            return ControllerType.AzeronCyborg;
+                            return ControllerType.ControllerType_AzeronCyborg;
                         }
                     // The engine codes are handled exactly as in FromPhysicalType, including the
                     // per-code defaults and the fallbacks on failure.
@@ -522,12 +522,12 @@ namespace fenraLix.Utils.Converters
                                 }
                                 catch
                                 {
-                                    ct = ControllerType.ECController;
+                                    ct = ControllerType.ControllerType_EngineControllerGamepad;
                                 }
                             }
                             else
                             {
-                                return ControllerType.ECController;
+                                return ControllerType.ControllerType_EngineControllerGamepad;
                             }
                             break;
                         }
@@ -541,12 +541,12 @@ namespace fenraLix.Utils.Converters
                                 }
                                 catch
                                 {
-                                    ct = ControllerType.ECKeyboard;
+                                    ct = ControllerType.ControllerType_EngineControllerKeyboard;
                                 }
                             }
                             else
                             {
-                                return ControllerType.ECKeyboard;
+                                return ControllerType.ControllerType_EngineControllerKeyboard;
                             }
                             break;
                         }
@@ -560,12 +560,12 @@ namespace fenraLix.Utils.Converters
                                 }
                                 catch
                                 {
-                                    ct = ControllerType.ECMouse;
+                                    ct = ControllerType.ControllerType_EngineControllerMouse;
                                 }
                             }
                             else
                             {
-                                return ControllerType.ECMouse;
+                                return ControllerType.ControllerType_EngineControllerMouse;
                             }
                             break;
                         }
@@ -574,17 +574,17 @@ namespace fenraLix.Utils.Converters
                     // instead.
                     case 45:
                         {
-                            return ControllerType.None;
+                            return ControllerType.ControllerType_None;
                         }
                     default:
                         // This uses the same first-match lookup as FromPhysicalType, with None
                         // when nothing matches.
-                        return ControllersHelper.SupportedControllers.FirstOrDefault(x => x.Value.ServiceControllerType == physicalType).Value?.ControllerType ?? ControllerType.None;
+                        return ControllersHelper.SupportedControllers.FirstOrDefault(x => x.Value.ServiceControllerType == physicalType).Value?.ControllerType ?? ControllerType.ControllerType_None;
                 }
             }
             else
             {
-                return ControllerType.None;
+                return ControllerType.ControllerType_None;
             }
             // Only the break paths of the engine codes reach this line.
             return ct;
@@ -599,26 +599,26 @@ namespace fenraLix.Utils.Converters
         {
             switch (ct)
             {
-                case ControllerType.Xbox360Wireless:
+                case ControllerType.ControllerType_XBOX360:
                     return VirtualGamepadType.Xbox360;
-                case ControllerType.XboxOneWireless:
-                case ControllerType.XboxElite:
-                case ControllerType.XboxEliteSeries2:
+                case ControllerType.ControllerType_XboxOne:
+                case ControllerType.ControllerType_XBOXEliteUSB:
+                case ControllerType.ControllerType_XBOXEliteBT:
                 case ControllerType.XboxOneBluetooth:
                 case ControllerType.XboxOneEmulated:
                     return VirtualGamepadType.XboxOne;
-                case ControllerType.PS4:
-                case ControllerType.PS4BT:
-                case ControllerType.PS5:
-                case ControllerType.PS5BT:
-                case ControllerType.SonyDualSenseEdge:
-                case ControllerType.SonyDualSenseEdgeBT:
-                    return VirtualGamepadType.PS4;
-                case ControllerType.PS3:
-                    return VirtualGamepadType.PS3;
-                case ControllerType.SwitchPro:
-                case ControllerType.Switch2Pro:
-                    return VirtualGamepadType.SwitchPro;
+                case ControllerType.ControllerType_SonyDS4USB:
+                case ControllerType.ControllerType_SonyDS4BT:
+                case ControllerType.ControllerType_SonyDualSense:
+                case ControllerType.ControllerType_SonyDualSenseBT:
+                case ControllerType.ControllerType_SonyDualSenseEdgeUSB:
+                case ControllerType.ControllerType_SonyDualSenseEdgeBT:
+                    return VirtualGamepadType.DualShock4;
+                case ControllerType.ControllerType_SonyDS3USB:
+                    return VirtualGamepadType.DualShock3;
+                case ControllerType.ControllerType_NintendoSwitchPro:
+                case ControllerType.ControllerType_NintendoSwitch2Pro:
+                    return VirtualGamepadType.NintendoSwitchPro;
                 default:
                     return VirtualGamepadType.Xbox360;
             }
@@ -632,36 +632,36 @@ namespace fenraLix.Utils.Converters
         {
             switch (ct)
             {
-                case ControllerType.ECController:
+                case ControllerType.ControllerType_EngineControllerGamepad:
                 case ControllerType.ECControllerBLE:
                 case ControllerType.ECControllerBond:
-                case ControllerType.ECKeyboard:
-                case ControllerType.ECMouse:
+                case ControllerType.ControllerType_EngineControllerKeyboard:
+                case ControllerType.ControllerType_EngineControllerMouse:
                 case ControllerType.ECMouseBLE:
                     return LEDSupportedDevice.EngineController;
-                case ControllerType.PS4:
-                case ControllerType.PS4BT:
+                case ControllerType.ControllerType_SonyDS4USB:
+                case ControllerType.ControllerType_SonyDS4BT:
                     return LEDSupportedDevice.DualShock4;
-                case ControllerType.PS5:
-                case ControllerType.PS5BT:
-                case ControllerType.SonyDualSenseEdge:
-                case ControllerType.SonyDualSenseEdgeBT:
+                case ControllerType.ControllerType_SonyDualSense:
+                case ControllerType.ControllerType_SonyDualSenseBT:
+                case ControllerType.ControllerType_SonyDualSenseEdgeUSB:
+                case ControllerType.ControllerType_SonyDualSenseEdgeBT:
                     return LEDSupportedDevice.DualSense;
-                case ControllerType.PS3Navigation:
+                case ControllerType.ControllerType_PS3Navigation:
                     return LEDSupportedDevice.PS3Navigation;
-                case ControllerType.PS3:
+                case ControllerType.ControllerType_SonyDS3USB:
                 case ControllerType.PS3Motion:
                     return LEDSupportedDevice.DualShock3;
-                case ControllerType.SwitchPro:
+                case ControllerType.ControllerType_NintendoSwitchPro:
                 case ControllerType.SwitchProBT:
-                case ControllerType.SwitchJoyConL:
-                case ControllerType.SwitchJoyConR:
+                case ControllerType.ControllerType_NintendoSwitchJoyConL:
+                case ControllerType.ControllerType_NintendoSwitchJoyConR:
                 case ControllerType.SwitchJoyConPair:
                     return LEDSupportedDevice.Nintendo;
-                case ControllerType.Switch2Pro:
-                case ControllerType.Switch2JoyConL:
-                case ControllerType.Switch2JoyConR:
-                case ControllerType.Switch2NSOGameCube:
+                case ControllerType.ControllerType_NintendoSwitch2Pro:
+                case ControllerType.ControllerType_NintendoSwitch2JoyConL:
+                case ControllerType.ControllerType_NintendoSwitch2JoyConR:
+                case ControllerType.ControllerType_NintendoSwitch2GameCube:
                     return LEDSupportedDevice.NintendoSwitch2;
                 case ControllerType.NSONES:
                 case ControllerType.NSOSNES:
@@ -671,19 +671,19 @@ namespace fenraLix.Utils.Converters
                 case ControllerType.NSOGameCube:
                 case ControllerType.NSOGBA:
                     return LEDSupportedDevice.NintendoOnline;
-                case ControllerType.SteamController:
+                case ControllerType.ControllerType_Steam:
                     return LEDSupportedDevice.Steam;
-                case ControllerType.XboxEliteSeries2:
+                case ControllerType.ControllerType_XBOXEliteBT:
                     return LEDSupportedDevice.XBoxElite2;
-                case ControllerType.XboxOneWireless:
+                case ControllerType.ControllerType_XboxOne:
                 case ControllerType.XboxOneBluetooth:
                     return LEDSupportedDevice.XBoxOneSX;
-                case ControllerType.Flydigi_Apex4:
-                case ControllerType.Flydigi_VADER_2_Pro:
-                case ControllerType.Flydigi_Vader3:
-                case ControllerType.Flydigi_VADER_3_Pro:
+                case ControllerType.ControllerType_FlydigiApex4:
+                case ControllerType.ControllerType_FlydigiVader2Pro:
+                case ControllerType.ControllerType_FlydigiVader3:
+                case ControllerType.ControllerType_FlydigiVader3Pro:
                 case ControllerType.Flydigi_VENOM:
-                case ControllerType.Flydigi_APEX_5:
+                case ControllerType.ControllerType_FlydigiApex5:
                 case ControllerType.Flydigi_Apex5St:
                 case ControllerType.Flydigi_Apex5Mrc:
                 case ControllerType.Flydigi_ManBoSa:
@@ -712,69 +712,69 @@ namespace fenraLix.Utils.Converters
 
             switch (ct)
             {
-                case ControllerType.None:
+                case ControllerType.ControllerType_None:
                     break;
                 // AlpakkaController and ModkeMimic share the Xbox 360 value 16. XIMNexus below
                 // also gets 16.
-                case ControllerType.Xbox360Wireless:
-                case ControllerType.AlpakkaController:
-                case ControllerType.ModkeMimic:
+                case ControllerType.ControllerType_XBOX360:
+                case ControllerType.ControllerType_AlpakkaControlPad:
+                case ControllerType.ControllerType_ModkeMimic:
                     statsType = 16;
                     break;
-                case ControllerType.XboxOneWireless:
+                case ControllerType.ControllerType_XboxOne:
                 case ControllerType.XboxOneBluetooth:
                     statsType = 8;
                     break;
-                case ControllerType.XboxElite:
-                case ControllerType.XboxEliteSeries2:
+                case ControllerType.ControllerType_XBOXEliteUSB:
+                case ControllerType.ControllerType_XBOXEliteBT:
                     statsType = 4;
                     break;
-                case ControllerType.PS4:
-                case ControllerType.PS4BT:
+                case ControllerType.ControllerType_SonyDS4USB:
+                case ControllerType.ControllerType_SonyDS4BT:
                     statsType = 32;
                     break;
-                case ControllerType.PS5:
-                case ControllerType.PS5BT:
-                case ControllerType.SonyDualSenseEdge:
-                case ControllerType.SonyDualSenseEdgeBT:
+                case ControllerType.ControllerType_SonyDualSense:
+                case ControllerType.ControllerType_SonyDualSenseBT:
+                case ControllerType.ControllerType_SonyDualSenseEdgeUSB:
+                case ControllerType.ControllerType_SonyDualSenseEdgeBT:
                     statsType = 32768;
                     break;
-                case ControllerType.PS3:
+                case ControllerType.ControllerType_SonyDS3USB:
                 case ControllerType.PS3Motion:
                     statsType = 64;
                     break;
-                case ControllerType.PS3Navigation:
+                case ControllerType.ControllerType_PS3Navigation:
                     statsType = 128;
                     break;
-                case ControllerType.SwitchPro:
+                case ControllerType.ControllerType_NintendoSwitchPro:
                 case ControllerType.SwitchProBT:
-                case ControllerType.Switch2Pro:
+                case ControllerType.ControllerType_NintendoSwitch2Pro:
                     statsType = 512;
                     break;
-                case ControllerType.SwitchJoyConL:
-                case ControllerType.SwitchJoyConR:
-                case ControllerType.Switch2JoyConL:
-                case ControllerType.Switch2JoyConR:
+                case ControllerType.ControllerType_NintendoSwitchJoyConL:
+                case ControllerType.ControllerType_NintendoSwitchJoyConR:
+                case ControllerType.ControllerType_NintendoSwitch2JoyConL:
+                case ControllerType.ControllerType_NintendoSwitch2JoyConR:
                     statsType = 256;
                     break;
                 case ControllerType.GenericGamepad:
                     statsType = 1024;
                     break;
-                case ControllerType.LogitechGamepad:
+                case ControllerType.ControllerType_Logitech:
                     statsType = 2048;
                     break;
-                case ControllerType.SteamController:
-                case ControllerType.SteamDeck:
+                case ControllerType.ControllerType_Steam:
+                case ControllerType.ControllerType_SteamDeck:
                     statsType = 4096;
                     break;
                 case ControllerType.RemapperAshe:
                 case ControllerType.RemapperValkyrie:
                     statsType = 8192;
                     break;
-                case ControllerType.AzeronClassic:
-                case ControllerType.AzeronCyborg:
+                case ControllerType.ControllerType_Azeron:
+                case ControllerType.ControllerType_AzeronCyborg:
                 case ControllerType.AzeronCompact:
-                case ControllerType.AzeronCyro:
+                case ControllerType.ControllerType_AzeronCyro:
                     statsType = 16384;
                     break;
                 case ControllerType.NaconRevolution:
@@ -782,7 +782,7 @@ namespace fenraLix.Utils.Converters
                     statsType = 65536;
                     break;
                 case ControllerType.PowerAMoga:
-                case ControllerType.PowerAMogaXP5AP:
+                case ControllerType.ControllerType_PowerAMOGAXP5AP:
                 case ControllerType.PowerAMogaXP7:
                     statsType = 131072;
                     break;
@@ -804,17 +804,17 @@ namespace fenraLix.Utils.Converters
                 case ControllerType.SwitchWiredFightpad:
                     statsType = 2097152;
                     break;
-                case ControllerType.Flydigi_Apex4:
-                case ControllerType.Flydigi_VADER_2_Pro:
-                case ControllerType.Flydigi_Vader3:
-                case ControllerType.Flydigi_VADER_3_Pro:
+                case ControllerType.ControllerType_FlydigiApex4:
+                case ControllerType.ControllerType_FlydigiVader2Pro:
+                case ControllerType.ControllerType_FlydigiVader3:
+                case ControllerType.ControllerType_FlydigiVader3Pro:
                 case ControllerType.Flydigi_VENOM:
-                case ControllerType.Flydigi_APEX_5:
+                case ControllerType.ControllerType_FlydigiApex5:
                 case ControllerType.Flydigi_Apex5St:
                 case ControllerType.Flydigi_Apex5Mrc:
                 case ControllerType.Flydigi_ManBoSa:
                 case ControllerType.Flydigi_Apex4BT:
-                case ControllerType.Flydigi_Vader4Pro:
+                case ControllerType.ControllerType_FlydigiVader4Pro:
                 case ControllerType.Flydigi_Vader4ProBT:
                 case ControllerType.Flydigi_Apex5BT:
                 case ControllerType.Flydigi_Vader3ProBT:
@@ -830,15 +830,15 @@ namespace fenraLix.Utils.Converters
                 case ControllerType.NSOGBA:
                     statsType = 8388608;
                     break;
-                case ControllerType.ECController:
+                case ControllerType.ControllerType_EngineControllerGamepad:
                 case ControllerType.ECControllerBLE:
                 case ControllerType.ECControllerBond:
-                case ControllerType.ECKeyboard:
-                case ControllerType.ECMouse:
+                case ControllerType.ControllerType_EngineControllerKeyboard:
+                case ControllerType.ControllerType_EngineControllerMouse:
                 case ControllerType.ECMouseBLE:
                     statsType = 16777216;
                     break;
-                case ControllerType.RazerWolverineV2:
+                case ControllerType.ControllerType_RazerWolverine2:
                     statsType = 33554432;
                     break;
                 case ControllerType.MayflashAdapter:
@@ -846,17 +846,17 @@ namespace fenraLix.Utils.Converters
                     break;
                 // The XIM kinds reuse the values of the Xbox One (8) and Xbox 360 (16) groups
                 // rather than having values of their own.
-                case ControllerType.XIMNexus2:
+                case ControllerType.ControllerType_XimNexusPro:
                     statsType = 8;
                     break;
-                case ControllerType.XIMNexus:
+                case ControllerType.ControllerType_XimNexusStandart:
                     statsType = 16;
                     break;
-                case ControllerType.HoriMiniDualshock4:
-                case ControllerType.HoriFightingCommanderOctaSonySvgPS5:
-                case ControllerType.HoriFightingCommanderOctaSonySvgPS4:
-                case ControllerType.HoriFightingCommanderOctaSonySvgPC:
-                case ControllerType.HoriFightingCommanderOctaXboxSvg:
+                case ControllerType.ControllerType_HoriMiniDualshock4:
+                case ControllerType.ControllerType_HoriFightingCommanderOctaSonySvgPS5:
+                case ControllerType.ControllerType_HoriFightingCommanderOctaSonySvgPS4:
+                case ControllerType.ControllerType_HoriFightingCommanderOctaSonySvgPC:
+                case ControllerType.ControllerType_HoriFightingCommanderOctaXboxSvg:
                     statsType = 134217728;
                     break;
                 // Plain keyboards use 2 and the generic mouse uses 1. Keyboard_Steam is counted
@@ -873,7 +873,7 @@ namespace fenraLix.Utils.Converters
                     statsType = 1;
                     break;
                 case ControllerType.VirtualKeyboard:
-                case ControllerType.VirtualMouse:
+                case ControllerType.ControllerType_EngineControllerMouse:
                     statsType = 268435456;
                     break;
                 default:
@@ -892,11 +892,11 @@ namespace fenraLix.Utils.Converters
         {
             switch (controllerType)
             {
-                case ControllerType.ECKeyboard:
+                case ControllerType.ControllerType_EngineControllerKeyboard:
                 case ControllerType.Keyboard_GenericKeyboard:
                 case ControllerType.Keyboard_Steam:
                     return PeripheralType.Keyboard;
-                case ControllerType.ECMouse:
+                case ControllerType.ControllerType_EngineControllerMouse:
                 case ControllerType.ECMouseBLE:
                 case ControllerType.Mouse_GenericMouse:
                     return PeripheralType.Mouse;
@@ -906,7 +906,7 @@ namespace fenraLix.Utils.Converters
                     return PeripheralType.Keypad;
                 case ControllerType.VirtualKeyboard:
                     return PeripheralType.Keyboard;
-                case ControllerType.VirtualMouse:
+                case ControllerType.ControllerType_EngineControllerMouse:
                     return PeripheralType.Mouse;
                 default:
                     return PeripheralType.Virtual;

@@ -106,7 +106,7 @@ public abstract class BaseController
     {
         GamepadService = gamepadService;
 
-        CurrentSlot              = Slot.A;
+        CurrentSlot              = Slot.Slot1;
         IsDebug                  = isDebug;
     }
 
@@ -118,13 +118,13 @@ public abstract class BaseController
     protected void ValidateIdsAndTypes()
     {
         // Delete Unknown ControllerType
-        Types.RemoveAll(t => t == ControllerType.UnknownController);
+        Types.RemoveAll(t => t == ControllerType.ControllerType_None);
         // Delete Unknown VID
         Ids.RemoveAll(id => id == 0);
 
         // Create default values
         if (Types.Count == 0)
-            Types.Add(ControllerType.UnknownController);
+            Types.Add(ControllerType.ControllerType_None);
 
         if (Ids.Count == 0)
             Ids.Add(0);
@@ -134,7 +134,7 @@ public abstract class BaseController
         {
             // Create default values
             Types.Clear();
-            Types.Add(ControllerType.UnknownController);
+            Types.Add(ControllerType.ControllerType_None);
 
             Ids.Clear();
             Ids.Add(0);
@@ -158,7 +158,7 @@ public abstract class BaseController
         {
             var type = Types.FirstOrDefault(c => c.IsGamepad());
             
-            return type is ControllerType.UnknownController 
+            return type is ControllerType.ControllerType_None 
                 ? null 
                 : type;
         }
@@ -178,7 +178,7 @@ public abstract class BaseController
     /// <summary>
     /// Get if device is unknown (for all ID's)
     /// </summary>
-    public bool IsUnknownType => Types.All(t => t == ControllerType.UnknownController);
+    public bool IsUnknownType => Types.All(t => t == ControllerType.ControllerType_None);
 
     public virtual bool CanReinitialize => false;
     public string InitializedDeviceType { get; set; }

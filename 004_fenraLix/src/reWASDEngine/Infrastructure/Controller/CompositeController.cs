@@ -40,10 +40,10 @@ namespace reWASDEngine.Infrastructure.Controller
         /// Exactly one left and one right Joy-Con, with any Unknown types ignored.
         /// </summary>
         public bool IsNintendoSwitchJoyConComposite => Types.Any(t => t.IsNintendoSwitchJoyConL()) &&
-                                                       Types.Any(t => t.IsNintendoSwitchJoyConR()) && Types.Count(t => t != ControllerType.Unknown) == 2;
+                                                       Types.Any(t => t.IsNintendoSwitchJoyConR()) && Types.Count(t => t != ControllerType.ControllerType_None) == 2;
 
         public bool IsNintendoSwitch2JoyConComposite => Types.Any(t => t.IsNintendoSwitch2JoyConL()) &&
-                                                       Types.Any(t => t.IsNintendoSwitch2JoyConR()) && Types.Count(t => t != ControllerType.Unknown) == 2;
+                                                       Types.Any(t => t.IsNintendoSwitch2JoyConR()) && Types.Count(t => t != ControllerType.ControllerType_None) == 2;
 
         public bool IsAnyNintendoSwitchJoyConComposite => IsNintendoSwitchJoyConComposite || IsNintendoSwitch2JoyConComposite;
 

@@ -222,14 +222,14 @@ namespace reWASDEngine.Infrastructure.Controller
 		/// &amp;&amp; binds tighter than ?:, so this is true only for an Xbox 360 type whose
 		/// container description is non-null and contains "flydigi" in any case.
 		/// </summary>
-		public bool IsFlydigiXbox360 => ControllerType == ControllerType.XBOX360 
+		public bool IsFlydigiXbox360 => ControllerType == ControllerType.ControllerType_XBOX360 
 		                                && ManufacturerInfo.ContainerDescription != null ? ManufacturerInfo.ContainerDescription.ToLower().Contains("flydigi") : false;
 
 		/// <summary>
 		/// G7 specific controller
 		/// </summary>
 		public bool IsXboxGameSirG7 => 
-			ControllerType != ControllerType.GameSirG7 
+			ControllerType != ControllerType.ControllerType_GameSirG7 
 			&& ManufacturerInfo.VendorId.IsVidPidGameSirG7(ManufacturerInfo.ProductId);
 
 		/// <summary>
@@ -273,8 +273,8 @@ namespace reWASDEngine.Infrastructure.Controller
 				// conditions read as not initialized and every other controller reads as
 				// initialized, so setting false does not make the other types read false.
 				if (ControllerType == ControllerType.EliteSeries2Bluetooth 
-				    || ControllerType == ControllerType.XBOXAdaptiveBluetooth
-				    || ControllerType == ControllerType.EliteSeries2 
+				    || ControllerType == ControllerType.XboxAdaptiveControllerBT
+				    || ControllerType == ControllerType.ControllerType_XBOXEliteBT 
 				    || ControllerType == ControllerType.Genius8BitDo
 				    || ControllerType == ControllerType.Nintendo8BitDo
 				    || IsUnsupportedAlpakka 
@@ -387,7 +387,7 @@ namespace reWASDEngine.Infrastructure.Controller
 		bool IsBatterySupported => !IsUnsupportedBattery
 		                           || ControllerType.IsXboxEliteOrOne()
 		                           || ControllerType.IsRazerWolverine2()
-		                           || (ControllerType.IsXBOX360() && ConnectionType == ConnectionType.USB)
+		                           || (ControllerType.IsXBOX360() && ConnectionType == ConnectionType.Usb)
 		                           || (Types[0].IsPhysicalTypeXbox360() && ManufacturerInfo.VendorId.IsVidPidPowerAMOGAXP5AP(ManufacturerInfo.ProductId));
 
 		public bool IsControllerAuthAllowed => IsXboxAuth || ControllerType.IsSonyDS4Auth();
@@ -693,7 +693,7 @@ namespace reWASDEngine.Infrastructure.Controller
 					Tracer.TraceWriteTag(traceWriteTag, $"ControllerType: HID compatible keyboard");
 				}
 			}
-			else if (ControllerType == ControllerType.Mouse)
+			else if (ControllerType == ControllerType.ControllerType_Mouse)
 			{
 				if (ConnectionType == ConnectionType.Virtual)
 				{
@@ -733,7 +733,7 @@ namespace reWASDEngine.Infrastructure.Controller
 
 
 				ControllersHelper.SupportedControllers.TryGetValue(ControllerType, out SupportedController supportedController);
-				var controllerType = supportedController == null ? ControllerType.Unknown : supportedController.ControllerType;
+				var controllerType = supportedController == null ? ControllerType.ControllerType_None : supportedController.ControllerType;
 				Tracer.TraceWriteTag(traceWriteTag, $"ControllerType: " + controllerType.ToString());
 				if (controllerType.IsUnknown())
 				{
@@ -777,7 +777,7 @@ namespace reWASDEngine.Infrastructure.Controller
 			}
 
 			Tracer.TraceWriteTag(traceWriteTag, $"ContainerId: {ContainerId}");
-			if (ConnectionType == ConnectionType.USB)
+			if (ConnectionType == ConnectionType.Usb)
 			{
 				Tracer.TraceWriteTag(traceWriteTag, "ConnectionType: Wired");
 			}
@@ -935,7 +935,7 @@ namespace reWASDEngine.Infrastructure.Controller
 				Tracer.TraceWriteTag(traceWriteTag, $"MasterBthAddr: {UtilsCommon.MacAddressToString(MasterBthAddr, ":")}");
 			}
 
-			if ((ControllerType.IsKeyboardStandart() || ControllerType == ControllerType.Mouse)
+			if ((ControllerType.IsKeyboardStandart() || ControllerType == ControllerType.ControllerType_Mouse)
 			    && IsKeyboardMouseInput)
 			{
 				Tracer.TraceWriteTag(traceWriteTag, ControllerType.IsKeyboardStandart()
@@ -987,7 +987,7 @@ namespace reWASDEngine.Infrastructure.Controller
 
 			// A switch from one known type to another counts as a reconnect. A first assignment
 			// out of Unknown does not.
-			if (oldType != ControllerType.Unknown && oldType != ControllerType)
+			if (oldType != ControllerType.ControllerType_None && oldType != ControllerType)
 			{
 				firstLaunchOrReconnect = true;
 			}			
@@ -1026,7 +1026,7 @@ namespace reWASDEngine.Infrastructure.Controller
 		{
 			// Types[0] is recomputed from the service type only while it is still Unknown, or when
 			// the service type falls in 23 to 26. Any other first type is kept.
-			if ((Types.Count > 0 && Types[0] == ControllerType.Unknown) || 
+			if ((Types.Count > 0 && Types[0] == ControllerType.ControllerType_None) || 
 			    controllerInfo.Type is >= 23 and <= 26)
 			{
 				Types[0] = ControllerTypeConverter.FromPhysicalType(controllerInfo.Type, controllerInfo.Id);
@@ -1034,8 +1034,8 @@ namespace reWASDEngine.Infrastructure.Controller
 
 			bool setXim = FirstControllerType.IsXimNexus();
 			if (!setXim 
-			    && (FirstControllerType == ControllerType.XBOX360 || 
-			        (FirstControllerType == ControllerType.XBOXOne && controllerInfo.ProductId == 0x2E0 /*736*/ && controllerInfo.IsBluetoothConnection())))
+			    && (FirstControllerType == ControllerType.ControllerType_XBOX360 || 
+			        (FirstControllerType == ControllerType.ControllerType_XboxOne && controllerInfo.ProductId == 0x2E0 /*736*/ && controllerInfo.IsBluetoothConnection())))
 			{
 				//Ximnexus having fake type of Xbox controller
 				var containerDescription = DSUtils.ConvertCharArrayToStringUntilNullSymbol(controllerInfo.ContainerDescription);
@@ -1163,7 +1163,7 @@ namespace reWASDEngine.Infrastructure.Controller
 			}
 			// Wired Xbox and Razer Wolverine V2 controllers, except the Elite Series 2, report
 			// Wired in place of the computed level. The percentage is left as computed.
-			if (ConnectionType == ConnectionType.USB 
+			if (ConnectionType == ConnectionType.Usb 
 			    && ControllerType.IsXboxOrRazerWolverine2() 
 			    && !ControllerType.IsXboxElite2())
 			{

@@ -56,13 +56,13 @@ public class PeripheralController : BaseController
                     // A SendInput keyboard is preferred when the family is Keyboard or it is the
                     // only sub-device. Otherwise the first keyboard-type sub-device is used.
                     // Either branch can yield null.
-                    CurrentController = Family == ControllerFamily.Keyboard || Controllers.Count == 1 && Controllers[0].IsSendInputKeyboard
+                    CurrentController = Family == ControllerFamily.ControllerFamily_Keyboard || Controllers.Count == 1 && Controllers[0].IsSendInputKeyboard
                         ? Controllers.FirstOrDefault(c => c.ControllerType.IsSendInputKeyboard())
                         : Controllers.FirstOrDefault(c => c.ControllerType.IsKeyboard());
                     break;
 
                 case PeripheralPhysicalType.Mouse:
-                    CurrentController = Family == ControllerFamily.Mouse || Controllers.Count == 1 && Controllers[0].IsSendInputMouse
+                    CurrentController = Family == ControllerFamily.ControllerFamily_Mouse || Controllers.Count == 1 && Controllers[0].IsSendInputMouse
                         ? Controllers.FirstOrDefault(c => c.ControllerType.IsSendInputMouse())
                         : Controllers.FirstOrDefault(c => c.ControllerType.IsMouse());
                     break;
@@ -99,14 +99,14 @@ public class PeripheralController : BaseController
         {
             // SendInput sub-devices decide the family before the physical type does. A physical
             // type alone gives only a NotInitialized family.
-            if (FirstControllerType.IsSendInputKeyboard() || (Controllers?.Count == 1 && Controllers[0].IsSendInputKeyboard)) return ControllerFamily.Keyboard;
-            if (FirstControllerType.IsSendInputMouse() || (Controllers?.Count == 1 && Controllers[0].IsSendInputMouse)) return ControllerFamily.Mouse;
+            if (FirstControllerType.IsSendInputKeyboard() || (Controllers?.Count == 1 && Controllers[0].IsSendInputKeyboard)) return ControllerFamily.ControllerFamily_Keyboard;
+            if (FirstControllerType.IsSendInputMouse() || (Controllers?.Count == 1 && Controllers[0].IsSendInputMouse)) return ControllerFamily.ControllerFamily_Mouse;
 
             return PeripheralPhysicalType switch
             {
                 PeripheralPhysicalType.Keyboard => ControllerFamily.NotInitializedKeyboard,
                 PeripheralPhysicalType.Mouse => ControllerFamily.NotInitializedMouse,
-                _ => ControllerFamily.None,
+                _ => ControllerFamily.ControllerFamily_Unknown,
             };
         }
     }

@@ -143,7 +143,7 @@ namespace XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes
             new KeyScanCodeV2("DIK_DECIMAL", "DIK_NUMPADPERIOD", KeyScanCodeCategory.KeyboardStandart, "NumPad .", ".", PCKeyCategory.None,
                 DirectInputKey.DIK_DECIMAL, "VK_DECIMAL", VirtualKey.VK_DECIMAL),
             new KeyScanCodeV2("", "", KeyScanCodeCategory.Empty, null, null, PCKeyCategory.None, DirectInputKey.DIK_NONE, "", VirtualKey.VK_NONE),
-            new KeyScanCodeV2("REWASD_NO_INHERIT", "", KeyScanCodeCategory.GuiReserved, null, 10656, "None", PCKeyCategory.None, DirectInputKey.DIK_UNLABELED,
+            new KeyScanCodeV2("REWASD_NO_INHERIT", "", KeyScanCodeCategory.GuiReserved, null, 10656, "None", PCKeyCategory.None, DirectInputKey.DIK_DO_NOT_INHERIT,
                 "", VirtualKey.VK_NONE),
             new KeyScanCodeV2("DIK_OEM_102", "", KeyScanCodeCategory.KeyboardStandart, "<>", null, PCKeyCategory.None,
                 DirectInputKey.DIK_OEM_102, "VK_OEM_102", VirtualKey.VK_OEM_102),

@@ -7,7 +7,7 @@ namespace fenraLix.Infrastructure.ExternalDevices.Devices
     public class BluetoothExternalDevice : ExternalDeviceBase
     {
         //Bluetooth device type
-        public override ExternalDeviceType DeviceType => ExternalDeviceType.Bluetooth2;
+        public override ExternalDeviceType DeviceType => ExternalDeviceType.Bluetooth;
 
         public string BluetoothLocalRadioAddress
         {

@@ -4,7 +4,7 @@ namespace fenraLix.Infrastructure.ExternalDevices.Devices;
 
 public class GimxExternalDevice : ExternalDeviceSerialBase
 {
-    public override ExternalDeviceType DeviceType => ExternalDeviceType.Gimx;
+    public override ExternalDeviceType DeviceType => ExternalDeviceType.GIMX;
 
     /// <summary>
     /// The port is the only identity here, so SerialPort must be non-null.

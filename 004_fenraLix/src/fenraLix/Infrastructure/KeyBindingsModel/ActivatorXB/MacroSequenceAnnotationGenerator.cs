@@ -431,7 +431,7 @@ namespace fenraLix.Infrastructure.KeyBindingsModel.ActivatorXB
             List<MacroBinding.BaseMacroBinding> exceptionKeyUpCollection = new List<MacroBinding.BaseMacroBinding>();
             // Used only for swipe and zoom annotations; a null virtual gamepad type falls back to
             // Xbox360.
-            ControllerType virtualGamepadType2 = virtualGamepadType?.GetControllerType() ?? ControllerType.Xbox360;
+            ControllerType virtualGamepadType2 = virtualGamepadType?.GetControllerType() ?? ControllerType.ControllerType_XBOX360;
             // One-time macros count key and gamepad events halved, since each press has a down and
             // an up. With integer division, 5 presses (10 events) pass and 6 presses (12 events)
             // fail. The second check also halves pauses and rumbles, so 4 presses plus 3 pauses

@@ -170,25 +170,25 @@ namespace fenraLix.Infrastructure.RadialMenu.Utils
                         SubConfigData matchingSubConfigData = null;
                         switch (subConfigData.ControllerFamily)
                         {
-                            case ControllerFamily.Gamepad:
+                            case ControllerFamily.ControllerFamily_Gamepad:
                                 if (configData.IsSubConfigGamepadExist(subConfigData.Index))
                                 {
                                     matchingSubConfigData = configData.FindSubConfigGamepad(subConfigData.Index);
                                 }
                                 break;
-                            case ControllerFamily.Keyboard:
+                            case ControllerFamily.ControllerFamily_Keyboard:
                                 if (configData.IsSubConfigKeyboardExist(subConfigData.Index))
                                 {
                                     matchingSubConfigData = configData.FindSubConfigKeyboard(subConfigData.Index);
                                 }
                                 break;
-                            case ControllerFamily.Mouse:
+                            case ControllerFamily.ControllerFamily_Mouse:
                                 if (configData.IsSubConfigMouseExist(subConfigData.Index))
                                 {
                                     matchingSubConfigData = configData.FindSubConfigMouse(subConfigData.Index);
                                 }
                                 break;
-                            case ControllerFamily.SendInputKeyboard:
+                            case ControllerFamily.ControllerFamily_SendInput_Keyboard:
                                 // SendInputKeyboard sub-configs are matched only when
                                 // Constants.SendInputKeyboard is enabled.
                                 if (Constants.SendInputKeyboard)
@@ -298,25 +298,25 @@ namespace fenraLix.Infrastructure.RadialMenu.Utils
                         SubConfigData matchingSubConfigData = null;
                         switch (subConfigData.ControllerFamily)
                         {
-                            case ControllerFamily.Gamepad:
+                            case ControllerFamily.ControllerFamily_Gamepad:
                                 if (OverlayPreset.IsSubConfigGamepadExist(subConfigData.Index))
                                 {
                                     matchingSubConfigData = OverlayPreset.FindSubConfigGamepad(subConfigData.Index);
                                 }
                                 break;
-                            case ControllerFamily.Keyboard:
+                            case ControllerFamily.ControllerFamily_Keyboard:
                                 if (OverlayPreset.IsSubConfigKeyboardExist(subConfigData.Index))
                                 {
                                     matchingSubConfigData = OverlayPreset.FindSubConfigKeyboard(subConfigData.Index);
                                 }
                                 break;
-                            case ControllerFamily.Mouse:
+                            case ControllerFamily.ControllerFamily_Mouse:
                                 if (OverlayPreset.IsSubConfigMouseExist(subConfigData.Index))
                                 {
                                     matchingSubConfigData = OverlayPreset.FindSubConfigMouse(subConfigData.Index);
                                 }
                                 break;
-                            case ControllerFamily.SendInputKeyboard:
+                            case ControllerFamily.ControllerFamily_SendInput_Keyboard:
                                 if (Constants.SendInputKeyboard)
                                 {
                                     if (OverlayPreset.IsSubConfigSendInputKeyboardExist(subConfigData.Index))

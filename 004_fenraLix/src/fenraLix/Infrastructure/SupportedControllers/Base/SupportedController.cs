@@ -52,7 +52,7 @@ public abstract class SupportedController
 
         // Every trigger counts as a back button, except the right trigger on SONY_DS3, which falls
         // through to the rules below.
-        if ((button.IsAnyTrigger() && button is not GamepadButton.BTN_RIGHT_TRIGGER) || (button == GamepadButton.BTN_RIGHT_TRIGGER && ControllerType is not ControllerType.SONY_DS3))
+        if ((button.IsAnyTrigger() && button is not GamepadButton.BTN_RIGHT_TRIGGER) || (button == GamepadButton.BTN_RIGHT_TRIGGER && ControllerType is not ControllerType.ControllerType_SonyDS3USB))
             return true;
 
         if ((button.IsAnyStick() || button.IsAnyStickClick()) && ControllerType.IsAnyAzeron())
@@ -64,7 +64,7 @@ public abstract class SupportedController
         if (button.IsAnyBumper() && ControllerType.IsPS3Navigation())
             return true;
 
-        if ((button is GamepadButton.BUTTON_11 or GamepadButton.BUTTON_12) && ControllerType is ControllerType.SONY_DS3)
+        if ((button is GamepadButton.BUTTON_11 or GamepadButton.BUTTON_12) && ControllerType is ControllerType.ControllerType_SonyDS3USB)
             return true;
 
         if ((button is GamepadButton.BUTTON_16 or GamepadButton.BUTTON_17) && ControllerType.IsSonyDualSenseEdge())

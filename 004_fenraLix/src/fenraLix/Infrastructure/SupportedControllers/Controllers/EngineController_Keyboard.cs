@@ -9,7 +9,7 @@ namespace fenraLix.Infrastructure.SupportedControllers.Controllers
 {
     internal class EngineController_Keyboard : Keyboard
     {
-        public override ControllerType ControllerType { get; init; } = ControllerType.EngineController_Keyboard;
+        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_EngineControllerKeyboard;
 
         public override UInt32 ServiceControllerType { get; init; } = 0x0FFFFFFD;
 

@@ -9,7 +9,7 @@ namespace fenraLix.Infrastructure.SupportedControllers.Controllers
     /// </summary>
     internal class EngineController_Mouse : MaxMouse
     {
-        public override ControllerType ControllerType { get; init; } = ControllerType.EngineController_Mouse;
+        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_EngineControllerMouse;
 
         public override UInt32 ServiceControllerType { get; init; } = 0x0FFFFFFE;
 

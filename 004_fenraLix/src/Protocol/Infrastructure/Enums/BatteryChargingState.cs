@@ -1,0 +1,7 @@
+namespace reWASDProtocol.Infrastructure.Enums;
+
+public enum BatteryChargingState
+{
+	Unknown,
+	Notcharging
+}

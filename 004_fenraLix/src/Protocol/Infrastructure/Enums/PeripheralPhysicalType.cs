@@ -1,0 +1,8 @@
+namespace reWASDProtocol.Infrastructure.Enums;
+
+public enum PeripheralPhysicalType
+{
+	None,
+	Keyboard,
+	Mouse
+}

@@ -1,0 +1,13 @@
+namespace reWASDProtocol.Infrastructure.Enums;
+
+/// <summary>
+/// Kind of a peripheral device.
+/// </summary>
+public enum PeripheralType
+{
+	Keyboard,
+	Keypad,
+	Numpad,
+	Mouse,
+	Virtual
+}

@@ -1,0 +1,19 @@
+namespace reWASDProtocol.Infrastructure.Enums;
+
+/// <summary>
+/// Kind of gamepad the service emulates for a physical controller.
+/// </summary>
+public enum VirtualGamepadType
+{
+	VirtualGamepadType_None,
+	Xbox360,
+	XboxOne,
+	XboxOneBT,
+	XboxElite,
+	DualShock3,
+	DualShock4,
+	Ds4Wireless,
+	DualSense,
+	NintendoSwitchPro,
+	Generic
+}
