@@ -1,0 +1,9 @@
+namespace reWASDProtocol.Events;
+
+/// <summary>
+/// An event the engine sends to its clients; Type tells which one.
+/// </summary>
+public interface IBaseEvent
+{
+	EventType Type { get; }
+}
