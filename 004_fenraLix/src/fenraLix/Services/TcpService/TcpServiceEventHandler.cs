@@ -5,6 +5,7 @@ using System.Runtime.InteropServices;
 using TelmeNex;
 using BelsaZo;
 using reWASDProtocol.Infrastructure.Enums;
+using reWASDProtocol.Infrastructure.PairDevicesFlow;
 
 namespace fenraLix.Services.TcpService;
 
