@@ -5,6 +5,8 @@ using System.Linq;
 using System.Text;
 using Engine.NET.Base.Localization;
 using Engine.NET.Base.Utils;
+using Engine.NET.Base.Utils.Attributes;
+using Engine.NET.Base.Utils.ExtensionMethods;
 using Engine.NET.Base.Utils.Settings;
 using Xunit;
 
@@ -158,6 +160,23 @@ public class BaseLocalizationTests
             text.Dispose();
             upper.Dispose();
         }
+    }
+    private enum Sample
+    {
+        [LocalizedDescription(10000), Description("All")]
+        WithText,
+        Plain,
+    }
+
+    [Fact]
+    public void EnumDescriptionsFollowTheActiveLanguage()
+    {
+        var manager = new LocalizationManager(German);
+        TranslationManager.InitLocalization(manager);
+
+        Assert.Equal("Alle Dateien", Sample.WithText.TryGetLocalizedDescription());
+        Assert.Equal("All", Sample.WithText.TryGetDescription());
+        Assert.Equal("Plain", Sample.Plain.TryGetLocalizedDescription());
     }
 }
 
