@@ -161,6 +161,7 @@ public class BaseLocalizationTests
             upper.Dispose();
         }
     }
+
     private enum Sample
     {
         [LocalizedDescription(10000), Description("All")]
