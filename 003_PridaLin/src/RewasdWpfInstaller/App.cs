@@ -2,6 +2,7 @@ using System;
 using System.Windows;
 using Engine.NET.Base.Localization;
 using Engine.NET.Base.Utils;
+using fenraLix.Infrastructure;
 
 namespace RewasdWpfInstaller
 {
@@ -11,12 +12,11 @@ namespace RewasdWpfInstaller
     /// </summary>
     public static class App
     {
-        // Empty until the core's Constants (EULAUrl, TermsOfUseUrl, SupportUrl) is in the build.
-        public static string EULAUrl => "";
+        public static string EULAUrl => Constants.EULAUrl;
 
-        public static string TermsUrl => "";
+        public static string TermsUrl => Constants.TermsOfUseUrl;
 
-        public static string SupportLink => "";
+        public static string SupportLink => Constants.SupportUrl;
 
         // This installer carries the full product: its language choice and release notes apply,
         // the basic edition's welcome art does not.
