@@ -1,6 +1,5 @@
 using BelsaZo;
 using fenraLix;
-using fenraLix.UnmanagedDependencies;
 using fenraLix.Utils;
 
 namespace BelsaZo

@@ -1,9 +1,16 @@
-namespace ReWASDBridgeNamespace;
+namespace BelsaZo;
 
+using System;
 using System.Runtime.InteropServices;
 
 public static class GeneratorUtils
 {
+    /// <summary>
+    /// Radial-menu sectors and sub-sectors the profile variables have room for.
+    /// </summary>
+    public const int OverlayRadialMenuSectorCount = 16;
+    public const int OverlayRadialMenuSubSectorCount = 8;
+
     #region initialize arrays
 
     /// <summary>
