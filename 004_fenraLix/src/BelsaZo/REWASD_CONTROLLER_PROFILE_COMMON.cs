@@ -19,13 +19,17 @@ namespace BelsaZo
         public ulong RemoteBthAddr;
         public uint VirtualFlags;
         public uint GimxBaudRate;
+        /// <summary>
+        /// Bit n set: controller n of Id/Type is held exclusively while the profile runs.
+        /// </summary>
+        public uint ExclusiveControllersMask;
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = ServiceConstants.REWASD_MAX_PROFILE_CONTROLLERS)]
         public ulong[] Id;
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = ServiceConstants.REWASD_MAX_PROFILE_CONTROLLERS)]
         public uint[] Type;
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 32)]
         public char[] GimxPortName;
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 158)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 156)]
         public char[] Description;
 
         public static REWASD_CONTROLLER_PROFILE_COMMON CreateBlankInstance()
@@ -35,7 +39,7 @@ namespace BelsaZo
                 Id = new ulong[ServiceConstants.REWASD_MAX_PROFILE_CONTROLLERS],
                 Type = new uint[ServiceConstants.REWASD_MAX_PROFILE_CONTROLLERS],
                 GimxPortName = new char[32],
-                Description = new char[158]
+                Description = new char[156]
             };
         }
     }

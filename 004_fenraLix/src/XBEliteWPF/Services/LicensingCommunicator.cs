@@ -84,7 +84,7 @@ namespace XBEliteWPF.Services
 
                 var rRequest = REWASD_LICENSE_CONTROL_REQUEST.CreateBlankInstance();
                 rRequest.Header.Size = rRequestSize;
-                rRequest.Header.Command = (uint)CommandType.EReWasdCommandLicenseControl;
+                rRequest.Header.Command = (uint)eServiceCommands.REWASD_LICENSE_CONTROL;
                 // Copies buffer.Length bytes, not inputBufferSize, so buffer must fit in
                 // rRequest.Buffer; otherwise BlockCopy throws ArgumentException.
                 Buffer.BlockCopy(buffer, 0, rRequest.Buffer, 0, buffer.Length);
@@ -107,7 +107,7 @@ namespace XBEliteWPF.Services
 
                     // A reply counts as valid only with a success status and a non-zero size. A
                     // reply that fails to deserialize stays invalid.
-                    if (rResponse.ServiceResponse.Header.Status == (uint)REWASD_ERROR.ErrorSucess && rResponse.ServiceResponse.Header.Size > 0)
+                    if (rResponse.ServiceResponse.Header.Status == (uint)REWASD_GUI_API_ERROR_CODE.REWASD_ERROR_OK && rResponse.ServiceResponse.Header.Size > 0)
                     {
                         rResponse.IsResponseValid = true;
                     }
@@ -137,7 +137,7 @@ namespace XBEliteWPF.Services
 
                 var rRequest = REWASD_GET_VERSION_REQUEST.CreateBlankInstance();
                 rRequest.Header.Size = (uint)Marshal.SizeOf<REWASD_GET_VERSION_REQUEST>();
-                rRequest.Header.Command = (uint)CommandType.EReWasdCommandGetVersion;
+                rRequest.Header.Command = (uint)eServiceCommands.REWASD_GET_VERSION;
 
                 byte[] dataBuf = XBUtils.ObjectToByteArray(rRequest);
                 byte[] response = await SendPipeRequst(dataBuf, (uint)Marshal.SizeOf<REWASD_GET_VERSION_RESPONSE>());
@@ -149,7 +149,7 @@ namespace XBEliteWPF.Services
                     // Any non-empty reply is marked valid. The status only decides whether the
                     // stored connection id and machine type are refreshed.
                     rResponse.IsResponseValid = true;
-                    if (rResponse.ServiceResponse.Header.Status == (uint)REWASD_ERROR.ErrorSucess)
+                    if (rResponse.ServiceResponse.Header.Status == (uint)REWASD_GUI_API_ERROR_CODE.REWASD_ERROR_OK)
                     {
                         _serviceConnectionId = rResponse.ServiceResponse.ConnectionId;
                         _machineType = rResponse.ServiceResponse.MachineType;

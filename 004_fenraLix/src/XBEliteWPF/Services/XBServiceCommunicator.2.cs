@@ -53,7 +53,7 @@ namespace XBEliteWPF.Services
 
             REWASD_SET_VIBRATION_REQUEST requestData = REWASD_SET_VIBRATION_REQUEST.CreateBlankInstance();
             requestData.Header.Size = (uint)Marshal.SizeOf(new REWASD_SET_VIBRATION_REQUEST());
-            requestData.Header.Command = (uint)REWASD_PIPE_API_COMMANDS.PIPE_API_SET_VIBRATION;
+            requestData.Header.Command = (uint)eServiceCommands.REWASD_SET_VIBRATION;
 
             requestData.ApiHandle = apiHandle;
             // Every motor in the mask gets the same intensity and every other motor gets 0. For
@@ -96,7 +96,7 @@ namespace XBEliteWPF.Services
 
                 // A reply with a failure status still counts as a valid response, but it
                 // increments the shared error counter.
-                if (rResponse.ServiceResponse.Header.Status != (uint)pipe_api_err.PIPE_API_ERROR_NONE)
+                if (rResponse.ServiceResponse.Header.Status != (uint)REWASD_GUI_API_ERROR_CODE.REWASD_ERROR_OK)
                 {
                     ++_serviceResponseErrorCounter;
                 }
@@ -203,7 +203,7 @@ namespace XBEliteWPF.Services
             // The size is fixed at 50 and does not come from Marshal.SizeOf, unlike the other
             // requests in this file.
             request.Header.Size = 50;
-            request.Header.Command = (uint)REWASD_PIPE_API_COMMANDS.PIPE_API_SET_CONTROLLER_OPTIONS;
+            request.Header.Command = (uint)eServiceCommands.REWASD_SET_CONTROLLER_OPTIONS;
             request.ApiHandle = apiHandle;
             request.Flags |= 0x4000;
             // An out-of-range level is reset to the default 7, not clamped to 0xC. For example,
@@ -258,7 +258,7 @@ namespace XBEliteWPF.Services
 
             REWASD_SET_CONTROLLER_OPTIONS_REQUEST request = REWASD_SET_CONTROLLER_OPTIONS_REQUEST.CreateBlankInstance();
             request.Header.Size = 50;
-            request.Header.Command = (uint)REWASD_PIPE_API_COMMANDS.PIPE_API_SET_CONTROLLER_OPTIONS;
+            request.Header.Command = (uint)eServiceCommands.REWASD_SET_CONTROLLER_OPTIONS;
             request.ApiHandle = apiHandle;
             // Flag 0x2000 asks the service to switch the controller, which then drops off the list
             // while it restarts.
@@ -335,7 +335,7 @@ namespace XBEliteWPF.Services
 
             REWASD_SET_LED_REQUEST requestData = REWASD_SET_LED_REQUEST.CreateBlankInstance();
             requestData.Header.Size = (uint)Marshal.SizeOf(new REWASD_SET_LED_REQUEST());
-            requestData.Header.Command = (uint)REWASD_PIPE_API_COMMANDS.PIPE_API_SET_LED;
+            requestData.Header.Command = (uint)eServiceCommands.REWASD_SET_LED;
 
             requestData.ApiHandle = apiHandle;
             requestData.Flags = flags;
@@ -364,7 +364,7 @@ namespace XBEliteWPF.Services
                 rResponse.ServiceResponse = XBUtils.ByteArrayToStructure<REWASD_SET_LED_RESPONSE>(responseBytes);
                 rResponse.IsResponseValid = true;
 
-                if (rResponse.ServiceResponse.Header.Status != (uint)pipe_api_err.PIPE_API_ERROR_NONE)
+                if (rResponse.ServiceResponse.Header.Status != (uint)REWASD_GUI_API_ERROR_CODE.REWASD_ERROR_OK)
                 {
                     ++_serviceResponseErrorCounter;
                 }
@@ -385,7 +385,7 @@ namespace XBEliteWPF.Services
 
             var response = await SetLed(apiHandle, type, red, green, blue, flags, PlayerLedBits.None, profileId, force);
 
-            return (response.IsResponseValid && response.ServiceResponse.Header.Status == (uint)pipe_api_err.PIPE_API_ERROR_NONE);
+            return (response.IsResponseValid && response.ServiceResponse.Header.Status == (uint)REWASD_GUI_API_ERROR_CODE.REWASD_ERROR_OK);
         }
 
         public async Task<bool> SetGamepadRGBLedDefault(uint apiHandle, ControllerType type, byte red, byte green, byte blue)
@@ -424,7 +424,7 @@ namespace XBEliteWPF.Services
 
             var response = await SetLed(apiHandle, typeEnum, 0, 0, 0, flags, playerLeds, profileId, force);
 
-            return (response.IsResponseValid && response.ServiceResponse.Header.Status == (uint)pipe_api_err.PIPE_API_ERROR_NONE);
+            return (response.IsResponseValid && response.ServiceResponse.Header.Status == (uint)REWASD_GUI_API_ERROR_CODE.REWASD_ERROR_OK);
         }
 
         public async Task<bool> SetDualSenseMicLedOptions(
@@ -487,7 +487,7 @@ namespace XBEliteWPF.Services
 
             var requestData = REWASD_SET_ADAPTIVE_TRIGGERS_REQUEST.CreateBlankInstance();
             requestData.Header.Size = (uint)Marshal.SizeOf(new REWASD_SET_ADAPTIVE_TRIGGERS_REQUEST());
-            requestData.Header.Command = (uint)REWASD_PIPE_API_COMMANDS.PIPE_API_SET_ADAPTIVE_TRIGGERS;
+            requestData.Header.Command = (uint)eServiceCommands.REWASD_SET_ADAPTIVE_TRIGGERS;
 
             requestData.ApiHandle = apiHandle;
             requestData.ProfileId = profileId;
@@ -532,7 +532,7 @@ namespace XBEliteWPF.Services
                 rResponse.ServiceResponse = XBUtils.ByteArrayToStructure<REWASD_SET_ADAPTIVE_TRIGGERS_RESPONSE>(responseBytes);
                 rResponse.IsResponseValid = true;
 
-                if (rResponse.ServiceResponse.Header.Status != (uint)pipe_api_err.PIPE_API_ERROR_NONE)
+                if (rResponse.ServiceResponse.Header.Status != (uint)REWASD_GUI_API_ERROR_CODE.REWASD_ERROR_OK)
                 {
                     ++_serviceResponseErrorCounter;
                 }
@@ -566,7 +566,7 @@ namespace XBEliteWPF.Services
 
             REWASD_GET_PROFILE_STATE_REQUEST request = REWASD_GET_PROFILE_STATE_REQUEST.CreateBlankInstance();
             request.Header.Size = (uint)Marshal.SizeOf(new REWASD_GET_PROFILE_STATE_REQUEST());
-            request.Header.Command = (uint)REWASD_PIPE_API_COMMANDS.PIPE_API_GET_PROFILE_STATE;
+            request.Header.Command = (uint)eServiceCommands.REWASD_GET_PROFILE_STATE;
             request.ProfileId = serviceProfileId;
             byte[] request_buffer = XBUtils.ObjectToByteArray(request);
             if (request_buffer == null)
@@ -586,7 +586,7 @@ namespace XBEliteWPF.Services
                 rResponse.ServiceResponse = response.FillWithBytes(response_buffer);
                 rResponse.IsResponseValid = true;
 
-                if (rResponse.ServiceResponse.Header.Status != (uint)pipe_api_err.PIPE_API_ERROR_NONE)
+                if (rResponse.ServiceResponse.Header.Status != (uint)REWASD_GUI_API_ERROR_CODE.REWASD_ERROR_OK)
                 {
                     ++_serviceResponseErrorCounter;
                 }
@@ -619,7 +619,7 @@ namespace XBEliteWPF.Services
             // The header is 8 bytes and each entry takes 4744 bytes, so two entries give a size of
             // 9496.
             request.Header.Size = (uint)(8 + (4744 * info.Length));
-            request.Header.Command = (uint)REWASD_PIPE_API_COMMANDS.PIPE_API_SET_PROFILE_STATE;
+            request.Header.Command = (uint)eServiceCommands.REWASD_SET_PROFILE_STATE;
 
             for (int i = 0; i < info.Length; ++i)
             {
@@ -710,7 +710,7 @@ namespace XBEliteWPF.Services
                 rResponse.ServiceResponse = XBUtils.ByteArrayToStructure<REWASD_SET_PROFILE_STATE_RESPONSE>(responseBytes);
                 rResponse.IsResponseValid = true;
 
-                if (rResponse.ServiceResponse.Header.Status != (uint)pipe_api_err.PIPE_API_ERROR_NONE)
+                if (rResponse.ServiceResponse.Header.Status != (uint)REWASD_GUI_API_ERROR_CODE.REWASD_ERROR_OK)
                 {
                     ++_serviceResponseErrorCounter;
                 }

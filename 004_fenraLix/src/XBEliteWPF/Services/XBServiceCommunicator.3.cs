@@ -8,7 +8,6 @@ using Engine.NET.Base.Localization;
 using fenraLix.Infrastructure;
 using fenraLix.Utils.Converters;
 using fenraLix.Utils.Extensions;
-using reWASDProtocol.Api.Enums;
 using reWASDProtocol.Infrastructure;
 using reWASDProtocol.Infrastructure.Enums;
 using XBEliteWPF.Infrastructure;
@@ -63,12 +62,12 @@ namespace XBEliteWPF.Services
             {
                 // Success needs both an OK status and a nonzero response size. Any other reply, or
                 // no valid reply, leaves the result false.
-                if (rResponse.ServiceResponse.Header.Status == (uint)reWASDProtocol.Api.Enums.REWASD_GUI_API_ERROR_CODE.REWASD_ERROR_OK &&
+                if (rResponse.ServiceResponse.Header.Status == (uint)REWASD_GUI_API_ERROR_CODE.REWASD_ERROR_OK &&
                     rResponse.ServiceResponse.Header.Size > 0)
                 {
                     result = true;
                 }
-                else if (rResponse.ServiceResponse.Header.Status == (uint)reWASDProtocol.Api.Enums.REWASD_GUI_API_ERROR_CODE.REWASD_ERROR_ENABLEREMAPNOTCALLED)
+                else if (rResponse.ServiceResponse.Header.Status == (uint)REWASD_GUI_API_ERROR_CODE.REWASD_ERROR_ENABLEREMAPNOTCALLED)
                 {
                     if (enableRemapBundle != null)
                     { 
@@ -150,7 +149,7 @@ namespace XBEliteWPF.Services
             ServiceResponseWrapper<REWASD_SET_PROFILE_STATE_RESPONSE> rResponse = await this.SetProfileState(profilesArray, setProfileVariables);
             if (rResponse.IsResponseValid)
             {
-                if (rResponse.ServiceResponse.Header.Status == (uint)reWASDProtocol.Api.Enums.REWASD_GUI_API_ERROR_CODE.REWASD_ERROR_OK &&
+                if (rResponse.ServiceResponse.Header.Status == (uint)REWASD_GUI_API_ERROR_CODE.REWASD_ERROR_OK &&
                     rResponse.ServiceResponse.Header.Size > 0)
                 {
                     result = true;
@@ -298,7 +297,7 @@ namespace XBEliteWPF.Services
                 // callers fill in are replaced.
                 var request = REWASD_SET_CONTROLLER_OPTIONS_REQUEST.CreateBlankInstance();
                 request.Header.Size = 50;
-                request.Header.Command = (uint)REWASD_API_COMMAND.REWASD_COMMAND_SET_CONTROLLER_OPTIONS;
+                request.Header.Command = (uint)eServiceCommands.REWASD_SET_CONTROLLER_OPTIONS;
                 request.ApiHandle = apiHandle;
                 request.Flags = newRequest.Flags;
                 // MasterBthAddr and the gyro deltas are copied only when their flag is set.
@@ -383,7 +382,7 @@ namespace XBEliteWPF.Services
 
             var request = REWASD_SET_CONTROLLER_OPTIONS_REQUEST.CreateBlankInstance();
             request.Header.Size = 50;
-            request.Header.Command = (uint)REWASD_API_COMMAND.REWASD_COMMAND_SET_CONTROLLER_OPTIONS;
+            request.Header.Command = (uint)eServiceCommands.REWASD_SET_CONTROLLER_OPTIONS;
             request.ApiHandle = apiHandle;
             request.Flags |= REWASD_SET_CONTROLLER_OPTIONS_REQUEST.REWASD_OPTION_POWERDOWN;
 
@@ -401,7 +400,7 @@ namespace XBEliteWPF.Services
 
             var request = REWASD_SET_CONTROLLER_OPTIONS_REQUEST.CreateBlankInstance();
             request.Header.Size = 50;
-            request.Header.Command = (uint)REWASD_API_COMMAND.REWASD_COMMAND_SET_CONTROLLER_OPTIONS;
+            request.Header.Command = (uint)eServiceCommands.REWASD_SET_CONTROLLER_OPTIONS;
             request.ApiHandle = apiHandle;
             request.Flags |= REWASD_SET_CONTROLLER_OPTIONS_REQUEST.REWASD_OPTION_VIG_KEYBOARDINPUT;
 
@@ -417,7 +416,7 @@ namespace XBEliteWPF.Services
 
             var request = REWASD_SET_CONTROLLER_OPTIONS_REQUEST.CreateBlankInstance();
             request.Header.Size = 50;
-            request.Header.Command = (uint)REWASD_API_COMMAND.REWASD_COMMAND_SET_CONTROLLER_OPTIONS;
+            request.Header.Command = (uint)eServiceCommands.REWASD_SET_CONTROLLER_OPTIONS;
             request.ApiHandle = apiHandle;
             request.Flags |= REWASD_SET_CONTROLLER_OPTIONS_REQUEST.REWASD_OPTION_MASTERBTHADDR;
             request.MasterBthAddr = masterBthAddr;
@@ -445,7 +444,7 @@ namespace XBEliteWPF.Services
 
             var request = REWASD_SET_CONTROLLER_OPTIONS_REQUEST.CreateBlankInstance();
             request.Header.Size = 50;
-            request.Header.Command = (uint)REWASD_API_COMMAND.REWASD_COMMAND_SET_CONTROLLER_OPTIONS;
+            request.Header.Command = (uint)eServiceCommands.REWASD_SET_CONTROLLER_OPTIONS;
             request.ApiHandle = apiHandle;
 
             uint rewasdPhysicalType = type.ConvertEnumToPhysicalType();
@@ -466,7 +465,7 @@ namespace XBEliteWPF.Services
 
             var request = REWASD_SET_CONTROLLER_OPTIONS_REQUEST.CreateBlankInstance();
             request.Header.Size = 50;
-            request.Header.Command = (uint)REWASD_API_COMMAND.REWASD_COMMAND_SET_CONTROLLER_OPTIONS;
+            request.Header.Command = (uint)eServiceCommands.REWASD_SET_CONTROLLER_OPTIONS;
             request.ApiHandle = apiHandle;
 
             uint rewasdPhysicalType = type.ConvertEnumToPhysicalType();
@@ -485,7 +484,7 @@ namespace XBEliteWPF.Services
 
             var request = REWASD_SET_CONTROLLER_OPTIONS_REQUEST.CreateBlankInstance();
             request.Header.Size = 50;
-            request.Header.Command = (uint)REWASD_API_COMMAND.REWASD_COMMAND_SET_CONTROLLER_OPTIONS;
+            request.Header.Command = (uint)eServiceCommands.REWASD_SET_CONTROLLER_OPTIONS;
             request.ApiHandle = apiHandle;
             uint rewasdPhysicalType = type.ConvertEnumToPhysicalType();
 
@@ -530,7 +529,7 @@ namespace XBEliteWPF.Services
 
             var request = REWASD_SET_CONTROLLER_OPTIONS_REQUEST.CreateBlankInstance();
             request.Header.Size = 50;
-            request.Header.Command = (uint)REWASD_API_COMMAND.REWASD_COMMAND_SET_CONTROLLER_OPTIONS;
+            request.Header.Command = (uint)eServiceCommands.REWASD_SET_CONTROLLER_OPTIONS;
             request.ApiHandle = apiHandle;
             uint rewasdPhysicalType = type.ConvertEnumToPhysicalType();
 
@@ -554,7 +553,7 @@ namespace XBEliteWPF.Services
 
             var request = REWASD_SET_CONTROLLER_OPTIONS_REQUEST.CreateBlankInstance();
             request.Header.Size = 50;
-            request.Header.Command = (uint)REWASD_API_COMMAND.REWASD_COMMAND_SET_CONTROLLER_OPTIONS;
+            request.Header.Command = (uint)eServiceCommands.REWASD_SET_CONTROLLER_OPTIONS;
             request.ApiHandle = apiHandle;
             uint rewasdPhysicalType = type.ConvertEnumToPhysicalType();
 

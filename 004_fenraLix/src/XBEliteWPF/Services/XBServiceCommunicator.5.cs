@@ -55,7 +55,7 @@ namespace XBEliteWPF.Services
                 var request = REWASD_COMMAND_SET_PREFERENCES_REQUEST.CreateBlankInstance();
                 // Size is the full marshalled struct, so the service reads the whole fixed layout.
                 request.Header.Size = (uint)Marshal.SizeOf(typeof(REWASD_COMMAND_SET_PREFERENCES_REQUEST));
-                request.Header.Command = (uint)XBProtocolType.REWASD_COMMAND_SET_PREFERENCES;
+                request.Header.Command = (uint)eServiceCommands.REWASD_SET_PREFERENCES;
 
                 // Bit 0 says the CAD setting should change, and bit 1 carries its new value. Bit 1
                 // is only ever set together with bit 0.
@@ -113,12 +113,12 @@ namespace XBEliteWPF.Services
                     rResponse.IsResponseValid = true;
 
                     // Only a reply that arrives with a non-Success status is counted.
-                    if (rResponse.ServiceResponse.Header.Status != (UInt32)XBResponseStatuses.Success)
+                    if (rResponse.ServiceResponse.Header.Status != (UInt32)REWASD_GUI_API_ERROR_CODE.REWASD_ERROR_OK)
                     {
                         _serviceResponseErrorCounter++;
                     }
 
-                    if (rResponse.ServiceResponse.Header.Status == (UInt32)XBResponseStatuses.Success && rResponse.ServiceResponse.Header.Size > 0)
+                    if (rResponse.ServiceResponse.Header.Status == (UInt32)REWASD_GUI_API_ERROR_CODE.REWASD_ERROR_OK && rResponse.ServiceResponse.Header.Size > 0)
                     {
                         return true;
                     }
@@ -153,7 +153,7 @@ namespace XBEliteWPF.Services
 
                 var request = REWASD_LICENSE_CONTROL_REQUEST.CreateBlankInstance();
                 request.Header.Size = requestSize;
-                request.Header.Command = (UInt32)XBProtocolType.REWASD_COMMAND_LICENSE_CONTROL;
+                request.Header.Command = (UInt32)eServiceCommands.REWASD_LICENSE_CONTROL;
 
                 Buffer.BlockCopy(buffer, 0, request.Buffer, 0, buffer.Length);
                 // Only requestSize bytes are serialized, so the service gets the header plus the
@@ -169,13 +169,13 @@ namespace XBEliteWPF.Services
                     rResponse.ServiceResponse =
                            responseData.ByteArrayToStructure<REWASD_LICENSE_CONTROL_RESPONSE>();
 
-                    if (rResponse.ServiceResponse.Header.Status == (UInt32)XBResponseStatuses.Success && rResponse.ServiceResponse.Header.Size > 0)
+                    if (rResponse.ServiceResponse.Header.Status == (UInt32)REWASD_GUI_API_ERROR_CODE.REWASD_ERROR_OK && rResponse.ServiceResponse.Header.Size > 0)
                     {
                         rResponse.IsResponseValid = true;
                     }
 
                     // A non-Success reply is counted even though the wrapper is still returned.
-                    if (rResponse.ServiceResponse.Header.Status != (UInt32)XBResponseStatuses.Success)
+                    if (rResponse.ServiceResponse.Header.Status != (UInt32)REWASD_GUI_API_ERROR_CODE.REWASD_ERROR_OK)
                     {
                         _serviceResponseErrorCounter++;
                     }

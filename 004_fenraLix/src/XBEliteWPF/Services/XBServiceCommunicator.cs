@@ -251,7 +251,7 @@ namespace XBEliteWPF.Services
                     // Connection ID and machine type are cached, and the machine type is written
                     // to the registry, only when status is NO_ERROR. An error reply leaves the
                     // earlier values in place.
-                    if (rResponse.ServiceResponse.Header.Status != (uint)RESULTS_FROM_SERVICE.NO_ERROR)
+                    if (rResponse.ServiceResponse.Header.Status != (uint)REWASD_GUI_API_ERROR_CODE.REWASD_ERROR_OK)
                     {
                         _serviceResponseErrorCounter++;
                     }
@@ -291,13 +291,13 @@ namespace XBEliteWPF.Services
                 {
                     rResponse.ServiceResponse = XBUtils.ByteArrayToStructure<REWASD_SERVICE_STOP_RESPONSE>(buf);
                     rResponse.IsResponseValid = true;
-                    if (rResponse.ServiceResponse.Header.Status != (uint)RESULTS_FROM_SERVICE.NO_ERROR)
+                    if (rResponse.ServiceResponse.Header.Status != (uint)REWASD_GUI_API_ERROR_CODE.REWASD_ERROR_OK)
                     {
                         _serviceResponseErrorCounter++;
                     }
                     // Success also requires a non-zero size in the reply header, not just a
                     // NO_ERROR status.
-                    if (rResponse.ServiceResponse.Header.Status == (uint)RESULTS_FROM_SERVICE.NO_ERROR && rResponse.ServiceResponse.Header.Size > 0)
+                    if (rResponse.ServiceResponse.Header.Status == (uint)REWASD_GUI_API_ERROR_CODE.REWASD_ERROR_OK && rResponse.ServiceResponse.Header.Size > 0)
                     {
                         return true;
                     }
@@ -330,7 +330,7 @@ namespace XBEliteWPF.Services
                 {
                     rResponse.ServiceResponse = XBUtils.ByteArrayToStructure<REWASD_GET_PROFILE_INFO_RESPONSE>(buf);
                     rResponse.IsResponseValid = true;
-                    if (rResponse.ServiceResponse.Header.Status != (uint)RESULTS_FROM_SERVICE.NO_ERROR)
+                    if (rResponse.ServiceResponse.Header.Status != (uint)REWASD_GUI_API_ERROR_CODE.REWASD_ERROR_OK)
                     {
                         _serviceResponseErrorCounter++;
                     }
@@ -399,7 +399,7 @@ namespace XBEliteWPF.Services
                     // Set only after decompression and validation both pass. The status check
                     // after it still counts error replies.
                     rResponse.IsResponseValid = true;
-                    if (rResponse.ServiceResponse.ServiceProfileResponse.Header.Status != (uint)RESULTS_FROM_SERVICE.NO_ERROR)
+                    if (rResponse.ServiceResponse.ServiceProfileResponse.Header.Status != (uint)REWASD_GUI_API_ERROR_CODE.REWASD_ERROR_OK)
                     {
                         _serviceResponseErrorCounter++;
                     }
@@ -434,7 +434,7 @@ namespace XBEliteWPF.Services
                 {
                     rResponse.ServiceResponse = XBUtils.ByteArrayToStructure<REWASD_DEL_PROFILES_RESPONSE>(buf);
                     rResponse.IsResponseValid = true;
-                    if (rResponse.ServiceResponse.Header.Status != (uint)RESULTS_FROM_SERVICE.NO_ERROR)
+                    if (rResponse.ServiceResponse.Header.Status != (uint)REWASD_GUI_API_ERROR_CODE.REWASD_ERROR_OK)
                     {
                         _serviceResponseErrorCounter++;
                     }
@@ -477,7 +477,7 @@ namespace XBEliteWPF.Services
                 {
                     rResponse.ServiceResponse = XBUtils.ByteArrayToStructure<REWASD_DEL_PROFILES_RESPONSE>(buf);
                     rResponse.IsResponseValid = true;
-                    if (rResponse.ServiceResponse.Header.Status != (uint)RESULTS_FROM_SERVICE.NO_ERROR)
+                    if (rResponse.ServiceResponse.Header.Status != (uint)REWASD_GUI_API_ERROR_CODE.REWASD_ERROR_OK)
                     {
                         _serviceResponseErrorCounter++;
                     }
@@ -538,7 +538,7 @@ namespace XBEliteWPF.Services
                 {
                     rResponse.ServiceResponse = XBUtils.ByteArrayToStructure<REWASD_DEL_PROFILES_RESPONSE>(buf);
                     rResponse.IsResponseValid = true;
-                    if (rResponse.ServiceResponse.Header.Status != (uint)RESULTS_FROM_SERVICE.NO_ERROR)
+                    if (rResponse.ServiceResponse.Header.Status != (uint)REWASD_GUI_API_ERROR_CODE.REWASD_ERROR_OK)
                     {
                         _serviceResponseErrorCounter++;
                     }
@@ -587,7 +587,7 @@ namespace XBEliteWPF.Services
                 {
                     rResponse.ServiceResponse = XBUtils.ByteArrayToStructure<REWASD_SET_CONTROLLER_STATE_RESPONSE>(buf);
                     rResponse.IsResponseValid = true;
-                    if (rResponse.ServiceResponse.Header.Status != (uint)RESULTS_FROM_SERVICE.NO_ERROR)
+                    if (rResponse.ServiceResponse.Header.Status != (uint)REWASD_GUI_API_ERROR_CODE.REWASD_ERROR_OK)
                     {
                         _serviceResponseErrorCounter++;
                     }
@@ -651,7 +651,7 @@ namespace XBEliteWPF.Services
                     rResponse.ServiceResponse = BelsaZo.REWASD_GET_CONTROLLER_STATE_RESPONSE.CreateBlankInstance().FillWithBytes(buf);
 
                     rResponse.IsResponseValid = true;
-                    if (rResponse.ServiceResponse.Header.Status != (uint)RESULTS_FROM_SERVICE.NO_ERROR)
+                    if (rResponse.ServiceResponse.Header.Status != (uint)REWASD_GUI_API_ERROR_CODE.REWASD_ERROR_OK)
                     {
                         _serviceResponseErrorCounter++;
                     }

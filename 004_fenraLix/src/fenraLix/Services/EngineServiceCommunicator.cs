@@ -303,7 +303,7 @@ namespace fenraLix.Services
                         controllerListResponse.ServiceResponse = XBEliteWPF.Utils.XBUtilModel.XBUtils.ByteArrayToStructure<REWASD_GET_CONTROLLER_LIST_RESPONSE>(responseControllerListDataBuffer);
                         controllerListResponse.IsResponseValid = true;
 
-                        if (controllerListResponse.ServiceResponse.Header.Status == (uint) REWASD_RESPONSE_STATUS.REWASD_RESPONSE_STATUS_SUCCESS)
+                        if (controllerListResponse.ServiceResponse.Header.Status == (uint) REWASD_GUI_API_ERROR_CODE.REWASD_ERROR_OK)
                         {
                             // The controller is matched on both the Id and Type sent in the add
                             // request, and its ApiHandle is kept for later state requests.
@@ -529,7 +529,7 @@ namespace fenraLix.Services
 
             ServiceResponseWrapper<REWASD_GET_PROFILE_INFO_RESPONSE> responseProfileList = await GetProfileInfo();
             if (responseProfileList.IsResponseValid &&
-                responseProfileList.ServiceResponse.Header.Status == (uint) REWASD_RESPONSE_STATUS.REWASD_RESPONSE_STATUS_SUCCESS &&
+                responseProfileList.ServiceResponse.Header.Status == (uint) REWASD_GUI_API_ERROR_CODE.REWASD_ERROR_OK &&
                 responseProfileList.ServiceResponse.Header.Size > 0)
             {
                 // The payload after the response header must be a whole number of 516-byte profile
