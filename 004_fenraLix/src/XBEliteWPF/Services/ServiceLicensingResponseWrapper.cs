@@ -9,7 +9,7 @@ public class ServiceLicensingResponseWrapper<T>
     public T ServiceResponse;
     public bool IsResponseValid;
 
-    public ServiceLicensingResponseWrapper(T serviceResponse, bool isResponseValid)
+    public ServiceLicensingResponseWrapper(T serviceResponse = default, bool isResponseValid = false)
     {
         ServiceResponse = serviceResponse;
         IsResponseValid = isResponseValid;

@@ -8,7 +8,7 @@ public class ServiceResponseWrapper<T>
     public T? ServiceResponse;
     public bool IsResponseValid;
 
-    public ServiceResponseWrapper(T? serviceResponse, bool isResponseValid)
+    public ServiceResponseWrapper(T? serviceResponse = default, bool isResponseValid = false)
     {
         ServiceResponse = serviceResponse;
         IsResponseValid = isResponseValid;
