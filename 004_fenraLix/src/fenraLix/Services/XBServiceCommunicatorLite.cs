@@ -326,7 +326,7 @@ namespace fenraLix.Services
                     request.Pin[4] = (byte)((pin >> 32) & 0xff);
                     request.Pin[5] = (byte)((pin >> 40) & 0xff);
                 }
-                request.Name.FillCharArrayByString(bthDeviceInfo.Name);
+                DSUtils.FillCharArrayByString(request.Name, bthDeviceInfo.Name);
 
                 byte[] data = request.ObjectToByteArray();
                 if (data == null)
