@@ -35,7 +35,7 @@ namespace obbeDor.Utils
             {
                 // Returns true only when the device interface opens right now. The handle is
                 // closed at once, and any exception reads as not installed.
-                SafeFileHandle driverHandle = fenraLix.Utils.UtilsNative.OpenHidgamemapDriver(Config.GUID_DEVINTERFACE_LORRALIN_DRIVER);
+                SafeFileHandle driverHandle = fenraLix.Utils.UtilsNative.OpenHidgamemapDriver(Config.GUID_DEVINTERFACE_REWASD_DRIVER);
                 if (fenraLix.Utils.UtilsNative.IsHandleValid(driverHandle))
                 {
                     driverHandle.Close();
