@@ -7,9 +7,11 @@ using System.Net;
 using System.Net.NetworkInformation;
 using System.Security.Cryptography;
 using System.Threading;
+using fenraLix.Utils;
 using GIMXEngine;
 using Makaretu.Dns;
 using obbeDor.Utils;
+using reWASDProtocol.Infrastructure.Enums;
 using Xunit;
 
 namespace Tests;
@@ -213,5 +215,22 @@ public class MdnsEspSearcherTests
             searcher.Stop();
             responder.Stop();
         }
+    }
+}
+
+// H4: external devices, their identities, state and saved form.
+public class ExternalDeviceTests
+{
+    [Theory]
+    [InlineData(ExternalDeviceType.Bluetooth, "com3", "aa:bb", "cc:dd", "Bluetooth")]
+    [InlineData(ExternalDeviceType.GIMX, "com3", "aa:bb", "cc:dd", "GIMX COM3")]
+    [InlineData(ExternalDeviceType.ESP32Serial, "com4", "aa:bb", "cc:dd", "ESP32 AA:BB")]
+    [InlineData(ExternalDeviceType.ESP32Serial, "com4", "", "cc:dd", "ESP32 COM4")]
+    [InlineData(ExternalDeviceType.ESP32S2Serial, "com5", "aa:bb", "cc:dd", "ESP32S2 CC:DD")]
+    [InlineData(ExternalDeviceType.ESP32S3Serial, "com6", "aa:bb", "", "ESP32S3 COM6")]
+    [InlineData(ExternalDeviceType.ESP32_Bluetooth, "com7", "aa:bb", "cc:dd", "")]
+    public void GetExternalDeviceId_NamesTypeAndPreferredAddress(ExternalDeviceType type, string port, string dongleMac, string bridgeMac, string expected)
+    {
+        Assert.Equal(expected, ExternalUtils.GetExternalDeviceId(type, port, dongleMac, bridgeMac));
     }
 }
