@@ -80,16 +80,16 @@ public static class ExternalDeviceExtensions
 
         // Appends to the existing alias. A Wi-Fi device with a MAC gets the MAC first, then the
         // port. Any other device gets the port first, then the MAC.
-        if (esp32Base is Esp32s2s3ExternalDeviceBase esp32s2 && esp32s2.IsWiFiConnection && !mac.IsNullOrEmpty())
+        if (esp32Base is Esp32s2s3ExternalDeviceBase esp32s2 && esp32s2.IsWiFiConnection && !string.IsNullOrEmpty(mac))
         {
             esp32Base.Alias += $" ({mac})";
 
-            if (!comPort.IsNullOrEmpty()) { esp32Base.Alias += $" ({comPort})"; }
+            if (!string.IsNullOrEmpty(comPort)) { esp32Base.Alias += $" ({comPort})"; }
         }
         else
         {
             esp32Base.Alias += $" ({comPort})";
-            if (!mac.IsNullOrEmpty()) { esp32Base.Alias += $" ({mac})"; }
+            if (!string.IsNullOrEmpty(mac)) { esp32Base.Alias += $" ({mac})"; }
         }
     }
 }
