@@ -1,10 +1,9 @@
 using System.Text.Json;
 using System.Text.Json.Serialization;
-using reWASDEngine;
 
 namespace reWASDConfigJSON_3_0
 {
-    internal class Trigger
+    public class Trigger
     {
         /// <summary>
         /// A null value omits the "left" key entirely, while zero is still written.
