@@ -751,48 +751,9 @@ namespace reWASDConfigJSON_3_0
 		public long? FlickSmoothing { get; set; }
 	}
 
-	// The stick mouse settings; DataClasses.cs declares the class without members.
-	public partial class MouseClass
+	// The stick mouse settings, the same keys as MouseConfig; DataClasses.cs declares the class without members.
+	public partial class MouseClass : MouseConfig
 	{
-		[JsonPropertyName("sensitivity")]
-		[JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
-		public long? Sensitivity { get; set; }
-
-		[JsonPropertyName("sensitivityY")]
-		[JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
-		public long? SensitivityY { get; set; }
-
-		[JsonPropertyName("deflection")]
-		[JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
-		public long? Deflection { get; set; }
-
-		[JsonPropertyName("acceleration")]
-		[JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
-		public long? Acceleration { get; set; }
-
-		[JsonPropertyName("wheelDeflection")]
-		[JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
-		public long? WheelDeflection { get; set; }
-
-		[JsonPropertyName("smoothing")]
-		[JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
-		public long? Smoothing { get; set; }
-
-		[JsonPropertyName("flickSensitivity")]
-		[JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
-		public long? FlickSensitivity { get; set; }
-
-		[JsonPropertyName("flickDuration")]
-		[JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
-		public long? FlickDuration { get; set; }
-
-		[JsonPropertyName("flickThreshold")]
-		[JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
-		public long? FlickThreshold { get; set; }
-
-		[JsonPropertyName("flickSmoothing")]
-		[JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
-		public long? FlickSmoothing { get; set; }
 	}
 
 	public partial class Sensitivity
