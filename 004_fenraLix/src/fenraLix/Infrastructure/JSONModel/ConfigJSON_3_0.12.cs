@@ -217,6 +217,7 @@ namespace fenraLix.Infrastructure.JSONModel
             }
         }
 
+#if false // repeats ReadRadialMenu in ConfigJSON_3_0.30.cs, where the fuller copy is built
         /// <summary>
         /// OverlayMenu is replaced with defaults before anything is checked, so it stays reset even
         /// when false is returned.
@@ -273,7 +274,9 @@ namespace fenraLix.Infrastructure.JSONModel
             // Returns whether the menu read differs from the defaults set above.
             return configData.OverlayMenu.IsNonDefalut();
         }
+#endif
 
+#if false // repeats ReadMouseStickSettings in ConfigJSON_3_0.30.cs, where the fuller copy is built
         /// <summary>
         /// Each field is applied only when it is present and within range. Otherwise the group
         /// keeps its current value.
@@ -368,6 +371,7 @@ namespace fenraLix.Infrastructure.JSONModel
             {
             }
         }
+#endif
 
         /// <summary>
         /// No gamepad button applies here, so BTN_EMPTY is passed. The binding is keyed by

@@ -275,6 +275,7 @@ public partial class ConfigJSON_3_0
 		}
 	}
 
+#if false // repeats IsAdaptiveTriggerSettingsPresent in ConfigJSON_3_0.8.cs, where the fuller copy is built
 	/// <summary>
 	/// Returns true if the description names DoNotInherit, or if any single numeric field lies in
 	/// 0..255. A description naming another preset does not count on its own, and neither do
@@ -347,7 +348,9 @@ public partial class ConfigJSON_3_0
 		}
 		return false;
 	}
+#endif
 
+#if false // repeats ReadBaseAdaptiveTriggerSettings in ConfigJSON_3_0.8.cs, where the fuller copy is built
 	private void ReadBaseAdaptiveTriggerSettings(reWASDConfigJSON_3_0.TriggerElement triggerJSON, AdaptiveTriggerSettings trigger, bool isShift)
 	{
 		if (triggerJSON == null || trigger == null)
@@ -423,4 +426,5 @@ public partial class ConfigJSON_3_0
 			}
 		}
 	}
+#endif
 }

@@ -17,6 +17,7 @@ using IconType = reWASDConfigJSON_3_0.IconType;
 namespace fenraLix.Infrastructure.JSONModel;
 public partial class ConfigJSON_3_0
 {
+#if false // repeats ReadMasksBindingsFromFile in ConfigJSON_3_0.12.cs, where the fuller copy is built
     private bool ReadMasksBindingsFromFile(ref reWASDConfigJSON_3_0.RewasdJson rewasdJson, ConfigData configData)
     {
         var retVal = false;
@@ -68,7 +69,9 @@ public partial class ConfigJSON_3_0
 
         return retVal;
     }
+#endif
 
+#if false // repeats ReadOverlayMapping in ConfigJSON_3_0.12.cs, where the fuller copy is built
     private void ReadOverlayMapping(ref reWASDConfigJSON_3_0.RewasdJson rewasdJson, XBBinding binding,
         reWASDConfigJSON_3_0.Mapping? singleActivator)
     {
@@ -191,6 +194,7 @@ public partial class ConfigJSON_3_0
             binding.SingleActivator.JumpToShift = (int)jumpToLayer.Layer;
         }
     }
+#endif
     private void ReadRadialMenuCircle(ref reWASDConfigJSON_3_0.RewasdJson rewasdJson,
         BaseXBBindingCollection overlayBaseCollection, OverlayMenuCircle circle,
         reWASDConfigJSON_3_0.RadialMenuCircleJson jsonCircle,
