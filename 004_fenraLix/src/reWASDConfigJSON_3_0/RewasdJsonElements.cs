@@ -62,6 +62,8 @@ namespace reWASDConfigJSON_3_0
 	{
 		[JsonPropertyName("shift")]
 		public ShiftShift ShiftShift { get; set; }
+
+		public static implicit operator Shift(ShiftShift shiftShift) => new Shift { ShiftShift = shiftShift };
 	}
 
 	public partial class ShiftShift
@@ -970,7 +972,7 @@ namespace reWASDConfigJSON_3_0
 
 		[JsonPropertyName("zones")]
 		[JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
-		public List<AnalogButtonId> Zones { get; set; }
+		public List<ZoneElement> Zones { get; set; }
 	}
 
 	public partial class AnalogButtonId

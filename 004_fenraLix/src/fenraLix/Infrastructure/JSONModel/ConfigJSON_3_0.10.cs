@@ -1,12 +1,8 @@
 namespace fenraLix.Infrastructure.JSONModel
 {
     using Infrastructure;
-    using Infrastructure.DInputDevice;
     using Infrastructure.Enums;
-    using Infrastructure.ExecutableConfig;
-    using Infrastructure.JSONModel.JsonModels;
     using Infrastructure.KeyBindingsModel;
-    using Infrastructure.ReWASDConfig;
     using System.Buffers;
     using System.Collections.Generic;
     using System.Linq;
@@ -14,7 +10,6 @@ namespace fenraLix.Infrastructure.JSONModel
     using System.Text.Json.Nodes;
     using System.Text.Json.Serialization;
     using XBEliteWPF.Infrastructure;
-    using XBEliteWPF.Infrastructure.JSONModel;
     using XBEliteWPF.Infrastructure.KeyBindingsModel;
     using XBEliteWPF.Utils.XBUtilModel;
     using Enums = fenraLix.Infrastructure.Enums;

@@ -8,8 +8,6 @@ using fenraLix.Infrastructure;
 using fenraLix.Infrastructure.Enums;
 using fenraLix.Infrastructure.KeyBindingsModel;
 using fenraLix.Infrastructure.KeyBindingsModel.XB;
-using fenraLix.Infrastructure.reWASDMapping;
-using fenraLix.Infrastructure.reWASDMapping.KeyScanCodes;
 using fenraLix.Utils;
 using reWASDConfigJSON_3_0;
 using reWASDProtocol.Infrastructure.Enums;
@@ -20,7 +18,7 @@ using XBEliteWPF.Infrastructure.reWASDMapping;
 using XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes;
 using XBEliteWPF.Utils.Extensions;
 using ActivatorType = fenraLix.Infrastructure.Enums.ActivatorType;
-using Constants = XBEliteWPF.Infrastructure.Constants;
+using Constants = fenraLix.Infrastructure.Constants;
 
 namespace fenraLix.Infrastructure.JSONModel;
 

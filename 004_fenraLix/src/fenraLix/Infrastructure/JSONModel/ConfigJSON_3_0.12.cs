@@ -11,17 +11,14 @@ using XBEliteWPF.Infrastructure.KeyBindingsModel.OverlayMenu;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.XB;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups;
 using XBEliteWPF.Infrastructure.reWASDMapping;
-using XBEliteWPF.Infrastructure.reWASDMapping.Directional;
 using XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes;
 using XBEliteWPF.Utils;
 using XBEliteWPF.Utils.Wrappers;
 using fenraLix.Infrastructure;
 using fenraLix.Infrastructure.Enums;
 using fenraLix.Infrastructure.JSONModel;
-using fenraLix.Infrastructure.JSONModel.Mask;
 using fenraLix.Infrastructure.KeyBindingsModel.XB;
 using fenraLix.Utils;
-using reWASDContract;
 
 namespace fenraLix.Infrastructure.JSONModel
 {
@@ -106,7 +103,7 @@ namespace fenraLix.Infrastructure.JSONModel
 
             // This is set before the content is read, so later steps can still change the sequence
             // type.
-            if (singleActivator.Condition?.Mask?.Activator?.Mode == reWASDConfigJSON_3_0.Mode.Hold &&
+            if (singleActivator.Condition?.Mask?.Activator?.Mode == reWASDConfigJSON_3_0.Mode.HoldUntilRelease &&
                 binding.SingleActivator.MacroSequence != null)
             {
                 binding.SingleActivator.MacroSequence.MacroSequenceType = MacroSequenceType.HoldUntilRelease;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using fenraLix.Infrastructure.Enums;
-using fenraLix.Infrastructure.reWASDMapping.KeyScanCodes;
 using reWASDConfigJSON_3_0;
 using reWASDProtocol.Infrastructure.Enums;
 using XBEliteWPF.Infrastructure;
@@ -313,10 +312,9 @@ namespace fenraLix.Infrastructure.JSONModel
 							Mapping  mappingButton = null;
 							if (mappingList?.Count > 0)
 							{
-								// A direct remap for a stick or scroll direction must have no
-								// Hardware.Value. Entries with a value are handled by the unmap
-								// check below.
-								mappingButton = mappingList.Find((x) => { return (x.Condition?.Hardware?.ButtonId == (long)button && x.Hardware?.Hardware?.Value == null); });
+								// A direct remap for a stick or scroll direction must not be an
+								// unmap. Unmaps are handled by the unmap check below.
+								mappingButton = mappingList.Find((x) => { return (x.Condition?.Hardware?.ButtonId == (long)button && x.Hardware?.Unmap == null); });
 							}
 							if (maskList.Count > 0)
 							{
@@ -402,12 +400,12 @@ namespace fenraLix.Infrastructure.JSONModel
 				}
 				//-----------------------------------------------------------
 				//MouseStick unmap
-				if (mappingList?.Count > 0 && mappingList.Exists((x) => x.Condition?.Hardware?.ButtonId == (long)GamepadButton.BTN_MOUSE_STICK && x.Hardware?.Unmap == 1)
-							&& mappingList.Exists((x) => x.Condition?.Hardware?.ButtonId == (long)GamepadButton.BTN_MOUSE_STICK && x.Hardware?.Hardware?.Value == "")
+				if (mappingList?.Count > 0 && mappingList.Exists((x) => x.Condition?.Hardware?.Stick == reWASDConfigJSON_3_0.StickEnum.Mouse && x.Condition.Hardware.Axis == reWASDConfigJSON_3_0.Axis.X && x.Hardware?.Unmap == true)
+							&& mappingList.Exists((x) => x.Condition?.Hardware?.Stick == reWASDConfigJSON_3_0.StickEnum.Mouse && x.Condition.Hardware.Axis == reWASDConfigJSON_3_0.Axis.Y && x.Hardware?.Unmap == true)
 							&& bindings.MouseDirectionalGroup != null)
 				{
-					// The whole mouse stick is unmapped only when the file has both an Unmap == 1
-					// mapping and an empty Hardware.Value mapping for BTN_MOUSE_STICK.
+					// The whole mouse stick is unmapped only when the file unmaps both of its
+					// axes.
 					bindings.MouseDirectionalGroup.Unmap();
 					retval = true;
 				}

@@ -1,22 +1,19 @@
+using System.Collections.Generic;
 using System.Text.Json;
 using System.Text.Json.Serialization;
-using Color = XBEliteWPF.Infrastructure.KeyBindingsModel.ResourceModels.Color;
 using System.IO.Pipes;
 using System.Security.Principal;
 using System.Runtime.Versioning;
 using System.Diagnostics.CodeAnalysis;
-using fenraLix.Infrastructure.Devices;
 using System.Net.Http.Json;
 using System.Security.AccessControl;
 using System.Security.Cryptography;
 using XBEliteWPF.Infrastructure;
 using fenraLix.Infrastructure.LED;
 using fenraLix.Infrastructure.Enums;
-using XBEliteWPF.Infrastructure.KeyBindingsModel.MouseGearModel;
 using XBEliteWPF.Infrastructure.KeyBindingsModel;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups;
 using reWASDConfigJSON_3_0;
-using fenraLix.Utils.Debug;
 using XBEliteWPF.Utils.Wrappers;
 #nullable enable
 

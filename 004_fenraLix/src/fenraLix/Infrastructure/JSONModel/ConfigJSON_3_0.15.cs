@@ -4,27 +4,18 @@ using System.ComponentModel;
 using System.Linq;
 using System.Xml.Serialization;
 using Engine.NET.Base.Utils;
-using fenraLix.Devices.Utils;
 using fenraLix.Infrastructure;
-using fenraLix.Infrastructure.HidGuardian;
 using fenraLix.Infrastructure.RadialMenu;
-using fenraLix.Infrastructure.RadialMenu.Constants;
 using fenraLix.Infrastructure.RadialMenu.Utils;
-using fenraLix.Models;
 using fenraLix.Utils;
-using fenraLix.Utils.Extensions;
 using reWASDProtocol.Infrastructure.Enums;
-using VirtualGamepadsLedColor = XBEliteWPF.Infrastructure.KeyBindingsModel.VirtualGamepads.VirtualGamepadsLedColor;
-using XBActivatorTranslation = XBEliteWPF.Infrastructure.KeyBindingsModel.XB.XBActivatorTranslation;
 using XBBinding = XBEliteWPF.Infrastructure.KeyBindingsModel.XB.XBBinding;
-using XBModificator = XBEliteWPF.Infrastructure.KeyBindingsModel.XB.XBModificator;
 using System.Text.Json.Serialization;
 using System.Text.Json;
 using System.Linq.Expressions;
 using XBEliteWPF.Infrastructure.KeyBindingsModel;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.XB;
 using XBEliteWPF.Utils.Extensions;
-using XBEliteWPF.Utils.XBModel;
 using XBEliteWPF.Utils.XBUtilModel;
 
 namespace fenraLix.Infrastructure.JSONModel
@@ -908,7 +899,7 @@ namespace fenraLix.Infrastructure.JSONModel
 
                 // Looked up without creating, so a missing mapping list stays missing.
                 var jsonMappings = JsonGetMappingList(ref jsonRewasd, false);
-                if (jsonMappings != null && jsonMappings.Exists(x => x.Condition.Modifiers.Shift == shiftIndex))
+                if (jsonMappings != null && jsonMappings.Exists(x => x.Condition?.ShiftId == shiftIndex))
                 {
                     isShiftHasData = true;
                 }

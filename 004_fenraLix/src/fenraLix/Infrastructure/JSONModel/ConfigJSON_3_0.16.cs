@@ -5,8 +5,6 @@ using Engine.NET.Base.Utils;
 using XBEliteWPF.Infrastructure.KeyBindingsModel;
 using XBEliteWPF.Utils.Extensions;
 using XBEliteWPF.Utils.XBUtilModel;
-using fenraLix.Infrastructure.JSONModel.Extensions;
-using fenraLix.Infrastructure.JSONModel.Model;
 using fenraLix.Infrastructure.Enums;
 
 #pragma warning disable CS8603
@@ -111,7 +109,7 @@ namespace fenraLix.Infrastructure.JSONModel
                 {
                     if (sc.MainXBBindingCollection.AssociatedCrosshairGuid != Guid.Empty)
                     {
-                        var maskList = JsonGetMaskList(ref json, addIfNotExists: true);
+                        var maskList = JsonGetMaskList(ref json, createOnDemand: true);
                         var crosshairGuid = sc.MainXBBindingCollection.AssociatedCrosshairGuid;
                         // A mask is added only if the crosshair exists and no mask already ties
                         // this guid to layer 0. This keeps sub-configs that share a crosshair from
@@ -140,7 +138,7 @@ namespace fenraLix.Infrastructure.JSONModel
                         if (shift == null) continue;
                         if (shift.AssociatedCrosshairGuid != Guid.Empty)
                         {
-                            var maskList = JsonGetMaskList(ref json, addIfNotExists: true);
+                            var maskList = JsonGetMaskList(ref json, createOnDemand: true);
                             var crosshairGuid = shift.AssociatedCrosshairGuid;
                             if (configData.Crosshairs.Exists(x => x.Guid == crosshairGuid) && maskList != null &&
                                 !maskList.Exists(x =>

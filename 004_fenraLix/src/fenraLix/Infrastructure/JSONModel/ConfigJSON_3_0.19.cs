@@ -7,7 +7,6 @@ using reWASDEngine;
 using XBEliteWPF.Infrastructure.KeyBindingsModel;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.XB;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups;
-using XBEliteWPF.Infrastructure.KeyBindingsModel.Enums;
 
 namespace fenraLix.Infrastructure.JSONModel
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Engine.NET.Base.Utils;
-using reWASD.Utils;
 using fenraLix.Infrastructure;
 using fenraLix.Infrastructure.Enums;
 using reWASDConfigJSON_3_0;
@@ -13,7 +12,6 @@ using XBEliteWPF.Infrastructure.KeyBindingsModel.Mask;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.XB;
 using XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes;
 using XBEliteWPF.Utils.Extensions;
-using Device = reWASDConfigJSON_3_0.Device;
 using Mask = reWASDConfigJSON_3_0.Mask;
 
 namespace fenraLix.Infrastructure.JSONModel;

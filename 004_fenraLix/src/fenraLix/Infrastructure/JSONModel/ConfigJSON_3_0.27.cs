@@ -1,5 +1,3 @@
-using Engine.NET.Base.Infrastructure;
-using Engine.NET.Base.Model;
 using fenraLix.Infrastructure.Enums;
 using fenraLix.Infrastructure.JSONModel;
 using fenraLix.Infrastructure.KeyBindingsModel.XB;
@@ -13,7 +11,6 @@ using XBEliteWPF.Infrastructure.KeyBindingsModel.MacroBinding;
 using XBEliteWPF.Infrastructure.reWASDMapping;
 using XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes;
 using XBEliteWPF.Infrastructure.reWASDMapping.RewasduserCommands;
-using XBEliteWPF.Infrastructure.Utils;
 using XBEliteWPF.Utils;
 using XBEliteWPF.Utils.Extensions;
 

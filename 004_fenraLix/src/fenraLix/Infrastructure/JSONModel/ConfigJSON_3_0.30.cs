@@ -12,7 +12,7 @@ using XBEliteWPF.Infrastructure.reWASDMapping;
 using XBEliteWPF.Utils.Wrappers;
 using Color = Engine.NET.Base.ColorStuff.Color;
 using ActivatorType = reWASDConfigJSON_3_0.ActivatorType;
-using IconType = reWASDConfigJSON_3_0.IconType;
+using IconType = reWASDConfigJSON_3_0.IconTypeJson;
 
 namespace fenraLix.Infrastructure.JSONModel;
 public partial class ConfigJSON_3_0
@@ -495,7 +495,7 @@ public partial class ConfigJSON_3_0
         if (jsonMappingList != null && radialMenuShiftIndex > 0)
         {
             jsonRadialMenuShiftMappingList = jsonMappingList.FindAll(x =>
-                x.Condition is {IsMaskActivatorNotNull: true, ShiftId: { } shiftId} && shiftId == radialMenuShiftIndex);
+                x.Condition is {Mask.Activator: not null, ShiftId: { } shiftId} && shiftId == radialMenuShiftIndex);
         }
 
 

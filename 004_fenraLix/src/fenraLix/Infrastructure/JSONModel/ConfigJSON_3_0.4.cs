@@ -14,6 +14,7 @@ using XBEliteWPF.Utils.XBUtilModel;
 using reWASDMapping = XBEliteWPF.Infrastructure.reWASDMapping;
 using Mapping = reWASDConfigJSON_3_0.Mapping;
 using ControllerFamily = reWASDProtocol.Infrastructure.Enums.ControllerFamily;
+using ActivatorType = fenraLix.Infrastructure.Enums.ActivatorType;
 
 namespace fenraLix.Infrastructure.JSONModel
 {

@@ -6,7 +6,7 @@ using XBEliteWPF.Infrastructure;
 using XBEliteWPF.Infrastructure.KeyBindingsModel;
 using XBEliteWPF.Infrastructure.reWASDMapping;
 using XBEliteWPF.Utils.Wrappers;
-using static fenraLix.Infrastructure.JSONModel.reWASDConfigJSON_3_0;
+using reWASDConfigJSON_3_0;
 
 namespace fenraLix.Infrastructure.JSONModel
 {

@@ -9,14 +9,13 @@ using System.Linq;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 using Engine.NET.Base.Utils;
-using fenraLix.Extensions;
 using fenraLix.Infrastructure.Enums;
 using fenraLix.Utils;
 using reWASDProtocol.Infrastructure.Enums;
 using XBEliteWPF.Infrastructure;
 using XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes;
 using XBEliteWPF.Utils.Extensions;
-using Constants = XBEliteWPF.Infrastructure.Constants;
+using Constants = fenraLix.Infrastructure.Constants;
 
 #endregion
 

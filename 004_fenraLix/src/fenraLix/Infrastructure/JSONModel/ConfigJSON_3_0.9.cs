@@ -1,39 +1,21 @@
 using BelsaZo;
-using reWASD.Utils;
 using fenraLix;
 using fenraLix.Infrastructure;
-using fenraLix.Infrastructure.Adaptoni;
-using fenraLix.Infrastructure.Adaptoni.Utils;
-using fenraLix.Infrastructure.Comparers;
-using fenraLix.Infrastructure.DeviceSpecific;
 using fenraLix.Infrastructure.Enums;
-using fenraLix.Infrastructure.JSONModel.DB;
-using fenraLix.Infrastructure.JSONModel.DB.XBBindingSets;
 using fenraLix.Infrastructure.KeyBindingsModel;
-using fenraLix.LogSystem.Datbase;
-using fenraLix.Services.interfaces;
 using reWASDConfigJSON_3_0;
 using reWASDEngine;
-using reWASDEngine.Mapper.Core.FeedBack.Stick;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text.Json;
 using XBEliteWPF.Infrastructure;
-using XBEliteWPF.Infrastructure.GamepadProvider;
 using XBEliteWPF.Infrastructure.KeyBindingsModel;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.ActivatorXB;
-using XBEliteWPF.Infrastructure.KeyBindingsModel.EffectXBBinding;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.MacroBinding;
-using XBEliteWPF.Infrastructure.KeyBindingsModel.VJoystickXBBinding;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.XB;
-using XBEliteWPF.Infrastructure.ProfileParsing;
 using XBEliteWPF.Infrastructure.reWASDMapping;
-using XBEliteWPF.Infrastructure.reWASDMapping.DirectInput;
 using XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes;
-using XBEliteWPF.Infrastructure.reWASDMapping.PointerDevice;
-using XBEliteWPF.Models;
-using XBEliteWPF.Services.interfaces;
 using XBEliteWPF.Utils.Extensions;
 using XBEliteWPF.Utils.XBUtilModel;
 using XBEliteWPF.Utils.Wrappers;
@@ -153,17 +135,16 @@ namespace fenraLix.Infrastructure.JSONModel
 
                         if (mappingList?.Count > 0)
                         {
-                            // This picks a candidate hardware remap: an unconditional mapping with
-                            // no activator whose first source carrying a ButtonId matches this
-                            // button. A mapping with no such source compares as 0.
-                            librarySingleMapping = mappingList.Find(x => x.Condition == null && x.Activator == null && (x.Sources.Find(s => s.ButtonId != null)?.ButtonId ?? 0) == description.ButtonId);
+                            // This picks a candidate hardware remap: a mapping with no mask whose
+                            // hardware condition names this button. A mapping without a hardware
+                            // button compares as 0.
+                            librarySingleMapping = mappingList.Find(x => x.Condition?.Mask == null && (x.Condition?.Hardware?.ButtonId ?? 0) == description.ButtonId);
                         }
 
                         if (maskList.Count > 0)
                         {
-                            // The first mask whose GamepadButtonId matches this button is the one
-                            // used.
-                            currMask = maskList.Find(x => x.Properties.GamepadButtonId == description.ButtonId).MaskMask;
+                            // The first single-button mask of this button is the one used.
+                            currMask = maskList.Find(x => x.MaskMask?.Set?.Count == 1 && x.MaskMask.Set[0].ButtonId == description.ButtonId)?.MaskMask;
                             if (currMask != null)
                             {
                                 if (mappingList?.Count > 0)
@@ -458,22 +439,22 @@ namespace fenraLix.Infrastructure.JSONModel
                 // A stick is unmapped only when both of its source ids map to the same effect id.
                 // For example, sources 97 and 98 both mapped to effect 10097 unmap the left stick.
                 // Either mapping alone does nothing here.
-                if (mappingList.Exists(x => x.Condition == null && x.Activator == null && (x.Sources.Find(s => s.ButtonId != null)?.ButtonId ?? 0) == 97 && (x.Effects.Find(e => e.ButtonId != null)?.ButtonId ?? 0) == 10097) &&
-                    mappingList.Exists(x => x.Condition == null && x.Activator == null && (x.Sources.Find(s => s.ButtonId != null)?.ButtonId ?? 0) == 98 && (x.Effects.Find(e => e.ButtonId != null)?.ButtonId ?? 0) == 10097))
+                if (mappingList.Exists(x => x.Condition?.Mask == null && (x.Condition?.Hardware?.ButtonId ?? 0) == 97 && (x.Hardware?.ButtonId ?? 0) == 10097) &&
+                    mappingList.Exists(x => x.Condition?.Mask == null && (x.Condition?.Hardware?.ButtonId ?? 0) == 98 && (x.Hardware?.ButtonId ?? 0) == 10097))
                 {
                     bindings.LeftStickDirectionalGroup.Unmap();
                     dirty = true;
                 }
 
-                if (mappingList.Exists(x => x.Condition == null && x.Activator == null && (x.Sources.Find(s => s.ButtonId != null)?.ButtonId ?? 0) == 99 && (x.Effects.Find(e => e.ButtonId != null)?.ButtonId ?? 0) == 10099) &&
-                    mappingList.Exists(x => x.Condition == null && x.Activator == null && (x.Sources.Find(s => s.ButtonId != null)?.ButtonId ?? 0) == 100 && (x.Effects.Find(e => e.ButtonId != null)?.ButtonId ?? 0) == 10099))
+                if (mappingList.Exists(x => x.Condition?.Mask == null && (x.Condition?.Hardware?.ButtonId ?? 0) == 99 && (x.Hardware?.ButtonId ?? 0) == 10099) &&
+                    mappingList.Exists(x => x.Condition?.Mask == null && (x.Condition?.Hardware?.ButtonId ?? 0) == 100 && (x.Hardware?.ButtonId ?? 0) == 10099))
                 {
                     bindings.RightStickDirectionalGroup.Unmap();
                     dirty = true;
                 }
 
-                if (mappingList.Exists(x => x.Condition == null && x.Activator == null && (x.Sources.Find(s => s.ButtonId != null)?.ButtonId ?? 0) == 241 && (x.Effects.Find(e => e.ButtonId != null)?.ButtonId ?? 0) == 10241) &&
-                    mappingList.Exists(x => x.Condition == null && x.Activator == null && (x.Sources.Find(s => s.ButtonId != null)?.ButtonId ?? 0) == 242 && (x.Effects.Find(e => e.ButtonId != null)?.ButtonId ?? 0) == 10241))
+                if (mappingList.Exists(x => x.Condition?.Mask == null && (x.Condition?.Hardware?.ButtonId ?? 0) == 241 && (x.Hardware?.ButtonId ?? 0) == 10241) &&
+                    mappingList.Exists(x => x.Condition?.Mask == null && (x.Condition?.Hardware?.ButtonId ?? 0) == 242 && (x.Hardware?.ButtonId ?? 0) == 10241))
                 {
                     bindings.AdditionalStickDirectionalGroup.Unmap();
                     dirty = true;
@@ -482,98 +463,98 @@ namespace fenraLix.Infrastructure.JSONModel
                 // The axis remaps below run after the unmaps, and each one overwrites the same
                 // pair of directions. If several match for one source, the last matching check
                 // wins.
-                if (mappingList.Exists(x => x.Condition == null && x.Activator == null && (x.Sources.Find(s => s.ButtonId != null)?.ButtonId ?? 0) == 97 && (x.Effects.Find(e => e.ButtonId != null)?.ButtonId ?? 0) == 10098))
+                if (mappingList.Exists(x => x.Condition?.Mask == null && (x.Condition?.Hardware?.ButtonId ?? 0) == 97 && (x.Hardware?.ButtonId ?? 0) == 10098))
                 {
                     bindings.LeftStickDirectionalGroup.UpDirectionValue.RemapedTo = GamepadButtonDescription.LeftStickDown;
                     bindings.LeftStickDirectionalGroup.DownDirectionValue.RemapedTo = GamepadButtonDescription.LeftStickUp;
                     dirty = true;
                 }
 
-                if (mappingList.Exists(x => x.Condition == null && x.Activator == null && (x.Sources.Find(s => s.ButtonId != null)?.ButtonId ?? 0) == 97 && (x.Effects.Find(e => e.ButtonId != null)?.ButtonId ?? 0) == 10099))
+                if (mappingList.Exists(x => x.Condition?.Mask == null && (x.Condition?.Hardware?.ButtonId ?? 0) == 97 && (x.Hardware?.ButtonId ?? 0) == 10099))
                 {
                     bindings.LeftStickDirectionalGroup.UpDirectionValue.RemapedTo = GamepadButtonDescription.RightStickUp;
                     bindings.LeftStickDirectionalGroup.DownDirectionValue.RemapedTo = GamepadButtonDescription.RightStickDown;
                     dirty = true;
                 }
 
-                if (mappingList.Exists(x => x.Condition == null && x.Activator == null && (x.Sources.Find(s => s.ButtonId != null)?.ButtonId ?? 0) == 97 && (x.Effects.Find(e => e.ButtonId != null)?.ButtonId ?? 0) == 10100))
+                if (mappingList.Exists(x => x.Condition?.Mask == null && (x.Condition?.Hardware?.ButtonId ?? 0) == 97 && (x.Hardware?.ButtonId ?? 0) == 10100))
                 {
                     bindings.LeftStickDirectionalGroup.UpDirectionValue.RemapedTo = GamepadButtonDescription.RightStickDown;
                     bindings.LeftStickDirectionalGroup.DownDirectionValue.RemapedTo = GamepadButtonDescription.RightStickUp;
                     dirty = true;
                 }
 
-                if (mappingList.Exists(x => x.Condition == null && x.Activator == null && (x.Sources.Find(s => s.ButtonId != null)?.ButtonId ?? 0) == 97 && (x.Effects.Find(e => e.ButtonId != null)?.ButtonId ?? 0) == 10101))
+                if (mappingList.Exists(x => x.Condition?.Mask == null && (x.Condition?.Hardware?.ButtonId ?? 0) == 97 && (x.Hardware?.ButtonId ?? 0) == 10101))
                 {
                     bindings.LeftStickDirectionalGroup.LeftDirectionValue.RemapedTo = GamepadButtonDescription.LeftStickRight;
                     bindings.LeftStickDirectionalGroup.RightDirectionValue.RemapedTo = GamepadButtonDescription.LeftStickLeft;
                     dirty = true;
                 }
 
-                if (mappingList.Exists(x => x.Condition == null && x.Activator == null && (x.Sources.Find(s => s.ButtonId != null)?.ButtonId ?? 0) == 97 && (x.Effects.Find(e => e.ButtonId != null)?.ButtonId ?? 0) == 10102))
+                if (mappingList.Exists(x => x.Condition?.Mask == null && (x.Condition?.Hardware?.ButtonId ?? 0) == 97 && (x.Hardware?.ButtonId ?? 0) == 10102))
                 {
                     bindings.LeftStickDirectionalGroup.LeftDirectionValue.RemapedTo = GamepadButtonDescription.RightStickLeft;
                     bindings.LeftStickDirectionalGroup.RightDirectionValue.RemapedTo = GamepadButtonDescription.RightStickRight;
                     dirty = true;
                 }
 
-                if (mappingList.Exists(x => x.Condition == null && x.Activator == null && (x.Sources.Find(s => s.ButtonId != null)?.ButtonId ?? 0) == 97 && (x.Effects.Find(e => e.ButtonId != null)?.ButtonId ?? 0) == 10103))
+                if (mappingList.Exists(x => x.Condition?.Mask == null && (x.Condition?.Hardware?.ButtonId ?? 0) == 97 && (x.Hardware?.ButtonId ?? 0) == 10103))
                 {
                     bindings.LeftStickDirectionalGroup.LeftDirectionValue.RemapedTo = GamepadButtonDescription.RightStickRight;
                     bindings.LeftStickDirectionalGroup.RightDirectionValue.RemapedTo = GamepadButtonDescription.RightStickLeft;
                     dirty = true;
                 }
 
-                if (mappingList.Exists(x => x.Condition == null && x.Activator == null && (x.Sources.Find(s => s.ButtonId != null)?.ButtonId ?? 0) == 99 && (x.Effects.Find(e => e.ButtonId != null)?.ButtonId ?? 0) == 10098))
+                if (mappingList.Exists(x => x.Condition?.Mask == null && (x.Condition?.Hardware?.ButtonId ?? 0) == 99 && (x.Hardware?.ButtonId ?? 0) == 10098))
                 {
                     bindings.RightStickDirectionalGroup.UpDirectionValue.RemapedTo = GamepadButtonDescription.RightStickDown;
                     bindings.RightStickDirectionalGroup.DownDirectionValue.RemapedTo = GamepadButtonDescription.RightStickUp;
                     dirty = true;
                 }
 
-                if (mappingList.Exists(x => x.Condition == null && x.Activator == null && (x.Sources.Find(s => s.ButtonId != null)?.ButtonId ?? 0) == 99 && (x.Effects.Find(e => e.ButtonId != null)?.ButtonId ?? 0) == 10100))
+                if (mappingList.Exists(x => x.Condition?.Mask == null && (x.Condition?.Hardware?.ButtonId ?? 0) == 99 && (x.Hardware?.ButtonId ?? 0) == 10100))
                 {
                     bindings.RightStickDirectionalGroup.UpDirectionValue.RemapedTo = GamepadButtonDescription.LeftStickUp;
                     bindings.RightStickDirectionalGroup.DownDirectionValue.RemapedTo = GamepadButtonDescription.LeftStickDown;
                     dirty = true;
                 }
 
-                if (mappingList.Exists(x => x.Condition == null && x.Activator == null && (x.Sources.Find(s => s.ButtonId != null)?.ButtonId ?? 0) == 99 && (x.Effects.Find(e => e.ButtonId != null)?.ButtonId ?? 0) == 10099))
+                if (mappingList.Exists(x => x.Condition?.Mask == null && (x.Condition?.Hardware?.ButtonId ?? 0) == 99 && (x.Hardware?.ButtonId ?? 0) == 10099))
                 {
                     bindings.RightStickDirectionalGroup.UpDirectionValue.RemapedTo = GamepadButtonDescription.LeftStickDown;
                     bindings.RightStickDirectionalGroup.DownDirectionValue.RemapedTo = GamepadButtonDescription.LeftStickUp;
                     dirty = true;
                 }
 
-                if (mappingList.Exists(x => x.Condition == null && x.Activator == null && (x.Sources.Find(s => s.ButtonId != null)?.ButtonId ?? 0) == 99 && (x.Effects.Find(e => e.ButtonId != null)?.ButtonId ?? 0) == 10101))
+                if (mappingList.Exists(x => x.Condition?.Mask == null && (x.Condition?.Hardware?.ButtonId ?? 0) == 99 && (x.Hardware?.ButtonId ?? 0) == 10101))
                 {
                     bindings.RightStickDirectionalGroup.LeftDirectionValue.RemapedTo = GamepadButtonDescription.RightStickRight;
                     bindings.RightStickDirectionalGroup.RightDirectionValue.RemapedTo = GamepadButtonDescription.RightStickLeft;
                     dirty = true;
                 }
 
-                if (mappingList.Exists(x => x.Condition == null && x.Activator == null && (x.Sources.Find(s => s.ButtonId != null)?.ButtonId ?? 0) == 99 && (x.Effects.Find(e => e.ButtonId != null)?.ButtonId ?? 0) == 10102))
+                if (mappingList.Exists(x => x.Condition?.Mask == null && (x.Condition?.Hardware?.ButtonId ?? 0) == 99 && (x.Hardware?.ButtonId ?? 0) == 10102))
                 {
                     bindings.RightStickDirectionalGroup.LeftDirectionValue.RemapedTo = GamepadButtonDescription.LeftStickLeft;
                     bindings.RightStickDirectionalGroup.RightDirectionValue.RemapedTo = GamepadButtonDescription.LeftStickRight;
                     dirty = true;
                 }
 
-                if (mappingList.Exists(x => x.Condition == null && x.Activator == null && (x.Sources.Find(s => s.ButtonId != null)?.ButtonId ?? 0) == 99 && (x.Effects.Find(e => e.ButtonId != null)?.ButtonId ?? 0) == 10103))
+                if (mappingList.Exists(x => x.Condition?.Mask == null && (x.Condition?.Hardware?.ButtonId ?? 0) == 99 && (x.Hardware?.ButtonId ?? 0) == 10103))
                 {
                     bindings.RightStickDirectionalGroup.LeftDirectionValue.RemapedTo = GamepadButtonDescription.LeftStickRight;
                     bindings.RightStickDirectionalGroup.RightDirectionValue.RemapedTo = GamepadButtonDescription.LeftStickLeft;
                     dirty = true;
                 }
 
-                if (mappingList.Exists(x => x.Condition == null && x.Activator == null && (x.Sources.Find(s => s.ButtonId != null)?.ButtonId ?? 0) == 241 && (x.Effects.Find(e => e.ButtonId != null)?.ButtonId ?? 0) == 10242))
+                if (mappingList.Exists(x => x.Condition?.Mask == null && (x.Condition?.Hardware?.ButtonId ?? 0) == 241 && (x.Hardware?.ButtonId ?? 0) == 10242))
                 {
                     bindings.AdditionalStickDirectionalGroup.UpDirectionValue.RemapedTo = GamepadButtonDescription.AdditionalStickDown;
                     bindings.AdditionalStickDirectionalGroup.DownDirectionValue.RemapedTo = GamepadButtonDescription.AdditionalStickUp;
                     dirty = true;
                 }
 
-                if (mappingList.Exists(x => x.Condition == null && x.Activator == null && (x.Sources.Find(s => s.ButtonId != null)?.ButtonId ?? 0) == 241 && (x.Effects.Find(e => e.ButtonId != null)?.ButtonId ?? 0) == 10245))
+                if (mappingList.Exists(x => x.Condition?.Mask == null && (x.Condition?.Hardware?.ButtonId ?? 0) == 241 && (x.Hardware?.ButtonId ?? 0) == 10245))
                 {
                     bindings.AdditionalStickDirectionalGroup.LeftDirectionValue.RemapedTo = GamepadButtonDescription.AdditionalStickRight;
                     bindings.AdditionalStickDirectionalGroup.RightDirectionValue.RemapedTo = GamepadButtonDescription.AdditionalStickLeft;

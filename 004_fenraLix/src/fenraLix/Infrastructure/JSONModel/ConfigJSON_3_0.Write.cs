@@ -9,6 +9,7 @@ namespace fenraLix.Infrastructure.JSONModel
 {
     using Infrastructure;
     using reWASDConfigJSON_3_0;
+    using RadialMenuIcon = reWASDConfigJSON_3_0.RadialMenuIcon;
 
     // Write
     partial class ConfigJSON_3_0
@@ -235,7 +236,7 @@ namespace fenraLix.Infrastructure.JSONModel
                     sector.RadialMenuIcon ??= new RadialMenuIcon();
                     sector.RadialMenuIcon.IconTypeJson = item.SelectedIcon is StandardIcon
                         ? IconTypeJson.Standard 
-                        : IconTypeJson.Custom;
+                        : IconTypeJson.User;
                     sector.RadialMenuIcon.Resource = item.SelectedIcon.Resource;
                     if (!string.IsNullOrEmpty(item.SelectedIcon.Description))
                     {

@@ -13,6 +13,8 @@ using XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups;
 using XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes;
 using XBEliteWPF.Utils.XBUtilModel;
 using Action = reWASDConfigJSON_3_0.Action;
+using ActivatorType = fenraLix.Infrastructure.Enums.ActivatorType;
+using Direction = reWASDConfigJSON_3_0.Direction;
 
 namespace fenraLix.Infrastructure.JSONModel
 {

@@ -11,54 +11,26 @@ using Engine.NET.Base.Utils;
 using Enums = fenraLix.Infrastructure.Enums;
 
 using XBEliteWPF.Infrastructure;
-using XBEliteWPF.Models.HidHide;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.Mask;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.XB;
-using XBEliteWPF.Infrastructure.KeyBindingsModel.XB.Activator;
 using XBEliteWPF.Utils;
-using XBEliteWPF.Config;
-using XBEliteWPF.GameProfileEditor.ViewModel.Engine;
 using XBEliteWPF.Infrastructure.KeyBindingsModel;
-using XBEliteWPF.Infrastructure.IO.XIM;
-using XBEliteWPF.Infrastructure.IO.XIM.Specification.Native;
-using XBEliteWPF.Infrastructure.IO.XIM.Specification;
 
-using XBEliteWPF.Infrastructure.Mouse.Macro.Serializing;
-using XBEliteWPF.Infrastructure.Remap.Macros;
 
-using XBEliteWPF.Infrastructure.RemapCollections;
-using XBEliteWPF.Models.RemapMasks;
-using XBEliteWPF.Infrastructure.JSONModel;
-using XBEliteWPF.Profiles;
 
 using XBEliteWPF.Utils.Extensions;
-using XBEliteWPF.Infrastructure.KeyBindingsModel.XB.LEDMacros;
-using XBEliteWPF.Infrastructure.KeyBindingsModel.XB.LEDMacros.Primitives.MacroSettings;
 using XBEliteWPF.Utils.XBUtilModel;
 
-using fenraLix.Infrastructure.JSONModel.Common.Substitution;
-using XBEliteWPF.Infrastructure.KeyBindingsModel.XB.Activator.Viral;
-using XBEliteWPF.Infrastructure.Structs;
 using reWASDProtocol.Infrastructure.Enums;
 using fenraLix.Infrastructure.JSONModel.ConfigJSON_3_0.Scripts;
 using fenraLix.Infrastructure.JSONModel.ConfigJSON_3_0.Scripts.CommandData;
 using fenraLix.Infrastructure.JSONModel.ConfigJSON_3_0.Scripts.TreeViewItem;
 using fenraLix.Infrastructure.JSONModel.ConfigJSON_3_0.Scripts.ConditionData;
-using XBEliteWPF.GameProfileEditor.ViewModel.Scripting.CommandData.Keyboard;
 using fenraLix.Infrastructure.JSONModel.ConfigJSON_3_0.Scripts.CommandData.CommandTargetSubstitution;
-using fenraLix.Infrastructure.JSONModel.Common;
 using fenraLix.Infrastructure.JSONModel.ConfigJSON_3_0.Scripts.CommandData.VirtualHid;
-using XBEliteWPF.GameProfileEditor.ViewModel.Scripting.CommandData.VirtualHid;
-using XBEliteWPF.Infrastructure.KeyBindingsModel.XB.Activator.Scripting;
 
-using XBEliteWPF.GameProfileEditor.ViewModel.Scripting.CommandData.Interop;
-using XBEliteWPF.GameProfileEditor.ViewModel.Scripting.CommandData.Call;
 using fenraLix.Infrastructure.JSONModel.ConfigJSON_3_0.Overrider;
-using XBEliteWPF.Infrastructure.KeyBindingsModel.XB.Activator.OverriderActivator;
-using XBEliteWPF.Application;
 
-using reWASDConfigJSON_3_0.Output;
-using XBEliteWPF.Utils.XBUtilModel.ColorModel;
 
 namespace fenraLix.Infrastructure.JSONModel {
     public partial class ConfigJSON_3_0 {
