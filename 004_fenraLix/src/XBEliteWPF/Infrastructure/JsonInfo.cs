@@ -1,5 +1,3 @@
-using fenraLix.Json;
-
 namespace XBEliteWPF.Infrastructure;
 
 /// <summary>

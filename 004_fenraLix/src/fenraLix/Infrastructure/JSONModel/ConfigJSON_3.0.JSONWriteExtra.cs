@@ -400,7 +400,7 @@ namespace fenraLix.Infrastructure.JSONModel
                                     var bindings = configData.FindSubConfigGamepad(controllerFamilyIndex, false)?.MainXBBindingCollection;
                                     if (bindings != null)
                                     {
-                                        if (bindings.VirtualKeyboardRepeatRate != KeyboardRepeatType.None)
+                                        if (bindings.VirtualKeyboardRepeatRate != KeyboardRepeatType.Native)
                                         {
                                             if (!this.WriteKeyboardSettings(device, bindings))
                                             {
@@ -511,7 +511,7 @@ namespace fenraLix.Infrastructure.JSONModel
                                 // device can receive mouse settings.
                                 if (mainXBBindingCollection != null)
                                 {
-                                    if (mainXBBindingCollection.VirtualKeyboardRepeatRate != KeyboardRepeatType.None)
+                                    if (mainXBBindingCollection.VirtualKeyboardRepeatRate != KeyboardRepeatType.Native)
                                     {
                                         if (!this.WriteKeyboardSettings(device, mainXBBindingCollection))
                                         {
@@ -547,7 +547,7 @@ namespace fenraLix.Infrastructure.JSONModel
                                 }
                                 if (mainXBBindingCollection != null)
                                 {
-                                    if (mainXBBindingCollection.VirtualKeyboardRepeatRate != KeyboardRepeatType.None)
+                                    if (mainXBBindingCollection.VirtualKeyboardRepeatRate != KeyboardRepeatType.Native)
                                     {
                                         if (!this.WriteKeyboardSettings(device2, mainXBBindingCollection))
                                         {
@@ -583,7 +583,7 @@ namespace fenraLix.Infrastructure.JSONModel
                                 }
                                 if (mainXBBindingCollection != null)
                                 {
-                                    if (mainXBBindingCollection.VirtualKeyboardRepeatRate != KeyboardRepeatType.None)
+                                    if (mainXBBindingCollection.VirtualKeyboardRepeatRate != KeyboardRepeatType.Native)
                                     {
                                         if (!this.WriteKeyboardSettings(device3, mainXBBindingCollection))
                                         {
@@ -619,7 +619,7 @@ namespace fenraLix.Infrastructure.JSONModel
                                 }
                                 if (mainXBBindingCollection != null)
                                 {
-                                    if (mainXBBindingCollection.VirtualKeyboardRepeatRate != KeyboardRepeatType.None)
+                                    if (mainXBBindingCollection.VirtualKeyboardRepeatRate != KeyboardRepeatType.Native)
                                     {
                                         if (!this.WriteKeyboardSettings(device4, mainXBBindingCollection))
                                         {

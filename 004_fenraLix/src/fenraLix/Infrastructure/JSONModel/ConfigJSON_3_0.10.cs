@@ -25,7 +25,7 @@ namespace fenraLix.Infrastructure.JSONModel
             XBEliteWPF.Infrastructure.KeyBindingsModel.MainXBBindingCollection bindings)
         {
             var element = GetTriggerHardware(deviceIndex, ref json,
-                reWASDConfigJSON_3_0.LeftRightEnum.Left);
+                reWASDConfigJSON_3_0.LeftRightEnum.Left, false);
             if (element != null)
             {
                 long? controllerOutput;
@@ -50,7 +50,7 @@ namespace fenraLix.Infrastructure.JSONModel
             }
 
             element = GetTriggerHardware(deviceIndex, ref json,
-                reWASDConfigJSON_3_0.LeftRightEnum.Right);
+                reWASDConfigJSON_3_0.LeftRightEnum.Right, false);
             if (element != null)
             {
                 long? controllerOutput;
@@ -83,7 +83,7 @@ namespace fenraLix.Infrastructure.JSONModel
             fenraLix.Infrastructure.KeyBindingsModel.ZoneValues analogButtonZoneValues,
             long buttonId)
         {
-            var element = GetAnalogButtonHardware(deviceIndex, ref json, buttonId);
+            var element = GetAnalogButtonHardware(deviceIndex, ref json, buttonId, false);
             if (element != null)
             {
                 long? controllerOutput;
@@ -247,7 +247,7 @@ namespace fenraLix.Infrastructure.JSONModel
             bindings.RightStickDirectionalGroup.YSensitivity = 13573;
 
             reWASDConfigJSON_3_0.StickElement gyroElement = GetStickHardware(deviceIndex, ref rewasdJson,
-                reWASDConfigJSON_3_0.StickEnum.Gyro);
+                reWASDConfigJSON_3_0.StickEnum.Gyro, false);
             // Any Tilt value at all switches the gyro group to tilt mode; the value itself is not
             // read.
             if (gyroElement?.Tilt.HasValue == true)
@@ -256,9 +256,9 @@ namespace fenraLix.Infrastructure.JSONModel
             }
 
             var leftTrigger = GetTriggerHardware(deviceIndex, ref rewasdJson,
-                reWASDConfigJSON_3_0.LeftRightEnum.Left);
+                reWASDConfigJSON_3_0.LeftRightEnum.Left, false);
             var rightTrigger = GetTriggerHardware(deviceIndex, ref rewasdJson,
-                reWASDConfigJSON_3_0.LeftRightEnum.Right);
+                reWASDConfigJSON_3_0.LeftRightEnum.Right, false);
             if (leftTrigger != null)
             {
                 // Only the presence of AffectHardware matters, not its value. Its presence enables

@@ -313,7 +313,7 @@ public partial class ConfigJSON_3_0
 
                         // Hold mode is set before the content is read, so
                         // ReadSingleActivatorContent sees a HoldUntilRelease sequence.
-                        if (mappingComplexItem.Condition?.Mask?.Activator?.Mode is Mode.hold)
+                        if (mappingComplexItem.Condition?.Mask?.Activator?.Mode is Mode.HoldUntilRelease)
                         {
                             if (maskItem.XBBinding.SingleActivator.MacroSequence != null)
                             {
@@ -574,7 +574,7 @@ public partial class ConfigJSON_3_0
 
                             // Hold mode is set before the mapping params and content are read,
                             // like the Single case.
-                            if (mappingItem.Condition?.Mask?.Activator?.Mode is Mode.hold)
+                            if (mappingItem.Condition?.Mask?.Activator?.Mode is Mode.HoldUntilRelease)
                             {
                                 if (maskItem.XBBinding.ActivatorXBBindingDictionary[activatorKey].MacroSequence !=
                                     null)

@@ -19,6 +19,7 @@ using fenraLix.Infrastructure.Enums;
 using fenraLix.Infrastructure.JSONModel;
 using fenraLix.Infrastructure.KeyBindingsModel.XB;
 using fenraLix.Utils;
+using JumpToLayer = reWASDConfigJSON_3_0.JumpToLayer;
 
 namespace fenraLix.Infrastructure.JSONModel
 {

@@ -258,7 +258,7 @@ namespace fenraLix.Infrastructure.JSONModel
 			if (isMouse)
 			{
 				//Stick
-				var stick = GetPeripheralHardware(ref rewasdJson, groupIndex, currDeviceIndex, "mouse");
+				var stick = GetPeripheralHardware(ref rewasdJson, groupIndex, currDeviceIndex, "mouse", null);
 				// The main collection reads stick settings from the default shift. A shift
 				// collection reads them from the shift numbered by its modificator.
 				if (stick != null && bindings.MouseDirectionalGroup != null)

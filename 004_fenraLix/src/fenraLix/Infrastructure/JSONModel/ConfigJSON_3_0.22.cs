@@ -30,7 +30,7 @@ namespace fenraLix.Infrastructure.JSONModel
 		/// </summary>
 		private void WritePeripheralMappedButtonActivators(ControllerFamily controllerFamily, byte deviceIndex, ControllerBinding binding, bool isShift, int shiftNum = 1)
 		{
-			reWASDConfigJSON_3_0.RewasdJson rewasdJson = JsonGet(throwExceptionOnError: false);
+			reWASDConfigJSON_3_0.RewasdJson rewasdJson = JsonGet();
 			if (rewasdJson == null)
 			{
 				return;
@@ -38,7 +38,7 @@ namespace fenraLix.Infrastructure.JSONModel
 			reWASDConfigJSON_3_0.ShiftShift shiftShift = null;
 			if (isShift)
 			{
-				List<reWASDConfigJSON_3_0.Shift> shiftList = JsonGetShiftList(ref rewasdJson, throwExceptionOnError: true);
+				List<reWASDConfigJSON_3_0.Shift> shiftList = JsonGetShiftList(ref rewasdJson);
 				if (shiftList == null)
 				{
 					return;
@@ -49,8 +49,8 @@ namespace fenraLix.Infrastructure.JSONModel
 					return;
 				}
 			}
-			List<reWASDConfigJSON_3_0.Mapping> mappingList = JsonGetMappingList(ref rewasdJson, throwExceptionOnError: true);
-			List<reWASDConfigJSON_3_0.UserCommandElement> userCommandList = JsonGetUserCommandsList(ref rewasdJson, throwExceptionOnError: true);
+			List<reWASDConfigJSON_3_0.Mapping> mappingList = JsonGetMappingList(ref rewasdJson);
+			List<reWASDConfigJSON_3_0.UserCommandElement> userCommandList = JsonGetUserCommandsList(ref rewasdJson);
 			// The mask is reused when this device and scan code already have one. Otherwise a new
 			// id is taken as one past the entry count of _maskItemConditionDictionary. If that
 			// mask cannot be added, nothing is written for the whole button.
@@ -58,7 +58,7 @@ namespace fenraLix.Infrastructure.JSONModel
 			if (maskId == 0)
 			{
 				maskId = (uint)(_maskItemConditionDictionary.Count + 1);
-				List<reWASDConfigJSON_3_0.Mask> maskList = JsonGetMaskList(ref rewasdJson, throwExceptionOnError: true);
+				List<reWASDConfigJSON_3_0.Mask> maskList = JsonGetMaskList(ref rewasdJson);
 				if (!JsonAddPeripheralSingleButtonMask(controllerFamily, deviceIndex, ref maskList, maskId, binding.XBBinding.KeyScanCode))
 				{
 					return;
@@ -463,7 +463,7 @@ namespace fenraLix.Infrastructure.JSONModel
 						// means no id was obtained, so nothing is added.
 						if (launchAppCommand == null || !string.IsNullOrEmpty(launchAppCommand.FileName))
 						{
-							long userCommandId = GetUserCommandId(ref rewasdJson, baseRewasdUserCommand, throwExceptionOnError: true);
+							long userCommandId = GetUserCommandId(ref rewasdJson, baseRewasdUserCommand);
 							if (userCommandId != 0)
 							{
 								reWASDConfigJSON_3_0.RewasdJso userCommandMacro = new reWASDConfigJSON_3_0.RewasdJso();

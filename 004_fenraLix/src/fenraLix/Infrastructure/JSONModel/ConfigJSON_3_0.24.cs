@@ -13,6 +13,7 @@ using XBEliteWPF.Infrastructure.KeyBindingsModel.XB;
 using XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes;
 using XBEliteWPF.Utils.Extensions;
 using Mask = reWASDConfigJSON_3_0.Mask;
+using ControllerBindings = XBEliteWPF.Infrastructure.KeyBindingsModel.ControllerBindings;
 
 namespace fenraLix.Infrastructure.JSONModel;
 
@@ -27,20 +28,20 @@ public partial class ConfigJSON_3_0
     /// </summary>
     private bool WritePeripheralBindingsToFile(byte groupIndex, byte deviceIndex, bool isMouse, ref uint maskCounter, ControllerFamily controllerFamily, MainXBBindingCollection bindings, ShiftModificatorDictionary shiftModificators, bool writeRadialMenuShift, bool isGamepadPeripheral = false, bool isSendInput = false)
     {
-        RewasdJson rewasdJson = JsonGet(readOnly: true);
+        RewasdJson rewasdJson = JsonGet();
         if (rewasdJson == null)
         {
             Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: json peripheral object is NULL (error, skip saving config file)");
             return false;
         }
 
-        if (JsonGetDevices(ref rewasdJson, readOnly: true) == null)
+        if (JsonGetDevices(ref rewasdJson, createOnDemand: false) == null)
         {
             Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: json peripheral devices is NULL (error, skip saving config file)");
             return false;
         }
 
-        List<reWASDConfigJSON_3_0.HardwareDevice> devicesHardwareList = JsonGetDevicesHardwareList(ref rewasdJson, readOnly: true);
+        List<reWASDConfigJSON_3_0.HardwareDevice> devicesHardwareList = JsonGetDevicesHardwareList(ref rewasdJson, createOnDemand: false);
         if (devicesHardwareList == null)
         {
             Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: json peripheral hardware is NULL (error, skip saving config file)");
@@ -156,7 +157,7 @@ public partial class ConfigJSON_3_0
         // The mouse entry is matched by name only, whatever its type.
         if (flag || flag2 || (flag8 && !devicesHardwareList.Exists((reWASDConfigJSON_3_0.HardwareDevice x) => x.Name.ToString() == "mouse")))
         {
-            reWASDConfigJSON_3_0.HardwareDevice peripheralHardware3 = GetPeripheralHardware(ref rewasdJson, groupIndex, (byte)(deviceIndex * 10 + 3), "mouse");
+            reWASDConfigJSON_3_0.HardwareDevice peripheralHardware3 = GetPeripheralHardware(ref rewasdJson, groupIndex, (byte)(deviceIndex * 10 + 3), "mouse", null);
             if (peripheralHardware3 == null)
             {
                 Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: get peripheral device failed");
@@ -300,7 +301,7 @@ public partial class ConfigJSON_3_0
 
             // A mask is needed also when the binding only holds a zero rumble or an activator
             // description.
-            if (IsMappingExist(gamepadButtonBinding) || IsZeroRumbleExist(gamepadButtonBinding) || gamepadButtonBinding.IsAnyActivatorDescriptionPresent)
+            if (IsMappingExist(gamepadButtonBinding, false) || IsZeroRumbleExist(gamepadButtonBinding) || gamepadButtonBinding.IsAnyActivatorDescriptionPresent)
             {
                 int num3 = CalculatePeripheralDeviceIndex(deviceIndex, KeyScanCodeCategory.MouseAnalog);
                 if (IsValidPeripheralDeviceIndex(num3))
@@ -335,7 +336,7 @@ public partial class ConfigJSON_3_0
 
                 foreach (XBBinding gamepadButtonBinding2 in item4.GamepadButtonBindings)
                 {
-                    if ((!gamepadButtonBinding2.GamepadButton.IsMouseStick() && !gamepadButtonBinding2.GamepadButton.IsMouseScroll()) || (!IsMappingExist(gamepadButtonBinding2) && !IsZeroRumbleExist(gamepadButtonBinding2) && !gamepadButtonBinding2.IsAnyActivatorDescriptionPresent))
+                    if ((!gamepadButtonBinding2.GamepadButton.IsMouseStick() && !gamepadButtonBinding2.GamepadButton.IsMouseScroll()) || (!IsMappingExist(gamepadButtonBinding2, false) && !IsZeroRumbleExist(gamepadButtonBinding2) && !gamepadButtonBinding2.IsAnyActivatorDescriptionPresent))
                     {
                         continue;
                     }
@@ -419,7 +420,7 @@ public partial class ConfigJSON_3_0
     /// Controller button tied to shift layer LayerNum. HostCollection refers back to the dictionary
     /// that holds it.
     /// </summary>
-    private class ShiftModificator : AssociatedControllerButton
+    private partial class ShiftModificator : AssociatedControllerButton
     {
         public int LayerNum { get; set; }
 

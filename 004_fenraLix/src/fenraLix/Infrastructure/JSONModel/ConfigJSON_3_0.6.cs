@@ -21,6 +21,8 @@ using Constants = fenraLix.Infrastructure.Constants;
 
 namespace fenraLix.Infrastructure.JSONModel
 {
+	using KeyBindingsModel = XBEliteWPF.Infrastructure.KeyBindingsModel;
+
 	public partial class ConfigJSON_3_0
 	{
 		/// <summary>
@@ -515,7 +517,7 @@ namespace fenraLix.Infrastructure.JSONModel
 										{
 											bool add = ReadPeripheralBindingsFromFile(ref rewasdJson, (byte)jsonSendInputKeyboardGroupsHardware.Id,
 												(byte)(jsonSendInputKeyboardDevice.Id - 1), false, mainBindingCollection,
-												shiftModificatonDict, sendInput: true);
+												shiftModificatonDict, isSendInput: true);
 											result |= add;
 										}
 									}

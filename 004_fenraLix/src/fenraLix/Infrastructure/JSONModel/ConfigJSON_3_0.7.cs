@@ -501,7 +501,7 @@ namespace fenraLix.Infrastructure.JSONModel
 
                         // Links always go to the gamepad sub-config, and a later entry for the
                         // same layer overwrites an earlier one.
-                        var curSubConfig = configData.FindSubConfigGamepad();
+                        var curSubConfig = configData.FindSubConfigGamepad(0);
                         if (curSubConfig?.MainXBBindingCollection == null)
                             continue;
 

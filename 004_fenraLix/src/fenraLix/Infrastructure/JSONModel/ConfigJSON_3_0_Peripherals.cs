@@ -3,6 +3,7 @@ using fenraLix.Infrastructure;
 using fenraLix.Infrastructure.Enums;
 using fenraLix.Utils;
 using reWASDConfigJSON_3_0;
+using Axis = reWASDConfigJSON_3_0.Axis;
 using reWASDProtocol.Infrastructure.Enums;
 using System;
 using System.Collections.Generic;

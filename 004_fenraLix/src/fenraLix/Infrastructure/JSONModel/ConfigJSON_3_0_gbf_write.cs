@@ -22,14 +22,7 @@ using XBEliteWPF.Utils.Extensions;
 using XBEliteWPF.Utils.XBUtilModel;
 
 using reWASDProtocol.Infrastructure.Enums;
-using fenraLix.Infrastructure.JSONModel.ConfigJSON_3_0.Scripts;
-using fenraLix.Infrastructure.JSONModel.ConfigJSON_3_0.Scripts.CommandData;
-using fenraLix.Infrastructure.JSONModel.ConfigJSON_3_0.Scripts.TreeViewItem;
-using fenraLix.Infrastructure.JSONModel.ConfigJSON_3_0.Scripts.ConditionData;
-using fenraLix.Infrastructure.JSONModel.ConfigJSON_3_0.Scripts.CommandData.CommandTargetSubstitution;
-using fenraLix.Infrastructure.JSONModel.ConfigJSON_3_0.Scripts.CommandData.VirtualHid;
 
-using fenraLix.Infrastructure.JSONModel.ConfigJSON_3_0.Overrider;
 
 
 namespace fenraLix.Infrastructure.JSONModel {
@@ -65,7 +58,7 @@ namespace fenraLix.Infrastructure.JSONModel {
 
                 // Buttons with no mapping, no zero rumble and no activator description produce no
                 // output.
-                if (!IsMappingExist(button) && !IsZeroRumbleExist(button) && !button.IsAnyActivatorDescriptionPresent) {
+                if (!IsMappingExist(button, false) && !IsZeroRumbleExist(button) && !button.IsAnyActivatorDescriptionPresent) {
                     continue;
                 }
 
@@ -120,7 +113,7 @@ namespace fenraLix.Infrastructure.JSONModel {
                      (rightStickDirectionsIdenticalToMain && (bindings.IsRightStickSwapped || bindings.IsRightStickXInverted || bindings.IsRightStickYInverted)) ||
                      (additionalStickDirectionsIdenticalToMain && (bindings.IsAdditionalStickXInverted || bindings.IsAdditionalStickYInverted)) ||
                      !(button.GamepadButton.IsAnyStickDirection() || button.GamepadButton.IsAnyStickDiagonalDirection() || button.GamepadButton.IsAnyStickZone()) ||
-                     (!IsMappingExist(button) && !button.IsAnyActivatorDescriptionPresent)) {
+                     (!IsMappingExist(button, false) && !button.IsAnyActivatorDescriptionPresent)) {
                         continue;
                     }
 
@@ -147,13 +140,13 @@ namespace fenraLix.Infrastructure.JSONModel {
                     // Zones need a mapping or a description. A zero rumble alone let the button
                     // past the outer filter, but it writes nothing here.
                     if (button.GamepadButton == GamepadButton.BTN_LEFT_TRIGGER_LOW || button.GamepadButton == GamepadButton.BTN_LEFT_TRIGGER_MED || button.GamepadButton == GamepadButton.BTN_LEFT_TRIGGER_HIGH) {
-                        if (IsMappingExist(button) || button.IsAnyActivatorDescriptionPresent) {
+                        if (IsMappingExist(button, false) || button.IsAnyActivatorDescriptionPresent) {
                             WriteGamepadMappedButton(deviceIndex, button, isShift, shiftMod, false, 0, true, true, true, true);
                         }
                     }
 
                     if (button.GamepadButton == GamepadButton.BTN_RIGHT_TRIGGER_LOW || button.GamepadButton == GamepadButton.BTN_RIGHT_TRIGGER_MED || button.GamepadButton == GamepadButton.BTN_RIGHT_TRIGGER_HIGH) {
-                        if (IsMappingExist(button) || button.IsAnyActivatorDescriptionPresent) {
+                        if (IsMappingExist(button, false) || button.IsAnyActivatorDescriptionPresent) {
                             WriteGamepadMappedButton(deviceIndex, button, isShift, shiftMod, false, 0, true, true, true, true);
                         }
                     }
@@ -212,8 +205,8 @@ namespace fenraLix.Infrastructure.JSONModel {
                 hardwareGamepad.HidePhysicalGamepad = true;
             }
 
-            // Keyboard settings are written only when the repeat rate differs from Normal.
-            if (bindings.VirtualKeyboardRepeatRate != VirtualKeyboardRepeatRate.Normal)
+            // Keyboard settings are written only when the repeat rate differs from the default, Native.
+            if (bindings.VirtualKeyboardRepeatRate != KeyboardRepeatType.Native)
             {
                 if (!WriteKeyboardSettings(hardwareGamepad, bindings))
                 {
