@@ -216,7 +216,7 @@ namespace fenraLix.Infrastructure.JSONModel
         private static void ReadVibrationSetting(VibrationSetting setting, fenraLix.Infrastructure.KeyBindingsModel.VibrationSettings target)
         {
             if (setting.Amplitude != null)
-                target.Intensivity = (int)setting.Amplitude.Value;
+                target.Intensivity = (ushort)setting.Amplitude.Value;
             if (setting.TurnedOff == true)
                 target.TurnedOn = false;
             if (setting.InsteadMotorLeft == true)
