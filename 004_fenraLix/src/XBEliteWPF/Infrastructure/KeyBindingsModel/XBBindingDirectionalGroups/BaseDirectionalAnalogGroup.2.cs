@@ -1,14 +1,10 @@
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Text.Json.Serialization;
+using Engine.NET.Base.Utils.Attributes;
 using System.Xml.Serialization;
 using fenraLix.Infrastructure;
 using fenraLix.Infrastructure.Enums;
-using fenraLix.Properties;
-using XBEliteWPF.Helpers;
-using XBEliteWPF.Infrastructure.KeyMappingDefinition;
-using XBEliteWPF.Models.BindLayout;
-using XBEliteWPF.Models.Enums;
 using XBEliteWPF.Utils.GenericInheritance;
 
 namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups;
@@ -16,36 +12,20 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups;
 /// <summary>
 /// Defines how XBBinding (spatial) axis is configured
 /// </summary>
-[JsonPolymorphic(IgnoreUnrecognizedTypeDiscriminators = false)]
-[JsonDerivedType(typeof(DirectionalAnalog8DGroup), typeDiscriminator: nameof(DirectionalAnalog8DGroup))]
-[JsonDerivedType(typeof(DirectionalAnalog4AGroup), typeDiscriminator: nameof(DirectionalAnalog4AGroup))]
-[JsonDerivedType(typeof(DirectionalAnalog3DLinearGroup), typeDiscriminator: nameof(DirectionalAnalog3DLinearGroup))]
-[JsonDerivedType(typeof(DirectionalAnalog3DCircleGroup), typeDiscriminator: nameof(DirectionalAnalog3DCircleGroup))]
 [DebuggerDisplay("Group is: {GetType().Name}")]
 public abstract partial class BaseDirectionalAnalogGroup : INotifyPropertyChanged
 {
     /// <summary>
-    /// The key comes from nameof, so renaming the property also renames its setting key. As a byte
-    /// it holds 0 to 255, and System.Text.Json rejects 256 or -1 with a JsonException rather than
-    /// wrapping.
-    /// </summary>
-    [Json, SettingName(nameof(ReturnTime))]
-    public byte ReturnTime
-    {
-        get; set;
-    }
-
-    /// <summary>
     /// The key is a fixed string, so renaming Smoothing leaves "SmoothingV2" unchanged. As a uint
     /// it cannot take a negative value from JSON.
     /// </summary>
-    [Json, SettingName("SmoothingV2")]
+    [SettingName("SmoothingV2")]
     public uint Smoothing
     {
         get; set;
     }
 
-    [Json, SettingName("NoiseFilterV2")]
+    [SettingName("NoiseFilterV2")]
     public uint NoiseFilter
     {
         get; set;
@@ -67,13 +47,13 @@ public abstract partial class BaseDirectionalAnalogGroup : INotifyPropertyChange
         get; protected set;
     }
 
-    [Json, SettingName(nameof(ScaleFactorX))]
+    [SettingName(nameof(ScaleFactorX))]
     public uint ScaleFactorX
     {
         get; set;
     }
 
-    [Json, SettingName(nameof(ScaleFactorY))]
+    [SettingName(nameof(ScaleFactorY))]
     public uint ScaleFactorY
     {
         get; set;
@@ -118,7 +98,6 @@ public abstract partial class BaseDirectionalAnalogGroup : INotifyPropertyChange
     /// Excluded from System.Text.Json in both directions, so a deserialized group keeps whatever
     /// collection it had when created.
     /// </summary>
-    [NoOverlayMenu]
     [JsonIgnore]
     public GamepadButtonsObservableCollection ZoneButtons
     {
@@ -129,7 +108,7 @@ public abstract partial class BaseDirectionalAnalogGroup : INotifyPropertyChange
     /// Derived groups set this value. System.Text.Json by default writes it but never calls the
     /// protected setter when reading.
     /// </summary>
-    [Json, SettingName("DeadZoneMinimumV2")]
+    [SettingName("DeadZoneMinimumV2")]
     public double DeadZoneMinimum
     {
         get; protected set;
@@ -139,134 +118,128 @@ public abstract partial class BaseDirectionalAnalogGroup : INotifyPropertyChange
     /// The diagonal and zone buttons below follow the same pattern: literal keys equal to the
     /// property names, and protected setters that are not called on read by default.
     /// </summary>
-    [Json, SettingName("UpLeft")]
-    public GamepadButton UpLeft
+    [SettingName("UpLeft")]
+    public virtual GamepadButton UpLeft
     {
         get; protected set;
     }
 
-    [Json, SettingName("UpRight")]
-    public GamepadButton UpRight
+    [SettingName("UpRight")]
+    public virtual GamepadButton UpRight
     {
         get; protected set;
     }
 
-    [Json, SettingName("DownLeft")]
-    public GamepadButton DownLeft
+    [SettingName("DownLeft")]
+    public virtual GamepadButton DownLeft
     {
         get; protected set;
     }
 
-    [Json, SettingName("DownRight")]
-    public GamepadButton DownRight
+    [SettingName("DownRight")]
+    public virtual GamepadButton DownRight
     {
         get; protected set;
     }
 
-    [Json, SettingName("LowZone")]
-    public GamepadButton LowZone
+    [SettingName("LowZone")]
+    public virtual GamepadButton LowZone
     {
         get; protected set;
     }
 
-    [Json, SettingName("MedZone")]
-    public GamepadButton MedZone
+    [SettingName("MedZone")]
+    public virtual GamepadButton MedZone
     {
         get; protected set;
     }
 
-    [Json, SettingName("HighZone")]
-    public GamepadButton HighZone
+    [SettingName("HighZone")]
+    public virtual GamepadButton HighZone
     {
         get; protected set;
     }
 
-    [Json, SettingName("LowZoneUp")]
-    public GamepadButton LowZoneUp
+    [SettingName("LowZoneUp")]
+    public virtual GamepadButton LowZoneUp
     {
         get; protected set;
     }
 
-    [Json, SettingName("LowZoneDown")]
-    public GamepadButton LowZoneDown
+    [SettingName("LowZoneDown")]
+    public virtual GamepadButton LowZoneDown
     {
         get; protected set;
     }
 
-    [Json, SettingName("LowZoneLeft")]
-    public GamepadButton LowZoneLeft
+    [SettingName("LowZoneLeft")]
+    public virtual GamepadButton LowZoneLeft
     {
         get; protected set;
     }
 
-    [Json, SettingName("LowZoneRight")]
-    public GamepadButton LowZoneRight
+    [SettingName("LowZoneRight")]
+    public virtual GamepadButton LowZoneRight
     {
         get; protected set;
     }
 
-    [Json, SettingName("LowZoneLeanLeft")]
-    public GamepadButton LowZoneLeanLeft
+    [SettingName("LowZoneLeanLeft")]
+    public virtual GamepadButton LowZoneLeanLeft
     {
         get; protected set;
     }
 
-    [Json, SettingName("LowZoneLeanRight")]
-    public GamepadButton LowZoneLeanRight
+    [SettingName("LowZoneLeanRight")]
+    public virtual GamepadButton LowZoneLeanRight
     {
         get; protected set;
     }
 
-    [Json, SettingName("MedZoneUp")]
-    public GamepadButton MedZoneUp
+    [SettingName("MedZoneUp")]
+    public virtual GamepadButton MedZoneUp
     {
         get; protected set;
     }
 
-    [Json, SettingName("MedZoneDown")]
-    public GamepadButton MedZoneDown
+    [SettingName("MedZoneDown")]
+    public virtual GamepadButton MedZoneDown
     {
         get; protected set;
     }
 
-    [Json, SettingName("MedZoneLeft")]
-    public GamepadButton MedZoneLeft
+    [SettingName("MedZoneLeft")]
+    public virtual GamepadButton MedZoneLeft
     {
         get; protected set;
     }
 
-    [Json, SettingName("MedZoneRight")]
-    public GamepadButton MedZoneRight
+    [SettingName("MedZoneRight")]
+    public virtual GamepadButton MedZoneRight
     {
         get; protected set;
     }
 
-    [Json, SettingName("MedZoneLeanLeft")]
-    public GamepadButton MedZoneLeanLeft
+    [SettingName("MedZoneLeanLeft")]
+    public virtual GamepadButton MedZoneLeanLeft
     {
         get; protected set;
     }
 
-    [Json, SettingName("MedZoneLeanRight")]
-    public GamepadButton MedZoneLeanRight
+    [SettingName("MedZoneLeanRight")]
+    public virtual GamepadButton MedZoneLeanRight
     {
         get; protected set;
     }
 
-    [Json, SettingName("HighZoneUp")]
-    public GamepadButton HighZoneUp
+    [SettingName("HighZoneUp")]
+    public virtual GamepadButton HighZoneUp
     {
         get; protected set;
     }
 
-    [Json, SettingName("HighZoneDown")]
-    public GamepadButton HighZoneDown
-    {
-        get; protected set;
-    }
-
-    [Json, SettingName("HighZoneLeft")]
-    public GamepadButton HighZoneLeft
+    [SettingName("HighZoneDown")]
+    public virtual GamepadButton HighZoneDown
     {
         get; protected set;
     }

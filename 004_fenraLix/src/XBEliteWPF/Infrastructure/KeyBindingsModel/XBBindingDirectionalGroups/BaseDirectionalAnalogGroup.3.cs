@@ -1,4 +1,3 @@
-using Common.AbstractClasses;
 using System.Text.Json.Serialization;
 using XBEliteWPF.Infrastructure.XBActionValue;
 
@@ -9,15 +8,8 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups
     /// back yields a plain BaseDirectionalAnalogGroup.
     /// </summary>
     [JsonDerivedType(typeof(MouseDirectionalGroup))]
-    [JsonDerivedType(typeof(StickDirectionalGroup))]
-    public class BaseDirectionalAnalogGroup : BaseNotifyPropertyChanged
+    public abstract partial class BaseDirectionalAnalogGroup
     {
-        [JsonConstructor]
-        public BaseDirectionalAnalogGroup()
-        {
-
-        }
-
         public BaseDirectionalAnalogGroup(XBActionValueMouse xbActionValueMouse)
         {
             // Each threshold is scaled and cast to ushort, dropping any fraction: Low 10 with
@@ -33,33 +25,5 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups
             this.IsRadialZoning = false;
             this.IsEllipticZoning = false;
         }
-
-        [JsonInclude]
-        public short Rotation { get; internal set; }
-
-        [JsonInclude]
-        public ushort XLow { get; internal set; }
-
-        [JsonInclude]
-        public ushort XMed { get; internal set; }
-
-        [JsonInclude]
-        public ushort XHigh { get; internal set; }
-
-        [JsonInclude]
-        public ushort YLow { get; internal set; }
-
-        [JsonInclude]
-        public ushort YMed { get; internal set; }
-
-        [JsonInclude]
-        public ushort YHigh { get; internal set; }
-
-
-        [JsonInclude]
-        public bool IsRadialZoning { get; internal set; }
-
-        [JsonInclude]
-        public bool IsEllipticZoning { get; internal set; }
     }
 }

@@ -1,44 +1,37 @@
 using fenraLix.Infrastructure;
 using fenraLix.Infrastructure.Enums;
 
+using System.Runtime.CompilerServices;
 using System.Text.Json.Serialization;
+using Engine.NET.Base.Utils.Attributes;
 
 using XBEliteWPF.Infrastructure.KeyBindingsModel.XB;
-using XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingGroups;
 
 namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups
 {
-  /// <summary>
-  /// A subclass must be listed here to serialize through a base-typed reference. With no type
-  /// discriminator, these entries let System.Text.Json write the subclasses but not read them back.
-  /// </summary>
-  [JsonDerivedType(typeof(XBDirectionalBaseStyleSingleZone))]
-  [JsonDerivedType(typeof(XBDirectionalBaseStyleTripleZone))]
-  [JsonDerivedType(typeof(XBDirectionalBaseStyleTriplePolarZone))]
-  public abstract class BaseDirectionalAnalogGroup : BaseGroup
+  public abstract partial class BaseDirectionalAnalogGroup
   {
     /// <summary>
-    /// Each outer-zone button starts as GamepadButton.Nothing until one is assigned.
+    /// Each outer-zone button starts as GamepadButton.BTN_EMPTY until one is assigned.
     /// </summary>
-    private GamepadButton _highzonedown = GamepadButton.Nothing;
-    private GamepadButton _highzoneleft = GamepadButton.Nothing;
-    private GamepadButton _highzoneright = GamepadButton.Nothing;
-    private GamepadButton _highzoneleanleft = GamepadButton.Nothing;
-    private GamepadButton _highzoneleanright = GamepadButton.Nothing;
+    private GamepadButton _highzonedown = GamepadButton.BTN_EMPTY;
+    private GamepadButton _highzoneleft = GamepadButton.BTN_EMPTY;
+    private GamepadButton _highzoneright = GamepadButton.BTN_EMPTY;
+    private GamepadButton _highzoneleanleft = GamepadButton.BTN_EMPTY;
+    private GamepadButton _highzoneleanright = GamepadButton.BTN_EMPTY;
     /// <summary>
-    /// Because these use new, they hide the BaseGroup members. Code holding a BaseGroup reference
-    /// reads and writes the base members, not these fields.
+    /// Virtual, so a group with fixed buttons overrides them with its own.
     /// </summary>
     [Notify("DeadZoneBinding")]
-    public new GamepadButton HighZoneDown { get => _highzonedown; set => SetPropertyFast(ref _highzonedown, value);}
+    public virtual GamepadButton HighZoneDown { get => _highzonedown; set => SetPropertyFast(ref _highzonedown, value);}
     [Notify("DeadZoneBinding")]
-    public new GamepadButton HighZoneLeft { get => _highzoneleft; set => SetPropertyFast(ref _highzoneleft, value); }
+    public virtual GamepadButton HighZoneLeft { get => _highzoneleft; set => SetPropertyFast(ref _highzoneleft, value); }
     [Notify("DeadZoneBinding")]
-    public new GamepadButton HighZoneRight { get => _highzoneright; set => SetPropertyFast(ref _highzoneright, value); }
+    public virtual GamepadButton HighZoneRight { get => _highzoneright; set => SetPropertyFast(ref _highzoneright, value); }
     [Notify("DeadZoneBinding")]
-    public new GamepadButton HighZoneLeanLeft { get => _highzoneleanleft; set => SetPropertyFast(ref _highzoneleanleft, value); }
+    public virtual GamepadButton HighZoneLeanLeft { get => _highzoneleanleft; set => SetPropertyFast(ref _highzoneleanleft, value); }
     [Notify("DeadZoneBinding")]
-    public new GamepadButton HighZoneLeanRight { get => _highzoneleanright; set => SetPropertyFast(ref _highzoneleanright, value); }
+    public virtual GamepadButton HighZoneLeanRight { get => _highzoneleanright; set => SetPropertyFast(ref _highzoneleanright, value); }
 
     public XBBinding UpLeftValue
     {
@@ -266,8 +259,7 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups
     }
 
     /// <summary>
-    /// The editor flags below are also new, so their fixed values apply only through this type or
-    /// its subclasses. A BaseGroup reference still gets the base values.
+    /// The editor flags below are fixed off here; a subclass that declares its own hides them.
     /// </summary>
     [Notify]
     public new bool IsHardwareChangesAllowed => false;
@@ -322,5 +314,13 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups
     /// </summary>
     [Notify("IsMappingsInherited")]
     public new bool IsZoneMappingsInherited => false;
+
+    /// <summary>
+    /// Stores and announces a changed zone button.
+    /// </summary>
+    protected bool SetPropertyFast<T>(ref T storage, T value, [CallerMemberName] string propertyName = null)
+    {
+      return SetProperty(ref storage, value, propertyName);
+    }
   }
 }

@@ -6,7 +6,7 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups;
 /// Adds the flick-stick, smoothing and trackball settings of analog groups. The Default* and
 /// IsAnyZone* values have protected setters, so only derived groups assign them.
 /// </summary>
-public abstract class BaseDirectionalAnalogGroup : BaseDirectionalGroup
+public abstract partial class BaseDirectionalAnalogGroup : BaseDirectionalGroup
 {
     /// <summary>
     /// System.Text.Json skips public fields unless they are marked, so JsonInclude keeps this flag
@@ -35,14 +35,14 @@ public abstract class BaseDirectionalAnalogGroup : BaseDirectionalGroup
     public bool IsTrackballFriction { get; set; }
     public ushort TrackballFriction { get; set; }
 
-    public ushort DefaultXLow { get; protected set; }
-    public ushort DefaultYLow { get; protected set; }
+    public virtual ushort DefaultXLow { get; protected set; }
+    public virtual ushort DefaultYLow { get; protected set; }
 
-    public ushort DefaultXMed { get; protected set; }
-    public ushort DefaultYMed { get; protected set; }
+    public virtual ushort DefaultXMed { get; protected set; }
+    public virtual ushort DefaultYMed { get; protected set; }
 
-    public ushort DefaultXHigh { get; protected set; }
-    public ushort DefaultYHigh { get; protected set; }
+    public virtual ushort DefaultXHigh { get; protected set; }
+    public virtual ushort DefaultYHigh { get; protected set; }
 
     public bool IsAnyZoneVirtualMappingPresent { get; protected set; }
     public bool IsAnyZoneAllowedVirtualMappingPresent { get; protected set; }

@@ -1,35 +1,8 @@
-using X360Drv;
-using x360ce.Spec;
 using fenraLix.Infrastructure.Enums;
-using fenraLix.Infrastructure.EventDatas;
-using fenraLix.Infrastructure.Utils;
-using fenraLix.Infrastructure.XInput;
-using Protocol;
-using Protocol.Utils;
 using System;
 using System.ComponentModel;
-using System.Speech.Synthesis;
-using System.Text.Json;
 using System.Text.Json.Serialization;
-using System.Xml.Serialization;
-using XBEliteWPF.Common.Utils;
-using XBEliteWPF.Infrastructure.KeyBindingsModel.Sensitivity;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.XB;
-using XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups;
-using XBEliteWPF.Infrastructure.KeyBindingsModel.XMouse;
-using XBEliteWPF.Services.WIN.RidInput.Base;
-using static fenraLix.Infrastructure.WinAPI;
-using XBEliteWPF.Infrastructure.KeyBindingsModel;
-using XBEliteWPF.Infrastructure.KeyBindingsModel.DS4Touchpad;
-using XDevkit;
-using XBEliteWPF.Services.QuickControl;
-using fenraLix.ReWASDActions.GyroToMouse;
-using XBEliteWPF.Infrastructure.KeyBindingsModel.FlickStick;
-using fenraLix.Env2Process.Base;
-using fenraLix.Infrastructure.Layerset.Stat;
-using fenraLix.Infrastructure.UIUpdateUtils;
-using fenraLix.Infrastructure.UserData;
-using fenraLix.Variables;
 
 namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups {
     public abstract partial class BaseDirectionalGroup {
@@ -37,9 +10,9 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups 
         /// <summary>
         /// Unknown until a concrete button is assigned. Not written by System.Text.Json.
         /// </summary>
-        [DefaultValue(GamepadButton.Unknown)]
+        [DefaultValue(GamepadButton.BTN_EMPTY)]
         [JsonIgnore]
-        public GamepadButton DownDirection { get; set; } = GamepadButton.Unknown;
+        public virtual GamepadButton DownDirection { get; set; } = GamepadButton.BTN_EMPTY;
 
         public bool LeftDirectionValueExist { get { return !this.LeftDirectionValue.IsEmpty(); } }
         public bool UpDirectionValueExist { get { return !this.UpDirectionValue.IsEmpty(); } }
@@ -87,37 +60,28 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups 
         /// Gyro, touchpad and the tilt groups are excluded from WASD mapping and are offered DS4
         /// touchpad mapping instead.
         /// </summary>
-        public bool IsWASDGroupMappingAvailable { get { return !(this is GyroGroup || this is TouchpadGroup || this is AccelerometerTiltGroup || this is GyroTiltGroup); } }
+        public bool IsWASDGroupMappingAvailable { get { return !(this is BaseTouchpadDirectionalGroup || this is GyroTiltDirectionalGroup); } }
         public bool IsBoundToWASD { get { return this.DownDirectionValueExist || this.LeftDirectionValueExist || this.RightDirectionValueExist || this.UpDirectionValueExist; } }
 
         /// <summary>
         /// Flick and anti-flick groups, main and additional, are excluded so a group cannot be
         /// mapped onto a flick stick of its own kind.
         /// </summary>
-        public bool IsFlickStickGroupMappingAvailable { get { return !(this is GyroGroup || this is TouchpadGroup || this is FlickStickGroup || this is AdditionalFlickStickGroup || this is AntiFlickGroup || this is AdditionalAntiFlickGroup || this is AccelerometerTiltGroup || this is GyroTiltGroup); } }
+        public bool IsFlickStickGroupMappingAvailable { get { return !(this is BaseTouchpadDirectionalGroup || this is GyroTiltDirectionalGroup); } }
         public bool IsBoundToFlickStick { get { return this.DownDirectionValueExist || this.LeftDirectionValueExist || this.RightDirectionValueExist || this.UpDirectionValueExist; }  }
 
         public bool IsArrowsGroupMappingAvailable {
             get {
-                return !(this is GyroGroup) && !(this is AccelerometerTiltGroup) && !(this is GyroTiltGroup) && !(this is TouchpadGroup);
+                return !(this is GyroTiltDirectionalGroup) && !(this is BaseTouchpadDirectionalGroup);
             }
         }
         public bool IsBoundToArrows { get { return this.DownDirectionValueExist || this.LeftDirectionValueExist || this.RightDirectionValueExist || this.UpDirectionValueExist; } }
 
         public bool IsMouseGroupMappingAvailable {
             get {
-                return !(this is DPADGroup)
-                    && !(this is GyroGroup)
-                    && !(this is AdditionalStickGroup)
-                    && !(this is VirtualRightStickGroup)
-                    && !(this is VirtualLeftStickGroup)
-                    && !(this is FlickStickGroup)
-                    && !(this is AdditionalFlickStickGroup)
-                    && !(this is AntiFlickGroup)
-                    && !(this is AdditionalAntiFlickGroup)
-                    && !(this is VirtualDpadGroup)
-                    && !(this is AccelerometerTiltGroup)
-                    && !(this is GyroTiltGroup);
+                return !(this is DPADDirectionalGroup)
+                    && !(this is AdditionalStickDirectionalGroup)
+                    && !(this is GyroTiltDirectionalGroup);
             }
         }
 
@@ -127,7 +91,7 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups 
         /// </summary>
         public bool IsDS4TouchpadGroupMappingAvailable {
             get {
-                return (this is TouchpadGroup) || (this is GyroGroup) || (this is AccelerometerTiltGroup) || (this is GyroTiltGroup);
+                return (this is BaseTouchpadDirectionalGroup) || (this is GyroTiltDirectionalGroup);
             }
         }
 
@@ -153,7 +117,7 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups 
         /// still map to the virtual right stick. Each "is" test also matches subclasses of the
         /// named type.
         /// </summary>
-        public bool IsVirtualLeftStickGroupMappingAvaliable { get { return !(this is StickGroup) && !(this is RightStickGroup) && !(this is GyroGroup) && !(this is VirtualLeftStickGroup) && !(this is AdditionalStickGroup) &&  !(this is TouchpadGroup) && !(this is FlickStickGroup) && !(this is AntiFlickGroup) && !(this is AdditionalFlickStickGroup) && !(this is AdditionalAntiFlickGroup) && !(this is AccelerometerTiltGroup) && !(this is GyroTiltGroup); } }
+        public bool IsVirtualLeftStickGroupMappingAvaliable { get { return !(this is LeftStickDirectionalGroup) && !(this is RightStickDirectionalGroup) && !(this is AdditionalStickDirectionalGroup) &&  !(this is BaseTouchpadDirectionalGroup) && !(this is GyroTiltDirectionalGroup); } }
 
         public bool IsBoundToVirtualLeftStick { get { return this.DownDirectionValueExist || this.LeftDirectionValueExist || this.RightDirectionValueExist || this.UpDirectionValueExist; } }
 
@@ -161,7 +125,7 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups 
         /// Mirrors the left-stick rule: VirtualRightStickGroup is excluded here but may map to the
         /// virtual left stick.
         /// </summary>
-        public bool IsVirtualRightStickGroupMappingAvaliable { get { return !(this is StickGroup) && !(this is RightStickGroup) && !(this is GyroGroup) && !(this is VirtualRightStickGroup) && !(this is AdditionalStickGroup) && !(this is TouchpadGroup) && !(this is FlickStickGroup) && !(this is AntiFlickGroup) && !(this is AdditionalFlickStickGroup) && !(this is AdditionalAntiFlickGroup) && !(this is AccelerometerTiltGroup) && !(this is GyroTiltGroup); } }
+        public bool IsVirtualRightStickGroupMappingAvaliable { get { return !(this is LeftStickDirectionalGroup) && !(this is RightStickDirectionalGroup) && !(this is AdditionalStickDirectionalGroup) && !(this is BaseTouchpadDirectionalGroup) && !(this is GyroTiltDirectionalGroup); } }
 
         public bool IsBoundToVirtualRightStick { get { return this.DownDirectionValueExist || this.LeftDirectionValueExist || this.RightDirectionValueExist || this.UpDirectionValueExist; } }
 
@@ -229,18 +193,18 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups 
         [JsonIgnore]
         public BaseXBBindingCollection HostCollection { get; set; }
 
-        public bool IsGyroTiltGroup { get { return this is GyroTiltGroup; } }
+        public bool IsGyroTiltGroup { get { return this is GyroTiltDirectionalGroup; } }
 
-        public bool IsDPADGroup { get { return this is DPADGroup; } }
+        public bool IsDPADGroup { get { return this is DPADDirectionalGroup; } }
 
         /// <summary>
         /// The left stick is tested as StickGroup, and any subclass of StickGroup also reports true
         /// here.
         /// </summary>
-        public bool IsLeftStickGroup { get { return this is StickGroup; } }
-        public bool IsRightStickGroup { get { return this is RightStickGroup; } }
-        public bool IsAdditionalStickGroup { get { return this is AdditionalStickGroup; } }
+        public bool IsLeftStickGroup { get { return this is LeftStickDirectionalGroup; } }
+        public bool IsRightStickGroup { get { return this is RightStickDirectionalGroup; } }
+        public bool IsAdditionalStickGroup { get { return this is AdditionalStickDirectionalGroup; } }
 
-        public bool IsMouseGroup { get { return this is MouseGroup; } }
+        public bool IsMouseGroup { get { return this is MouseDirectionalGroup; } }
     }
 }

@@ -1,19 +1,8 @@
 using System.Text.Json.Serialization;
-using Common.Helpers;
-using fenraLix;
-using fenraLix.Impl.XB.Utils;
+using Engine.NET.Base.Utils.Attributes;
 using fenraLix.Infrastructure;
 using fenraLix.Infrastructure.Enums;
-using fenraLix.Infrastructure.Enums.Input;
-using fenraLix.Interfaces.XB.Utils;
-using XBEliteWPF.Extensions;
-using XBEliteWPF.Helpers;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.XB;
-using XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.Base;
-using XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingGroups;
-using XBEliteWPF.Infrastructure.KeyBindingsModel.XBMouseBindings.Base;
-using XBEliteWPF.ViewModels.Groups;
-using XBEliteWPF.ViewModels.Groups.Base.Custom.TouchpadXB;
 
 namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups
 {
@@ -22,7 +11,7 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups
 	/// controller button. Every property is virtual with a protected setter, so only this class or
 	/// a subclass can change a value.
 	/// </summary>
-	public class BaseTouchpadDirectionalGroup : BaseDirectionalGroup
+	public abstract partial class BaseTouchpadDirectionalGroup
 	{
 		/// <summary>
 		/// Ignore = true keeps these capability flags out of the serialized config.
@@ -51,73 +40,73 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups
 		/// readable, but changing the string does not.
 		/// </summary>
 		[SerializationField(PropertyName = "Click")]
-		public virtual GamepadButton Click { get; protected set; } = GamepadButton.InvalidConstant;
+		public virtual GamepadButton Click { get; protected set; } = GamepadButton.BTN_EMPTY;
 
 		[SerializationField(PropertyName = "Tap")]
-		public virtual GamepadButton Tap { get; protected set; } = GamepadButton.InvalidConstant;
+		public virtual GamepadButton Tap { get; protected set; } = GamepadButton.BTN_EMPTY;
 
 		[SerializationField(PropertyName = "LowZone")]
-		public virtual GamepadButton LowZone { get; protected set; } = GamepadButton.InvalidConstant;
+		public virtual GamepadButton LowZone { get; protected set; } = GamepadButton.BTN_EMPTY;
 
 		[SerializationField(PropertyName = "MedZone")]
-		public virtual GamepadButton MedZone { get; protected set; } = GamepadButton.InvalidConstant;
+		public virtual GamepadButton MedZone { get; protected set; } = GamepadButton.BTN_EMPTY;
 
 		[SerializationField(PropertyName = "HighZone")]
-		public virtual GamepadButton HighZone { get; protected set; } = GamepadButton.InvalidConstant;
+		public virtual GamepadButton HighZone { get; protected set; } = GamepadButton.BTN_EMPTY;
 
 		[SerializationField(PropertyName = "LowZoneUp")]
-		public virtual GamepadButton LowZoneUp { get; protected set; } = GamepadButton.InvalidConstant;
+		public virtual GamepadButton LowZoneUp { get; protected set; } = GamepadButton.BTN_EMPTY;
 
 		[SerializationField(PropertyName = "LowZoneDown")]
-		public virtual GamepadButton LowZoneDown { get; protected set; } = GamepadButton.InvalidConstant;
+		public virtual GamepadButton LowZoneDown { get; protected set; } = GamepadButton.BTN_EMPTY;
 
 		[SerializationField(PropertyName = "LowZoneLeft")]
-		public virtual GamepadButton LowZoneLeft { get; protected set; } = GamepadButton.InvalidConstant;
+		public virtual GamepadButton LowZoneLeft { get; protected set; } = GamepadButton.BTN_EMPTY;
 
 		[SerializationField(PropertyName = "LowZoneRight")]
-		public virtual GamepadButton LowZoneRight { get; protected set; } = GamepadButton.InvalidConstant;
+		public virtual GamepadButton LowZoneRight { get; protected set; } = GamepadButton.BTN_EMPTY;
 
 		[SerializationField(PropertyName = "MedZoneUp")]
-		public virtual GamepadButton MedZoneUp { get; protected set; } = GamepadButton.InvalidConstant;
+		public virtual GamepadButton MedZoneUp { get; protected set; } = GamepadButton.BTN_EMPTY;
 
 		[SerializationField(PropertyName = "MedZoneDown")]
-		public virtual GamepadButton MedZoneDown { get; protected set; } = GamepadButton.InvalidConstant;
+		public virtual GamepadButton MedZoneDown { get; protected set; } = GamepadButton.BTN_EMPTY;
 
 		[SerializationField(PropertyName = "MedZoneLeft")]
-		public virtual GamepadButton MedZoneLeft { get; protected set; } = GamepadButton.InvalidConstant;
+		public virtual GamepadButton MedZoneLeft { get; protected set; } = GamepadButton.BTN_EMPTY;
 
 		[SerializationField(PropertyName = "MedZoneRight")]
-		public virtual GamepadButton MedZoneRight { get; protected set; } = GamepadButton.InvalidConstant;
+		public virtual GamepadButton MedZoneRight { get; protected set; } = GamepadButton.BTN_EMPTY;
 
 		[SerializationField(PropertyName = "HighZoneUp")]
-		public virtual GamepadButton HighZoneUp { get; protected set; } = GamepadButton.InvalidConstant;
+		public virtual GamepadButton HighZoneUp { get; protected set; } = GamepadButton.BTN_EMPTY;
 
 		[SerializationField(PropertyName = "HighZoneDown")]
-		public virtual GamepadButton HighZoneDown { get; protected set; } = GamepadButton.InvalidConstant;
+		public virtual GamepadButton HighZoneDown { get; protected set; } = GamepadButton.BTN_EMPTY;
 
 		[SerializationField(PropertyName = "HighZoneLeft")]
-		public virtual GamepadButton HighZoneLeft { get; protected set; } = GamepadButton.InvalidConstant;
+		public virtual GamepadButton HighZoneLeft { get; protected set; } = GamepadButton.BTN_EMPTY;
 
 		[SerializationField(PropertyName = "HighZoneRight")]
-		public virtual GamepadButton HighZoneRight { get; protected set; } = GamepadButton.InvalidConstant;
+		public virtual GamepadButton HighZoneRight { get; protected set; } = GamepadButton.BTN_EMPTY;
 
 		[SerializationField(PropertyName = "LowZoneLeanLeft")]
-		public virtual GamepadButton LowZoneLeanLeft { get; protected set; } = GamepadButton.InvalidConstant;
+		public virtual GamepadButton LowZoneLeanLeft { get; protected set; } = GamepadButton.BTN_EMPTY;
 
 		[SerializationField(PropertyName = "LowZoneLeanRight")]
-		public virtual GamepadButton LowZoneLeanRight { get; protected set; } = GamepadButton.InvalidConstant;
+		public virtual GamepadButton LowZoneLeanRight { get; protected set; } = GamepadButton.BTN_EMPTY;
 
 		[SerializationField(PropertyName = "MedZoneLeanLeft")]
-		public virtual GamepadButton MedZoneLeanLeft { get; protected set; } = GamepadButton.InvalidConstant;
+		public virtual GamepadButton MedZoneLeanLeft { get; protected set; } = GamepadButton.BTN_EMPTY;
 
 		[SerializationField(PropertyName = "MedZoneLeanRight")]
-		public virtual GamepadButton MedZoneLeanRight { get; protected set; } = GamepadButton.InvalidConstant;
+		public virtual GamepadButton MedZoneLeanRight { get; protected set; } = GamepadButton.BTN_EMPTY;
 
 		[SerializationField(PropertyName = "HighZoneLeanLeft")]
-		public virtual GamepadButton HighZoneLeanLeft { get; protected set; } = GamepadButton.InvalidConstant;
+		public virtual GamepadButton HighZoneLeanLeft { get; protected set; } = GamepadButton.BTN_EMPTY;
 
 		[SerializationField(PropertyName = "HighZoneLeanRight")]
-		public virtual GamepadButton HighZoneLeanRight { get; protected set; } = GamepadButton.InvalidConstant;
+		public virtual GamepadButton HighZoneLeanRight { get; protected set; } = GamepadButton.BTN_EMPTY;
 
 		/// <summary>
 		/// The stored key is "ScaleFactorMax", not the property name. The defaults give a scale

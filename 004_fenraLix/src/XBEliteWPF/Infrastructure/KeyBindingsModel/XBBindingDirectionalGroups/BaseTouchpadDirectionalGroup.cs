@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using reWASDEngine.Runtime;
 
 namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups
 {
@@ -7,7 +6,7 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups
     /// Where user defines zones for touchpad, serves binding data on the way
     /// </summary>
     [XmlType("XBBindingGroupTouchpadsBase")]
-    public abstract class BaseTouchpadDirectionalGroup : XBBindingDirectionalGroup
+    public abstract partial class BaseTouchpadDirectionalGroup : BaseDirectionalAnalogGroup
     {
         public BaseTouchpadDirectionalGroup() : base()
         {
@@ -46,7 +45,7 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups
         {
             get
             {
-                return Strings.HelpDesktopTouchpadHold;
+                return "Hold the touchpad to use its zones";
             }
         }
 
@@ -54,36 +53,13 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups
         public bool IsHardwareChangesAllowed { get { return true; } }
         #region [Zones and analog mode visibility settings]
 
-        /// <summary>
-        /// Zone ranges count as inherited only at the Zoned level; every other level reads false.
-        /// </summary>
-        [XmlIgnore]
-        public bool IsZoneRangeInherited { get { return TOUCHPAD_ZONES_SETTINGS_INHERIT_LEVEL == TouchpadLevels.Zoned; } }
 
-        /// <summary>
-        /// Zone editing needs both the Zoned level and the default control scheme; the direction,
-        /// range and lean flags below all follow this one.
-        /// </summary>
-        [XmlIgnore]
-        public bool IsZonesAllowed { get { return IsZoneRangeInherited && DefaultControlScheme; } }
 
-        [XmlIgnore]
-        public bool IsZonesDirectionAllowed { get { return IsZonesAllowed; } }
 
-        [XmlIgnore]
-        public bool IsZoneLowAllowed { get { return IsZonesAllowed; } }
 
-        [XmlIgnore]
-        public bool IsZoneMedAllowed { get { return IsZonesAllowed; } }
 
-        [XmlIgnore]
-        public bool IsZoneHighAllowed { get { return IsZonesAllowed; } }
 
-        [XmlIgnore]
-        public bool IsZoneLeanAllowed { get { return IsZonesAllowed; } }
 
-        [XmlIgnore]
-        public bool IsZonesShapeChangeAllowed { get { return IsZoneRangeInherited && DefaultControlScheme; } }
 
         [XmlIgnore]
         public bool IsSpringModeAllowed { get { return false; } }
@@ -91,11 +67,6 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups
         [XmlIgnore]
         public bool IsAdvancedSpringDeadzoneVisible { get { return false; } }
 
-        /// <summary>
-        /// Radial deadzone depends on the control scheme alone, not on the zone level.
-        /// </summary>
-        [XmlIgnore]
-        public bool IsRadialDeadzoneAllowed { get { return DefaultControlScheme; } }
 
         [XmlIgnore]
         public bool IsStickCrossZonesChangeAvailable { get { return false; } }
@@ -103,16 +74,8 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups
         [XmlIgnore]
         public bool IsStickCrossZonesInherited { get { return false; } }
 
-        [XmlIgnore]
-        public bool IsDigitalMode { get { return TOUCHPAD_RADIUS_MODE == TouchpadDirectionMode.Digital; } }
 
-        /// <summary>
-        /// A zero or negative multiplier mode hides the Y sensitivity setting; smoothing follows
-        /// the same rule.
-        /// </summary>
-        [XmlIgnore] public bool IsMouseYSensitivityAvailable { get { return TOUCHPAD_MOUSE_MULTIPLIER_MODE > 0; } }
 
-        [XmlIgnore] public bool IsMouseSmoothingAvailable { get { return TOUCHPAD_MOUSE_SMOOTHING_MODE > 0; } }
 
 
         [XmlIgnore]
@@ -133,12 +96,23 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups
         [XmlIgnore]
         public abstract ushort DefaultYHigh { get; }
 
-        [XmlIgnore]
-        public abstract bool DefaultTouchpadAnalogMode { get; }
 
-        [XmlIgnore]
-        public abstract bool DefaultTouchpadZoneClickRequired { get; }
 
         #endregion
+
+        /// <summary>
+        /// Copies the source's stored settings without announcing each change.
+        /// </summary>
+        protected void AssignWithoutEvents(BaseTouchpadDirectionalGroup source)
+        {
+            Rotation = source.Rotation;
+            XLow = source.XLow; XMed = source.XMed; XHigh = source.XHigh;
+            YLow = source.YLow; YMed = source.YMed; YHigh = source.YHigh;
+            XSensitivity = source.XSensitivity; YSensitivity = source.YSensitivity;
+            TouchpadAnalogMode = source.TouchpadAnalogMode;
+            TouchpadDigitalMode = source.TouchpadDigitalMode;
+            TouchpadZoneClickRequired = source.TouchpadZoneClickRequired;
+            HostCollection = source.HostCollection;
+        }
     }
 }

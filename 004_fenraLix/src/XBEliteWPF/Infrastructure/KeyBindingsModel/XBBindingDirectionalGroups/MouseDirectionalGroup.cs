@@ -23,6 +23,11 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups
         /// Base thresholds are derived from XBActionValueMouse.MAX. Rotation is set afterwards
         /// because the base constructor leaves it at zero.
         /// </summary>
+        public MouseDirectionalGroup(BaseXBBindingCollection hostCollection) : base(XBActionValueMouse.MAX)
+        {
+            HostCollection = hostCollection;
+        }
+
         public MouseDirectionalGroup(short mouseDefaultRotation) : base(XBActionValueMouse.MAX)
         {
             this.Rotation = mouseDefaultRotation;

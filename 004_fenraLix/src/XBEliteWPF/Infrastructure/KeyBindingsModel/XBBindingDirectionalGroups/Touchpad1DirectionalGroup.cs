@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using fenraLix.Infrastructure.Enums;
-using reWASDEngine.Runtime.Touchpad;
 
 namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups
 {
@@ -18,6 +17,11 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups
         {
         }
 
+        public Touchpad1DirectionalGroup(BaseXBBindingCollection hostCollection) : base()
+        {
+            HostCollection = hostCollection;
+        }
+
         /// <summary>
         /// Copies through the base constructor, so the touchpad flags and binding data come from
         /// the source.
@@ -31,31 +35,31 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups
         /// Each direction maps to a touchpad#1 button, so bindings in this group never land on the
         /// second touchpad's buttons.
         /// </summary>
-        [XmlIgnore] public override GamepadButton LeftDirection { get { return GamepadButton.Touchpad1Left; } }
+        [XmlIgnore] public override GamepadButton LeftDirection { get { return GamepadButton.BTN_TRACKPAD_1_LEFT; } }
 
-        [XmlIgnore] public override GamepadButton UpDirection { get { return GamepadButton.Touchpad1Up; } }
+        [XmlIgnore] public override GamepadButton UpDirection { get { return GamepadButton.BTN_TRACKPAD_1_UP; } }
 
-        [XmlIgnore] public override GamepadButton RightDirection { get { return GamepadButton.Touchpad1Right; } }
+        [XmlIgnore] public override GamepadButton RightDirection { get { return GamepadButton.BTN_TRACKPAD_1_RIGHT; } }
 
-        [XmlIgnore] public override GamepadButton DownDirection { get { return GamepadButton.Touchpad1Down; } }
+        [XmlIgnore] public override GamepadButton DownDirection { get { return GamepadButton.BTN_TRACKPAD_1_DOWN; } }
 
-        [XmlIgnore] public override GamepadButton Click { get { return GamepadButton.Touchpad1Click; } }
+        [XmlIgnore] public override GamepadButton Click { get { return GamepadButton.BTN_TRACKPAD_1_CLICK; } }
 
-        [XmlIgnore] public override GamepadButton UpLeft { get { return GamepadButton.Touchpad1UpLeft; } }
+        [XmlIgnore] public override GamepadButton UpLeft { get { return GamepadButton.BTN_TRACKPAD_1_UP_LEFT; } }
 
-        [XmlIgnore] public override GamepadButton UpRight { get { return GamepadButton.Touchpad1UpRight; } }
+        [XmlIgnore] public override GamepadButton UpRight { get { return GamepadButton.BTN_TRACKPAD_1_UP_RIGHT; } }
 
-        [XmlIgnore] public override GamepadButton DownLeft { get { return GamepadButton.Touchpad1DownLeft; } }
+        [XmlIgnore] public override GamepadButton DownLeft { get { return GamepadButton.BTN_TRACKPAD_1_DOWN_LEFT; } }
 
-        [XmlIgnore] public override GamepadButton DownRight { get { return GamepadButton.Touchpad1DownRight; } }
+        [XmlIgnore] public override GamepadButton DownRight { get { return GamepadButton.BTN_TRACKPAD_1_DOWN_RIGHT; } }
 
-        [XmlIgnore] public override GamepadButton Tap { get { return GamepadButton.Touchpad1Tap; } }
+        [XmlIgnore] public override GamepadButton Tap { get { return GamepadButton.BTN_TRACKPAD_1_TAP; } }
 
-        [XmlIgnore] public string GroupLabel
+        [XmlIgnore] public override string GroupLabel
         {
             get
             {
-                return Strings.LabelTouchpad01Swipes;
+                return "Touchpad 1 swipes";
             }
         }
 

@@ -1,160 +1,32 @@
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Engine.Data.Base;
-using fenraLix.Misc;
-using XBEliteWPF.Infrastructure.KeyBindingsModel.XBBinding;
 using System.Text.Json.Serialization;
+using Engine.NET.Base.Utils.Attributes;
+using Engine.NET.Base.ViewModel.BindableBase;
 
 namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups
 {
-    [KnownType(typeof(XBDPadGroup))]
-    [KnownType(typeof(XBLeftStickGroup))]
-    [KnownType(typeof(XBRightStickGroup))]
-    [KnownType(typeof(XBAdditionalStickGroup))]
-    [KnownType(typeof(XBTrackPad1Group))]
-    [KnownType(typeof(XBTrackPad2Group))]
-    [KnownType(typeof(XBMouseGroup))]
-    [KnownType(typeof(XBGyroTiltGroup))]
-    public abstract partial class BaseDirectionalGroup : JsonModifiableObject
+    [KnownType(typeof(DPADDirectionalGroup))]
+    [KnownType(typeof(LeftStickDirectionalGroup))]
+    [KnownType(typeof(RightStickDirectionalGroup))]
+    [KnownType(typeof(AdditionalStickDirectionalGroup))]
+    [KnownType(typeof(Touchpad1DirectionalGroup))]
+    [KnownType(typeof(Touchpad2DirectionalGroup))]
+    [KnownType(typeof(MouseDirectionalGroup))]
+    [KnownType(typeof(GyroTiltDirectionalGroup))]
+    public abstract partial class BaseDirectionalGroup : ZBindableBase
     {
         #region Serialized fields
 
-        /// <summary>
-        /// These state flags are kept out of XML and out of the UI. Their setters are protected, so
-        /// only derived groups can change them.
-        /// </summary>
         [JsonAwareSetterPropertyAttribute]
         [XmlIgnore]
         [JsonUiIgnore]
-        public virtual bool IsBoundToDS4Touchpad { get; protected set; }
+        public virtual bool IsTrackPad1Group { get { return this is Touchpad1DirectionalGroup; } }
 
         [JsonAwareSetterPropertyAttribute]
         [XmlIgnore]
         [JsonUiIgnore]
-        public virtual bool IsBoundToYInvertedMouse { get; protected set; }
-
-        [JsonAwareSetterPropertyAttribute]
-        [XmlIgnore]
-        [JsonUiIgnore]
-        public virtual bool IsBoundToAnyInvertedMouse { get; protected set; }
-
-        [JsonAwareSetterPropertyAttribute]
-        [XmlIgnore]
-        [JsonUiIgnore]
-        public virtual bool IsBoundToKeyboard { get; protected set; }
-
-        [JsonAwareSetterPropertyAttribute]
-        [XmlIgnore]
-        [JsonUiIgnore]
-        public virtual bool IsVirtualLeftStickGroupMappingAvaliable { get; protected set; }
-
-        [JsonAwareSetterPropertyAttribute]
-        [XmlIgnore]
-        [JsonUiIgnore]
-        public virtual bool IsBoundToVirtualLeftStick { get; protected set; }
-
-        [JsonAwareSetterPropertyAttribute]
-        [XmlIgnore]
-        [JsonUiIgnore]
-        public virtual bool IsVirtualRightStickGroupMappingAvaliable { get; protected set; }
-
-        [JsonAwareSetterPropertyAttribute]
-        [XmlIgnore]
-        [JsonUiIgnore]
-        public virtual bool IsBoundToVirtualRightStick { get; protected set; }
-
-        [JsonAwareSetterPropertyAttribute]
-        [XmlIgnore]
-        [JsonUiIgnore]
-        public virtual bool IsBoundToVirtualDPAD { get; protected set; }
-
-        [JsonAwareSetterPropertyAttribute]
-        [XmlIgnore]
-        [JsonUiIgnore]
-        public virtual bool IsUnmapped { get; protected set; }
-
-        [JsonAwareSetterPropertyAttribute]
-        [XmlIgnore]
-        [JsonUiIgnore]
-        public virtual bool IsAnyDirectionRemapedOrUnmapped { get; protected set; }
-
-        [JsonAwareSetterPropertyAttribute]
-        [XmlIgnore]
-        [JsonUiIgnore]
-        public virtual bool IsAnyDirectionRadialMenuMappingPresent { get; protected set; }
-
-        [JsonAwareSetterPropertyAttribute]
-        [XmlIgnore]
-        [JsonUiIgnore]
-        public virtual bool IsAnyDirectionVirtualMappingPresent { get; protected set; }
-
-        [JsonAwareSetterPropertyAttribute]
-        [XmlIgnore]
-        [JsonUiIgnore]
-        public virtual bool IsXDirectionVirtualMappingPresent { get; protected set; }
-
-        [JsonAwareSetterPropertyAttribute]
-        [XmlIgnore]
-        [JsonUiIgnore]
-        public virtual bool IsAnyDescriptionPresent { get; protected set; }
-
-        [JsonAwareSetterPropertyAttribute]
-        [XmlIgnore]
-        [JsonUiIgnore]
-        public virtual bool IsDefaultValues { get; protected set; }
-
-        /// <summary>
-        /// Both the XML and JSON serializers skip this property, so a deserialized group has no
-        /// host collection until a derived type assigns one.
-        /// </summary>
-        [XmlIgnore]
-        [JsonIgnore]
-        [JsonUiIgnore]
-        public BaseXBBindingCollection HostCollection { get; protected set; }
-
-        /// <summary>
-        /// The type-test properties below are computed from the runtime type and have no setter, so
-        /// they cannot disagree with the actual class of the group.
-        /// </summary>
-        [JsonAwareSetterPropertyAttribute]
-        [XmlIgnore]
-        [JsonUiIgnore]
-        public virtual bool IsGyroTiltGroup { get { return this is XBGyroTiltGroup; } }
-
-        [JsonAwareSetterPropertyAttribute]
-        [XmlIgnore]
-        [JsonUiIgnore]
-        public virtual bool IsDPADGroup { get { return this is XBDPadGroup; } }
-
-        [JsonAwareSetterPropertyAttribute]
-        [XmlIgnore]
-        [JsonUiIgnore]
-        public virtual bool IsLeftStickGroup { get { return this is XBLeftStickGroup; } }
-
-        [JsonAwareSetterPropertyAttribute]
-        [XmlIgnore]
-        [JsonUiIgnore]
-        public virtual bool IsRightStickGroup { get { return this is XBRightStickGroup; } }
-
-        [JsonAwareSetterPropertyAttribute]
-        [XmlIgnore]
-        [JsonUiIgnore]
-        public virtual bool IsAdditionalStickGroup { get { return this is XBAdditionalStickGroup; } }
-
-        [JsonAwareSetterPropertyAttribute]
-        [XmlIgnore]
-        [JsonUiIgnore]
-        public virtual bool IsMouseGroup { get { return this is XBMouseGroup; } }
-
-        [JsonAwareSetterPropertyAttribute]
-        [XmlIgnore]
-        [JsonUiIgnore]
-        public virtual bool IsTrackPad1Group { get { return this is XBTrackPad1Group; } }
-
-        [JsonAwareSetterPropertyAttribute]
-        [XmlIgnore]
-        [JsonUiIgnore]
-        public virtual bool IsTrackPad2Group { get { return this is XBTrackPad2Group; } }
+        public virtual bool IsTrackPad2Group { get { return this is Touchpad2DirectionalGroup; } }
 
         /// <summary>
         /// This is true for either trackpad group.
@@ -165,14 +37,35 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups
         public virtual bool IsAnyTrackPadGroup { get { return (IsTrackPad1Group || IsTrackPad2Group); } }
 
         #endregion
+
+        /// <summary>
+        /// Announces each changed setting by its property name, then IsDefaultValues, which
+        /// depends on them.
+        /// </summary>
+        protected void NotifyDefaultsChanged(params PropertyChangeCodes[] codes)
+        {
+            foreach (PropertyChangeCodes code in codes)
+            {
+                OnPropertyChanged(code.ToString());
+            }
+
+            OnPropertyChanged(nameof(IsDefaultValues));
+        }
     }
 
     /// <summary>
     /// Adds rotation, per-axis zone bounds, zoning mode, per-axis sensitivity and spring return to
     /// a directional group. Each setter reports its own change code.
     /// </summary>
-    public abstract class BaseDirectionalAnalogGroup : BaseDirectionalGroup
+    public abstract partial class BaseDirectionalAnalogGroup : BaseDirectionalGroup
     {
+        /// <summary>
+        /// Zone bounds are stick deflections (0..32767); rotation is in degrees.
+        /// </summary>
+        public const ushort DEFAULT_MED_VALUE = 16384;
+        public const ushort INDENT = 32767;
+        public const short MAX_ROTATION = 180;
+
         /// <summary>
         /// These are the defaults for a new analog group. Fields are written directly, so no change
         /// notification is raised during construction.
