@@ -59,4 +59,19 @@ namespace Engine.NET.Base.Utils.Attributes
 
 		public int XBFieldOffset { get; set; } = -1;
 	}
+
+	/// <summary>
+	/// Names the property that holds the copyable version of the marked one; copying settings
+	/// skips the marked property.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.Property)]
+	public sealed class NonCopyableVersionOfAttribute : Attribute
+	{
+		public string PropertyName { get; }
+
+		public NonCopyableVersionOfAttribute(string propertyName)
+		{
+			PropertyName = propertyName;
+		}
+	}
 }

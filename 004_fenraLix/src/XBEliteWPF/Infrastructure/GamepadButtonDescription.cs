@@ -7,7 +7,6 @@ using XBEliteWPF.Utils;
 using XBEliteWPF.Utils.Extensions;
 using XBEliteWPF.Utils.XBUtilModel;
 using Engine.NET.Base.Utils;
-using Engine.NET.Base.Utils.Extensions;
 using fenraLix.Infrastructure.Enums;
 using Engine.NET.Base.Localization;
 using reWASDProtocol.Infrastructure.Enums;

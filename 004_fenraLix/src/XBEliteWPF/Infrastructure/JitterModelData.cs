@@ -2,7 +2,6 @@ using fenraLix.Infrastructure.Enums;
 using fenraLix.Utils;
 using System;
 using XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes;
-using XBEliteWPF.Infrastructure.Serializable.ProfileMapperData;
 using XBEliteWPF.Utils;
 
 namespace XBEliteWPF.Infrastructure;

@@ -8,7 +8,6 @@ using Engine.NET.Base.Properties;
 using Engine.NET.Base.Utils.Clases;
 using Engine.NET.Base.ViewModel.BindableBase;
 using fenraLix.Infrastructure.Enums;
-using fenraLix.Infrastructure.Messages;
 using XBEliteWPF.Infrastructure.XBEliteService;
 using XBEliteWPF.Utils.Wrappers;
 

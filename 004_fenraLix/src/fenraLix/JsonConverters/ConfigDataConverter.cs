@@ -9,7 +9,6 @@ using XBEliteWPF.Infrastructure.KeyBindingsModel;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.ActivatorXB;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.ControllerBindings;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.Mask;
-using XBEliteWPF.Infrastructure.KeyBindingsModel.MixedMapping;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.OverlayMenu;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.XB;
 

@@ -6,7 +6,6 @@ using System.Text.Json.Serialization;
 
 using CommonUtils;
 
-using XBEliteWPF.DataAccess.KeyBindingsModels;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups;
 
 namespace fenraLix.JsonConverters

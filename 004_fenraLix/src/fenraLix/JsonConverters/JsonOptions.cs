@@ -2,28 +2,7 @@ using System.Linq;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 using System.Text.Json.Serialization.Metadata;
-using fenraLix.Constants;
-using fenraLix.Crosshair.DrawingItem;
-using fenraLix.Crosshair.DrawingItem.ShapeItem;
-using fenraLix.Crosshair.DrawingItem.TextItem;
-using fenraLix.Data;
-using fenraLix.Data.Mapping;
-using fenraLix.Data.Mapping.AssociatedControllerButtons;
-using fenraLix.Data.Mapping.Macros;
-using fenraLix.Data.Mapping.Macros.Macros;
-using fenraLix.Enums;
-using fenraLix.ExtendedState;
 using fenraLix.Infrastructure;
-using fenraLix.Mapping;
-using fenraLix.MaskSettings.MaskItem;
-using fenraLix.Messages;
-using fenraLix.Models;
-using fenraLix.Models.Bindings;
-using fenraLix.OverlayMenu.ViewModels;
-using fenraLix.Preset;
-using fenraLix.Preset.Settings;
-using fenraLix.Profile.Models;
-using fenraLix.ServiceInfo;
 
 namespace fenraLix.JsonConverters;
 

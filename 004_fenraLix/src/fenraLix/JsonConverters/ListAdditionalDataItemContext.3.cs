@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Text.Json.Serialization;
 using XBEliteWPF.Infrastructure;
-using XBEliteWPF.Infrastructure.KeyBindingsModel.ConfigData;
+using static XBEliteWPF.Infrastructure.KeyBindingsModel.ConfigData;
 
 namespace fenraLix.JsonConverters;
 

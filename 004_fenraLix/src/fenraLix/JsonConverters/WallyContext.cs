@@ -1,7 +1,6 @@
 using System.Text.Json;
 using System.Text.Json.Serialization;
 
-using XBEliteWPF.DataAccess.KeyBindingsModels;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.XB;
 
 namespace fenraLix.JsonConverters

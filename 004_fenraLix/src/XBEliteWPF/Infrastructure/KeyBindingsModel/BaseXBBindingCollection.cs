@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
 using fenraLix.Infrastructure;
 using fenraLix.Infrastructure.Enums;
 using fenraLix.Infrastructure.KeyBindingsModel;

@@ -7,7 +7,6 @@ using XBEliteWPF.Infrastructure.KeyBindingsModel.ControllerBindings;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.Mask;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.OverlayMenu;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.XB;
-using XBEliteWPF.Infrastructure.reWASDMapping.Devices;
 using XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes;
 using reWASDEngine.Utils;
 using LEDSettings = fenraLix.Infrastructure.LED.Settings;

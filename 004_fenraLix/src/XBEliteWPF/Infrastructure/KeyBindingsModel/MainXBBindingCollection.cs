@@ -5,7 +5,6 @@ using fenraLix.Infrastructure;
 using fenraLix.Infrastructure.Enums;
 using fenraLix.Infrastructure.KeyBindingsModel;
 using System.Text.Json.Serialization;
-using XBEliteWPF.Infrastructure.KeyBindingsModel.KeysBinding;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.Mask;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.XB;
 using XBEliteWPF.Infrastructure.reWASDMapping;

@@ -1,11 +1,8 @@
 using Engine.NET.Base.Localization;
-using Engine.NET.Base.Localization.DbProvider;
 using Engine.NET.Base.Utils;
 using Engine.NET.Base.Utils.Clases;
 using fenraLix.Infrastructure.Enums;
-using fenraLix.Infrastructure.reWASDMapping.KeyScanCodes;
 using reWASDProtocol.Infrastructure.Enums;
-using reWASDProtocol.Infrastructure.Texts;
 using System;
 using System.Collections.Concurrent;
 using System.Text.Json.Serialization;

@@ -5,7 +5,6 @@ using fenraLix.Infrastructure.Enums;
 using XBEliteWPF.Utils.GenericInheritance;
 using XBEliteWPF.Utils.Wrappers;
 using XBEliteWPF.Utils.XBUtilModel;
-using static XBEliteWPF.Utils.XBUtilModel.XBConstants;
 
 namespace XBEliteWPF.Utils.Wrappers
 {

@@ -9,7 +9,6 @@ using fenraLix.Infrastructure.Enums;
 using fenraLix.Infrastructure.KeyBindingsModel;
 using fenraLix.Infrastructure.KeyBindingsModel.XB;
 using fenraLix.Infrastructure.reWASDMapping;
-using fenraLix.Infrastructure.reWASDMapping.KeyScanCodes;
 using fenraLix.Utils;
 using reWASDConfigJSON_3_0;
 using reWASDProtocol.Infrastructure.Enums;

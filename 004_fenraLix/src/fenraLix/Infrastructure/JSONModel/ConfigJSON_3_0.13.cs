@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using fenraLix.Infrastructure.Enums;
-using fenraLix.Infrastructure.reWASDMapping.KeyScanCodes;
 using reWASDConfigJSON_3_0;
 using reWASDProtocol.Infrastructure.Enums;
 using XBEliteWPF.Infrastructure;

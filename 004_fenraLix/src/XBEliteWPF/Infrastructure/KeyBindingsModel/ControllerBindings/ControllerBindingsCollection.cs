@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using fenraLix.Infrastructure.Enums;
 using fenraLix.Infrastructure.KeyBindingsModel.ControllerBindings;
-using fenraLix.Infrastructure.reWASDMapping.KeyScanCodes;
 using System.Text.Json.Serialization;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.XB;
 using XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes;

@@ -238,9 +238,4 @@ public abstract partial class BaseDirectionalAnalogGroup : INotifyPropertyChange
         get; protected set;
     }
 
-    [SettingName("HighZoneDown")]
-    public virtual GamepadButton HighZoneDown
-    {
-        get; protected set;
-    }
 }

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 
 using BelsaZo;
 
-using reWASD.Tools.EnumExtensions;
 
 using Tracer = Engine.NET.Base.Utils.Tracer;
 

@@ -3,7 +3,6 @@ using System.Text.Json.Serialization;
 
 namespace XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes
 {
-    [JsonConverter(typeof(BaseRewasdMappingConverter))]
     public partial class KeyScanCodeV2 : BaseRewasdMapping
     {
         /// <summary>
@@ -113,6 +112,11 @@ namespace XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes
         public static KeyScanCodeV2 VirtualAccelYMinus => SCAN_CODE_TABLE[313];
         public static KeyScanCodeV2 VirtualAccelZPlus => SCAN_CODE_TABLE[314];
         public static KeyScanCodeV2 VirtualAccelZMinus => SCAN_CODE_TABLE[315];
+
+        /// <summary>
+        /// The shared table every shortcut indexes into; it starts as the built-in table.
+        /// </summary>
+        public static KeyScanCodeV2[] SCAN_CODE_TABLE = ScanCodeTable;
 
         /// <summary>
         /// Installs the shared table that every shortcut in this class indexes into. Call it before

@@ -1,11 +1,7 @@
 using System;
-using XBEliteWPF.Infrastructure.Cache;
 using fenraLix.Infrastructure.Enums;
-using fenraLix.Infrastructure.reWASDMapping;
-using fenraLix.Infrastructure.reWASDMapping.KeyScanCodes;
 using reWASDProtocol.Infrastructure;
 using reWASDProtocol.Infrastructure.Enums;
-using reWASDProtocol.Infrastructure.reWASDGui;
 
 namespace XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes
 {

@@ -1,8 +1,6 @@
 using Engine.NET.Base.Utils;
 using fenraLix.Infrastructure.Enums;
 using reWASDProtocol.Infrastructure.Enums;
-using reWASDProtocol.Infrastructure.KeyMap;
-using reWASDProtocol.Infrastructure.Texts;
 using System.Diagnostics.CodeAnalysis;
 using System.Text.Json.Serialization;
 using XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes;

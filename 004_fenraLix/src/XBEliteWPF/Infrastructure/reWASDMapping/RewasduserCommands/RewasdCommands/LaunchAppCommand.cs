@@ -1,6 +1,5 @@
 using Engine.NET.Base.Utils;
 using fenraLix.Infrastructure.Enums;
-using reWASDProtocol.Infrastructure.Texts;
 using System;
 using System.Diagnostics;
 using XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes;

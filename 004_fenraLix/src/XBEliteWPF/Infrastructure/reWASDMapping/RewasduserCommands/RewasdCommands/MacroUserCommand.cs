@@ -1,4 +1,3 @@
-using fenraLix.Infrastructure.reWASDMapping.KeyScanCodes;
 using fenraLix.Infrastructure.Enums;
 using System;
 using System.Collections.Generic;
