@@ -3,6 +3,7 @@ using System;
 using System.Windows.Forms;
 using WindowsDisplayAPI;
 using WindowsDisplayAPI.DisplayConfig;
+using DisplayConfig = WindowsDisplayAPI.DisplayConfig;
 
 namespace UtilsDisplayName
 {

@@ -1,0 +1,8 @@
+using System.Collections.ObjectModel;
+
+namespace Engine.NET.Common.Logging
+{
+    public class LogmanListenerParameterCollection : Collection<LogmanListenerParameter>
+    {
+    }
+}
