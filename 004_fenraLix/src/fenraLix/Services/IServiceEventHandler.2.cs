@@ -1,6 +1,7 @@
 namespace fenraLix.Services;
 
 using System;
+using reWASDProtocol.Infrastructure.PairDevicesFlow;
 
 /// <summary>
 /// Argument-less events carry no details, so handlers must query state themselves. Subscribers

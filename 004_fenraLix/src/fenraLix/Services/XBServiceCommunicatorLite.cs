@@ -11,6 +11,7 @@ using System.Collections.Generic;
 using XBEliteWPF.Utils.XBUtilModel;
 using XBEliteWPF.Infrastructure;
 using XBEliteWPF;
+using XBEliteWPF.Services;
 using Convert = System.Convert;
 
 namespace fenraLix.Services
