@@ -1,15 +1,80 @@
+using BelsaZo;
+using ConfigNamespace;
+using fenraLix.Services;
+using fenraLix.Services.TcpService;
 using fenraLix.Utils.Archive;
+using ServiceStandIn;
 using System;
+using System.IO;
+using Engine.NET.Base.Utils.Settings;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Runtime.InteropServices;
+using System.Threading.Tasks;
+using XBEliteWPF.Infrastructure;
+using XBEliteWPF.Services;
+using XBEliteWPF.Utils.XBUtilModel;
 using Xunit;
 
 namespace Tests;
 
 /// <summary>
-/// Service communication (C9-C16) through the real communicators against the service stand-in.
+/// Service communication (C9-C16) through the real communicators against the service stand-in,
+/// started in-process on a free loopback port. The communicators find it through the port setting,
+/// as the GUI start does.
 /// </summary>
-public class ServiceTests
+// The communicators and the settings facade keep their state in statics.
+[CollectionDefinition("Service statics", DisableParallelization = true)]
+public class ServiceStaticsCollection
+{
+}
+
+[Collection("Service statics")]
+public class ServiceTests : IDisposable
 {
     private const int ProfileSize = 424800;
+    private static readonly TimeSpan Bound = TimeSpan.FromSeconds(30);
+
+    private readonly string _folder = Path.Combine(Path.GetTempPath(), "service-settings-" + Guid.NewGuid().ToString("N"));
+    private readonly string _oldFolder = FileSettingsStorage.FolderPath;
+
+    public ServiceTests()
+    {
+        FileSettingsStorage.FolderPath = _folder;
+        Settings.SettingsStorage = new FileSettingsStorage();
+    }
+
+    public void Dispose()
+    {
+        Settings.SettingsStorage = null;
+        FileSettingsStorage.FolderPath = _oldFolder;
+        if (Directory.Exists(_folder))
+        {
+            Directory.Delete(_folder, true);
+        }
+    }
+
+    private static StandInService StartService(params string[] args)
+    {
+        var service = new StandInService(StandInOptions.Parse(args));
+        UsePort(service.Start());
+        return service;
+    }
+
+    private static void UsePort(int port)
+    {
+        Settings.SetValue(Settings.CONFIG_NAMESPACE, ServiceCommunicatorFactory.SERVICE_PORT, port);
+    }
+
+    private static int FreePort()
+    {
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+        listener.Stop();
+        return port;
+    }
 
     private static byte[] SampleProfile()
     {
@@ -22,25 +87,144 @@ public class ServiceTests
         return profile;
     }
 
-    [Fact]
-    public void UtilsArchive_RoundTripsEachMethod()
+    /// <summary>
+    /// Sends a profile to the service as an add-profile request, compressed by the given method.
+    /// </summary>
+    private static async Task<ushort> AddProfile(byte[] profile, bool lzss)
     {
-        byte[] profile = SampleProfile();
+        byte[] compressed = lzss ? UtilsArchive.LzssCompress(profile) : UtilsArchive.ZlibCompress(profile);
+        var request = REWASD_ADD_PROFILE_REQUEST.CreateBlankInstance();
+        request.Header.Size = (uint)Marshal.SizeOf<REWASD_ADD_PROFILE_REQUEST>();
+        request.Header.Command = (uint)eServiceCommands.REWASD_ADD_PROFILE;
+        request.LZSS_window_size = (byte)(lzss ? 0xA5 : 0);
+        request.CompressedProfileSize = (uint)compressed.Length;
+        Buffer.BlockCopy(compressed, 0, request.CompressedProfile, 0, compressed.Length);
 
-        byte[] zlib = UtilsArchive.ZlibCompress(profile);
-        Assert.True(zlib.Length < profile.Length);
-        Assert.Equal(profile, UtilsArchive.ZlibDecompress(zlib));
-
-        byte[] lzss = UtilsArchive.LzssCompress(profile);
-        Assert.True(lzss.Length < profile.Length);
-        Assert.Equal(profile, UtilsArchive.LzssDecompress(lzss));
+        var client = ServiceCommunicatorFactory.CreateServiceCommunicator();
+        await client.Connect();
+        var reply = new byte[Marshal.SizeOf<REWASD_ADD_PROFILE_RESPONSE>()];
+        await client.Transact(XBUtils.ObjectToByteArray(request), reply, reply.Length);
+        client.Close();
+        var response = XBUtils.ByteArrayToStructure<REWASD_ADD_PROFILE_RESPONSE>(reply);
+        Assert.Equal(0u, response.Header.Status);
+        return response.ProfileId;
     }
 
     [Fact]
-    public void LzssDecompress_RejectsStreamNotOfProfileSize()
+    public async Task C9_GetVersion_ReturnsServiceVersionAndConnection()
+    {
+        using var service = StartService();
+        await LicensingCommunicator.Instance.ReinitService().WaitAsync(Bound);
+
+        var version = await LicensingCommunicator.Instance.GetVersion().WaitAsync(Bound);
+
+        Assert.True(version.IsResponseValid);
+        Assert.Equal((ulong)Config.REWASD_SERVICE_MAJOR_VERSION, version.ServiceResponse.ServiceVersion >> 48);
+        Assert.NotEqual(0u, LicensingCommunicator.Instance.GetServiceConnectionId());
+    }
+
+    [Fact]
+    public async Task C12_Bluetooth_ScanPairUnpair()
+    {
+        using var service = StartService("--bluetooth", "0x112233445566:0x2508:Wireless Controller");
+        var lite = new XBServiceCommunicatorLite();
+        await lite.ReinitService().WaitAsync(Bound);
+
+        var scan = await lite.GetBluetoothDeviceInfoList(0).WaitAsync(Bound);
+        var device = Assert.Single(scan);
+        Assert.Equal("Wireless Controller", device.Name);
+        Assert.False(device.Paired);
+
+        Assert.True(await lite.PairController(null, device, 0).WaitAsync(Bound));
+        Assert.True(Assert.Single(await lite.GetBluetoothDeviceInfoList(0).WaitAsync(Bound)).Paired);
+
+        Assert.True(await lite.UnpairController(device.Address).WaitAsync(Bound));
+        // Unpairing a device that is no longer paired is refused.
+        Assert.False(await lite.UnpairController(device.Address).WaitAsync(Bound));
+        lite.Dispose();
+    }
+
+    [Fact]
+    public async Task C13_LicenseControl_IsRefused()
+    {
+        using var service = StartService();
+        await LicensingCommunicator.Instance.ReinitService().WaitAsync(Bound);
+
+        var response = await LicensingCommunicator.Instance.LicenseControl(new byte[16], 16, 64).WaitAsync(Bound);
+
+        Assert.False(response.IsResponseValid);
+        Assert.Equal(StandInService.ERROR_ACCESS_DENIED, response.ServiceResponse.Header.Status);
+    }
+
+    [Fact]
+    public async Task C14_Broadcast_RaisesMatchingEvent()
+    {
+        using var service = StartService("--bluetooth", "0x112233445566:0x2508:Pad");
+        var handler = new TcpServiceEventHandler();
+        var gamepadChanged = new TaskCompletionSource();
+        var profilesChanged = new TaskCompletionSource();
+        handler.GamepadChanged += () => gamepadChanged.TrySetResult();
+        handler.ServiceProfilesChanged += () => profilesChanged.TrySetResult();
+
+        var client = (TcpServiceClient)ServiceCommunicatorFactory.CreateServiceCommunicator();
+        await client.Connect().WaitAsync(Bound);
+        client.SetServiceEventHandler(handler);
+        client.SwitchBroadcastsToTcpSocket();
+
+        // Pairing changes the service's controllers, which it broadcasts.
+        var lite = new XBServiceCommunicatorLite();
+        await lite.ReinitService().WaitAsync(Bound);
+        var device = Assert.Single(await lite.GetBluetoothDeviceInfoList(0).WaitAsync(Bound));
+        Assert.True(await lite.PairController(null, device, 0).WaitAsync(Bound));
+
+        await gamepadChanged.Task.WaitAsync(Bound);
+        Assert.False(profilesChanged.Task.IsCompleted);
+        client.Close();
+        lite.Dispose();
+    }
+
+    [Theory]
+    [InlineData(false)]
+    [InlineData(true)]
+    public async Task C16_ProfileCompressedByService_IsDecompressed(bool lzss)
+    {
+        using var service = StartService();
+        byte[] profile = SampleProfile();
+        ushort profileId = await AddProfile(profile, lzss).WaitAsync(Bound);
+
+        var request = REWASD_GET_PROFILE_REQUEST.CreateBlankInstance();
+        request.Header.Size = (uint)Marshal.SizeOf<REWASD_GET_PROFILE_REQUEST>();
+        request.Header.Command = (uint)eServiceCommands.REWASD_GET_PROFILE;
+        request.ProfileId = profileId;
+        var client = ServiceCommunicatorFactory.CreateServiceCommunicator();
+        await client.Connect();
+        var reply = new byte[200016];
+        await client.Transact(XBUtils.ObjectToByteArray(request), reply, reply.Length).WaitAsync(Bound);
+        client.Close();
+
+        var response = REWASD_GET_PROFILE_RESPONSE_EX.CreateBlankInstance();
+        response.ServiceProfileResponse = XBUtils.ByteArrayToStructure<REWASD_GET_PROFILE_RESPONSE>(reply);
+        Assert.Equal(lzss ? 0xA5 : 0, response.ServiceProfileResponse.LZSS_window_size);
+        Assert.True(response.DecompressProfile());
+        Assert.Equal(profile, response.DecompressedBuffer);
+    }
+
+    [Fact]
+    public void ArchiveRules_LzssStreamMustDecodeToProfileSize()
     {
         byte[] shortStream = UtilsArchive.LzssCompress(new byte[1000]);
         Assert.Null(UtilsArchive.LzssDecompress(shortStream));
         Assert.Null(UtilsArchive.ZlibDecompress(new byte[] { 1, 2, 3 }));
+    }
+
+    [Fact]
+    public async Task ServiceDown_RequestTakesNoReplyPath()
+    {
+        UsePort(FreePort());
+        await LicensingCommunicator.Instance.ReinitService().WaitAsync(Bound);
+
+        var version = await LicensingCommunicator.Instance.GetVersion().WaitAsync(Bound);
+
+        Assert.False(version.IsResponseValid);
     }
 }
