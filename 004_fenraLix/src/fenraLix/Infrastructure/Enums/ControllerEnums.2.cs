@@ -116,6 +116,9 @@ public enum EngineControllerType
     MouseTouchpad,
     SendInputKeyboard,
     SendInputMouse,
+    ECT_ReWASD_Keyboard = 0x0FFFFFFD,
+    ECT_ReWASD_Mouse = 0x0FFFFFFE,
+    ECT_ReWASD_Gamepad = 0x0FFFFFFF,
 }
 
 /// <summary>
