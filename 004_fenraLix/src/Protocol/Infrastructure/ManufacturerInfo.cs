@@ -1,3 +1,5 @@
+using vids_pidsNamespace;
+
 namespace reWASDProtocol.Infrastructure;
 
 /// <summary>
@@ -16,4 +18,9 @@ public class ManufacturerInfo
 	public ushort VendorId { get; init; }
 
 	public ushort ProductId { get; init; }
+
+	/// <summary>
+	/// True for the Sony Access Controller (Sony vendor id with its product id).
+	/// </summary>
+	public bool IsSonyAccessController() => VendorId == vids_pids.SONY_USB_VENDOR_ID && ProductId == vids_pids.SONY_ACCESS_PID;
 }

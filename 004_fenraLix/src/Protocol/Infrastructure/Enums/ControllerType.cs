@@ -140,6 +140,7 @@ public enum ControllerType : uint
 	MAX_MOUSE_PERIPHERAL,
 	MayflashAdapter,
 	Mouse_GenericMouse,
+	VirtualMouse,
 	NESJapaneseLeft,
 	NESJapaneseRight,
 	NESWestLeft,

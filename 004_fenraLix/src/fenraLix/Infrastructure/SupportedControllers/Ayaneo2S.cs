@@ -2,7 +2,6 @@ using fenraLix.Infrastructure.Enums;
 using fenraLix.Infrastructure.SupportedControllers.Base;
 using fenraLix.Infrastructure.SupportedControllers.Buttons;
 using fenraLix.Infrastructure.SupportedControllers.Buttons.VirtualToReal;
-using fenraLix.Infrastructure.Utils;
 using reWASDProtocol.Infrastructure.Enums;
 using System.Collections.Generic;
 using System.Linq;
@@ -28,7 +27,7 @@ internal class Ayaneo2S : SupportedGamepad
     /// POV180 to POV0. BUTTON_4 has a null RealButton. The initializer throws on a duplicate key
     /// when the object is built, and ToDictionary then copies the entries into a new dictionary.
     /// </summary>
-    public override Dictionary<GamepadButton, SupportedGamepadButton> Buttons { get; init; } = new()
+    public override Dictionary<GamepadButton, SupportedGamepadButton> Buttons { get; init; } = new Dictionary<GamepadButton, SupportedGamepadButton>()
     {
         {
             GamepadButton.BUTTON_1,

@@ -1,3 +1,5 @@
+using System.Linq;
+using System.Collections.Generic;
 using reWASDProtocol.Infrastructure.Enums;
 using fenraLix.Infrastructure.SupportedControllers.Base;
 using fenraLix.Infrastructure.SupportedControllers.Controllers;
@@ -90,7 +92,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
                    new KeyboardAnalog(),
                    new Mouse(),
                    new Consumer(),
-                   new Controllers.System(),
+                   new System(),
                    new HID(),
                    new Controllers.MaxKeyboard(),
                    new Controllers.MaxMouse(),

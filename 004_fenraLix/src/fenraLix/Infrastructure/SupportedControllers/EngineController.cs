@@ -4,8 +4,6 @@ using fenraLix.Infrastructure.Enums;
 using fenraLix.Infrastructure.SupportedControllers.Base;
 using fenraLix.Infrastructure.SupportedControllers.Buttons;
 using fenraLix.Infrastructure.SupportedControllers.Buttons.VirtualToReal;
-using fenraLix.Infrastructure.Utils;
-using reWASDProtocol.Infrastructure.Converters.ScanCode;
 using reWASDProtocol.Infrastructure.Enums;
 
 // ReSharper disable ConvertToLocalFunction

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using fenraLix.Infrastructure.Enums;
 using fenraLix.Infrastructure.SupportedControllers.Base;
 using fenraLix.Infrastructure.SupportedControllers.Buttons;

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using Engine.NET.Base.Localization;
 using fenraLix.Infrastructure.Enums;

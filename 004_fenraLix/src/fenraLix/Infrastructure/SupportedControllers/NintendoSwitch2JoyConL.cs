@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using fenraLix.Infrastructure.Enums;
 using fenraLix.Infrastructure.SupportedControllers.Base;
 using fenraLix.Infrastructure.SupportedControllers.Buttons;
-using fenraLix.Infrastructure.SupportedControllers.Steam;
 using reWASDProtocol.Infrastructure.Enums;
 using XBEliteWPF.Utils.Extensions;
 

@@ -4,7 +4,6 @@ using Engine.NET.Base.Localization;
 using fenraLix.Infrastructure.Enums;
 using fenraLix.Infrastructure.SupportedControllers.Base;
 using fenraLix.Infrastructure.SupportedControllers.Buttons;
-using fenraLix.Utils.Extensions;
 using reWASDProtocol.Infrastructure;
 using reWASDProtocol.Infrastructure.Enums;
 

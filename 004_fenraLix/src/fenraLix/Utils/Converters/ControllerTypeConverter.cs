@@ -873,7 +873,7 @@ namespace fenraLix.Utils.Converters
                     statsType = 1;
                     break;
                 case ControllerType.VirtualKeyboard:
-                case ControllerType.ControllerType_EngineControllerMouse:
+                case ControllerType.VirtualMouse:
                     statsType = 268435456;
                     break;
                 default:
@@ -906,7 +906,7 @@ namespace fenraLix.Utils.Converters
                     return PeripheralType.Keypad;
                 case ControllerType.VirtualKeyboard:
                     return PeripheralType.Keyboard;
-                case ControllerType.ControllerType_EngineControllerMouse:
+                case ControllerType.VirtualMouse:
                     return PeripheralType.Mouse;
                 default:
                     return PeripheralType.Virtual;

@@ -3,7 +3,7 @@ using fenraLix.Infrastructure.Enums;
 
 namespace fenraLix.Infrastructure.SupportedControllers.Buttons;
 
-public class SupportedGamepadButton
+public partial class SupportedGamepadButton
 {
     /// <summary>
     /// A null or empty extended icon falls back to iconResourceName inside UIButtonRes.

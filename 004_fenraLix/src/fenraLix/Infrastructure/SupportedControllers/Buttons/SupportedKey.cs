@@ -6,7 +6,7 @@ namespace fenraLix.Infrastructure.SupportedControllers.Buttons;
 /// <summary>
 /// Represents supported key with image or with image from the list
 /// </summary>
-public class SupportedKey
+public partial class SupportedKey
 {
     /// <summary>
     /// ksc is not null-checked. The three description properties read through it on every access,

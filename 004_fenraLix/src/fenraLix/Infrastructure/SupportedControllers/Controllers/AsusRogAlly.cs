@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using reWASDProtocol.Infrastructure.Enums;
 using fenraLix.Infrastructure.Enums;
 using fenraLix.Infrastructure.SupportedControllers.Base;

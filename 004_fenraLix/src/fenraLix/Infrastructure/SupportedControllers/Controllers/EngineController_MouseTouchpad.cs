@@ -1,6 +1,5 @@
 using fenraLix.Infrastructure.SupportedControllers.Base;
 using fenraLix.Infrastructure.SupportedControllers.Buttons;
-using fenraLix.Infrastructure.SupportedControllers.Controllers.Base;
 using fenraLix.Infrastructure.SupportedControllers.Groups;
 using reWASDProtocol.Infrastructure.Enums;
 using System.Collections.Generic;

@@ -1,7 +1,6 @@
 using fenraLix.Infrastructure.SupportedControllers.Base;
 using fenraLix.Infrastructure.SupportedControllers.Buttons;
 using reWASDProtocol.Infrastructure.Enums;
-using fenraLix.Infrastructure.SupportedControllers.Controllers.Base;
 using fenraLix.Infrastructure.SupportedControllers.Groups;
 
 namespace fenraLix.Infrastructure.SupportedControllers.Controllers;

@@ -2,10 +2,8 @@ using fenraLix.Infrastructure.SupportedControllers.Base;
 using fenraLix.Infrastructure.SupportedControllers.Buttons;
 using fenraLix.Infrastructure.SupportedControllers.Groups;
 using reWASDProtocol.Infrastructure.Enums;
-using reWASDProtocol.Infrastructure.Configurations;
 using System.Collections.Generic;
 using System.Linq;
-using fenraLix.Infrastructure.SupportedControllers.Controllers.Base;
 
 namespace fenraLix.Infrastructure.SupportedControllers.Controllers;
 

@@ -4,10 +4,8 @@ using fenraLix.Infrastructure.SupportedControllers.Buttons;
 using fenraLix.Infrastructure.SupportedControllers.Groups;
 using fenraLix.Infrastructure.SupportedControllers.Buttons.VirtualToReal;
 using reWASDProtocol.Infrastructure.Enums;
-using reWASDProtocol.Infrastructure.Configurations;
 using System.Collections.Generic;
 using System.Linq;
-using fenraLix.Infrastructure.SupportedControllers.Controllers.Base;
 using fenraLixMobile.Infrastructure.SupportedControllers.Controllers.Base;
 
 namespace fenraLix.Infrastructure.SupportedControllers.Controllers;

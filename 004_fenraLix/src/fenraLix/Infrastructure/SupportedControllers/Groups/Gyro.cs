@@ -1,4 +1,3 @@
-using Engine.NET.Base.Extensions;
 using Engine.NET.Base.Localization;
 using fenraLix.Infrastructure.Enums;
 using fenraLix.Infrastructure.SupportedControllers.Buttons;
