@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using BelsaZo;
 using XBEliteWPF.Infrastructure.XBEliteService;
+using XBEliteWPF.Utils.Extensions;
 using Xunit;
 
 namespace Tests;
@@ -80,5 +81,54 @@ public class WireStructTests
     public void StructMarshalsToServiceSize(Type type, int expected)
     {
         Assert.Equal(expected, Marshal.SizeOf(type));
+    }
+
+    [Fact]
+    public void SetControllerStateSendsHeaderThenTheMemberOfTheType()
+    {
+        var request = REWASD_SET_CONTROLLER_STATE_REQUEST.CreateBlankInstance();
+        request.Header.Size = 144U;
+        request.Header.Command = (uint)eServiceCommands.REWASD_SET_CONTROLLER_STATE;
+        request.ApiHandle = 7;
+        request.State.Mouse.Buttons = 0x5;
+        request.State.Mouse.MouseXDelta = -3;
+
+        byte[] mouseBytes = request.GetBytes(0x80000001u);
+        Assert.Equal(144, mouseBytes.Length);
+        Assert.Equal(144u, BitConverter.ToUInt32(mouseBytes, 0));
+        Assert.Equal(9u, BitConverter.ToUInt32(mouseBytes, 4));
+        Assert.Equal(7u, BitConverter.ToUInt32(mouseBytes, 8));
+        Assert.Equal(0x5, mouseBytes[16]);
+        Assert.Equal(-3L, BitConverter.ToInt64(mouseBytes, 17));
+
+        var gamepad = REWASD_SET_CONTROLLER_STATE_REQUEST.CreateBlankInstance();
+        gamepad.State.Gamepad.Buttons = new ulong[2];
+        gamepad.State.Gamepad.Buttons[0] |= 0x4000000ul;
+        gamepad.State.Gamepad.LeftTrigger = 0x1234;
+        byte[] gamepadBytes = gamepad.GetBytes(1u);
+        Assert.Equal(0x4000000ul, BitConverter.ToUInt64(gamepadBytes, 16));
+        Assert.Equal(0x1234, BitConverter.ToUInt16(gamepadBytes, 32));
+    }
+
+    [Fact]
+    public void ControllerStateReplyIsReadFromItsFixedPartAndTheStateBytes()
+    {
+        var reply = new byte[ServiceStructSizes.REWASD_GET_CONTROLLER_STATE_RESPONSE_SIZE];
+        BitConverter.GetBytes(256u).CopyTo(reply, 0);
+        reply[8] = 80;
+        reply[10] = 1;
+        reply[12] = (byte)'A';
+        reply[14] = (byte)'b';
+        BitConverter.GetBytes(0x8000000ul).CopyTo(reply, 128);
+        BitConverter.GetBytes((short)-200).CopyTo(reply, 148);
+
+        var response = REWASD_GET_CONTROLLER_STATE_RESPONSE.CreateBlankInstance().FillWithBytes(reply);
+
+        Assert.Equal(256u, response.Header.Size);
+        Assert.Equal(80, response.BatteryLevel);
+        Assert.Equal(1, response.ExclusiveAccessFailed);
+        Assert.Equal("Ab", new string(response.ExclusiveApplicationName).TrimEnd('\0'));
+        Assert.Equal(0x8000000ul, response.State.Gamepad.Buttons[0]);
+        Assert.Equal(-200, response.State.Gamepad.LeftStickX);
     }
 }

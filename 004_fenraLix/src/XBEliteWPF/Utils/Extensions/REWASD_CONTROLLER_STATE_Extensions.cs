@@ -1,3 +1,4 @@
+using System;
 using BelsaZo;
 using XBEliteWPF.Utils.XBUtilModel;
 

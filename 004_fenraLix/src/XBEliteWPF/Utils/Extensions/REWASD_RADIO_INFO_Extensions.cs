@@ -1,3 +1,4 @@
+using System;
 using BelsaZo;
 
 namespace XBEliteWPF.Utils.Extensions;

@@ -73,13 +73,13 @@ namespace XBEliteWPF.Utils.Extensions
                     case fenraLix.Infrastructure.Enums.ServiceProfileCompression.ZLIB:
                         // Compression runs before the fields are set, so a throwing compressor
                         // leaves the window size and flags untouched.
-                        compressedData          = rawServiceControllerProfileByteArray.ZlibCompress();
+                        compressedData          = UtilsArchive.ZlibCompress(rawServiceControllerProfileByteArray);
                         instance.LZSS_window_size = 0;
                         // ZLIB uses flag bit 2 and LZSS uses bit 4. OR keeps any bits already set.
                         instance.Flags          |= 2;
                         break;
                     case fenraLix.Infrastructure.Enums.ServiceProfileCompression.LZSS:
-                        compressedData          = rawServiceControllerProfileByteArray.LzssCompress();
+                        compressedData          = UtilsArchive.LzssCompress(rawServiceControllerProfileByteArray);
                         instance.LZSS_window_size = 0xA5;
                         instance.Flags          |= 4;
                         break;
