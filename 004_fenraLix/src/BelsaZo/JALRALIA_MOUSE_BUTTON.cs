@@ -20,4 +20,12 @@ namespace BelsaZo
         JalraLiaMouseWheelLeft = 11,
         JalraLiaMouseWheelRight = 12
     }
+
+    public static class JALRALIA_MOUSE_BUTTON_Extensions
+    {
+        /// <summary>
+        /// The driver's one-byte code of the input.
+        /// </summary>
+        public static byte ToByte(this JALRALIA_MOUSE_BUTTON button) => (byte)button;
+    }
 }

@@ -3,7 +3,9 @@ using System.Runtime.InteropServices;
 namespace BelsaZo
 {
     /// <summary>
-    /// One local Bluetooth radio: 192 bytes. Flags bit 0 is LIAC, bit 1 sniff mode.
+    /// One local Bluetooth radio: 192 bytes. Flags bit 0 is LIAC, bit 1 sniff mode; the LMP and
+    /// HCI fields are the radio's version data (LmpSupportedFeatures bit 51 is Secure Simple
+    /// Pairing).
     /// </summary>
     [StructLayout(LayoutKind.Sequential, Pack = 1, CharSet = CharSet.Unicode)]
     public struct REWASD_RADIO_INFO
@@ -11,14 +13,20 @@ namespace BelsaZo
         public ulong Address;
         public uint ClassOfDevice;
         public uint Flags;
+        public ulong LmpSupportedFeatures;
+        public ushort Manufacturer;
+        public ushort LmpSubversion;
+        public ushort HciRevision;
+        public byte LmpVersion;
+        public byte HciVersion;
         [MarshalAs(UnmanagedType.ByValArray, SizeConst = 32)]
         public char[] PortName;
-        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 56)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 48)]
         public char[] Description;
 
         public static REWASD_RADIO_INFO CreateBlankInstance()
         {
-            return new REWASD_RADIO_INFO { PortName = new char[32], Description = new char[56] };
+            return new REWASD_RADIO_INFO { PortName = new char[32], Description = new char[48] };
         }
     }
 
