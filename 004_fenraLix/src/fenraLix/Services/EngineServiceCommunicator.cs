@@ -60,7 +60,7 @@ namespace fenraLix.Services
             {
                 if (IsEngineTypeKeyboard())
                 {
-                    string engineKeyboardId = Settings.GetString($"Controllers\\{id}", "EngineKeyboardId");
+                    string engineKeyboardId = Settings.GetString($"Controllers\\{id}", "EngineKeyboardId", "");
                     if (String.IsNullOrEmpty(engineKeyboardId))
                     {
                         _idKeyboardInternal = XBEliteWPF.Utils.XBUtilModel.XBUtils.RNGRandomULong();
@@ -90,7 +90,7 @@ namespace fenraLix.Services
 
                 if (IsEngineTypeMouse())
                 {
-                    string engineMouseId = Settings.GetString($"Controllers\\{id}", "EngineMouseId");
+                    string engineMouseId = Settings.GetString($"Controllers\\{id}", "EngineMouseId", "");
                     if (String.IsNullOrEmpty(engineMouseId))
                     {
                         _idMouseInternal = XBEliteWPF.Utils.XBUtilModel.XBUtils.RNGRandomULong();
