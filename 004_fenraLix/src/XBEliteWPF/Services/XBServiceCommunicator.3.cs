@@ -7,7 +7,6 @@ using BelsaZo;
 using Engine.NET.Base.Localization;
 using fenraLix.Infrastructure;
 using fenraLix.Utils.Converters;
-using fenraLix.Utils.Extensions;
 using reWASDProtocol.Infrastructure;
 using reWASDProtocol.Infrastructure.Enums;
 using XBEliteWPF.Infrastructure;

@@ -1,4 +1,3 @@
-using JalraLiaReWASDServiceInterface;
 using BelsaZo;
 using Engine.NET.Base.Utils;
 using fenraLix.Infrastructure;

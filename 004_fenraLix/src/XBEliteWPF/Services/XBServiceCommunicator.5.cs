@@ -1,8 +1,6 @@
 using BelsaZo;
 using Engine.NET.Base.Utils;
 using Microsoft.Win32;
-using Protocol.Request.Payload;
-using fenraLix.Hardware;
 using fenraLix.Infrastructure;
 using fenraLix.Infrastructure.Enums;
 using fenraLix.Interfaces;
@@ -11,16 +9,9 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Threading.Tasks;
 using XBEliteWPF.Infrastructure;
-using XBEliteWPF.Interfaces;
 using XBEliteWPF.License.Licensing.ComStructures;
 using XBEliteWPF.Services.Interfaces;
 using XBEliteWPF.Utils;
-using XBEliteWPF.Utils.DestinationsUtils;
-using XBEliteWPF.Utils.GamepadActionUtils;
-using XBEliteWPF.Utils.HIDUtilModel;
-using XBEliteWPF.Utils.InputManagingUtils;
-using XBEliteWPF.Utils.LauncherUtils;
-using XBEliteWPF.Utils.PipeManagersUtils;
 using XBEliteWPF.Utils.XBUtilModel;
 using static Microsoft.Win32.Registry;
 

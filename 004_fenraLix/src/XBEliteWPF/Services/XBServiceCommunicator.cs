@@ -1,11 +1,9 @@
 using BelsaZo;
-using Engine.Common;
 using Engine.NET.Base.Utils;
 using fenraLix.Infrastructure;
 using fenraLix.Infrastructure.Enums;
 using fenraLix.Interfaces;
 using fenraLix.Services;
-using fenraLix.Services.Interfaces;
 using fenraLix.Services.TcpService;
 using fenraLix.Utils;
 using reWASDProtocol.Infrastructure.Enums;

@@ -8,7 +8,6 @@ using reWASDProtocol.Infrastructure.Enums;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using XBEliteWPF.Infrastructure;
-using XBEliteWPF.Properties;
 using static BelsaZo.ServiceConstants;
 
 namespace XBEliteWPF.Services.Interfaces
