@@ -2,6 +2,7 @@ using BelsaZo;
 using ConfigNamespace;
 using fenraLix.Services;
 using fenraLix.Services.TcpService;
+using fenraLix.Utils;
 using fenraLix.Utils.Archive;
 using ServiceStandIn;
 using System;
@@ -127,21 +128,22 @@ public class ServiceTests : IDisposable
     public async Task C12_Bluetooth_ScanPairUnpair()
     {
         using var service = StartService("--bluetooth", "0x112233445566:0x2508:Wireless Controller");
-        var lite = new XBServiceCommunicatorLite();
-        await lite.ReinitService().WaitAsync(Bound);
+        // BluetoothUtils asks the singleton communicators, which the GUI start connects once.
+        XBServiceCommunicatorLite._instance = null;
+        XBServiceCommunicatorSync._instance = null;
 
-        var scan = await lite.GetBluetoothDeviceInfoList(0).WaitAsync(Bound);
-        var device = Assert.Single(scan);
+        var device = Assert.Single(await BluetoothUtils.BluetoothDiscovery().WaitAsync(Bound));
         Assert.Equal("Wireless Controller", device.Name);
-        Assert.False(device.Paired);
+        Assert.False(await BluetoothUtils.IsControllerPaired(device.Address).WaitAsync(Bound));
+        Assert.True(BluetoothUtils.BluetoothGetLocalRadioAddress(out ulong radio) && radio != 0);
 
-        Assert.True(await lite.PairController(null, device, 0).WaitAsync(Bound));
-        Assert.True(Assert.Single(await lite.GetBluetoothDeviceInfoList(0).WaitAsync(Bound)).Paired);
+        Assert.True(await BluetoothUtils.PairController(radio, device).WaitAsync(Bound));
+        Assert.True(await BluetoothUtils.IsControllerPaired(device.Address).WaitAsync(Bound));
 
-        Assert.True(await lite.UnpairController(device.Address).WaitAsync(Bound));
+        Assert.True(await BluetoothUtils.UnpairController(device.Address).WaitAsync(Bound));
+        Assert.False(await BluetoothUtils.IsControllerPaired(device.Address).WaitAsync(Bound));
         // Unpairing a device that is no longer paired is refused.
-        Assert.False(await lite.UnpairController(device.Address).WaitAsync(Bound));
-        lite.Dispose();
+        Assert.False(await BluetoothUtils.UnpairController(device.Address).WaitAsync(Bound));
     }
 
     [Fact]
@@ -174,7 +176,7 @@ public class ServiceTests : IDisposable
         // Pairing changes the service's controllers, which it broadcasts.
         var lite = new XBServiceCommunicatorLite();
         await lite.ReinitService().WaitAsync(Bound);
-        var device = Assert.Single(await lite.GetBluetoothDeviceInfoList(0).WaitAsync(Bound));
+        var device = Assert.Single(await lite.GetBluetoothDeviceInfoList(1).WaitAsync(Bound));
         Assert.True(await lite.PairController(null, device, 0).WaitAsync(Bound));
 
         await gamepadChanged.Task.WaitAsync(Bound);

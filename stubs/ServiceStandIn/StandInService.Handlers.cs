@@ -122,7 +122,7 @@ namespace ServiceStandIn
                 case eServiceCommands.REWASD_GET_RADIO_INFO:
                     return GetRadioInfo();
                 case eServiceCommands.REWASD_BLUETOOTH_SCAN:
-                    return BluetoothScan();
+                    return BluetoothScan(request.ByteArrayToStructure<REWASD_BLUETOOTH_SCAN_REQUEST>().Flags);
                 case eServiceCommands.REWASD_PAIR_CONTROLLER:
                     return PairController(request.ByteArrayToStructure<REWASD_PAIR_CONTROLLER_REQUEST>());
                 case eServiceCommands.REWASD_UNPAIR_CONTROLLER:
@@ -407,20 +407,25 @@ namespace ServiceStandIn
             return XBUtils.ObjectToByteArray(response);
         }
 
-        private byte[] BluetoothScan()
+        /// <summary>
+        /// Flag bit 0 asks for a discovery (every device in range); without it only the paired
+        /// devices are listed.
+        /// </summary>
+        private byte[] BluetoothScan(uint flags)
         {
+            List<BluetoothEntry> devices = (flags & 1) != 0 ? _bluetooth : _bluetooth.Where(d => d.Paired).ToList();
             var response = new REWASD_BLUETOOTH_SCAN_RESPONSE { Info = new REWASD_BLUETOOTH_DEVICE_INFO[ServiceConstants.REWASD_MAX_BLUETOOTH_DEVICES] };
             for (int i = 0; i < response.Info.Length; i++)
             {
                 response.Info[i] = REWASD_BLUETOOTH_DEVICE_INFO.CreateBlankInstance();
             }
-            int count = Math.Min(_bluetooth.Count, response.Info.Length);
+            int count = Math.Min(devices.Count, response.Info.Length);
             for (int i = 0; i < count; i++)
             {
-                response.Info[i].Address = _bluetooth[i].Address;
-                response.Info[i].ClassOfDevice = _bluetooth[i].ClassOfDevice;
-                response.Info[i].Paired = _bluetooth[i].Paired;
-                FillChars(response.Info[i].Name, _bluetooth[i].Name);
+                response.Info[i].Address = devices[i].Address;
+                response.Info[i].ClassOfDevice = devices[i].ClassOfDevice;
+                response.Info[i].Paired = devices[i].Paired;
+                FillChars(response.Info[i].Name, devices[i].Name);
             }
             response.Header.Size = (uint)(Marshal.SizeOf<REWASD_RESPONSE_HEADER>() + (count * Marshal.SizeOf<REWASD_BLUETOOTH_DEVICE_INFO>()));
             return XBUtils.ObjectToByteArray(response);

@@ -8,7 +8,6 @@ using Microsoft.Win32;
 using fenraLix.Services;
 using XBEliteWPF.Infrastructure;
 using XBEliteWPF.Utils.Extensions;
-using XBEliteWPF.Utils.Utils;
 using BelsaZo;
 using Engine.NET.Base.Utils;
 
