@@ -1,6 +1,10 @@
 using System;
+using fenraLix.Services;
+using fenraLix.Services.TcpService;
 using obbeDor.TellaRio;
 using Prism.Ioc;
+using XBEliteWPF.Services;
+using XBEliteWPF.Services.Interfaces;
 
 namespace XBEliteWPF
 {
@@ -19,6 +23,10 @@ namespace XBEliteWPF
         protected override void RegisterTypes(IContainerRegistry containerRegistry)
         {
             base.RegisterTypes(containerRegistry);
+
+            // The service's broadcasts are decoded by one handler for the whole program.
+            containerRegistry.RegisterInstance<IServiceEventHandler>(new TcpServiceEventHandler());
+            containerRegistry.RegisterInstance<ILicensingCommunicator>(LicensingCommunicator.Instance);
         }
     }
 }
