@@ -83,6 +83,22 @@ public class WireStructTests
         Assert.Equal(expected, Marshal.SizeOf(type));
     }
 
+    public static TheoryData<Type, string, int> Offsets => new()
+    {
+        { typeof(REWASD_GET_PROFILE_RESPONSE), nameof(REWASD_GET_PROFILE_RESPONSE.CompressedProfile), ServiceStructSizes.REWASD_GET_PROFILE_RESPONSE_SIZE_without_CompressedProfile_SIZE },
+        { typeof(REWASD_ADD_PROFILE_REQUEST), nameof(REWASD_ADD_PROFILE_REQUEST.CompressedProfile), ServiceStructSizes.REWASD_ADD_PROFILE_REQUEST_SIZE_without_CompressedProfile_SIZE },
+        { typeof(REWASD_GET_CONTROLLER_STATE_RESPONSE), nameof(REWASD_GET_CONTROLLER_STATE_RESPONSE.State), ServiceStructSizes.REWASD_GET_CONTROLLER_STATE_RESPONSE_without_union_SIZE },
+        { typeof(REWASD_SET_CONTROLLER_STATE_REQUEST), nameof(REWASD_SET_CONTROLLER_STATE_REQUEST.State), ServiceStructSizes.REWASD_SET_CONTROLLER_STATE_REQUEST_without_union_SIZE },
+        { typeof(REWASD_SET_CONTROLLER_OPTIONS_REQUEST), nameof(REWASD_SET_CONTROLLER_OPTIONS_REQUEST.ControllerOptionsUnion), ServiceStructSizes.REWASD_SET_CONTROLLER_OPTIONS_REQUEST_without_union_SIZE },
+    };
+
+    [Theory]
+    [MemberData(nameof(Offsets))]
+    public void VariablePartStartsWhereTheServiceSizesSay(Type type, string field, int expected)
+    {
+        Assert.Equal(expected, (int)Marshal.OffsetOf(type, field));
+    }
+
     [Fact]
     public void SetControllerStateSendsHeaderThenTheMemberOfTheType()
     {
