@@ -1,4 +1,7 @@
+using System;
 using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
 using BelsaZo;
 using Engine.NET.Base.Utils;
 using fenraLix.Infrastructure.ExternalDevices.Devices;
