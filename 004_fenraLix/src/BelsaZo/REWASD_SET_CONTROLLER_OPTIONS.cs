@@ -35,7 +35,8 @@ namespace BelsaZo
 
     /// <summary>
     /// 48 fixed bytes and the 2-byte option union. Flags selects what the service applies; the
-    /// address and the gyro deltas are read only with their flag set.
+    /// address and the gyro deltas are read only with their flag set. The HID-mode switch sends
+    /// the raw bit 0x2000.
     /// </summary>
     [StructLayout(LayoutKind.Sequential, Pack = 1)]
     public struct REWASD_SET_CONTROLLER_OPTIONS_REQUEST
@@ -48,21 +49,16 @@ namespace BelsaZo
         public const uint REWASD_OPTION_AUTOCALIBRATION_REQUIRED = 0x20;
         public const uint REWASD_OPTION_VIG_KEYBOARDINPUT = 0x40;
         public const uint REWASD_OPTION_CONTROLLER_STATE_NINTENDOSWITCH = 0x80;
-        public const uint REWASD_OPTION_CONTROLLER_STATE_STEAMNEPTUNE = 0x100;
-        public const uint REWASD_OPTION_CONTROLLER_STATE_MAGICTRACKPAD2 = 0x200;
-        public const uint REWASD_OPTION_CONTROLLER_STATE_MAGICTRACKPAD2_MOUSE_PROCESSING = 0x400;
-        public const uint REWASD_OPTION_DUALSENSE_HAPTICFEEDBACK_ENABLE_DISABLE = 0x800;
-        public const uint REWASD_OPTION_DUALSENSE_HAPTICFEEDBACK_ENABLE_SELECT_RUMBLE_TYPE = 0x1000;
+        public const uint REWASD_OPTION_CONTROLLER_STATE_MAGICTRACKPAD2 = 0x100;
+        public const uint REWASD_OPTION_CONTROLLER_STATE_MAGICTRACKPAD2_MOUSE_PROCESSING = 0x200;
+        public const uint REWASD_OPTION_DUALSENSE_HAPTICFEEDBACK_ENABLE_DISABLE = 0x400;
+        public const uint REWASD_OPTION_DUALSENSE_HAPTICFEEDBACK_ENABLE_SELECT_RUMBLE_TYPE = 0x800;
+        public const uint REWASD_OPTION_WII_MOTION_PLUS_ENABLE_DISABLE = 0x1000;
         /// <summary>
-        /// Sent as a raw 0x2000 by the HID-mode switch.
+        /// The motor-intensity call sends this bit as a raw 0x4000 with the SteamNeptune member.
         /// </summary>
-        public const uint REWASD_OPTION_SWITCH_TO_HID_MODE = 0x2000;
-        /// <summary>
-        /// Sent as a raw 0x4000 together with the SteamNeptune union member.
-        /// </summary>
-        public const uint REWASD_OPTION_MOTOR_INTENSITY = 0x4000;
-        public const uint REWASD_OPTION_WII_MOTION_PLUS_ENABLE_DISABLE = 0x8000;
-        public const uint REWASD_OPTION_WII_MOTION_PLUS_DISABLE = 0x10000;
+        public const uint REWASD_OPTION_CONTROLLER_STATE_STEAMNEPTUNE = 0x4000;
+        public const uint REWASD_OPTION_WII_MOTION_PLUS_DISABLE = 0x8000;
 
         public REWASD_REQUEST_HEADER Header;
         public uint ApiHandle;
