@@ -25,11 +25,11 @@ namespace fenraLix.Infrastructure.SupportedControllers
             => new List<SupportedController>
                {
                    new Unknown(),
-                   new Xbox360(),
+                   new Xbox360 { ControllerType = ControllerType.ControllerType_XBOX360 },
                    new XboxOne(),
-                   new XboxElite(),
-                   new SonyDualshock4USB(),
-                   new SonyDualshock3(),
+                   new XboxElite { ControllerType = ControllerType.ControllerType_XBOXEliteUSB },
+                   new SonyDualshock4USB { ControllerType = ControllerType.ControllerType_SonyDS4USB },
+                   new SonyDualshock3 { ControllerType = ControllerType.ControllerType_SonyDS3USB },
                    new SonyDualshock3Adapter(),
                    new NintendoSwitchPro(),
                    new NintendoSwitchWired(),
@@ -38,14 +38,14 @@ namespace fenraLix.Infrastructure.SupportedControllers
                    new NintendoSwitch2Pro(),
                    new NintendoSwitch2JoyConL(),
                    new NintendoSwitch2JoyConR(),
-                   new NintendoSwitch2GameCube(),
-                   new SonyPs3Navigation(),
+                   new NintendoSwitch2GameCube { ControllerType = ControllerType.ControllerType_NintendoSwitch2GameCube },
+                   new SonyPs3Navigation { ControllerType = ControllerType.ControllerType_PS3Navigation },
                    new XboxElite2(),
-                   new GoogleStadia(),
+                   new GoogleStadia { ControllerType = ControllerType.ControllerType_Google },
                    new SonyDualshock4BT(),
-                   new Logitech(),
-                   new Steam(),
-                   new SteamDeck(),
+                   new Logitech { ControllerType = ControllerType.ControllerType_Logitech },
+                   new Steam { ControllerType = ControllerType.ControllerType_Steam },
+                   new SteamDeck { ControllerType = ControllerType.ControllerType_SteamDeck },
                    new GameCube(),
                    new GameCubeMayFlash(),
 
@@ -55,22 +55,22 @@ namespace fenraLix.Infrastructure.SupportedControllers
                    new AzeronCyro(),
                    new AzeronKeyzen(),
 
-                   new SonyDualSenseUSB(),
+                   new SonyDualSenseUSB { ControllerType = ControllerType.ControllerType_SonyDualSense },
                    new SonyDualSenseBT(),
 
-                   new SonyDualSenseEdgeUSB(),
+                   new SonyDualSenseEdgeUSB { ControllerType = ControllerType.ControllerType_SonyDualSenseEdgeUSB },
                    new SonyDualSenseEdgeBT(),
 
                    new XboxOneX(),
 
                    new NVidiaShield(),
 
-                   new WiiClassic(),
-                   new WiiNunchuk(),
-                   new WiiUPro(),
-                   new WiiRemote(),
+                   new WiiClassic { ControllerType = ControllerType.ControllerType_WiiClassic },
+                   new WiiNunchuk { ControllerType = ControllerType.ControllerType_WiiNunchuk },
+                   new WiiUPro { ControllerType = ControllerType.ControllerType_WiiUPro },
+                   new WiiRemote { ControllerType = ControllerType.ControllerType_WiiRemote },
                    new NVidiaShield2(),
-                   new ThrustmasterDA4(),
+                   new ThrustmasterDA4 { ControllerType = ControllerType.ControllerType_ThrustmasterDA4 },
                    new RazerRaijuMobile(),
 
                    new NESWestL(),
@@ -80,12 +80,12 @@ namespace fenraLix.Infrastructure.SupportedControllers
 
                    new SNES(),
                    new SNESNso(),
-                   new SwitchOnlineN64(),
+                   new SwitchOnlineN64 { ControllerType = ControllerType.ControllerType_SwitchOnlineN64 },
 
                    new SegaGenesis(),
 
                    new _8BitDo(),
-                   new Ipega9023(),
+                   new Ipega9023 { ControllerType = ControllerType.ControllerType_Ipega },
                    new PowerAMOGAXP5AP(),
 
                    new Keyboard(),
@@ -93,14 +93,14 @@ namespace fenraLix.Infrastructure.SupportedControllers
                    new Mouse(),
                    new Consumer(),
                    new System(),
-                   new HID(),
+                   new HID { ControllerType = ControllerType.ControllerType_GenericHID },
                    new Controllers.MaxKeyboard(),
                    new Controllers.MaxMouse(),
 
-                   new Generic12B(),
-                   new Generic13B(),
-                   new Generic14B(),
-                   new Generic12BDualTriggger(),
+                   new Generic12B { ControllerType = ControllerType.ControllerType_Generic12G },
+                   new Generic13B { ControllerType = ControllerType.ControllerType_Generic12BTrigger },
+                   new Generic14B { ControllerType = ControllerType.ControllerType_GenericXBOX },
+                   new Generic12BDualTriggger { ControllerType = ControllerType.ControllerType_Generic12BDualTrigger },
 
                    new FlydigiApex5(),
                    new FlydigiApex4(),
@@ -126,35 +126,35 @@ namespace fenraLix.Infrastructure.SupportedControllers
                    new XimNexusBT(),
 
                    new GameSirG7(),
-                   new HoriMiniDualshock4(),
+                   new HoriMiniDualshock4 { ControllerType = ControllerType.ControllerType_HoriMiniDualshock4 },
 
-                   new HoriFightingCommanderOctaPSDualSense(),
+                   new HoriFightingCommanderOctaPSDualSense { ControllerType = ControllerType.ControllerType_HoriFightingCommanderOctaSonySvgPS5 },
                    new HoriFightingCommanderOctaPSDS4(),
-                   new HoriFightingCommanderOctaPSPC(),
-                   new HoriFightingCommanderOctaXbox(),
+                   new HoriFightingCommanderOctaPSPC { ControllerType = ControllerType.ControllerType_HoriFightingCommanderOctaSonySvgPC },
+                   new HoriFightingCommanderOctaXbox { ControllerType = ControllerType.ControllerType_HoriFightingCommanderOctaXboxSvg },
 
                    new DarkWalkerShotPad(),
 
-				   new Sensor(),
+				   new Sensor { ControllerType = ControllerType.ControllerType_SensorVIGEm },
 				   new EngineController(),
 				   new EngineController_ControlPad(),
 				   new EngineController_Touchpad(),
 				   new Controllers.EngineController_Keyboard(),
 				   new Controllers.EngineController_Mouse(),
 				   new Controllers.EngineController_MouseTouchpad(),
-				   new Controllers.EngineController_SendInputKeyboard(),
+				   new Controllers.EngineController_SendInputKeyboard { ControllerType = ControllerType.ControllerType_SendInputKeyboard },
 				   new Controllers.EngineController_SendInputMouse(),
 
-                   new AokzoeA1(),
-                   new AsusRogAlly(),
-                   new AsusRogAllyX(),
+                   new AokzoeA1 { ControllerType = ControllerType.ControllerType_AokzoeA1 },
+                   new AsusRogAlly { ControllerType = ControllerType.ControllerType_AsusRogAlly },
+                   new AsusRogAllyX { ControllerType = ControllerType.ControllerType_AsusRogAllyX },
                    new Ayaneo2S(),
 
-                   new HoripadSteam(),
+                   new HoripadSteam { ControllerType = ControllerType.ControllerType_HoripadSteam },
 
-                   new Alpakka(),
+                   new Alpakka { ControllerType = ControllerType.ControllerType_AlpakkaControlPad },
                    new _8BitDoUltimate2(),
-                   new ModkeMimic()
+                   new ModkeMimic { ControllerType = ControllerType.ControllerType_ModkeMimic }
                };
 
         /// <summary>

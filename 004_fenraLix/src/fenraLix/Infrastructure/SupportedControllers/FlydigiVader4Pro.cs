@@ -20,10 +20,9 @@ namespace fenraLix.Infrastructure.SupportedControllers
         /// </summary>
         public override string Image => "GamepadFlydigiVader4Pro";
         /// <summary>
-        /// GameSirG7 uses the same value, so ControllerType alone does not tell these two models
-        /// apart. ServiceControllerType, Image and IconBT do.
+        /// Its own value, so the catalogue keyed by ControllerType holds it apart from every other model.
         /// </summary>
-        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_XboxOne;
+        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_FlydigiVader4Pro;
         /// <summary>
         /// Each controller class in these files uses its own value here (182, 197, 41, 42, 130).
         /// The setter is init, so a subclass override or an object initializer can replace it.

@@ -21,10 +21,9 @@ namespace fenraLix.Infrastructure.SupportedControllers
         /// </summary>
         public override string Image => "GamepadFlydigiVader5Pro";
         /// <summary>
-        /// This is the only class here with XBoxSeriesX. The Vader 4 Pro and GameSir G7 both use
-        /// XBoxOne.
+        /// Its own value, as for the Vader 4 Pro and the GameSir G7.
         /// </summary>
-        public override ControllerType ControllerType { get; init; } = ControllerType.XboxSeriesX;
+        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_FlydigiVader5Pro;
         /// <summary>
         /// The value differs from every other controller class in these files. An init setter lets
         /// an object initializer replace it.

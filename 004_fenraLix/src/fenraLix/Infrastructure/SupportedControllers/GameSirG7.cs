@@ -19,10 +19,9 @@ namespace fenraLix.Infrastructure.SupportedControllers
         /// </summary>
         public override string Image => "GamepadGameSirG7";
         /// <summary>
-        /// FlydigiVader4Pro uses the same value, so ControllerType alone does not tell these two
-        /// models apart. ServiceControllerType, Image and IconBT do.
+        /// Its own value, so the catalogue keyed by ControllerType holds it apart from every other model.
         /// </summary>
-        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_XboxOne;
+        public override ControllerType ControllerType { get; init; } = ControllerType.ControllerType_GameSirG7;
         /// <summary>
         /// The value differs from every other controller class in these files. The init setter lets
         /// an object initializer replace it.
