@@ -13,7 +13,7 @@ namespace fenraLix.Utils.Converters
                 1 => ConnectionType.Usb,
                 2 => ConnectionType.Bluetooth,
                 3 => ConnectionType.Cable,
-                4 => ConnectionType.Usb,
+                4 => ConnectionType.UsbDongle,
                 _ => ConnectionType.Unknown,
             };
         }
