@@ -1,6 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
+using System.Collections.Generic;
 using BelsaZo;
+using reWASDProtocol.Infrastructure.Enums;
 using XBEliteWPF.Infrastructure.XBEliteService;
 using XBEliteWPF.Utils.Extensions;
 using Xunit;
@@ -146,5 +148,30 @@ public class WireStructTests
         Assert.Equal("Ab", new string(response.ExclusiveApplicationName).TrimEnd('\0'));
         Assert.Equal(0x8000000ul, response.State.Gamepad.Buttons[0]);
         Assert.Equal(-200, response.State.Gamepad.LeftStickX);
+    }
+
+    [Fact]
+    public void ProfileStateContextGivesWrapperSlotAndAppliedController()
+    {
+        var state = REWASD_GET_PROFILE_STATE_RESPONSE.CreateBlankInstance();
+        state.GuiContext = (7UL << 32) | (0x05UL << 16) | (2UL << 8) | 1UL;
+        state.GuiContextExtended = 0x0006;
+        state.Id[1] = 0xABCDUL;
+        state.Type[1] = 48u;
+
+        Assert.Equal(7u, state.GetSlotsWrapperId());
+        Assert.Equal(Slot.Slot3, state.GetSlot());
+        Assert.True(state.IsSlotManagerProfile());
+        Assert.True(state.IsUdpPresent());
+        Assert.True(state.IsHiddenAppliedConfig());
+        Assert.False(state.IsSpecialProfilePresent());
+        Assert.True(state.GetApplyToPhysicalGamepadIdAndType(out KeyValuePair<ulong, uint> gamepad));
+        Assert.Equal(0xABCDUL, gamepad.Key);
+        Assert.Equal(48u, gamepad.Value);
+
+        state.GuiContext = 200UL << 8;
+        state.GuiContextExtended = 0x8000;
+        Assert.Equal(Slot.Slot1, state.GetSlot());
+        Assert.False(state.GetApplyToPhysicalGamepadIdAndType(out gamepad));
     }
 }
