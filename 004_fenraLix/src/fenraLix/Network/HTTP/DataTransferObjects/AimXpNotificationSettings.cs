@@ -1,7 +1,5 @@
 using System;
 using reWASDProtocol.Infrastructure.Enums;
-using reWASDProtocol.Models.Settings.Custom.Overlay;
-using DTOverlay = reWASDProtocol.Models.Settings.Custom.Overlay;
 
 namespace fenraLix.Network.HTTP.DataTransferObjects;
 

@@ -1,4 +1,4 @@
-using reWASDProtocol.Models.Settings.Custom.Overlay;
+using DTOverlay;
 
 namespace fenraLix.Network.HTTP.DataTransferObjects;
 
