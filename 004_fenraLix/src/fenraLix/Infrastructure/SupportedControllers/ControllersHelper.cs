@@ -25,7 +25,8 @@ namespace fenraLix.Infrastructure.SupportedControllers
             => new List<SupportedController>
                {
                    new Unknown(),
-                   new Xbox360 { ControllerType = ControllerType.ControllerType_XBOX360 },
+                   // The 360 pad has the Xbox One button set; service code 1 is read as the 360 pad.
+                   new Xbox360 { ControllerType = ControllerType.ControllerType_XBOX360, ServiceControllerType = 1, Icon = "MiniGamepadXB360", Buttons = new XboxOne().Buttons },
                    new XboxOne(),
                    new XboxElite { ControllerType = ControllerType.ControllerType_XBOXEliteUSB },
                    new SonyDualshock4USB { ControllerType = ControllerType.ControllerType_SonyDS4USB },
