@@ -5,6 +5,7 @@ using System.Runtime.InteropServices;
 using System.Threading.Tasks;
 using BelsaZo;
 using Engine.NET.Base.Localization;
+using Engine.NET.Base.Utils;
 using fenraLix.Infrastructure;
 using fenraLix.Utils.Converters;
 using reWASDProtocol.Infrastructure;
@@ -492,19 +493,19 @@ namespace XBEliteWPF.Services
             request.Flags |= REWASD_SET_CONTROLLER_OPTIONS_REQUEST.REWASD_OPTION_AUTOCALIBRATION;
             // The per-controller settings key is Calibration.Path, a backslash, then the id. The
             // default true means auto mode when nothing is stored. Missing deltas read as 0.
-            if (!Engine.NET.Base.Utils.Settings.Settings.GetBool(Keys.Calibration.Path + '\\' + id,
-                Keys.Calibration.IsAutoCalibration, true, false))
+            if (!Engine.NET.Base.Utils.Settings.Settings.GetBool(Constants.CALIBRATION + '\\' + id,
+                Constants.ISAUTOCALIBRATION, true, false))
             {
                 Engine.NET.Base.Utils.Tracer.TraceWrite($"ControllerUpdateGyroCalibrationMode: set manual calibration mode for ControllerId {id} / 0x{id:X} (ApiHandle {request.ApiHandle})", false);
 
                 request.Flags |= REWASD_SET_CONTROLLER_OPTIONS_REQUEST.REWASD_OPTION_MANUALCALIBRATION;
 
-                long gyroXDelta = Engine.NET.Base.Utils.Settings.Settings.GetValue(Keys.Calibration.Path + '\\' + id,
-                    Keys.Calibration.GyroXDelta, 0L, false);
-                long gyroYDelta = Engine.NET.Base.Utils.Settings.Settings.GetValue(Keys.Calibration.Path + '\\' + id,
-                    Keys.Calibration.GyroYDelta, 0L, false);
-                long gyroZDelta = Engine.NET.Base.Utils.Settings.Settings.GetValue(Keys.Calibration.Path + '\\' + id,
-                    Keys.Calibration.GyroZDelta, 0L, false);
+                long gyroXDelta = Engine.NET.Base.Utils.Settings.Settings.GetValue(Constants.CALIBRATION + '\\' + id,
+                    Constants.CALIBRATION_GYRO_X_DELTA, 0L, false);
+                long gyroYDelta = Engine.NET.Base.Utils.Settings.Settings.GetValue(Constants.CALIBRATION + '\\' + id,
+                    Constants.CALIBRATION_GYRO_Y_DELTA, 0L, false);
+                long gyroZDelta = Engine.NET.Base.Utils.Settings.Settings.GetValue(Constants.CALIBRATION + '\\' + id,
+                    Constants.CALIBRATION_GYRO_Z_DELTA, 0L, false);
                 Engine.NET.Base.Utils.Tracer.TraceWrite($"ControllerUpdateGyroCalibrationMode: GyroXDelta {gyroXDelta} / GyroYDelta {gyroYDelta} / GyroZDelta {gyroZDelta}", false);
 
                 request.GyroXCalibrationDelta = gyroXDelta;

@@ -1,8 +1,12 @@
 using BelsaZo;
 using Engine.NET.Base.Utils;
+using fenraLix.Infrastructure.Enums;
+using fenraLix.Utils;
 using fenraLix.Infrastructure;
+using fenraLix.Utils.Converters;
 using reWASDProtocol.Infrastructure.Enums;
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
@@ -11,6 +15,7 @@ using XBEliteWPF.Infrastructure;
 using XBEliteWPF.Services.Interfaces;
 using XBEliteWPF.Utils.Extensions;
 using XBEliteWPF.Utils.XBUtilModel;
+using Settings = Engine.NET.Base.Utils.Settings.Settings;
 
 namespace XBEliteWPF.Services
 {
@@ -94,7 +99,7 @@ namespace XBEliteWPF.Services
                 {
                     Tracer.TraceWrite($"XBServiceCommunicator: controller Id 0x{controller.Id:X} Type {controller.Type} ApiHandle {controller.ApiHandle}");
                 }
-                if (!disableFilters && (controller.Id == 0 || controller.Type == ControllerType.Unknown.ConvertEnumToPhysicalType()))
+                if (!disableFilters && (controller.Id == 0 || controller.Type == ControllerType.ControllerType_None.ConvertEnumToPhysicalType()))
                 {
                     continue;
                 }
@@ -243,6 +248,30 @@ namespace XBEliteWPF.Services
         }
 
         /// <summary>
+        /// The 64 buttons of Buttons[0] as bits, and the buttons Buttons[1] reports (bit i stands
+        /// for button index 64 + i).
+        /// </summary>
+        private void PrepareGamepadStateBitArray(REWASD_CONTROLLER_STATE_Gamepad serviceState, ControllerType controllerType,
+            out BitArray bits, out List<fenraLix.Infrastructure.Enums.GamepadButton> additionalButtonsList)
+        {
+            bits = new BitArray(BitConverter.GetBytes(serviceState.Buttons[0]));
+            additionalButtonsList = new List<fenraLix.Infrastructure.Enums.GamepadButton>();
+            ulong additional = serviceState.Buttons[1];
+            for (int i = 0; i < 64; i++)
+            {
+                if ((additional & (1UL << i)) == 0)
+                {
+                    continue;
+                }
+                var button = XBUtils.GetGamepadButton((JALRALIA_GAMEPAD_BUTTON)(64 + i), controllerType, false, false, 0);
+                if (button != null && button.Button != fenraLix.Infrastructure.Enums.GamepadButton.BTN_EMPTY)
+                {
+                    additionalButtonsList.Add(button.Button);
+                }
+            }
+        }
+
+        /// <summary>
         /// The listed controller whose id and type are the first ones in the profile's state.
         /// </summary>
         private async Task<REWASD_CONTROLLER_INFO?> FindVirtualController(ushort serviceProfileId)
@@ -263,6 +292,45 @@ namespace XBEliteWPF.Services
             var controllers = await GetControllersList(true);
             int index = controllers.FindIndex(x => x.Id == id && x.Type == type);
             return index < 0 ? null : controllers[index];
+        }
+    }
+
+    /// <summary>
+    /// Checks on the raw codes the service reports: controller physical types and the machine type.
+    /// </summary>
+    internal static class PhysicalTypeExtensions
+    {
+        public static bool IsPeripheral(this uint physicalType)
+        {
+            return UtilsCommon.IsPeripheral(physicalType);
+        }
+
+        public static bool IsExclusiveCaptureControllerPhysicalType(this uint physicalType)
+        {
+            return ControllerTypeConverter.FromPhysicalType(physicalType).IsExclusiveCapture();
+        }
+
+        public static bool IsHiddenAppliedConfigControllerPhysicalType(this uint physicalType)
+        {
+            return ControllerTypeConverter.FromPhysicalType(physicalType).IsAllowedHiddenAppliedConfig();
+        }
+
+        /// <summary>
+        /// The service numbers machines as MachineType does; other codes are Unknown.
+        /// </summary>
+        public static MachineType ConvertMachineServiceTypeToEnum(this uint machineServiceType)
+        {
+            return Enum.IsDefined(typeof(MachineType), (int)machineServiceType) ? (MachineType)machineServiceType : MachineType.Unknown;
+        }
+
+        /// <summary>
+        /// Keeps the machine type the service reported for the other programs to read.
+        /// </summary>
+        public static void WriteMachineTypeToRegistry(this uint machineServiceType)
+        {
+            MachineType machineType = machineServiceType.ConvertMachineServiceTypeToEnum();
+            Settings.SetValue(Constants.MACHINE_TYPE_REG_PATH, Constants.REG_MACHINE_SERVICE_TYPE, machineServiceType);
+            Settings.SetString(Constants.MACHINE_TYPE_REG_PATH, Constants.REG_MACHINE_TYPE, machineType.ToString());
         }
     }
 }

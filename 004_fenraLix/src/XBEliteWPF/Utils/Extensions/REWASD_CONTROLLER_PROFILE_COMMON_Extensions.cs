@@ -1,4 +1,6 @@
+using System;
 using System.Collections;
+using System.Collections.Generic;
 using BelsaZo;
 using Engine.NET.Base.Utils;
 using fenraLix.Infrastructure.ExternalDevices.Devices;
