@@ -1,17 +1,12 @@
 namespace reWASDProtocol.Infrastructure.Enums;
 
 /// <summary>
-/// Which kind of input a key scan code or command stands for (keypad key, mouse, game
-/// controller...), as the key tables tag their entries. Default is None.
+/// Kind of input a key scan code stands for (keyboard key, keypad, mouse, gamepad part, command...).
 /// </summary>
 public enum PCKeyCategory
 {
 	None,
 	NOT_CLASSIFIED,
-	Invisible,
-	BLACKLIST,
-	GAMEPAD,
-	RE_WASD_COMMAND,
 	IsKeyPad,
 	IsMouse,
 	IsPointingDevice,
@@ -19,6 +14,10 @@ public enum PCKeyCategory
 	IsFlightStick,
 	IsGyro,
 	IsAlwaysOn,
+	GAMEPAD,
+	Gamepad_leftStick_rightStick,
 	VirtualGyroTilt,
-	Gamepad_leftStick_rightStick
+	RE_WASD_COMMAND,
+	BLACKLIST,
+	Invisible
 }

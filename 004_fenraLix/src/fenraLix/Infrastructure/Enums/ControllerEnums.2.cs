@@ -116,6 +116,9 @@ public enum EngineControllerType
     MouseTouchpad,
     SendInputKeyboard,
     SendInputMouse,
+    ECT_ReWASD_Keyboard = 0x0FFFFFFD,
+    ECT_ReWASD_Mouse = 0x0FFFFFFE,
+    ECT_ReWASD_Gamepad = 0x0FFFFFFF,
 }
 
 /// <summary>
@@ -560,7 +563,74 @@ public enum GamepadButton
     /// <summary>
     /// Explicit, so it stays 2001 however many members are added above.
     /// </summary>
-    BTN_NOT_SELECTED = 2001
+    BTN_NOT_SELECTED = 2001,
+    /// <summary>
+    /// Names the supported controllers use for their layouts: the Xbox-style names, the raw buttons,
+    /// hat directions and axes of generic and Switch-layout pads. They sit above BTN_LAST_ITEM and
+    /// below the sentinels, so no value above changes.
+    /// </summary>
+    BTN_A = 300,
+    BTN_B,
+    BTN_BACK,
+    BTN_CLICK,
+    BTN_HOME,
+    BTN_LEFT_SHOULDER,
+    BTN_MORE,
+    BTN_PADDLE1,
+    BTN_PADDLE2,
+    BTN_PADDLE3,
+    BTN_PADDLE4,
+    BTN_RIGHT_SHOULDER,
+    BTN_SELECT,
+    BTN_SHARE,
+    BTN_START,
+    BTN_THUMB,
+    BTN_THUMB2,
+    BTN_X,
+    BTN_Y,
+    BUTTON_0,
+    BUTTON_29,
+    BUTTON_32,
+    BUTTON_37,
+    BUTTON_38,
+    BUTTON_39,
+    BUTTON_67,
+    BUTTON_68,
+    BUTTON_69,
+    BUTTON_70,
+    BUTTON_71,
+    BUTTON_72,
+    BUTTON_73,
+    BUTTON_74,
+    BUTTON_75,
+    BUTTON_76,
+    BUTTON_77,
+    BUTTON_79,
+    BUTTON_80,
+    BUTTON_86,
+    BUTTON_87,
+    BUTTON_88,
+    BUTTON_89,
+    BUTTON_90,
+    POV0,
+    POV180,
+    POV2,
+    POV270,
+    POV4,
+    POV6,
+    POV90,
+    AXIS_RZ,
+    AXIS_X,
+    AXIS_X_NEGATIVE,
+    AXIS_X_POSITIVE,
+    AXIS_Y,
+    AXIS_Y_NEGATIVE,
+    AXIS_Y_POSITIVE,
+    AXIS_Z,
+    AXIS_Z_NEGATIVE,
+    AXIS_Z_POSITIVE,
+    PS,
+    TOUCH_PAD
 }
 
 /// <summary>
