@@ -1,7 +1,10 @@
 using System;
 using System.Runtime.InteropServices;
+using System.Collections.Generic;
 using BelsaZo;
+using reWASDProtocol.Infrastructure.Enums;
 using XBEliteWPF.Infrastructure.XBEliteService;
+using XBEliteWPF.Utils.Extensions;
 using Xunit;
 
 namespace Tests;
@@ -80,5 +83,95 @@ public class WireStructTests
     public void StructMarshalsToServiceSize(Type type, int expected)
     {
         Assert.Equal(expected, Marshal.SizeOf(type));
+    }
+
+    public static TheoryData<Type, string, int> Offsets => new()
+    {
+        { typeof(REWASD_GET_PROFILE_RESPONSE), nameof(REWASD_GET_PROFILE_RESPONSE.CompressedProfile), ServiceStructSizes.REWASD_GET_PROFILE_RESPONSE_SIZE_without_CompressedProfile_SIZE },
+        { typeof(REWASD_ADD_PROFILE_REQUEST), nameof(REWASD_ADD_PROFILE_REQUEST.CompressedProfile), ServiceStructSizes.REWASD_ADD_PROFILE_REQUEST_SIZE_without_CompressedProfile_SIZE },
+        { typeof(REWASD_GET_CONTROLLER_STATE_RESPONSE), nameof(REWASD_GET_CONTROLLER_STATE_RESPONSE.State), ServiceStructSizes.REWASD_GET_CONTROLLER_STATE_RESPONSE_without_union_SIZE },
+        { typeof(REWASD_SET_CONTROLLER_STATE_REQUEST), nameof(REWASD_SET_CONTROLLER_STATE_REQUEST.State), ServiceStructSizes.REWASD_SET_CONTROLLER_STATE_REQUEST_without_union_SIZE },
+        { typeof(REWASD_SET_CONTROLLER_OPTIONS_REQUEST), nameof(REWASD_SET_CONTROLLER_OPTIONS_REQUEST.ControllerOptionsUnion), ServiceStructSizes.REWASD_SET_CONTROLLER_OPTIONS_REQUEST_without_union_SIZE },
+    };
+
+    [Theory]
+    [MemberData(nameof(Offsets))]
+    public void VariablePartStartsWhereTheServiceSizesSay(Type type, string field, int expected)
+    {
+        Assert.Equal(expected, (int)Marshal.OffsetOf(type, field));
+    }
+
+    [Fact]
+    public void SetControllerStateSendsHeaderThenTheMemberOfTheType()
+    {
+        var request = REWASD_SET_CONTROLLER_STATE_REQUEST.CreateBlankInstance();
+        request.Header.Size = 144U;
+        request.Header.Command = (uint)eServiceCommands.REWASD_SET_CONTROLLER_STATE;
+        request.ApiHandle = 7;
+        request.State.Mouse.Buttons = 0x5;
+        request.State.Mouse.MouseXDelta = -3;
+
+        byte[] mouseBytes = request.GetBytes(0x80000001u);
+        Assert.Equal(144, mouseBytes.Length);
+        Assert.Equal(144u, BitConverter.ToUInt32(mouseBytes, 0));
+        Assert.Equal(9u, BitConverter.ToUInt32(mouseBytes, 4));
+        Assert.Equal(7u, BitConverter.ToUInt32(mouseBytes, 8));
+        Assert.Equal(0x5, mouseBytes[16]);
+        Assert.Equal(-3L, BitConverter.ToInt64(mouseBytes, 17));
+
+        var gamepad = REWASD_SET_CONTROLLER_STATE_REQUEST.CreateBlankInstance();
+        gamepad.State.Gamepad.Buttons = new ulong[2];
+        gamepad.State.Gamepad.Buttons[0] |= 0x4000000ul;
+        gamepad.State.Gamepad.LeftTrigger = 0x1234;
+        byte[] gamepadBytes = gamepad.GetBytes(1u);
+        Assert.Equal(0x4000000ul, BitConverter.ToUInt64(gamepadBytes, 16));
+        Assert.Equal(0x1234, BitConverter.ToUInt16(gamepadBytes, 32));
+    }
+
+    [Fact]
+    public void ControllerStateReplyIsReadFromItsFixedPartAndTheStateBytes()
+    {
+        var reply = new byte[ServiceStructSizes.REWASD_GET_CONTROLLER_STATE_RESPONSE_SIZE];
+        BitConverter.GetBytes(256u).CopyTo(reply, 0);
+        reply[8] = 80;
+        reply[10] = 1;
+        reply[12] = (byte)'A';
+        reply[14] = (byte)'b';
+        BitConverter.GetBytes(0x8000000ul).CopyTo(reply, 128);
+        BitConverter.GetBytes((short)-200).CopyTo(reply, 148);
+
+        var response = REWASD_GET_CONTROLLER_STATE_RESPONSE.CreateBlankInstance().FillWithBytes(reply);
+
+        Assert.Equal(256u, response.Header.Size);
+        Assert.Equal(80, response.BatteryLevel);
+        Assert.Equal(1, response.ExclusiveAccessFailed);
+        Assert.Equal("Ab", new string(response.ExclusiveApplicationName).TrimEnd('\0'));
+        Assert.Equal(0x8000000ul, response.State.Gamepad.Buttons[0]);
+        Assert.Equal(-200, response.State.Gamepad.LeftStickX);
+    }
+
+    [Fact]
+    public void ProfileStateContextGivesWrapperSlotAndAppliedController()
+    {
+        var state = REWASD_GET_PROFILE_STATE_RESPONSE.CreateBlankInstance();
+        state.GuiContext = (7UL << 32) | (0x05UL << 16) | (2UL << 8) | 1UL;
+        state.GuiContextExtended = 0x0006;
+        state.Id[1] = 0xABCDUL;
+        state.Type[1] = 48u;
+
+        Assert.Equal(7u, state.GetSlotsWrapperId());
+        Assert.Equal(Slot.Slot3, state.GetSlot());
+        Assert.True(state.IsSlotManagerProfile());
+        Assert.True(state.IsUdpPresent());
+        Assert.True(state.IsHiddenAppliedConfig());
+        Assert.False(state.IsSpecialProfilePresent());
+        Assert.True(state.GetApplyToPhysicalGamepadIdAndType(out KeyValuePair<ulong, uint> gamepad));
+        Assert.Equal(0xABCDUL, gamepad.Key);
+        Assert.Equal(48u, gamepad.Value);
+
+        state.GuiContext = 200UL << 8;
+        state.GuiContextExtended = 0x8000;
+        Assert.Equal(Slot.Slot1, state.GetSlot());
+        Assert.False(state.GetApplyToPhysicalGamepadIdAndType(out gamepad));
     }
 }
