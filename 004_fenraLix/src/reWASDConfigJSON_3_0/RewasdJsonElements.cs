@@ -1425,4 +1425,16 @@ namespace reWASDConfigJSON_3_0
 		[JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
 		public long SectorId { get; set; }
 	}
+
+	/// <summary>
+	/// The "way" of a mask set entry, written as the member name: how a virtual-key packet mask
+	/// takes its keys.
+	/// </summary>
+	public enum Way
+	{
+		Input,
+		Output,
+		Packet,
+		Real
+	}
 }

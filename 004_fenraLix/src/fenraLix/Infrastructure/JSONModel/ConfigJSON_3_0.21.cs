@@ -55,9 +55,9 @@ namespace fenraLix.Infrastructure.JSONModel
 
             var deviceHardwareDefault = JsonGetDeviceHardwareDefault(ref device);
 
-            // Auto is never written. Other modes are stored as their lower-cased description, and
+            // Legacy, the default, is never written. Other modes are stored as their lower-cased description, and
             // only if one exists.
-            if (bindings.RumbleMode != RumbleMode.Auto)
+            if (bindings.RumbleMode != RumbleMode.Legacy)
             {
                 var description = bindings.RumbleMode.TryGetDescription();
                 if (!string.IsNullOrEmpty(description))

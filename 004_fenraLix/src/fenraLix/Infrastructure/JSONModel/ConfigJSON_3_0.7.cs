@@ -647,7 +647,7 @@ namespace fenraLix.Infrastructure.JSONModel
                         break;
                 }
 
-                if (mapping == null || activatorType == ActivatorType.None)
+                if (mapping == null)
                     continue;
 
                 ReadOtherActivators(ref rewasdJson, activatorType, mapping, button, ref macroSequence, ref mappingKey, ref jumpToLayer, ref turboOption, ref toggleOption, ref mappingDescription, ref waitTime);

@@ -223,8 +223,8 @@ namespace fenraLix.Infrastructure.JSONModel {
 			}
 
             // Vibration is written when its settings are not default or the rumble mode is not
-            // plain vibration. Its result is not checked.
-            if (!IsVibrationSettingsDefaults(bindings) || bindings.RumbleMode != RumbleMode.Vibration) {
+            // the default, Legacy. Its result is not checked.
+            if (!IsVibrationSettingsDefaults(bindings) || bindings.RumbleMode != RumbleMode.Legacy) {
                 WriteVibrationSettings(deviceIndex, bindings);
             }
 
