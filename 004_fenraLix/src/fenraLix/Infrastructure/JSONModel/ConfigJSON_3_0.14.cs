@@ -452,7 +452,7 @@ namespace fenraLix.Infrastructure.JSONModel
                 case LEDColorMode.Breath:
                     return LedDefaultMode.Breath;
             }
-            // Any mode not listed above, including Stub, maps to Solid.
+            // Any mode not listed above, including None, maps to Solid.
             return LedDefaultMode.Solid;
         }
 
@@ -467,10 +467,10 @@ namespace fenraLix.Infrastructure.JSONModel
             if (json == null)
                 return false;
 
-            // Stub marks a layer that has no LED setting. Shift layers are recognised here by
+            // None marks a layer that has no LED setting. Shift layers are recognised here by
             // LEDSettings.ShiftIndex greater than 0.
-            var anyConfigDataAdditionalDataWithLed = configData.AdditionalData.Any(x => x.LEDSettings.LEDColorMode != LEDColorMode.Stub);
-            var anyConfigDataAdditionalDataWithShiftLed = configData.AdditionalData.Any(x => x.LEDSettings.ShiftIndex > 0 && x.LEDSettings.LEDColorMode != LEDColorMode.Stub);
+            var anyConfigDataAdditionalDataWithLed = configData.AdditionalData.Any(x => x.LEDSettings.LEDColorMode != LEDColorMode.None);
+            var anyConfigDataAdditionalDataWithShiftLed = configData.AdditionalData.Any(x => x.LEDSettings.ShiftIndex > 0 && x.LEDSettings.LEDColorMode != LEDColorMode.None);
 
             // Returns before the LED class is requested when no layer has an LED setting.
             if (!anyConfigDataAdditionalDataWithLed)
@@ -485,7 +485,7 @@ namespace fenraLix.Infrastructure.JSONModel
             // Entry 0 is the base layer. Its colour is compared against ColorCollection entry 0,
             // so an empty collection skips the base layer entirely.
             if (configData.AdditionalData.Count > 0 && LedConstants.ColorCollection.Count > 0)
-                if (configData.AdditionalData[0].LEDSettings.LEDColorMode != LEDColorMode.Stub)
+                if (configData.AdditionalData[0].LEDSettings.LEDColorMode != LEDColorMode.None)
                 {
                     var ledDefaultClass = JsonGetConfigLedDefaultClass(ref ledClass, true);
 
@@ -534,7 +534,7 @@ namespace fenraLix.Infrastructure.JSONModel
                 // colour exists to compare against.
                 if (i < configData.AdditionalData.Count && i < LedConstants.ColorCollection.Count)
                 {
-                    if (configData.AdditionalData[i].LEDSettings.LEDColorMode != LEDColorMode.Stub)
+                    if (configData.AdditionalData[i].LEDSettings.LEDColorMode != LEDColorMode.None)
                     {
                         // ShiftId is the layer's position in AdditionalData, not
                         // LEDSettings.ShiftIndex.

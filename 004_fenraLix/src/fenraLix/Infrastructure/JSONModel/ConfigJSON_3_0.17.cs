@@ -749,11 +749,11 @@ public partial class ConfigJSON_3_0
                             jGamepad.Gamepad.Description = desc;
                         }
 
-                        // One-time sequences leave the action unset. Key types other than Normal,
+                        // One-time sequences leave the action unset. Key types other than Down,
                         // SingleDown and Up also leave it unset.
                         if (di.Value.MacroSequence.MacroSequenceType != MacroSequenceType.Onetime)
                         {
-                            if (gamepadBinding.MacroKeyType == MacroKeyType.Normal)
+                            if (gamepadBinding.MacroKeyType == MacroKeyType.Down)
                             {
                                 jGamepad.Gamepad.Action = reWASDConfigJSON_3_0.Action.Down;
                             }
@@ -837,7 +837,7 @@ public partial class ConfigJSON_3_0
                                         if (di.Value.MacroSequence.MacroSequenceType !=
                                             MacroSequenceType.Onetime)
                                         {
-                                            if (keyBinding.MacroKeyType == MacroKeyType.Normal)
+                                            if (keyBinding.MacroKeyType == MacroKeyType.Down)
                                             {
                                                 jDownGB.Gamepad.Action = reWASDConfigJSON_3_0.Action.Down;
                                             }
@@ -871,7 +871,7 @@ public partial class ConfigJSON_3_0
                                         if (di.Value.MacroSequence.MacroSequenceType !=
                                             MacroSequenceType.Onetime)
                                         {
-                                            if (keyBinding.MacroKeyType == MacroKeyType.Normal)
+                                            if (keyBinding.MacroKeyType == MacroKeyType.Down)
                                             {
                                                 jDown.Keyboard.Action = reWASDConfigJSON_3_0.Action.Down;
                                             }
@@ -897,7 +897,7 @@ public partial class ConfigJSON_3_0
                                             if (di.Value.MacroSequence.MacroSequenceType !=
                                                 MacroSequenceType.Onetime)
                                             {
-                                                if (keyBinding.MacroKeyType == MacroKeyType.Normal)
+                                                if (keyBinding.MacroKeyType == MacroKeyType.Down)
                                                 {
                                                     jDown.Mouse.Action = reWASDConfigJSON_3_0.Action.Down;
                                                 }

@@ -730,9 +730,9 @@ namespace fenraLix.Infrastructure.JSONModel
                             macroJson.Gamepad.Description = description;
                         }
 
-                        // Actions are written only outside OnetimeReleaseStop. A key type other
+                        // Actions are written only outside Onetime. A key type other
                         // than Down, SingleDown or Up leaves Action unset.
-                        if (singleActivator.MacroSequence.MacroSequenceType != fenraLix.Infrastructure.Enums.MacroSequenceType.OnetimeReleaseStop)
+                        if (singleActivator.MacroSequence.MacroSequenceType != fenraLix.Infrastructure.Enums.MacroSequenceType.Onetime)
                         {
                             //if down or singledown
                             if (gamepadBinding.MacroKeyType == fenraLix.Infrastructure.Enums.MacroKeyType.Down)
@@ -849,8 +849,8 @@ namespace fenraLix.Infrastructure.JSONModel
                                         }
 
                                         // Same action rule as gamepad binding steps: no action is
-                                        // written for OnetimeReleaseStop sequences.
-                                        if (singleActivator.MacroSequence.MacroSequenceType != fenraLix.Infrastructure.Enums.MacroSequenceType.OnetimeReleaseStop)
+                                        // written for Onetime sequences.
+                                        if (singleActivator.MacroSequence.MacroSequenceType != fenraLix.Infrastructure.Enums.MacroSequenceType.Onetime)
                                         {
                                             //if down or singledown
                                             if (gamepadBinding.MacroKeyType == fenraLix.Infrastructure.Enums.MacroKeyType.Down)
@@ -885,7 +885,7 @@ namespace fenraLix.Infrastructure.JSONModel
 
                                         // Keyboard steps follow the same action rule as gamepad
                                         // steps.
-                                        if (singleActivator.MacroSequence.MacroSequenceType != fenraLix.Infrastructure.Enums.MacroSequenceType.OnetimeReleaseStop)
+                                        if (singleActivator.MacroSequence.MacroSequenceType != fenraLix.Infrastructure.Enums.MacroSequenceType.Onetime)
                                         {
                                             //if down or singledown
                                             if (gamepadBinding.MacroKeyType == fenraLix.Infrastructure.Enums.MacroKeyType.Down)
@@ -915,7 +915,7 @@ namespace fenraLix.Infrastructure.JSONModel
                                             macroJson.Mouse.ButtonId = fiveBitIndex - 248 + 1;
                                             // Only digital mouse buttons carry an action.
                                             // Direction and wheel entries never get one here.
-                                            if (singleActivator.MacroSequence.MacroSequenceType != fenraLix.Infrastructure.Enums.MacroSequenceType.OnetimeReleaseStop)
+                                            if (singleActivator.MacroSequence.MacroSequenceType != fenraLix.Infrastructure.Enums.MacroSequenceType.Onetime)
                                             {
                                                 //if down or singledown
                                                 if (gamepadBinding.MacroKeyType == fenraLix.Infrastructure.Enums.MacroKeyType.Down)
@@ -992,9 +992,9 @@ namespace fenraLix.Infrastructure.JSONModel
                     if (singleActivator.MacroSequence[i].IsBreak)
                     {
                         if (singleActivator.MacroSequence.MacroSequenceType != fenraLix.Infrastructure.Enums.MacroSequenceType.Onetime
-                            && singleActivator.MacroSequence.MacroSequenceType != fenraLix.Infrastructure.Enums.MacroSequenceType.OnetimeReleaseStop)
+                            && singleActivator.MacroSequence.MacroSequenceType != fenraLix.Infrastructure.Enums.MacroSequenceType.Onetime)
                         {
-                            // In any sequence type other than Onetime and OnetimeReleaseStop, a
+                            // In any sequence type other than Onetime, a
                             // break step ends the loop. Every step after it is left out of the
                             // JSON.
                             break;

@@ -760,11 +760,11 @@ namespace fenraLix.Infrastructure.JSONModel
                 {
                     // These range tests compare underlying enum values, so they depend on the
                     // declaration order of GamepadButton. Reordering it changes which buttons each
-                    // branch catches. Buttons in the fake-direction range land in this branch but
+                    // branch catches. Stick zone and direction buttons land in this branch but
                     // match neither inner test, so they write nothing and never reach the
                     // catch-all branch below.
-                    if (((int)binding.GamepadButton >= (int)GamepadButton.BUTTON_0_FAKE_UP &&
-                         (int)binding.GamepadButton <= (int)GamepadButton.BUTTON_0_FAKE_RIGHT) ||
+                    if (((int)binding.GamepadButton >= (int)GamepadButton.BTN_LEFT_THUMBSTICK_LOW &&
+                         (int)binding.GamepadButton <= (int)GamepadButton.BTN_RIGHT_THUMBSTICK_RIGHT) ||
                         (binding.GamepadButton == GamepadButton.BUTTON_9 ||
                          binding.GamepadButton == GamepadButton.BUTTON_10))
                     {
@@ -805,9 +805,9 @@ namespace fenraLix.Infrastructure.JSONModel
                             WriteGamepadButtonHardware(deviceIndex, binding, isShift, shiftModificatorNum);
                         }
                     }
-                    else if (binding.GamepadButton != GamepadButton.BUTTON_NONE)
+                    else if (binding.GamepadButton != GamepadButton.BTN_EMPTY)
                     {
-                        // Everything outside the ranges above is written, except BUTTON_NONE.
+                        // Everything outside the ranges above is written, except BTN_EMPTY.
                         WriteGamepadButtonHardware(deviceIndex, binding, isShift, shiftModificatorNum);
                     }
                 }

@@ -193,8 +193,8 @@ namespace fenraLix.Infrastructure.JSONModel
                             // This range covers stick zone and direction buttons, plus BUTTON_9
                             // and BUTTON_10, which are read like ordinary buttons with a hardware
                             // remap.
-                            if ((description.Button >= GamepadButton.BTN_LEFT_STICK
-                                && description.Button <= GamepadButton.BTN_RIGHT_STICK_DOWN) || description.Button == GamepadButton.BUTTON_9 || description.Button == GamepadButton.BUTTON_10)
+                            if ((description.Button >= GamepadButton.BTN_LEFT_THUMBSTICK_LOW
+                                && description.Button <= GamepadButton.BTN_RIGHT_THUMBSTICK_RIGHT) || description.Button == GamepadButton.BUTTON_9 || description.Button == GamepadButton.BUTTON_10)
                             {
                                 if (description.Button == GamepadButton.BUTTON_9 || description.Button == GamepadButton.BUTTON_10)
                                 {
@@ -242,7 +242,7 @@ namespace fenraLix.Infrastructure.JSONModel
 
                                 // Stick zones and directions take no hardware remap. bap1 is still
                                 // the button's own description unless the branch above changed it.
-                                if (description.Button >= GamepadButton.BTN_LEFT_STICK && description.Button <= GamepadButton.BTN_RIGHT_STICK_DOWN)
+                                if (description.Button >= GamepadButton.BTN_LEFT_THUMBSTICK_LOW && description.Button <= GamepadButton.BTN_RIGHT_THUMBSTICK_RIGHT)
                                 {
                                     if (isMaskUnheritable)
                                     {

@@ -151,7 +151,7 @@ namespace fenraLix.Infrastructure.JSONModel {
                         }
                     }
                 }
-                else if (button.GamepadButton != GamepadButton.None && !button.GamepadButton.IsMouseStick () && !button.GamepadButton.IsMouseScroll()) {
+                else if (button.GamepadButton != GamepadButton.BTN_EMPTY && !button.GamepadButton.IsMouseStick () && !button.GamepadButton.IsMouseScroll()) {
                     // Every remaining button except None, mouse stick and mouse scroll is written
                     // with its activators.
                     WriteGamepadMappedButton(deviceIndex, button, isShift, shiftMod, false, 0, true, true, true, true);
@@ -373,7 +373,7 @@ namespace fenraLix.Infrastructure.JSONModel {
                 // && binds tighter than ||: skip None, or a button with no mapping, no zero rumble
                 // and no activator description. IsMappingExist is called with true here, unlike in
                 // WriteBaseGamepadBindingCollection.
-                if (button.GamepadButton == GamepadButton.None ||
+                if (button.GamepadButton == GamepadButton.BTN_EMPTY ||
                     !IsMappingExist(button, true) && !IsZeroRumbleExist(button) && !button.IsAnyActivatorDescriptionPresent) {
                     continue;
                 }
@@ -412,7 +412,7 @@ namespace fenraLix.Infrastructure.JSONModel {
                             continue;
                         }
 
-                        if (button.GamepadButton == GamepadButton.None || (!IsMappingExist(button, true) && !IsZeroRumbleExist(button) && !button.IsAnyActivatorDescriptionPresent)) {
+                        if (button.GamepadButton == GamepadButton.BTN_EMPTY || (!IsMappingExist(button, true) && !IsZeroRumbleExist(button) && !button.IsAnyActivatorDescriptionPresent)) {
                             continue;
                         }
 
