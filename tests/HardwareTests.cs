@@ -1,17 +1,28 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.IO.Ports;
 using System.Linq;
 using System.Net;
 using System.Net.NetworkInformation;
 using System.Security.Cryptography;
+using System.Text.Json;
 using System.Threading;
+using Engine.NET.Base.Utils.Settings;
+using fenraLix.Infrastructure.Enums;
+using fenraLix.Infrastructure.ExternalDevices.Devices;
+using fenraLix.Services;
 using fenraLix.Utils;
 using GIMXEngine;
 using Makaretu.Dns;
 using obbeDor.Utils;
+using obbeDor.Utils.Extensions;
 using reWASDProtocol.Infrastructure.Enums;
+using ServiceStandIn;
+using XBEliteWPF.Infrastructure;
+using XBEliteWPF.Services;
 using Xunit;
 
 namespace Tests;
@@ -232,5 +243,158 @@ public class ExternalDeviceTests
     public void GetExternalDeviceId_NamesTypeAndPreferredAddress(ExternalDeviceType type, string port, string dongleMac, string bridgeMac, string expected)
     {
         Assert.Equal(expected, ExternalUtils.GetExternalDeviceId(type, port, dongleMac, bridgeMac));
+    }
+
+    static Esp32s3ExternalDevice WiFiBoard(string ip) => new Esp32s3ExternalDevice
+    {
+        SerialPort = "com5",
+        HardwareBridgeMacAddress = "a4:cf:12:0b:3c:01",
+        IsWiFiConnection = true,
+        IPAddress = ip,
+        Port = 8266,
+    };
+
+    [Fact]
+    public void WiFiBoardIsOnlineWhileItHasAnAddress()
+    {
+        var board = WiFiBoard("127.0.0.21");
+        Assert.False(board.GetIsOffline());
+        Assert.True(board.GetIsOnlineAndCorrect());
+
+        board.IPAddress = "";
+        Assert.True(board.GetIsOffline());
+        Assert.False(board.GetIsOnlineAndCorrect());
+    }
+
+    [Fact]
+    public void SerialDeviceIsOnlineOnlyWhileItsPortIsListed()
+    {
+        var gimx = new GimxExternalDevice { SerialPort = "COM250" };
+        Assert.True(gimx.GetIsOffline());
+        Assert.False(gimx.GetIsOnlineAndCorrect());
+        Assert.False(gimx.RefreshComPort());
+
+        var listed = SerialPort.GetPortNames().FirstOrDefault();
+        if (listed == null) return;
+        // The listed name is matched without regard to case.
+        gimx.SerialPort = listed.ToUpperInvariant();
+        Assert.False(gimx.GetIsOffline());
+        Assert.True(gimx.GetIsOnlineAndCorrect());
+    }
+
+    [Fact]
+    public void LatencyIsLeftAloneOnNonFtdiPorts()
+    {
+        var board = new Esp32ExternalDevice
+        {
+            SerialPort = "COM250",
+            SerialPortInfo = new SerialPortInfo { DeviceID = @"USB\VID_1A86&PID_7523\5&1A2B3C4D&0&2", HardwareID = new[] { @"USB\VID_1A86&PID_7523&REV_0264" } },
+        };
+
+        Assert.True(board.IsSerialPortCH340);
+        Assert.False(board.IsSerialPortFTDI);
+        Assert.Equal(0, board.GetLatencySpeed());
+        Assert.False(board.GetNeedChangeLatencySpeed());
+    }
+
+    [Fact]
+    public void GenerateAlias_OrdersAddressesByConnection()
+    {
+        var wifi = WiFiBoard("127.0.0.21");
+        wifi.Alias = "Desk";
+        wifi.GenerateAlias();
+        Assert.Equal("Desk (A4:CF:12:0B:3C:01) (COM5)", wifi.Alias);
+
+        var wired = WiFiBoard(null);
+        wired.IsWiFiConnection = false;
+        wired.Alias = "Desk";
+        wired.GenerateAlias();
+        Assert.Equal("Desk (COM5) (A4:CF:12:0B:3C:01)", wired.Alias);
+
+        var esp32 = new Esp32ExternalDevice { SerialPort = "com4", Alias = "Pad" };
+        esp32.GenerateAlias();
+        Assert.Equal("Pad (COM4)", esp32.Alias);
+    }
+
+    [Fact]
+    public void DevicesRoundTripThroughJsonWithTheirType()
+    {
+        var devices = new List<ExternalDeviceBase>
+        {
+            new GimxExternalDevice { SerialPort = "com3", Alias = "Gimx" },
+            new Esp32ExternalDevice { SerialPort = "com4", HardwareDongleBluetoothMacAddress = "aa:bb:cc:dd:ee:ff", BaudRate = 921600, IsEditing = true,
+                SerialPortInfo = new SerialPortInfo { DeviceID = @"FTDIBUS\VID_0403+PID_6001+A10K\0000", HardwareID = new[] { "FTDIBUS\\COMPORT&VID_0403&PID_6001" }, InstallDate = new DateTime(2024, 5, 6) } },
+            new Esp32s2ExternalDevice { SerialPort = "com6", TargetConsoleType = ConsoleType.PS5 },
+            WiFiBoard("127.0.0.21"),
+        };
+
+        var json = JsonSerializer.Serialize(devices);
+        var back = JsonSerializer.Deserialize<List<ExternalDeviceBase>>(json);
+
+        Assert.Contains("\"Type\":\"ESP32-S3\"", json);
+        Assert.DoesNotContain("IsEditing", json);
+        Assert.Equal(devices.Select(d => d.GetType()), back.Select(d => d.GetType()));
+        Assert.Equal(devices.Select(d => d.Id), back.Select(d => d.Id));
+        Assert.Equal(devices.Select(d => d.DeviceIdentity), back.Select(d => d.DeviceIdentity));
+        Assert.Equal(new[] { "GIMX-COM3", "ESP32-AA:BB:CC:DD:EE:FF", "ESP32S2-COM6", "ESP32S3-A4:CF:12:0B:3C:01" }, back.Select(d => d.FriendlyName));
+        var esp32 = (Esp32ExternalDevice)back[1];
+        Assert.Equal(921600u, esp32.BaudRate);
+        Assert.False(esp32.IsEditing);
+        Assert.True(esp32.IsSerialPortFTDI);
+        Assert.Equal(new DateTime(2024, 5, 6), esp32.SerialPortInfo.InstallDate);
+        Assert.Equal(ConsoleType.PS5, ((Esp32s2ExternalDevice)back[2]).TargetConsoleType);
+        var s3 = (Esp32s3ExternalDevice)back[3];
+        Assert.Equal(("127.0.0.21", 8266, true), (s3.IPAddress, s3.Port, s3.IsWiFiConnection));
+    }
+
+    [Fact]
+    public void UpdateFrom_KeepsIdentityAndPort()
+    {
+        var saved = WiFiBoard("127.0.0.21");
+        var found = new Esp32s3ExternalDevice { SerialPort = "COM9", Alias = "Found", IPAddress = "127.0.0.22", Port = 80, BaudRate = 115200, IsWiFiConnection = false };
+
+        saved.UpdateFrom(found);
+
+        Assert.Equal(("Found", "127.0.0.22", 80, 115200u), (saved.Alias, saved.IPAddress, saved.Port, saved.BaudRate));
+        Assert.Equal(("com5", true), (saved.SerialPort, saved.IsWiFiConnection));
+        Assert.NotEqual(found.Id, saved.Id);
+    }
+}
+
+// H4: the Bluetooth device asks the service, here its stand-in on loopback, for the local radio.
+[Collection("Service statics")]
+public class BluetoothExternalDeviceTests : IDisposable
+{
+    readonly string _folder = Path.Combine(Path.GetTempPath(), "hw-settings-" + Guid.NewGuid().ToString("N"));
+    readonly string _oldFolder = FileSettingsStorage.FolderPath;
+
+    public BluetoothExternalDeviceTests()
+    {
+        FileSettingsStorage.FolderPath = _folder;
+        Settings.SettingsStorage = new FileSettingsStorage();
+    }
+
+    public void Dispose()
+    {
+        Settings.SettingsStorage = null;
+        FileSettingsStorage.FolderPath = _oldFolder;
+        if (Directory.Exists(_folder)) Directory.Delete(_folder, true);
+    }
+
+    [Fact]
+    public void NamesTheServiceRadioAndRoundTripsThroughJson()
+    {
+        using var service = new StandInService(StandInOptions.Parse(Array.Empty<string>()));
+        Settings.SetValue(Settings.CONFIG_NAMESPACE, ServiceCommunicatorFactory.SERVICE_PORT, service.Start());
+        XBServiceCommunicatorSync._instance = null;
+
+        var device = new BluetoothExternalDevice { Alias = "Radio" };
+
+        Assert.False(device.GetIsOffline());
+        Assert.Equal("BT-00:1A:7D:DA:71:00", device.FriendlyName);
+        var json = JsonSerializer.Serialize<ExternalDeviceBase>(device);
+        Assert.Contains("\"Type\":\"Bluetooth\"", json);
+        var back = Assert.IsType<BluetoothExternalDevice>(JsonSerializer.Deserialize<ExternalDeviceBase>(json));
+        Assert.Equal((device.Id, "Radio"), (back.Id, back.Alias));
     }
 }
