@@ -155,9 +155,11 @@ namespace CoreWCF.Configuration
 
         private static async Task Serve(NamedPipeServerStream pipe, ServiceEndpoint endpoint, CancellationToken token)
         {
+            // The pipe alone is disposed: the writer flushes each line, and disposing either
+            // wrapper would close the pipe under the other.
+            var reader = new StreamReader(pipe);
+            var writer = new StreamWriter(pipe) { AutoFlush = true };
             using (pipe)
-            using (var reader = new StreamReader(pipe))
-            using (var writer = new StreamWriter(pipe) { AutoFlush = true })
             {
                 try
                 {

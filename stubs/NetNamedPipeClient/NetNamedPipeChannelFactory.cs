@@ -81,8 +81,10 @@ namespace System.ServiceModel
                 throw new EndpointNotFoundException("No pipe " + _pipeName + " answered within " + _binding.OpenTimeout + ".", e);
             }
             using var send = new CancellationTokenSource(_binding.SendTimeout);
-            using var writer = new StreamWriter(pipe) { AutoFlush = true };
-            using var reader = new StreamReader(pipe);
+            // The pipe alone is disposed: the writer flushes each line, and disposing either
+            // wrapper would close the pipe under the other.
+            var writer = new StreamWriter(pipe) { AutoFlush = true };
+            var reader = new StreamReader(pipe);
             string line;
             try
             {
