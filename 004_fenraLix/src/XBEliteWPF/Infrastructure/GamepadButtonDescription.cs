@@ -18,7 +18,7 @@ namespace XBEliteWPF.Infrastructure
     /// shift-modifier flag. The static table holds one shared instance per input, and the static
     /// members find entries by position, by enum value or from a pressed-button bitmask.
     /// </summary>
-    public class GamepadButtonDescription
+    public partial class GamepadButtonDescription
     {
         /// <summary>
         /// Signature of the global name override; returning null or an empty string keeps the

@@ -103,20 +103,20 @@ namespace XBEliteWPF.Infrastructure
             OnPropertyChanged(nameof(SquareSettings));
         }
 
-        public bool IsRadial => _isRadial;
-        public uint InitialDeflection => _initialDeflection;
-        public uint InitialDeflectionY => _initialDeflectionY;
-        public uint MaxDeflection => _maxDeflection;
+        public bool IsRadial { get => _isRadial; set => _isRadial = value; }
+        public uint InitialDeflection { get => _initialDeflection; set => _initialDeflection = value; }
+        public uint InitialDeflectionY { get => _initialDeflectionY; set => _initialDeflectionY = value; }
+        public uint MaxDeflection { get => _maxDeflection; set => _maxDeflection = value; }
         /// <summary>
         /// The X and Y axes share one stored maximum deflection.
         /// </summary>
-        public uint MaxDeflectionY => _maxDeflection;
-        public uint InitialSpeed => _initialSpeed;
-        public uint InitialSpeedY => _initialSpeedY;
-        public uint Acceleration => _acceleration;
-        public uint AccelerationY => _accelerationY;
-        public uint MultiplierX => _multiplierX;
-        public uint MultiplierY => _multiplierY;
+        public uint MaxDeflectionY { get => _maxDeflection; set => _maxDeflection = value; }
+        public uint InitialSpeed { get => _initialSpeed; set => _initialSpeed = value; }
+        public uint InitialSpeedY { get => _initialSpeedY; set => _initialSpeedY = value; }
+        public uint Acceleration { get => _acceleration; set => _acceleration = value; }
+        public uint AccelerationY { get => _accelerationY; set => _accelerationY = value; }
+        public uint MultiplierX { get => _multiplierX; set => _multiplierX = value; }
+        public uint MultiplierY { get => _multiplierY; set => _multiplierY = value; }
 
         [CanBeNull]
         public JitterModelData JitterModelData { get; set; }

@@ -10,7 +10,7 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel.Mask;
 /// A button combination (the conditions) and the binding that fires when all of them are held.
 /// MaskId is 1-based; -1 means not yet placed in a collection.
 /// </summary>
-public class MaskItem : IDisposable
+public partial class MaskItem : IDisposable
 {
     public int MaskId { get; set; } = -1;
 

@@ -51,7 +51,7 @@ public class MaskItemCondition : AssociatedControllerButton
 /// <summary>
 /// The conditions of one mask, kept in slots; unset slots are skipped by every query.
 /// </summary>
-public class MaskItemConditionCollection : List<MaskItemCondition>
+public partial class MaskItemConditionCollection : List<MaskItemCondition>
 {
     /// <summary>
     /// A mask holds at most four buttons.
@@ -123,7 +123,7 @@ public class MaskItemConditionCollection : List<MaskItemCondition>
 /// <summary>
 /// The set conditions of a mask, compared as a set.
 /// </summary>
-public class MaskItemBitMaskWrapper
+public partial class MaskItemBitMaskWrapper
 {
     private readonly MaskItemConditionCollection _conditions;
 
