@@ -119,7 +119,7 @@ namespace fenraLix
 											// same path: C:\p\a.rewasd is backed up to
 											// C:\p\a.rewasd.bak and rewritten as JSON at
 											// C:\p\a.rewasd.
-											string newFileName = Path.GetDirectoryName(configFileName) + "\\" + Path.GetFileNameWithoutExtension(configFileName) + ".rewasd";
+											string newFileName = Path.Combine(Path.GetDirectoryName(configFileName), Path.GetFileNameWithoutExtension(configFileName) + ".rewasd");
 											Exception writeException;
 											configJson.WriteBindingsToFile(newFileName, configData, out writeException);
 										}
@@ -141,7 +141,7 @@ namespace fenraLix
 										}
 										File.Move(configFileName, configFileName + ".bak");
 										File.SetAttributes(configFileName + ".bak", FileAttributes.Normal);
-										string newFileName = Path.GetDirectoryName(configFileName) + "\\" + Path.GetFileNameWithoutExtension(configFileName) + ".rewasd";
+										string newFileName = Path.Combine(Path.GetDirectoryName(configFileName), Path.GetFileNameWithoutExtension(configFileName) + ".rewasd");
 										Exception writeException;
 										configJson.WriteBindingsToFile(newFileName, configData, out writeException);
 									}
@@ -163,7 +163,7 @@ namespace fenraLix
 									}
 									File.Move(configFileName, configFileName + ".bak");
 									File.SetAttributes(configFileName + ".bak", FileAttributes.Normal);
-									string newFileName = Path.GetDirectoryName(configFileName) + "\\" + Path.GetFileNameWithoutExtension(configFileName) + ".rewasd";
+									string newFileName = Path.Combine(Path.GetDirectoryName(configFileName), Path.GetFileNameWithoutExtension(configFileName) + ".rewasd");
 									Exception writeException;
 									configJson.WriteBindingsToFile(newFileName, configData, out writeException);
 								}
@@ -185,7 +185,7 @@ namespace fenraLix
 								}
 								File.Move(configFileName, configFileName + ".bak");
 								File.SetAttributes(configFileName + ".bak", FileAttributes.Normal);
-								string newFileName = Path.GetDirectoryName(configFileName) + "\\" + Path.GetFileNameWithoutExtension(configFileName) + ".rewasd";
+								string newFileName = Path.Combine(Path.GetDirectoryName(configFileName), Path.GetFileNameWithoutExtension(configFileName) + ".rewasd");
 								Exception writeException;
 								configJson.WriteBindingsToFile(newFileName, configData, out writeException);
 							}
@@ -207,7 +207,7 @@ namespace fenraLix
 							}
 							File.Move(configFileName, configFileName + ".bak");
 							File.SetAttributes(configFileName + ".bak", FileAttributes.Normal);
-							string newFileName = Path.GetDirectoryName(configFileName) + "\\" + Path.GetFileNameWithoutExtension(configFileName) + ".rewasd";
+							string newFileName = Path.Combine(Path.GetDirectoryName(configFileName), Path.GetFileNameWithoutExtension(configFileName) + ".rewasd");
 							Exception writeException;
 							configJson.WriteBindingsToFile(newFileName, configData, out writeException);
 						}
@@ -234,7 +234,7 @@ namespace fenraLix
 		/// </summary>
 		public bool SaveConfigFile(string configFileName, ConfigData configData, out Exception exception)
 		{
-			string newFileName = Path.GetDirectoryName(configFileName) + "\\" + Path.GetFileNameWithoutExtension(configFileName) + ".rewasd";
+			string newFileName = Path.Combine(Path.GetDirectoryName(configFileName), Path.GetFileNameWithoutExtension(configFileName) + ".rewasd");
 			ConfigJSON_3_0 configJson = new ConfigJSON_3_0();
 			if (configJson.WriteBindingsToFile(newFileName, configData, out exception))
 			{
