@@ -127,5 +127,12 @@ namespace XBEliteWPF.Infrastructure
         {
             Clear();
         }
+
+        /// <summary>
+        /// Nothing is held beyond the values; kept so the device settings dispose all parts alike.
+        /// </summary>
+        public void Dispose()
+        {
+        }
     }
 }

@@ -571,5 +571,14 @@ namespace XBEliteWPF.Infrastructure
                 _jitterOptionalParameter = default;
             }
         }
+
+        /// <summary>
+        /// Drops the reset listeners and the link to the main device settings.
+        /// </summary>
+        public void Dispose()
+        {
+            OnResetSettings = null;
+            MainVirtualDeviceSettings = null;
+        }
     }
 }

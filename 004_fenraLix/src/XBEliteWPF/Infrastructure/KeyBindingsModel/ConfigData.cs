@@ -171,7 +171,7 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel
                     !bc.MainXBBindingCollection.GamepadVibrationMainRight.IsDefault() ||
                     !bc.MainXBBindingCollection.GamepadVibrationTriggerLeft.IsDefault() ||
                     !bc.MainXBBindingCollection.GamepadVibrationTriggerRight.IsDefault() ||
-                    bc.MainXBBindingCollection.RumbleMode != RumbleMode.Off))
+                    bc.MainXBBindingCollection.RumbleMode != RumbleMode.Legacy))
                     return false;
 
                 // The crosshair association is read from the first binding set only. The Count

@@ -213,6 +213,19 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel
             ShiftType = shiftType;
         }
 
+        /// <summary>
+        /// This layer's own adaptive trigger settings differ from the defaults.
+        /// </summary>
+        public bool IsMainAdaptiveLeftTriggerSettingsPresent()
+        {
+            return AdaptiveLeftTriggerSettings?.AdaptiveTriggerSettingsNonDefault() == true;
+        }
+
+        public bool IsMainAdaptiveRightTriggerSettingsPresent()
+        {
+            return AdaptiveRightTriggerSettings?.AdaptiveTriggerSettingsNonDefault() == true;
+        }
+
         public override string ToString()
         {
             return Description;

@@ -18,12 +18,14 @@ namespace XBEliteWPF.Utils.Wrappers
         public JALRALIA_GAMEPAD_STICK_DEFLECTION_POINT_Wrapper[] HorizontalPoint
         {
             get { return _horizontalPoint; }
+            set { SetProperty(ref _horizontalPoint, value); }
         }
 
         private JALRALIA_GAMEPAD_STICK_DEFLECTION_POINT_Wrapper[] _verticalPoint = new JALRALIA_GAMEPAD_STICK_DEFLECTION_POINT_Wrapper[4];
         public JALRALIA_GAMEPAD_STICK_DEFLECTION_POINT_Wrapper[] VerticalPoint
         {
             get { return _verticalPoint; }
+            set { SetProperty(ref _verticalPoint, value); }
         }
 
         /// <summary>

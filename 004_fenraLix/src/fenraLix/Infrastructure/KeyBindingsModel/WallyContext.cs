@@ -10,6 +10,8 @@ namespace fenraLix.Infrastructure.KeyBindingsModel
     /// </summary>
     internal static class WallyContext
     {
+        public static ConfigDataContext Default => ConfigDataContext.Default;
+
         public static ConfigDataContext Custom { get; } = new ConfigDataContext(new JsonSerializerOptions
         {
             WriteIndented = true,

@@ -178,6 +178,46 @@ public class ActivatorXBBinding
     public bool IsNotEmpty => IsVirtualMappingPresent || IsDescriptionPresent || IsTurbo || IsToggle;
 
     /// <summary>
+    /// How the layer jump works: toggle when the activator toggles, hold otherwise; Custom when a
+    /// delay before the jump is set.
+    /// </summary>
+    public ActivatorShiftType GetCurrentShiftType()
+    {
+        if (IsDelayBerforeJumpChecked)
+            return ActivatorShiftType.Custom;
+        return IsToggle ? ActivatorShiftType.Toggle : ActivatorShiftType.Hold;
+    }
+
+    /// <summary>
+    /// The binding of the same button in layer <paramref name="layer"/> (0 is the main layer) of
+    /// this activator's device; with createIfAbsent a missing gamepad binding is created.
+    /// </summary>
+    public XBBinding GetXBBindingByLayer(int layer, bool createIfAbsent)
+    {
+        BaseXBBindingCollection host = HostCollection;
+        MainXBBindingCollection main = host as MainXBBindingCollection ?? (host as ShiftXBBindingCollection)?.ParentBindingCollection;
+        if (main == null)
+            return null;
+        BaseXBBindingCollection target = layer == 0 ? main : main.GetShiftXBBindingCollections(layer);
+        if (target == null)
+            return null;
+        if (ControllerButton?.IsKeyScanCode == true)
+            return target.ControllerBindings[KeyScanCode];
+        if (!createIfAbsent && !target.Contains(GamepadButton))
+            return null;
+        return target[GamepadButton];
+    }
+
+    /// <summary>
+    /// Same mapped key, macro steps, layer jump, turbo and toggle.
+    /// </summary>
+    public bool EqualsByMapping(ActivatorXBBinding other)
+    {
+        return other != null && Equals(MappedKey, other.MappedKey) && JumpToShift == other.JumpToShift && IsTurbo == other.IsTurbo && IsToggle == other.IsToggle
+            && (MacroSequence?.Count ?? 0) == (other.MacroSequence?.Count ?? 0);
+    }
+
+    /// <summary>
     /// Crosshair number n (1..10) is shown by this activator.
     /// </summary>
     public bool IsShowCrosshairMappingPresent(int n)

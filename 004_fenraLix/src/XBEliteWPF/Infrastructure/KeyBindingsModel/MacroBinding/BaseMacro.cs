@@ -44,6 +44,18 @@ public abstract class BaseMacro
     public bool IsCrutch => this is MacroCrutchHoldUntillRelease;
 
     public abstract BaseMacro Clone();
+
+    /// <summary>
+    /// The key the step works on; for a gamepad button or stick, the key standing for it.
+    /// </summary>
+    [JsonIgnore]
+    public KeyScanCodeV2 KeyScanCode => this switch
+    {
+        MacroKeyBinding key => key.KeyScanCode,
+        MacroGamepadBinding gamepad => gamepad.KeyScanCode,
+        MacroGamepadStick stick => stick.KeyScanCode,
+        _ => null
+    };
 }
 
 /// <summary>
@@ -67,18 +79,6 @@ public abstract class BaseMacroBinding : BaseMacro
 
     [JsonIgnore]
     public MacroKeyBinding KeyBinding => this as MacroKeyBinding;
-
-    /// <summary>
-    /// The key the step works on; for a gamepad button or stick, the key standing for it.
-    /// </summary>
-    [JsonIgnore]
-    public KeyScanCodeV2 KeyScanCode => this switch
-    {
-        MacroKeyBinding key => key.KeyScanCode,
-        MacroGamepadBinding gamepad => gamepad.KeyScanCode,
-        MacroGamepadStick stick => stick.KeyScanCode,
-        _ => null
-    };
 }
 
 /// <summary>

@@ -86,6 +86,12 @@ public class MacroSequence : List<BaseMacro>, IDisposable
 
     public AssociatedControllerButton ControllerButton { get; set; }
 
+    /// <summary>
+    /// The steps as a plain list, the form the JSON converter writes them in.
+    /// </summary>
+    [JsonIgnore]
+    public List<BaseMacro> MacroSequenceCollection => new List<BaseMacro>(this);
+
     public ActivatorType ActivatorType { get; set; }
 
     public bool IsSingleActivator => ActivatorType == ActivatorType.Single;

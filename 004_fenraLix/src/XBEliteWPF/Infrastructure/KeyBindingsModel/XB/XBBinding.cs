@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Collections.Generic;
 using System.Text.Json.Serialization;
 using fenraLix.Infrastructure.Enums;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.ActivatorXB;
@@ -141,8 +142,31 @@ public class XBBinding : IDisposable
     [JsonIgnore]
     public bool IsNotEmpty => IsRemapedOrUnmapped || AnyActivator(a => a.IsNotEmpty);
 
-    [JsonIgnore]
-    public bool IsEmpty => !IsNotEmpty;
+    public bool IsEmpty() => !IsNotEmpty;
+
+    /// <summary>
+    /// Same virtual mapping on every activator: the same activators, each with the same mapped
+    /// key, macro steps, layer jump, turbo and toggle.
+    /// </summary>
+    public bool EqualsByVirtualMappings(XBBinding other)
+    {
+        if (other?.ActivatorXBBindingDictionary == null || ActivatorXBBindingDictionary == null)
+            return false;
+        var mine = ActivatorXBBindingDictionary.Dictionary.Where(p => p.Value.IsVirtualMappingPresent).ToList();
+        var theirs = other.ActivatorXBBindingDictionary.Dictionary.Where(p => p.Value.IsVirtualMappingPresent).ToList();
+        return mine.Count == theirs.Count && mine.All(p =>
+            other.ActivatorXBBindingDictionary.Dictionary.TryGetValue(p.Key, out var o) && p.Value.EqualsByMapping(o));
+    }
+
+    /// <summary>
+    /// Same hardware remap: both unmapped, or both sent as the same button.
+    /// </summary>
+    public bool EqualsByHardwareMappings(XBBinding other)
+    {
+        if (other == null)
+            return false;
+        return IsUnmapped == other.IsUnmapped && (RemapedTo?.Button ?? GamepadButton) == (other.RemapedTo?.Button ?? other.GamepadButton);
+    }
 
     [JsonConstructor]
     public XBBinding()

@@ -180,15 +180,7 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups 
         }
 
         /// <summary>
-        /// HostCollection must be set before this is read, and GetData().Hana must not be null, or
-        /// the call throws. Only an entry whose Path is "Direction" and whose Value is the string
-        /// "Default" counts; a non-string Value fails the "as string" cast and never matches.
-        /// </summary>
-        public bool IsDefaultValues { get { return Array.Exists(HostCollection.GetData().Hana, x => x.Path == @"Direction"
-            && (x.Value as string) == @"Default"); } }
-
-        /// <summary>
-        /// Not written to JSON. IsDefaultValues reads from it, so it must be assigned first.
+        /// Not written to JSON.
         /// </summary>
         [JsonIgnore]
         public BaseXBBindingCollection HostCollection { get; set; }

@@ -1,11 +1,18 @@
 using System;
 using System.Text.Json.Serialization;
 using fenraLix.Infrastructure.Enums;
+using XBEliteWPF.Infrastructure.XBEliteService;
 
 namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups;
 
 public abstract partial class BaseDirectionalGroup : IDisposable
 {
+    private static bool IsNeedRemap(XB.XBBinding binding) => binding?.IsRemapedOrUnmapped ?? false;
+
+    private static bool IsRadialMenuMappingPresent(XB.XBBinding binding) => binding?.IsAnyActivatorRadialMenuPresent ?? false;
+
+    private static bool IsVirtualMappingPresent(XB.XBBinding binding) => binding?.IsAnyActivatorVirtualMappingPresent ?? false;
+
     /// <summary>
     /// Drops the back-link to the host collection; the bindings stay with their collection.
     /// </summary>
@@ -13,6 +20,15 @@ public abstract partial class BaseDirectionalGroup : IDisposable
     {
         HostCollection = null;
     }
+}
+
+public abstract partial class BaseDirectionalAnalogGroup
+{
+    /// <summary>
+    /// The response curve preset of the stick; starts as the linear default.
+    /// </summary>
+    [JsonIgnore]
+    public ThumbstickSensitivity SensitivitySensitivity { get; set; } = new ThumbstickSensitivity("Default", "Default", null, 8192, 8192, 24576, 24576);
 }
 
 /// <summary>
@@ -33,6 +49,12 @@ public abstract class BaseStickDirectionalGroup : BaseDirectionalAnalogGroup
     }
 
     public virtual GamepadButton Click { get; protected set; } = GamepadButton.BTN_EMPTY;
+
+    /// <summary>
+    /// The binding of the stick press.
+    /// </summary>
+    [JsonIgnore]
+    public XB.XBBinding ClickValue { get; set; }
 
     public new bool IsXInvert { get; set; }
 

@@ -21,6 +21,11 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups
         [JsonAwareSetterPropertyAttribute]
         [XmlIgnore]
         [JsonUiIgnore]
+        public virtual bool IsDefaultValues { get; protected set; }
+
+        [JsonAwareSetterPropertyAttribute]
+        [XmlIgnore]
+        [JsonUiIgnore]
         public virtual bool IsTrackPad1Group { get { return this is Touchpad1DirectionalGroup; } }
 
         [JsonAwareSetterPropertyAttribute]
