@@ -47,7 +47,7 @@ public static class JsonOptions
 
     private static IJsonTypeInfoResolver? GetResolver(JsonSerializerContext context)
     {
-        return null;
+        return context;
     }
         
     /// <summary>

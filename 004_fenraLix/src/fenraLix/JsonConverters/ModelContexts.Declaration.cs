@@ -21,3 +21,8 @@ public partial class ListStringContext : JsonSerializerContext
 public partial class KeyScanCodeV2Context : JsonSerializerContext
 {
 }
+
+[JsonSerializable(typeof(Dictionary<reWASDProtocol.Infrastructure.Enums.ControllerType, fenraLix.Infrastructure.SupportedControllers.Base.SupportedController>))]
+public partial class SupportedControllersContext : JsonSerializerContext
+{
+}

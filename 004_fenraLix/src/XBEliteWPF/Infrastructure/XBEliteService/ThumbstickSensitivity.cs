@@ -31,7 +31,7 @@ namespace XBEliteWPF.Infrastructure.XBEliteService
 
         private JALRALIA_GAMEPAD_STICK_DEFLECTION_NPROPCHANGE _deflection;
 
-        public JALRALIA_GAMEPAD_STICK_DEFLECTION_NPROPCHANGE Deflection => _deflection;
+        public JALRALIA_GAMEPAD_STICK_DEFLECTION_NPROPCHANGE Deflection { get => _deflection; private set => _deflection = value; }
 
         /// <summary>
         /// These coordinates read the horizontal axis only.

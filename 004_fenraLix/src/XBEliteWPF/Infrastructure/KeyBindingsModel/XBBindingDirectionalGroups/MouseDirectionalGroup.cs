@@ -34,94 +34,94 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups
         }
 
         /// <summary>
-        /// No code in this class assigns these private setters, so outside deserialization every
+        /// No code in this class assigns these setters, so outside deserialization every
         /// assignment, default and flag below keeps its default value.
         /// </summary>
         [JsonInclude]
-        public GamepadButton LowZoneRight { get; private set; }
+        public GamepadButton LowZoneRight { get; internal set; }
 
         [JsonInclude]
-        public GamepadButton MedZoneUp { get; private set; }
+        public GamepadButton MedZoneUp { get; internal set; }
 
         [JsonInclude]
-        public GamepadButton MedZoneDown { get; private set; }
+        public GamepadButton MedZoneDown { get; internal set; }
 
         [JsonInclude]
-        public GamepadButton MedZoneLeft { get; private set; }
+        public GamepadButton MedZoneLeft { get; internal set; }
 
         [JsonInclude]
-        public GamepadButton MedZoneRight { get; private set; }
+        public GamepadButton MedZoneRight { get; internal set; }
 
         [JsonInclude]
-        public GamepadButton HighZoneUp { get; private set; }
+        public GamepadButton HighZoneUp { get; internal set; }
 
         [JsonInclude]
-        public GamepadButton HighZoneDown { get; private set; }
+        public GamepadButton HighZoneDown { get; internal set; }
 
         [JsonInclude]
-        public GamepadButton HighZoneLeft { get; private set; }
+        public GamepadButton HighZoneLeft { get; internal set; }
 
         [JsonInclude]
-        public GamepadButton HighZoneRight { get; private set; }
+        public GamepadButton HighZoneRight { get; internal set; }
 
         [JsonInclude]
-        public GamepadButton UpLeft { get; private set; }
+        public GamepadButton UpLeft { get; internal set; }
 
         [JsonInclude]
-        public GamepadButton UpRight { get; private set; }
+        public GamepadButton UpRight { get; internal set; }
 
         [JsonInclude]
-        public GamepadButton DownLeft { get; private set; }
+        public GamepadButton DownLeft { get; internal set; }
 
         [JsonInclude]
-        public GamepadButton DownRight { get; private set; }
+        public GamepadButton DownRight { get; internal set; }
 
         [JsonInclude]
-        public GamepadButton LowZoneLeanLeft { get; private set; }
+        public GamepadButton LowZoneLeanLeft { get; internal set; }
 
         [JsonInclude]
-        public GamepadButton LowZoneLeanRight { get; private set; }
+        public GamepadButton LowZoneLeanRight { get; internal set; }
 
         [JsonInclude]
-        public GamepadButton MedZoneLeanLeft { get; private set; }
+        public GamepadButton MedZoneLeanLeft { get; internal set; }
 
         [JsonInclude]
-        public GamepadButton MedZoneLeanRight { get; private set; }
+        public GamepadButton MedZoneLeanRight { get; internal set; }
 
         [JsonInclude]
-        public GamepadButton HighZoneLeanLeft { get; private set; }
+        public GamepadButton HighZoneLeanLeft { get; internal set; }
 
         [JsonInclude]
-        public GamepadButton HighZoneLeanRight { get; private set; }
+        public GamepadButton HighZoneLeanRight { get; internal set; }
 
         [JsonInclude]
-        public ushort DefaultXLow { get; private set; }
+        public ushort DefaultXLow { get; internal set; }
 
         [JsonInclude]
-        public ushort DefaultYLow { get; private set; }
+        public ushort DefaultYLow { get; internal set; }
 
         [JsonInclude]
-        public ushort DefaultXMed { get; private set; }
+        public ushort DefaultXMed { get; internal set; }
 
         [JsonInclude]
-        public ushort DefaultYMed { get; private set; }
+        public ushort DefaultYMed { get; internal set; }
 
         [JsonInclude]
-        public ushort DefaultXHigh { get; private set; }
+        public ushort DefaultXHigh { get; internal set; }
 
         [JsonInclude]
-        public ushort DefaultYHigh { get; private set; }
+        public ushort DefaultYHigh { get; internal set; }
 
         [JsonInclude]
-        public bool IsWASDGroupMappingAvailable { get; private set; }
+        public bool IsWASDGroupMappingAvailable { get; internal set; }
 
         [JsonInclude]
-        public bool IsFlickStickGroupMappingAvailable { get; private set; }
+        public bool IsFlickStickGroupMappingAvailable { get; internal set; }
 
         [JsonInclude]
-        public bool IsArrowsGroupMappingAvailable { get; private set; }
+        public bool IsArrowsGroupMappingAvailable { get; internal set; }
 
         [JsonInclude]
-        public bool IsMouseGroupMappingAvailable { get; private set; }
+        public bool IsMouseGroupMappingAvailable { get; internal set; }
     }
 }
