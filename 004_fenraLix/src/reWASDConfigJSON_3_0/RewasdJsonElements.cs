@@ -1388,11 +1388,9 @@ namespace reWASDConfigJSON_3_0
 	public partial class Set
 	{
 		[JsonPropertyName("deviceId")]
-		[JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
 		public long DeviceId { get; set; }
 
 		[JsonPropertyName("buttonId")]
-		[JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
 		public long ButtonId { get; set; }
 
 		[JsonPropertyName("way")]
@@ -1411,18 +1409,15 @@ namespace reWASDConfigJSON_3_0
 		public string CrosshairGuid { get; set; }
 
 		[JsonPropertyName("layer")]
-		[JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
 		public long Layer { get; set; }
 	}
 
 	public partial class RadialMenuSet
 	{
 		[JsonPropertyName("circleId")]
-		[JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
 		public long CircleId { get; set; }
 
 		[JsonPropertyName("sectorId")]
-		[JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
 		public long SectorId { get; set; }
 	}
 

@@ -19,13 +19,18 @@ namespace XBEliteWPF.Utils.XBUtilModel
         private const int MAX_PATH = 260;
 
         /// <summary>
-        /// A fresh config; with createSubConfigGamepad its gamepad sub-config 0 exists too.
+        /// A fresh config with its gamepad sub-config 0, which the layer setup needs; with
+        /// withPeripherals also keyboard and mouse sub-configs 0.
         /// </summary>
-        public static ConfigData CreateConfigData(bool createSubConfigGamepad)
+        public static ConfigData CreateConfigData(bool withPeripherals)
         {
             var configData = new ConfigData();
-            if (createSubConfigGamepad)
-                configData.FindSubConfigGamepad(0, true);
+            configData.FindSubConfigGamepad(0, true);
+            if (withPeripherals)
+            {
+                configData.FindSubConfigKeyboard(0, true);
+                configData.FindSubConfigMouse(0, true);
+            }
             return configData;
         }
 

@@ -367,7 +367,7 @@ namespace fenraLix.Infrastructure.JSONModel
                 return false;
             }
 
-            if (controllerFamily == ControllerFamily.Controller)
+            if (controllerFamily == ControllerFamily.ControllerFamily_Gamepad)
             {
                 System.Collections.Generic.List<byte> controllerFamilyIndexList = new System.Collections.Generic.List<byte>();
                 foreach (var maskItem in maskItemCollection)

@@ -57,8 +57,13 @@ public partial class ActivatorXBBinding
     [JsonInclude]
     public bool IsTurbo { get; set; }
 
+    private MacroSequence _macroSequence;
+
+    /// <summary>
+    /// Never null: an activator without a macro holds an empty sequence.
+    /// </summary>
     [JsonInclude]
-    public MacroSequence MacroSequence { get; set; }
+    public MacroSequence MacroSequence { get => _macroSequence ??= new MacroSequence(); set => _macroSequence = value; }
 
     [JsonInclude]
     public ushort RumbleLeftTriggerSpeed { get; set; }

@@ -14,10 +14,10 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups 
         [JsonIgnore]
         public virtual GamepadButton DownDirection { get; set; } = GamepadButton.BTN_EMPTY;
 
-        public bool LeftDirectionValueExist { get { return !this.LeftDirectionValue.IsEmpty(); } }
-        public bool UpDirectionValueExist { get { return !this.UpDirectionValue.IsEmpty(); } }
-        public bool RightDirectionValueExist { get { return !this.RightDirectionValue.IsEmpty(); } }
-        public bool DownDirectionValueExist { get { return !this.DownDirectionValue.IsEmpty(); } }
+        public bool LeftDirectionValueExist { get { return this.LeftDirectionValue?.IsEmpty() == false; } }
+        public bool UpDirectionValueExist { get { return this.UpDirectionValue?.IsEmpty() == false; } }
+        public bool RightDirectionValueExist { get { return this.RightDirectionValue?.IsEmpty() == false; } }
+        public bool DownDirectionValueExist { get { return this.DownDirectionValue?.IsEmpty() == false; } }
         /// <summary>
         /// Needs all four directions bound, whereas the IsBoundTo* checks below need only one. With
         /// only left and right bound, this is false while IsBoundToWASD is true.
@@ -31,28 +31,36 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups 
             }
         }
 
+        private XBBinding _leftDirectionValue, _upDirectionValue, _rightDirectionValue, _downDirectionValue;
+
+        /// <summary>
+        /// A direction not set explicitly is the host collection's binding of the group's
+        /// direction button; a group without such a button has none.
+        /// </summary>
+        private XBBinding DirectionBinding(GamepadButton direction) => direction == GamepadButton.BTN_EMPTY ? null : HostCollection?[direction];
+
         /// <summary>
         /// Not written by System.Text.Json. Null means the direction is unbound.
         /// </summary>
         [DefaultValue(null)]
         [JsonPropertyOrder(4)]
         [JsonIgnore]
-        public XBBinding LeftDirectionValue { get; set; }
+        public XBBinding LeftDirectionValue { get => _leftDirectionValue ?? DirectionBinding(LeftDirection); set => _leftDirectionValue = value; }
 
         [DefaultValue(null)]
         [JsonPropertyOrder(1)]
         [JsonIgnore]
-        public XBBinding UpDirectionValue { get; set; }
+        public XBBinding UpDirectionValue { get => _upDirectionValue ?? DirectionBinding(UpDirection); set => _upDirectionValue = value; }
 
         [DefaultValue(null)]
         [JsonPropertyOrder(2)]
         [JsonIgnore]
-        public XBBinding RightDirectionValue { get; set; }
+        public XBBinding RightDirectionValue { get => _rightDirectionValue ?? DirectionBinding(RightDirection); set => _rightDirectionValue = value; }
 
         [DefaultValue(null)]
         [JsonPropertyOrder(3)]
         [JsonIgnore]
-        public XBBinding DownDirectionValue { get; set; }
+        public XBBinding DownDirectionValue { get => _downDirectionValue ?? DirectionBinding(DownDirection); set => _downDirectionValue = value; }
         #endregion
 
         #region Action Availability
@@ -133,11 +141,11 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups 
         #endregion
 
         /// <summary>
-        /// True only when all four directions are empty, since IsBoundToArrows is true if any one
-        /// direction is bound.
+        /// True only when all four directions are remapped to nothing, as Unmap leaves them.
         /// </summary>
         public bool IsUnmapped { get {
-                return !IsBoundToArrows;
+                return UpDirectionValue?.IsUnmapped == true && DownDirectionValue?.IsUnmapped == true
+                    && LeftDirectionValue?.IsUnmapped == true && RightDirectionValue?.IsUnmapped == true;
             }
         }
 
