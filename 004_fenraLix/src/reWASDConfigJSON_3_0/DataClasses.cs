@@ -7,21 +7,26 @@ namespace reWASDConfigJSON_3_0
     public partial class CrosshairSet
     {
         [JsonPropertyName("action")]
+        [JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
         public List<Action> Action { get; set; }
 
         [JsonPropertyName("description")]
+        [JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
         public string Description { get; set; }
 
         /// <summary>
         /// A missing "id" reads as 0.
         /// </summary>
         [JsonPropertyName("id")]
+        [JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingDefault)]
         public long Id { get; set; }
 
         [JsonPropertyName("main")]
+        [JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
         public string Main { get; set; }
 
         [JsonPropertyName("setCompatFilter")]
+        [JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
         public List<Mode> SetCompatFilter { get; set; }
     }
 
@@ -53,21 +58,27 @@ namespace reWASDConfigJSON_3_0
     public partial class RadialMenuSet
     {
         [JsonPropertyName("description")]
+        [JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
         public string Description { get; set; }
 
         [JsonPropertyName("id")]
+        [JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingDefault)]
         public long Id { get; set; }
 
         [JsonPropertyName("instantTrigger")]
+        [JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingDefault)]
         public bool InstantTrigger { get; set; }
 
         [JsonPropertyName("main")]
+        [JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
         public string Main { get; set; }
 
         [JsonPropertyName("setCompatFilter")]
+        [JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
         public List<Mode> SetCompatFilter { get; set; }
 
         [JsonPropertyName("typeSator")]
+        [JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingDefault)]
         public long TypeSator { get; set; }
     }
 

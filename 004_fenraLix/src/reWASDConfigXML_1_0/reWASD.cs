@@ -211,10 +211,10 @@ namespace reWASDConfigXML_1_0
 		public XBEliteButton RightShoulder { get; set; } = new XBEliteButton();
 		public XBEliteButton LeftStickButton { get; set; } = new XBEliteButton();
 		public XBEliteButton RightStickButton { get; set; } = new XBEliteButton();
-		public XBEliteButton LeftUpperPaddle { get; set; }
-		public XBEliteButton RightUpperPaddle { get; set; }
-		public XBEliteButton LeftLowerPaddle { get; set; }
-		public XBEliteButton RightLowerPaddle { get; set; }
+		public XBEliteButton LeftUpperPaddle { get; set; } = new XBEliteButton();
+		public XBEliteButton RightUpperPaddle { get; set; } = new XBEliteButton();
+		public XBEliteButton LeftLowerPaddle { get; set; } = new XBEliteButton();
+		public XBEliteButton RightLowerPaddle { get; set; } = new XBEliteButton();
 		public XBEliteStick LeftStick { get; set; }
 		public XBEliteStick RightStick { get; set; }
 	}
