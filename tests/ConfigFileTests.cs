@@ -209,6 +209,8 @@ public class ConfigFileTests : IDisposable
     public void RadialMenuPreset_SavedReadBackAndCopiedIntoAConfig()
     {
         Assert.True(_service.ParseConfigFile(WriteFile("preset-source.rewasd", ProfileJson), out ConfigData preset, out _));
+        // In the radial menu layer A sends D.
+        Main(preset).ShiftXBBindingCollections[1][GamepadButton.BUTTON_1].SingleActivator.MappedKey = KeyScanCodeV2.DikD;
         RadialMenuPresetHelper.Save(preset);
         RadialMenuPresetHelper.ReadOverlayPresetFromFile();
         Assert.True(File.Exists(Path.Combine(RadialMenuPresetHelper.PresetsFolderPath, "DefaultRadialMenu.rewasd")));
@@ -219,12 +221,14 @@ public class ConfigFileTests : IDisposable
         user.SetLayersCount(3);
         var userRadial = Main(user).ShiftXBBindingCollections[1];
         userRadial.ShiftType = ShiftType.Overlay;
-        Assert.False(RadialMenuPresetHelper.IsPresetBindingsEqualToUserConfig(ref user) && userRadial.GamepadButtonBindings.Any(b => b.IsNotEmpty));
+        Assert.False(RadialMenuPresetHelper.IsPresetBindingsEqualToUserConfig(ref user));
 
         RadialMenuPresetHelper.CopyPresetBindingsToUserConfig(ref user);
 
         var presetRadial = Main(RadialMenuPresetHelper.OverlayPreset).ShiftXBBindingCollections.Single(x => x.IsRadialMenuShift);
-        foreach (var binding in presetRadial.GamepadButtonBindings.Where(b => b.IsNotEmpty))
+        var presetBindings = presetRadial.GamepadButtonBindings.Where(b => b.IsNotEmpty).ToList();
+        Assert.Equal("DIK_D", Key(Assert.Single(presetBindings)));
+        foreach (var binding in presetBindings)
         {
             Assert.Same(userRadial, userRadial[binding.GamepadButton].HostCollection);
             Assert.Equal(Key(binding), Key(userRadial[binding.GamepadButton]));
