@@ -4,6 +4,55 @@ using System.Text.Json.Serialization;
 
 namespace reWASDConfigJSON_3_0
 {
+#if false // the schema listing's own root (one property per definition) and its Action object; the file's root is RewasdJson in RewasdJsonElements.cs and Action is the enum of ConfigJsonEnums.cs
+    public partial class RewasdJson
+    {
+        [JsonPropertyName("action")]
+        public Action Action { get; set; }
+
+        [JsonPropertyName("crosshairSet")]
+        public CrosshairSet CrosshairSet { get; set; }
+
+        [JsonPropertyName("mask")]
+        public MaskMask Mask { get; set; }
+
+        /// <summary>
+        /// There is no ignore condition here, so a null Mode is written as "mode": null rather than
+        /// left out.
+        /// </summary>
+        [JsonPropertyName("mode")]
+        public Mode? Mode { get; set; }
+
+        [JsonPropertyName("motor")]
+        public Motor Motor { get; set; }
+
+        /// <summary>
+        /// MouseClass has no properties, so any keys under "mouseClass" are dropped on read and the
+        /// object is written back as {}.
+        /// </summary>
+        [JsonPropertyName("mouseClass")]
+        public MouseClass MouseClass { get; set; }
+
+        [JsonPropertyName("radialMenuSet")]
+        public RadialMenuSet RadialMenuSet { get; set; }
+
+        [JsonPropertyName("set")]
+        public Set Set { get; set; }
+
+        [JsonPropertyName("systemMouseButtons")]
+        public List<string> SystemMouseButtons { get; set; }
+    }
+
+    public partial class Action
+    {
+        [JsonPropertyName("type")]
+        public string Type { get; set; }
+
+        [JsonPropertyName("value")]
+        public string Value { get; set; }
+    }
+
+#endif
     public partial class CrosshairSet
     {
         [JsonPropertyName("action")]
@@ -119,6 +168,15 @@ namespace reWASDConfigJSON_3_0
         public long? Right { get; set; }
     }
 
+#if false // Mode is the enum of Mode.cs, which the activators use
+    /// <summary>
+    /// Mode is read and written through ModeConverter wherever it appears, including the nullable
+    /// field and the compatibility filter lists.
+    /// </summary>
+    [JsonConverter(typeof(ModeConverter))]
+    public enum Mode { Disabled, Gyro, Motor, Passthru, Set };
+
+#endif
     public partial class MouseClass
     {
     }
