@@ -31,16 +31,19 @@ public class ServiceStaticsCollection
 {
 }
 
-[Collection("Service statics")]
-public class ServiceTests : IDisposable
+/// <summary>
+/// Settings in a folder of their own, the stand-in started on a free port, and the helpers the
+/// service tests share.
+/// </summary>
+public abstract class ServiceTestBase : IDisposable
 {
-    private const int ProfileSize = 424800;
-    private static readonly TimeSpan Bound = TimeSpan.FromSeconds(30);
+    protected const int ProfileSize = 424800;
+    protected static readonly TimeSpan Bound = TimeSpan.FromSeconds(30);
 
     private readonly string _folder = Path.Combine(Path.GetTempPath(), "service-settings-" + Guid.NewGuid().ToString("N"));
     private readonly string _oldFolder = FileSettingsStorage.FolderPath;
 
-    public ServiceTests()
+    protected ServiceTestBase()
     {
         FileSettingsStorage.FolderPath = _folder;
         Settings.SettingsStorage = new FileSettingsStorage();
@@ -56,19 +59,19 @@ public class ServiceTests : IDisposable
         }
     }
 
-    private static StandInService StartService(params string[] args)
+    protected static StandInService StartService(params string[] args)
     {
         var service = new StandInService(StandInOptions.Parse(args));
         UsePort(service.Start());
         return service;
     }
 
-    private static void UsePort(int port)
+    protected static void UsePort(int port)
     {
         Settings.SetValue(Settings.CONFIG_NAMESPACE, ServiceCommunicatorFactory.SERVICE_PORT, port);
     }
 
-    private static int FreePort()
+    protected static int FreePort()
     {
         var listener = new TcpListener(IPAddress.Loopback, 0);
         listener.Start();
@@ -77,7 +80,7 @@ public class ServiceTests : IDisposable
         return port;
     }
 
-    private static byte[] SampleProfile()
+    protected static byte[] SampleProfile()
     {
         var profile = new byte[ProfileSize];
         var random = new Random(7);
@@ -91,7 +94,7 @@ public class ServiceTests : IDisposable
     /// <summary>
     /// Sends a profile to the service as an add-profile request, compressed by the given method.
     /// </summary>
-    private static async Task<ushort> AddProfile(byte[] profile, bool lzss)
+    protected static async Task<ushort> AddProfile(byte[] profile, bool lzss)
     {
         byte[] compressed = lzss ? UtilsArchive.LzssCompress(profile) : UtilsArchive.ZlibCompress(profile);
         var request = REWASD_ADD_PROFILE_REQUEST.CreateBlankInstance();
@@ -111,6 +114,11 @@ public class ServiceTests : IDisposable
         return response.ProfileId;
     }
 
+}
+
+[Collection("Service statics")]
+public class ServiceTests : ServiceTestBase
+{
     [Fact]
     public async Task C9_GetVersion_ReturnsServiceVersionAndConnection()
     {
