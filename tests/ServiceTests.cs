@@ -20,11 +20,6 @@ using Xunit;
 
 namespace Tests;
 
-/// <summary>
-/// Service communication (C9-C16) through the real communicators against the service stand-in,
-/// started in-process on a free loopback port. The communicators find it through the port setting,
-/// as the GUI start does.
-/// </summary>
 // The communicators and the settings facade keep their state in statics.
 [CollectionDefinition("Service statics", DisableParallelization = true)]
 public class ServiceStaticsCollection
@@ -116,6 +111,11 @@ public abstract class ServiceTestBase : IDisposable
 
 }
 
+/// <summary>
+/// Service communication (C9-C16) through the real communicators against the service stand-in,
+/// started in-process on a free loopback port. The communicators find it through the port setting,
+/// as the GUI start does.
+/// </summary>
 [Collection("Service statics")]
 public class ServiceTests : ServiceTestBase
 {
