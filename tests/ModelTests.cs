@@ -3,7 +3,9 @@ using System.Linq;
 using System.Text.Json;
 using Engine.NET.Base.Localization;
 using fenraLix.Infrastructure.Enums;
+using fenraLix.Infrastructure.KeyBindingsModel.ActivatorXB;
 using fenraLix.JsonConverters;
+using XBEliteWPF.Infrastructure;
 using XBEliteWPF.Infrastructure.KeyBindingsModel;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.MacroBinding;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.Mask;
@@ -78,5 +80,64 @@ public class ModelTests
         Assert.Equal(MacroSequenceType.Onetime, JsonSerializer.Deserialize<MacroSequenceType>("\"ExecuteAtOnce\"", options));
         Assert.Equal(MacroSequenceType.HoldUntilRelease, JsonSerializer.Deserialize<MacroSequenceType>("\"HOLDUNTILRELEASE\"", options));
         Assert.Equal("\"onetime\"", JsonSerializer.Serialize(MacroSequenceType.Onetime, options));
+    }
+}
+
+public class MacroAnnotationTests
+{
+    static MacroAnnotationTests()
+    {
+        if (!TranslationManager.Instance.IsInitialized)
+            TranslationManager.InitLocalization(new LocalizationManager(1033));
+    }
+
+    private static MacroSequence Sequence(params BaseMacro[] steps)
+    {
+        var sequence = new MacroSequence(GamepadButton.BUTTON_2, ActivatorType.Single);
+        sequence.AddRange(steps);
+        return sequence;
+    }
+
+    // C3: keys, a pause and a gamepad button become one annotation each, in order.
+    [Fact]
+    public void CreateAnnotatesKeysPauseAndGamepadButton()
+    {
+        var buttonA = GamepadButtonDescription.FindGamepadButtonDescriptionByGamepadButton(GamepadButton.BUTTON_1);
+        var sequence = Sequence(
+            new MacroKeyBinding(KeyScanCodeV2.DikW, MacroKeyType.Down),
+            new MacroKeyBinding(KeyScanCodeV2.DikW, MacroKeyType.Up),
+            new MacroPause(100),
+            new MacroGamepadBinding(buttonA, MacroKeyType.Down),
+            new MacroGamepadBinding(buttonA, MacroKeyType.Up));
+
+        List<BaseMacroAnnotation> annotations = MacroSequenceAnnotationGenerator.Create(sequence, false, false, null);
+
+        Assert.Collection(annotations,
+            a => Assert.Same(KeyScanCodeV2.DikW, Assert.IsType<MacroKeyAnnotation>(a).Key),
+            a => Assert.IsType<MacroPauseAnnotation>(a),
+            a => Assert.Equal(KeyScanCodeV2.FindKeyScanCodeByGamepadButton(GamepadButton.BUTTON_1), Assert.IsType<MacroGamepadAnnotation>(a).Key));
+    }
+
+    [Fact]
+    public void KeysHeldTogetherAreJoinedByPlus()
+    {
+        var sequence = Sequence(
+            new MacroKeyBinding(KeyScanCodeV2.DikLControl, MacroKeyType.Down),
+            new MacroKeyBinding(KeyScanCodeV2.DikA, MacroKeyType.Down),
+            new MacroKeyBinding(KeyScanCodeV2.DikA, MacroKeyType.Up),
+            new MacroKeyBinding(KeyScanCodeV2.DikLControl, MacroKeyType.Up));
+
+        var annotations = MacroSequenceAnnotationGenerator.Create(sequence, false, false, null);
+
+        Assert.Equal(new[] { typeof(MacroKeyAnnotation), typeof(MacroPlusAnnotation), typeof(MacroKeyAnnotation) }, annotations.Select(a => a.GetType()));
+    }
+
+    [Fact]
+    public void UnreleasedKeyInTurboIsShownAsLongMacroAndEmptySequenceAsNothing()
+    {
+        var annotations = MacroSequenceAnnotationGenerator.Create(Sequence(new MacroKeyBinding(KeyScanCodeV2.DikA, MacroKeyType.Down)), true, false, null);
+
+        Assert.IsType<LongMacroAnnotation>(Assert.Single(annotations));
+        Assert.Empty(MacroSequenceAnnotationGenerator.Create(Sequence(), false, false, null));
     }
 }
