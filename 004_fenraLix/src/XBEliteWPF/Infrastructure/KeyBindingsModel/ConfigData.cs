@@ -7,7 +7,6 @@ using XBEliteWPF.Infrastructure.KeyBindingsModel.ControllerBindings;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.Mask;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.OverlayMenu;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.XB;
-using XBEliteWPF.Infrastructure.reWASDMapping.Devices;
 using XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes;
 using reWASDEngine.Utils;
 using LEDSettings = fenraLix.Infrastructure.LED.Settings;
@@ -172,7 +171,7 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel
                     !bc.MainXBBindingCollection.GamepadVibrationMainRight.IsDefault() ||
                     !bc.MainXBBindingCollection.GamepadVibrationTriggerLeft.IsDefault() ||
                     !bc.MainXBBindingCollection.GamepadVibrationTriggerRight.IsDefault() ||
-                    bc.MainXBBindingCollection.RumbleMode != RumbleMode.Off))
+                    bc.MainXBBindingCollection.RumbleMode != RumbleMode.Legacy))
                     return false;
 
                 // The crosshair association is read from the first binding set only. The Count
