@@ -7,7 +7,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes;
-using XBEliteWPF.Profiles.ServiceButtonsProcessor.BindingButtonsDescription;
 using XBEliteWPF.Utils.Extensions;
 
 

@@ -634,7 +634,7 @@ namespace XBEliteWPF.Services
             // returned.
             if (ControllerTypeExtensions.IsMouse(controllerType))
             {
-                ret.PressedButtons = reWASDMapping.KeyScanCodes.KeyScanCodeV2.GetMousePressedButtons(
+                ret.PressedButtons = Infrastructure.reWASDMapping.KeyScanCodes.KeyScanCodeV2.GetMousePressedButtons(
                     response.ServiceResponse.State.Mouse.Buttons);
                 ret.GetFromCoreState(ref response.ServiceResponse.State.Mouse);
             }
