@@ -1,10 +1,14 @@
 using BelsaZo;
 using ConfigNamespace;
+using Engine.NET.Base.Localization;
 using fenraLix.Services;
 using fenraLix.Services.TcpService;
 using fenraLix.Utils;
 using fenraLix.Utils.Archive;
 using ServiceStandIn;
+using TelmeNex;
+using reWASDProtocol.Infrastructure.PairDevicesFlow;
+using reWASDProtocol.Infrastructure.Enums;
 using System;
 using System.IO;
 using Engine.NET.Base.Utils.Settings;
@@ -42,6 +46,8 @@ public abstract class ServiceTestBase : IDisposable
     {
         FileSettingsStorage.FolderPath = _folder;
         Settings.SettingsStorage = new FileSettingsStorage();
+        // The controller catalogue names its buttons through the localization the GUI start sets.
+        DTLocalization.InitLocalization(new LocalizationManager(0x409));
     }
 
     public void Dispose()
@@ -77,9 +83,11 @@ public abstract class ServiceTestBase : IDisposable
 
     protected static byte[] SampleProfile()
     {
+        // The common block (the first 608 bytes: slot, flags, controllers) stays zero: a plain
+        // profile in slot 1.
         var profile = new byte[ProfileSize];
         var random = new Random(7);
-        for (int i = 0; i < profile.Length; i += 97)
+        for (int i = 608; i < profile.Length; i += 97)
         {
             profile[i] = (byte)random.Next(256);
         }
@@ -172,25 +180,50 @@ public class ServiceTests : ServiceTestBase
         using var service = StartService("--bluetooth", "0x112233445566:0x2508:Pad");
         var handler = new TcpServiceEventHandler();
         var gamepadChanged = new TaskCompletionSource();
-        var profilesChanged = new TaskCompletionSource();
+        var slotSelected = new TaskCompletionSource<SlotChangedEventArgs>();
         handler.GamepadChanged += () => gamepadChanged.TrySetResult();
-        handler.ServiceProfilesChanged += () => profilesChanged.TrySetResult();
-
-        var client = (TcpServiceClient)ServiceCommunicatorFactory.CreateServiceCommunicator();
-        await client.Connect().WaitAsync(Bound);
-        client.SetServiceEventHandler(handler);
-        client.SwitchBroadcastsToTcpSocket();
+        handler.PhysSlotSelected += e => slotSelected.TrySetResult(e);
+        // As the GUI start joins them: the handler first, then the channels.
+        XBServiceCommunicator.Instance.ServiceEventHandler = handler;
+        await XBServiceCommunicator.Instance.ReinitService().WaitAsync(Bound);
 
         // Pairing changes the service's controllers, which it broadcasts.
         var lite = new XBServiceCommunicatorLite();
         await lite.ReinitService().WaitAsync(Bound);
         var device = Assert.Single(await lite.GetBluetoothDeviceInfoList(1).WaitAsync(Bound));
         Assert.True(await lite.PairController(null, device, 0).WaitAsync(Bound));
-
         await gamepadChanged.Task.WaitAsync(Bound);
-        Assert.False(profilesChanged.Task.IsCompleted);
-        client.Close();
+
+        await service.Broadcast(JalraLiaReWASDGui.GUID_REWASD_SERVICE_PHYS_SLOT_2_SELECTED, 7).WaitAsync(Bound);
+        var slot = await slotSelected.Task.WaitAsync(Bound);
+        Assert.Equal(Slot.Slot2, slot.Slot);
+        Assert.Equal(7UL, slot.Id);
         lite.Dispose();
+    }
+
+    [Fact]
+    public void BroadcastRules_VirtualStateFlagsAndShortMessagesRaiseNothing()
+    {
+        var handler = new TcpServiceEventHandler();
+        int raised = 0;
+        handler.ServiceProfileStateChanged += _ => raised++;
+        handler.ServiceProfilesChanged += () => raised++;
+
+        byte[] Broadcast(Guid guid, ulong id, uint size = 0)
+        {
+            var broadcast = new REWASD_SERVICE_STANDARD_BROADCAST { Id = id };
+            broadcast.Header.Size = size != 0 ? size : (uint)Marshal.SizeOf<REWASD_SERVICE_STANDARD_BROADCAST>();
+            broadcast.Header.Guid = guid;
+            return XBUtils.ObjectToByteArray(broadcast);
+        }
+
+        // The top 16 bits of a profile-state id flag a virtual controller, motor or LED change.
+        handler.Process(Broadcast(JalraLiaReWASDGui.GUID_REWASD_SERVICE_PROFILE_STATE_CHANGED, 0x0100000000000005));
+        handler.Process(Broadcast(JalraLiaReWASDGui.GUID_REWASD_SERVICE_PROFILES_CHANGED, 0, 8));
+        Assert.Equal(0, raised);
+
+        handler.Process(Broadcast(JalraLiaReWASDGui.GUID_REWASD_SERVICE_PROFILE_STATE_CHANGED, 5));
+        Assert.Equal(1, raised);
     }
 
     [Theory]
@@ -236,5 +269,8 @@ public class ServiceTests : ServiceTestBase
         var version = await LicensingCommunicator.Instance.GetVersion().WaitAsync(Bound);
 
         Assert.False(version.IsResponseValid);
+        await XBServiceCommunicator.Instance.ReinitService().WaitAsync(Bound);
+        Assert.False(await XBServiceCommunicator.Instance.StopService().WaitAsync(Bound));
+        Assert.Empty(await XBServiceCommunicator.Instance.GetControllersList().WaitAsync(Bound));
     }
 }
