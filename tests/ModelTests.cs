@@ -1,4 +1,9 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Threading.Tasks;
+using System.Text.Json.Serialization;
+using fenraLix.DataModels.GamepadActiveProfiles;
 using System.Linq;
 using System.Text.Json;
 using Engine.NET.Base.Localization;
@@ -139,5 +144,69 @@ public class MacroAnnotationTests
 
         Assert.IsType<LongMacroAnnotation>(Assert.Single(annotations));
         Assert.Empty(MacroSequenceAnnotationGenerator.Create(Sequence(), false, false, null));
+    }
+}
+
+public class UserSettingsFileTests
+{
+    private static readonly string Folder = Path.Combine(Path.GetTempPath(), "model-tests-" + Guid.NewGuid().ToString("N"));
+
+    // A per-user settings file like the LED settings; only its place is set here, since the
+    // Windows user id that names the real file does not exist on this machine.
+    private sealed class UserSettings : AppDataUserImpersonalizedSerializable<UserSettings>
+    {
+        public string Name { get; set; } = "default";
+
+        public List<int> Slots { get; set; } = new();
+
+        [JsonIgnore]
+        public bool AfterLoadedRan { get; private set; }
+
+        protected override void SetSavePath(string fileName = null)
+        {
+            Directory.CreateDirectory(Folder);
+            FULL_SAVE_FILE_PATH = Path.Combine(Folder, "UserSettings.json");
+        }
+
+        protected override UserSettings GenerateDefaultInstance() => new UserSettings();
+
+        public override void OnAfterLoaded() => AfterLoadedRan = true;
+    }
+
+    // C4: the file is written by Save and read back by Load, then again through the async pair.
+    [Fact]
+    public async Task SavesAndLoadsItsFileSyncAndAsync()
+    {
+        var settings = new UserSettings { Name = "pad", Slots = { 1, 3 } };
+        Assert.True(settings.Save());
+
+        UserSettings loaded = UserSettings.Load();
+        Assert.True(loaded.IsLoadSuccess);
+        Assert.True(loaded.AfterLoadedRan);
+        Assert.Equal("pad", loaded.Name);
+        Assert.Equal(new[] { 1, 3 }, loaded.Slots);
+
+        loaded.Name = "async";
+        Assert.True(await loaded.SaveAsync(indented: false));
+        UserSettings loadedAsync = await UserSettings.LoadAsync();
+        Assert.True(loadedAsync.IsLoadSuccess);
+        Assert.Equal("async", loadedAsync.Name);
+        Assert.DoesNotContain("IsLoadSuccess", File.ReadAllText(UserSettings.FULL_SAVE_FILE_PATH));
+    }
+
+    [Fact]
+    public async Task MissingOrNullFileGivesTheDefaultInstance()
+    {
+        new UserSettings();
+        File.Delete(UserSettings.FULL_SAVE_FILE_PATH);
+        UserSettings missing = UserSettings.Load();
+        Assert.False(missing.IsLoadSuccess);
+        Assert.True(missing.AfterLoadedRan);
+        Assert.Equal("default", missing.Name);
+
+        File.WriteAllText(UserSettings.FULL_SAVE_FILE_PATH, "null");
+        UserSettings fromNull = await UserSettings.LoadAsync();
+        Assert.False(fromNull.IsLoadSuccess);
+        Assert.Equal("default", fromNull.Name);
     }
 }

@@ -201,6 +201,11 @@ where T : AppDataUserImpersonalizedSerializable<T>
                     {
                         T result = JsonSerializer.Deserialize<T>(await reader.ReadToEndAsync());
 
+                        if (result == null)
+                        {
+                            return collection;
+                        }
+
                         collection = result;
                         collection.IsLoadSuccess = true;
                     }
