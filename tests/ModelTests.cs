@@ -210,3 +210,43 @@ public class UserSettingsFileTests
         Assert.Equal("default", fromNull.Name);
     }
 }
+
+public class MaskCollectionTests
+{
+    static MaskCollectionTests()
+    {
+        if (!TranslationManager.Instance.IsInitialized)
+            TranslationManager.InitLocalization(new LocalizationManager(1033));
+    }
+
+    private static MaskItem Mask(MaskItemCollection masks, GamepadButton first, GamepadButton second)
+    {
+        var mask = new MaskItem(masks);
+        mask.MaskConditions[0].GamepadButton = first;
+        mask.MaskConditions[1].GamepadButton = second;
+        return mask;
+    }
+
+    // Ids follow list positions: Add numbers from 1, Remove closes the gap; a mask with the same
+    // buttons in another order is found as similar and flagged as a duplicate.
+    [Fact]
+    public void IdsFollowPositionsAndSameButtonsAreDuplicates()
+    {
+        var masks = new MaskItemCollection(new ConfigData(), 0);
+        var ab = Mask(masks, GamepadButton.BUTTON_1, GamepadButton.BUTTON_2);
+        var cd = Mask(masks, GamepadButton.BUTTON_3, GamepadButton.BUTTON_4);
+        var ba = Mask(masks, GamepadButton.BUTTON_2, GamepadButton.BUTTON_1);
+        masks.Add(ab);
+        masks.Add(cd);
+        masks.Add(ba);
+        Assert.Equal(new[] { 1, 2, 3 }, masks.Select(m => m.MaskId));
+
+        Assert.Same(ab, masks.FindSimilarMaskItem(ba));
+        masks.ValidateIsDuplicateToAnotherForChildren();
+        Assert.Equal(new[] { false, false, true }, masks.Select(m => m.IsDuplicateToAnother));
+
+        Assert.True(masks.Remove(cd));
+        Assert.Equal(new[] { 1, 2 }, masks.Select(m => m.MaskId));
+        Assert.Equal(new[] { GamepadButton.BUTTON_1, GamepadButton.BUTTON_2 }, masks.GetAllUniqueGamepadButtons());
+    }
+}

@@ -113,17 +113,15 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups 
         public bool IsBoundToKeyboard { get { return this.DownDirectionValueExist || this.LeftDirectionValueExist || this.RightDirectionValueExist || this.UpDirectionValueExist; } }
 
         /// <summary>
-        /// A group cannot target its own kind, so VirtualLeftStickGroup is excluded here but may
-        /// still map to the virtual right stick. Each "is" test also matches subclasses of the
-        /// named type.
+        /// The physical sticks, touchpads and gyro tilt cannot map to the virtual left stick. Each
+        /// "is" test also matches subclasses of the named type.
         /// </summary>
         public bool IsVirtualLeftStickGroupMappingAvaliable { get { return !(this is LeftStickDirectionalGroup) && !(this is RightStickDirectionalGroup) && !(this is AdditionalStickDirectionalGroup) &&  !(this is BaseTouchpadDirectionalGroup) && !(this is GyroTiltDirectionalGroup); } }
 
         public bool IsBoundToVirtualLeftStick { get { return this.DownDirectionValueExist || this.LeftDirectionValueExist || this.RightDirectionValueExist || this.UpDirectionValueExist; } }
 
         /// <summary>
-        /// Mirrors the left-stick rule: VirtualRightStickGroup is excluded here but may map to the
-        /// virtual left stick.
+        /// Mirrors the left-stick rule.
         /// </summary>
         public bool IsVirtualRightStickGroupMappingAvaliable { get { return !(this is LeftStickDirectionalGroup) && !(this is RightStickDirectionalGroup) && !(this is AdditionalStickDirectionalGroup) && !(this is BaseTouchpadDirectionalGroup) && !(this is GyroTiltDirectionalGroup); } }
 
@@ -190,8 +188,8 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups 
         public bool IsDPADGroup { get { return this is DPADDirectionalGroup; } }
 
         /// <summary>
-        /// The left stick is tested as StickGroup, and any subclass of StickGroup also reports true
-        /// here.
+        /// The left stick is tested as LeftStickDirectionalGroup, and any subclass of it also reports
+        /// true here.
         /// </summary>
         public bool IsLeftStickGroup { get { return this is LeftStickDirectionalGroup; } }
         public bool IsRightStickGroup { get { return this is RightStickDirectionalGroup; } }
