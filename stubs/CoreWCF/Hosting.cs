@@ -7,6 +7,9 @@ using System.IO;
 using System.IO.Pipes;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Versioning;
+using System.Security.AccessControl;
+using System.Security.Principal;
 using System.Text.Json;
 using System.Threading;
 using System.Threading.Tasks;
@@ -138,8 +141,11 @@ namespace CoreWCF.Configuration
         {
             while (!token.IsCancellationRequested)
             {
-                var pipe = new NamedPipeServerStream(pipeName, PipeDirection.InOut, NamedPipeServerStream.MaxAllowedServerInstances,
-                    PipeTransmissionMode.Byte, PipeOptions.Asynchronous);
+                var pipe = OperatingSystem.IsWindows()
+                    ? NamedPipeServerStreamAcl.Create(pipeName, PipeDirection.InOut, NamedPipeServerStream.MaxAllowedServerInstances,
+                        PipeTransmissionMode.Byte, PipeOptions.Asynchronous, 0, 0, LocalUsersOnly())
+                    : new NamedPipeServerStream(pipeName, PipeDirection.InOut, NamedPipeServerStream.MaxAllowedServerInstances,
+                        PipeTransmissionMode.Byte, PipeOptions.Asynchronous);
                 try
                 {
                     await pipe.WaitForConnectionAsync(token);
@@ -151,6 +157,20 @@ namespace CoreWCF.Configuration
                 }
                 _ = Task.Run(() => Serve(pipe, endpoint, token));
             }
+        }
+
+        /// <summary>
+        /// As WCF does for its pipes: users signed in on this machine may call (an elevated host
+        /// serves a caller that is not elevated), callers over the network may not.
+        /// </summary>
+        [SupportedOSPlatform("windows")]
+        private static PipeSecurity LocalUsersOnly()
+        {
+            var security = new PipeSecurity();
+            security.AddAccessRule(new PipeAccessRule(new SecurityIdentifier(WellKnownSidType.NetworkSid, null), PipeAccessRights.FullControl, AccessControlType.Deny));
+            security.AddAccessRule(new PipeAccessRule(new SecurityIdentifier(WellKnownSidType.AuthenticatedUserSid, null), PipeAccessRights.ReadWrite, AccessControlType.Allow));
+            security.AddAccessRule(new PipeAccessRule(WindowsIdentity.GetCurrent().User, PipeAccessRights.FullControl, AccessControlType.Allow));
+            return security;
         }
 
         private static async Task Serve(NamedPipeServerStream pipe, ServiceEndpoint endpoint, CancellationToken token)
