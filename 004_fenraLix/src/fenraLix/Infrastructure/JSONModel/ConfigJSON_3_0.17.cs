@@ -1,46 +1,21 @@
 using fenraLix.Infrastructure;
 using fenraLix.Infrastructure.Enums;
-using fenraLix.Infrastructure.sUser;
 using fenraLix.Utils;
-using reWASDFeedback;
-using reWASDInterface.Mapping;
-using reWASDMacrosModel;
-using reWASDMacrosModel.Types;
-using reWASDMacrosModel.Types.Activator;
-using reWASDMacrosModel.Types.RewasdCommand.Commands.profile;
-using reWASDMacrosModel.Types.RewasdCommand.Parameters;
-using reWASDSharedResources;
-using SharedResources.Localization;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net.Http;
-using XBCompanion;
-using XBEliteWPF.DirectReport;
 using XBEliteWPF.Infrastructure;
-using XBEliteWPF.Infrastructure.GamepadGoal;
-using XBEliteWPF.Infrastructure.GamepadState;
-using XBEliteWPF.Infrastructure.GamepadState.Shell;
 using XBEliteWPF.Infrastructure.KeyBindingsModel;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.ActivatorXB;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.MacroBinding;
-using XBEliteWPF.Infrastructure.KeyBindingsModel.MappingXb;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.XB;
-using XBEliteWPF.Infrastructure.MiniProfiles;
 using XBEliteWPF.Infrastructure.reWASDMapping;
 using XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes;
-using XBEliteWPF.Infrastructure.reWASDMapping.Others;
 using XBEliteWPF.Infrastructure.reWASDMapping.RewasduserCommands;
-using XBEliteWPF.Infrastructure.reWASDMapping.RewasduserCommands.Commands.Profile;
 using XBEliteWPF.Infrastructure.reWASDMapping.RewasduserCommands.RewasdCommands;
-using XBEliteWPF.Infrastructure.ShellInteraction;
-using XBEliteWPF.Json;
-using XBEliteWPF.Json.Converter;
-using XBEliteWPF.MacroDefinition;
-using XBEliteWPF.Models;
 using XBEliteWPF.Utils;
 using XBEliteWPF.Utils.Extensions;
-using XBEliteWPF.Utils.Shell;
 using XBEliteWPF.Utils.XBUtilModel;
 
 namespace fenraLix.Infrastructure.JSONModel;
@@ -774,11 +749,11 @@ public partial class ConfigJSON_3_0
                             jGamepad.Gamepad.Description = desc;
                         }
 
-                        // One-time sequences leave the action unset. Key types other than Normal,
+                        // One-time sequences leave the action unset. Key types other than Down,
                         // SingleDown and Up also leave it unset.
                         if (di.Value.MacroSequence.MacroSequenceType != MacroSequenceType.Onetime)
                         {
-                            if (gamepadBinding.MacroKeyType == MacroKeyType.Normal)
+                            if (gamepadBinding.MacroKeyType == MacroKeyType.Down)
                             {
                                 jGamepad.Gamepad.Action = reWASDConfigJSON_3_0.Action.Down;
                             }
@@ -862,7 +837,7 @@ public partial class ConfigJSON_3_0
                                         if (di.Value.MacroSequence.MacroSequenceType !=
                                             MacroSequenceType.Onetime)
                                         {
-                                            if (keyBinding.MacroKeyType == MacroKeyType.Normal)
+                                            if (keyBinding.MacroKeyType == MacroKeyType.Down)
                                             {
                                                 jDownGB.Gamepad.Action = reWASDConfigJSON_3_0.Action.Down;
                                             }
@@ -896,7 +871,7 @@ public partial class ConfigJSON_3_0
                                         if (di.Value.MacroSequence.MacroSequenceType !=
                                             MacroSequenceType.Onetime)
                                         {
-                                            if (keyBinding.MacroKeyType == MacroKeyType.Normal)
+                                            if (keyBinding.MacroKeyType == MacroKeyType.Down)
                                             {
                                                 jDown.Keyboard.Action = reWASDConfigJSON_3_0.Action.Down;
                                             }
@@ -922,7 +897,7 @@ public partial class ConfigJSON_3_0
                                             if (di.Value.MacroSequence.MacroSequenceType !=
                                                 MacroSequenceType.Onetime)
                                             {
-                                                if (keyBinding.MacroKeyType == MacroKeyType.Normal)
+                                                if (keyBinding.MacroKeyType == MacroKeyType.Down)
                                                 {
                                                     jDown.Mouse.Action = reWASDConfigJSON_3_0.Action.Down;
                                                 }
