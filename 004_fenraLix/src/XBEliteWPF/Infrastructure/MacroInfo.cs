@@ -1,4 +1,3 @@
-using Common.Serializable.Macro;
 using System.Collections.ObjectModel;
 using System.Linq;
 

@@ -5,6 +5,7 @@ using GoogleAnalytics.Ga4.DotNet.Sdk.Service;
 using GoogleAnalytics.Ga4.DotNet.Sdk.Service.Client;
 using GoogleAnalytics.Ga4.DotNet.Sdk.Service.Request;
 using fenraLix.Utils;
+using XBEliteWPF.Infrastructure;
 using System;
 using System.Collections.Generic;
 

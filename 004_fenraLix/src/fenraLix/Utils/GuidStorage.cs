@@ -1,3 +1,4 @@
+using System;
 using Engine.NET.Base.Utils.Settings;
 using XBEliteWPF.Utils.XBUtilModel;
 
