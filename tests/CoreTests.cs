@@ -7,11 +7,16 @@ using System.Net.Sockets;
 using System.Text;
 using System.Text.Json;
 using System.Threading.Tasks;
+using Engine.NET.Base.ColorStuff;
 using Engine.NET.Base.Utils.Settings;
+using fenraLix.Infrastructure.Enums;
+using fenraLix.Infrastructure.LED;
+using fenraLix.Infrastructure.LED.Orchestrator;
 using fenraLix.Network.HTTP;
 using fenraLix.Network.HTTP.DataTransferObjects;
 using fenraLix.Utils;
 using GoogleAnalytics.Ga4.DotNet.Sdk.Service;
+using reWASDProtocol.Infrastructure.Enums;
 using XBEliteWPF.Utils;
 using Xunit;
 
@@ -152,5 +157,67 @@ public class CoreAnalyticsTests : CoreSettingsTest
         Assert.Equal("Crash", sent.EventParameters["action"]);
         Assert.Equal("2", sent.EventParameters["event_value"]);
         Assert.False(sent.EventParameters.ContainsKey("label"));
+    }
+}
+
+public class CoreLedTests
+{
+    private static readonly TimeSpan Bound = TimeSpan.FromSeconds(20);
+
+    private class RecordingColorChanger : IColorChanger
+    {
+        private readonly List<string> _calls = new List<string>();
+
+        public List<string> Calls
+        {
+            get { lock (_calls) { return _calls.ToList(); } }
+        }
+
+        public void SetColor(LEDDeviceInfo deviceInfo, zColor color)
+        {
+            lock (_calls) { _calls.Add($"{deviceInfo.ApiHandle}:{color.R},{color.G},{color.B}"); }
+        }
+
+        public void Reset(LEDDeviceInfo deviceInfo)
+        {
+            lock (_calls) { _calls.Add($"{deviceInfo.ApiHandle}:reset"); }
+        }
+    }
+
+    private static async Task WaitUntil(Func<bool> condition)
+    {
+        var end = DateTime.UtcNow + Bound;
+        while (!condition())
+        {
+            Assert.True(DateTime.UtcNow < end, "timed out");
+            await Task.Delay(10);
+        }
+    }
+
+    // C17: a steady colour is set once and reset when its time is up; a blink alternates the
+    // colour with black until Stop ends it and resets the LEDs.
+    [Fact]
+    public async Task C17_SteadyAndBlink_ReachTheColorChanger_AndStopEndsThem()
+    {
+        var changer = new RecordingColorChanger();
+        var device = new LEDDeviceInfo(7, 42, ControllerType.ControllerType_SonyDS4USB, LEDSupportedDevice.DualShock4);
+        var orchestrator = (IColorOrchestrator)new OrchestratorFactory().CreateOrchestrator(typeof(IColorOrchestrator), changer, device);
+
+        bool done = false;
+        orchestrator.SetColorMode(new zColor(Colors.Red), LEDColorMode.Solid, 50, () => done = true);
+        await WaitUntil(() => done);
+        Assert.Equal(new[] { "7:255,0,0", "7:reset" }, changer.Calls);
+
+        orchestrator.SetColorMode(new zColor(255, 0, 0, 255), LEDColorMode.Stroboscope, 60000, () => done = false);
+        await WaitUntil(() => changer.Calls.Count >= 6);
+        orchestrator.Stop(true);
+        await Task.Delay(20);
+        var calls = changer.Calls;
+        await Task.Delay(3 * LedTimings.Stroboscope.DelayBetweenFlashesMS);
+
+        Assert.Equal(calls, changer.Calls);
+        Assert.Equal("7:reset", calls.Last());
+        Assert.Equal(new[] { "7:0,0,255", "7:0,0,0", "7:0,0,255", "7:0,0,0" }, calls.Skip(2).Take(4));
+        Assert.True(done);
     }
 }

@@ -51,7 +51,7 @@ namespace fenraLix.Utils
             try
             {
                 // A missing or unparsable value is replaced by a new GUID, which is then stored.
-                if(!Guid.TryParse(Settings.GetString(prefix, key), out var guid))
+                if(!Guid.TryParse(Settings.GetString(prefix, key, ""), out var guid))
                 {
                     guid = Guid.NewGuid();
                     Settings.SetString(prefix, key, guid.ToString());
