@@ -17,7 +17,7 @@ namespace XBEliteWPF.Utils.XBUtilModel
             return ControllerTypeConverter.FromPhysicalType(type).IsSonyDS4OrDualSense();
         }
 
-        public static bool IsSameControllerType(ControllerType type1, ControllerType type2)
+        public static bool IsSameControllerType(this ControllerType type1, ControllerType type2)
         {
             return type1 == type2 || IsSameSonyPad(type1, type2);
         }
