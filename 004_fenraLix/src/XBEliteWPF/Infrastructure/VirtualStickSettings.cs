@@ -8,7 +8,6 @@ using Engine.NET.Base.Properties;
 using Engine.NET.Base.Utils.Clases;
 using Engine.NET.Base.ViewModel.BindableBase;
 using fenraLix.Infrastructure.Enums;
-using fenraLix.Infrastructure.Messages;
 using XBEliteWPF.Infrastructure.XBEliteService;
 using XBEliteWPF.Utils.Wrappers;
 
@@ -571,6 +570,15 @@ namespace XBEliteWPF.Infrastructure
                 _jitterDelayMax = default;
                 _jitterOptionalParameter = default;
             }
+        }
+
+        /// <summary>
+        /// Drops the reset listeners and the link to the main device settings.
+        /// </summary>
+        public void Dispose()
+        {
+            OnResetSettings = null;
+            MainVirtualDeviceSettings = null;
         }
     }
 }
