@@ -132,6 +132,29 @@ public class CoreHttpTests : CoreSettingsTest
 }
 
 [Collection("Core statics")]
+public class CoreGuidStorageTests : CoreSettingsTest
+{
+    // C21: each controller keeps its GUID across calls; a DualSense keeps it when it moves from
+    // USB to Bluetooth (its id alone is the key), other pads are keyed by id and type.
+    [Fact]
+    public void C21_GuidsStoredAndReadBackPerController()
+    {
+        // The service's type codes of a DualSense on USB and on Bluetooth, and of an Xbox One pad.
+        const uint dualSenseUsb = 25, dualSenseBt = 26, xbox = 2;
+
+        Guid dualSense = GuidStorage.ControllerGuid(42, dualSenseUsb);
+        Guid pad = GuidStorage.ControllerGuid(42, xbox);
+
+        Assert.NotEqual(dualSense, pad);
+        Assert.Equal(dualSense, GuidStorage.ControllerGuid(42, dualSenseBt));
+        Assert.Equal(pad, GuidStorage.ControllerGuid(42, xbox));
+        Assert.NotEqual(pad, GuidStorage.ControllerGuid(43, xbox));
+        Assert.Equal(dualSense.ToString(), Settings.GetString(@"Ids\Controllers", "42", ""));
+        Assert.Equal(pad.ToString(), Settings.GetString(@"Ids\Controllers", "42" + xbox, ""));
+    }
+}
+
+[Collection("Core statics")]
 public class CoreAnalyticsTests : CoreSettingsTest
 {
     // C22: the installer's "no anonymous statistics" answer (read when the sender is first used)
