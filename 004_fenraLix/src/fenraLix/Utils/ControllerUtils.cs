@@ -1,5 +1,8 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
 using BelsaZo;
-using fenraLix.DataModels;
 using fenraLix.DataModels.PeripheralDevice;
 using fenraLix.Infrastructure;
 using fenraLix.Interfaces;

@@ -1,5 +1,8 @@
 namespace reWASDEngine.Infrastructure.Controller;
 
+using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Text.Json.Serialization;
 
 using System.Threading.Tasks;

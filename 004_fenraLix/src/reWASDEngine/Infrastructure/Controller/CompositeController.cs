@@ -1,4 +1,7 @@
-using fenraLix.Extensions;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
 using fenraLix.Interfaces;
 using reWASDProtocol.Infrastructure.Enums;
 using System.Text.Json.Serialization;
@@ -103,7 +106,7 @@ namespace reWASDEngine.Infrastructure.Controller
             return null;
         }
 
-        public override List<(BaseController controller, fenraLix.Infrastructure.Enums.LEDSupportedDevice LEDSupported)> GetLEDSupportedDevices()
+        public override List<(BaseController, fenraLix.Infrastructure.Enums.LEDSupportedDevice)> GetLEDSupportedDevices()
         {
             List<(BaseController controller, fenraLix.Infrastructure.Enums.LEDSupportedDevice LEDSupported)> rLEDSupported = [];
 

@@ -1,3 +1,7 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
 using System.Text.Json.Serialization;
 using BelsaZo;
 using fenraLix;
@@ -125,7 +129,7 @@ public class PeripheralController : BaseController
     /// </summary>
     public override bool CanReinitialize => GamepadService.PeripheralDevices.Any(p => p.ID == ID);
 
-    public override List<(BaseController controller, LEDSupportedDevice deviceType)> GetLEDSupportedDevices()
+    public override List<(BaseController, LEDSupportedDevice)> GetLEDSupportedDevices()
     {
         if (!HasLED) return [];
 
