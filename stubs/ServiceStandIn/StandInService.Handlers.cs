@@ -109,9 +109,9 @@ namespace ServiceStandIn
                     return SetControllerState(request);
                 case eServiceCommands.REWASD_SET_CONTROLLER_OPTIONS:
                     return SetControllerOptions(request.ByteArrayToStructure<REWASD_SET_CONTROLLER_OPTIONS_REQUEST>());
-                case eServiceCommands.REWASD_SET_VIBRATION:
                 case eServiceCommands.REWASD_SET_LED:
                     return SetLed(request.ByteArrayToStructure<REWASD_SET_LED_REQUEST>());
+                case eServiceCommands.REWASD_SET_VIBRATION:
                 case eServiceCommands.REWASD_SET_ADAPTIVE_TRIGGERS:
                     return Status(FindController(BinaryPrimitives.ReadUInt32LittleEndian(request.AsSpan(8))) != null ? ERROR_SUCCESS : ERROR_INVALID_HANDLE);
                 case eServiceCommands.REWASD_LICENSE_CONTROL:
