@@ -7,31 +7,22 @@ using XBEliteWPF.Utils.Extensions;
 namespace XBEliteWPF.Utils.XBUtilModel
 {
     /// <summary>
-    /// Controller identity helpers: a Sony pad reports another type code when it moves between USB
-    /// and Bluetooth while its id stays, so its types count as one.
+    /// Controller identity helpers of the engine-side controllers and the GUID storage.
     /// </summary>
     public static partial class XBUtils
     {
+        /// <summary>
+        /// A DualShock 4 or DualSense, whose type code changes with the connection while its id
+        /// stays.
+        /// </summary>
         public static bool IsSonyDS4OrDSControllerType(uint type)
         {
             return ControllerTypeConverter.FromPhysicalType(type).IsSonyDS4OrDualSense();
         }
 
-        public static bool IsSameControllerType(this ControllerType type1, ControllerType type2)
+        public static bool IsSameControllerType(this ControllerType controllerType, ControllerType otherControllerType)
         {
-            return type1 == type2 || IsSameSonyPad(type1, type2);
-        }
-
-        public static bool IsSameControllerType(uint type1, uint type2)
-        {
-            return type1 == type2 || IsSameSonyPad(ControllerTypeConverter.FromPhysicalType(type1), ControllerTypeConverter.FromPhysicalType(type2));
-        }
-
-        private static bool IsSameSonyPad(ControllerType type1, ControllerType type2)
-        {
-            return (type1.IsSonyDS4() && type2.IsSonyDS4())
-                || (type1.IsSonyDualSense() && type2.IsSonyDualSense())
-                || (type1.IsSonyDualSenseEdge() && type2.IsSonyDualSenseEdge());
+            return controllerType == otherControllerType;
         }
 
         /// <summary>
