@@ -6,24 +6,16 @@ using System.IO;
 using System.Windows;
 using System.Windows.Input;
 using System.Windows.Media;
-using reWASD.Utils;
 using fenraLix.Infrastructure;
 using fenraLix.Infrastructure.Enums;
 using fenraLix.Infrastructure.SupportedControllers;
 using fenraLix.Infrastructure.SupportedControllers.Base;
 using reWASDEngine;
-using reWASDEngine.Extensions;
-using XBEliteWPF.HelperClasses;
-using XBEliteWPF.Infrastructure.AppsSettings;
 using XBEliteWPF.Infrastructure.reWASDMapping;
 using XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes;
 using Point = System.Windows.Point;
 using reWASDProtocol.Infrastructure.Enums;
 using Size = System.Windows.Size;
-using XBEliteWPF.HelperClasses.Utils;
-using XBEliteWPF.OverrideModel;
-using Engine.NET.Common.Utils;
-using XBEliteWPF.Models;
 using XBEliteWPF.Utils.Extensions;
 
 namespace XBEliteWPF.Utils.XBUtilModel
@@ -291,12 +283,12 @@ namespace XBEliteWPF.Utils.XBUtilModel
         public static Drawing GetAnnotationDrawingForGamepadButton(GamepadButton gamepadButton, List<ControllerType> controllerTypes, bool ExtendedMode = false)
         {
             // Empty and unmapped bindings have fixed drawings and skip the per-controller lookup.
-            if (gamepadButton == GamepadButton.EmptyBinding)
+            if (gamepadButton == GamepadButton.BTN_NOT_SELECTED)
             {
                 return Application.Current.TryFindResource("UriKeyScanCodeEmpty") as Drawing;
             }
 
-            if (gamepadButton == GamepadButton.Unmapped)
+            if (gamepadButton == GamepadButton.BTN_EMPTY)
             {
                 return Application.Current.TryFindResource("UriBtnUnmapped") as Drawing;
             }
@@ -327,12 +319,12 @@ namespace XBEliteWPF.Utils.XBUtilModel
         public static Drawing GetAnnotationDrawingForGamepadButton(GamepadButton gamepadButton,
             ControllerType? controllerType = ControllerType.ControllerType_XBOX360, bool ExtendedMode = false)
         {
-            if (gamepadButton == GamepadButton.EmptyBinding)
+            if (gamepadButton == GamepadButton.BTN_NOT_SELECTED)
             {
                 return Application.Current.TryFindResource("UriKeyScanCodeEmpty") as Drawing;
             }
 
-            if (gamepadButton == GamepadButton.Unmapped)
+            if (gamepadButton == GamepadButton.BTN_EMPTY)
             {
                 return Application.Current.TryFindResource("UriBtnUnmapped") as Drawing;
             }
@@ -363,9 +355,9 @@ namespace XBEliteWPF.Utils.XBUtilModel
                 ActivatorType.Double => "ActivatorDouble", ActivatorType.Triple => "ActivatorTriple",
                 ActivatorType.Start => "ActivatorStart",
                 ActivatorType.Release => "ActivatorRelease",
-                ActivatorType.AnalogKeyZone1 => "IcoAnalogKeyZone1",
-                ActivatorType.AnalogKeyZone2 => "IcoAnalogKeyZone2",
-                ActivatorType.AnalogKeyZone3 => "IcoAnalogKeyZone3",
+                ActivatorType.ZoneLow => "IcoAnalogKeyZone1",
+                ActivatorType.ZoneMed => "IcoAnalogKeyZone2",
+                ActivatorType.ZoneHigh => "IcoAnalogKeyZone3",
                 _ => throw new ArgumentOutOfRangeException(nameof(ActivatorType), ActivatorType, null)
             };
 
@@ -413,10 +405,10 @@ namespace XBEliteWPF.Utils.XBUtilModel
                     case Direction.Down:
                         resultDrawing = Application.Current.TryFindResource("UriZoneDown") as Drawing;
                         break;
-                    case Direction.LeftTilt:
+                    case Direction.LeanLeft:
                         resultDrawing = Application.Current.TryFindResource("UriGyroLeanLeft") as Drawing;
                         break;
-                    case Direction.RightTilt:
+                    case Direction.LeanRight:
                         resultDrawing = Application.Current.TryFindResource("UriGyroLeanRight") as Drawing;
                         break;
                     case Direction.UpLeft:
