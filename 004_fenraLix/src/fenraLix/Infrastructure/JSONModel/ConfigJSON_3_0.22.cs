@@ -1,14 +1,6 @@
-using fenraLix.Helpers;
 using fenraLix.Infrastructure.Enums;
-using fenraLix.Infrastructure.IniModel.Base;
-using fenraLix.Infrastructure.IniModel.Readers;
-using fenraLix.Infrastructure.IniModel.Writers;
-using fenraLix.Infrastructure.JSONModel.InfoJSON;
-using fenraLix.ProfileTextFormat;
 using reWASDEngine;
 using reWASDProtocol.Infrastructure.Enums;
-using reWASDUsermodeEngine;
-using reWASDUsermodeEngine.Interfaces;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -16,24 +8,10 @@ using System.Linq;
 using System.Text.Encodings.Web;
 using System.Text.Json;
 using XBEliteWPF.Infrastructure;
-using XBEliteWPF.Infrastructure.Events;
-using XBEliteWPF.Infrastructure.IniProfilesModel;
-using XBEliteWPF.Infrastructure.IniProfilesModel.CustomSection;
-using XBEliteWPF.Infrastructure.IniProfilesModel.CustomSection.Click;
-using XBEliteWPF.Infrastructure.IniProfilesModel.CustomSection.Mouse;
-using XBEliteWPF.Infrastructure.IniProfilesModel.CustomSection.RewasdUserCommands;
-using XBEliteWPF.Infrastructure.IniProfilesModel.FFinialSection;
-using XBEliteWPF.Infrastructure.IniProfilesModel.IniParcerModel;
-using XBEliteWPF.Infrastructure.IniProfilesModel.IniParcerModel.CustomMusic.AudioFormat.CustomSectionLogic;
-using XBEliteWPF.Infrastructure.IniProfilesModel.IniParcerModel.CustomMusic.MusicFormat.CustomSectionLogic;
-using XBEliteWPF.Infrastructure.IniProfilesModel.IniParcerModel.DS3.CustomSectionLogic;
-using XBEliteWPF.Infrastructure.IniProfilesModel.IniParcerModel.LedPassThroughtType.CustomSectionLogic;
-using XBEliteWPF.Infrastructure.IniProfilesModel.IniParcerModel.ModeType.CustomSectionLogic;
 using XBEliteWPF.Infrastructure.KeyBindingsModel;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.ActivatorXB;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.ControllerBindings;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.MacroBinding;
-using XBEliteWPF.Infrastructure.PerDeviceInputModule;
 using XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes;
 using XBEliteWPF.Infrastructure.reWASDMapping.RewasduserCommands;
 using XBEliteWPF.Infrastructure.reWASDMapping.RewasduserCommands.RewasdCommands;
@@ -52,7 +30,7 @@ namespace fenraLix.Infrastructure.JSONModel
 		/// </summary>
 		private void WritePeripheralMappedButtonActivators(ControllerFamily controllerFamily, byte deviceIndex, ControllerBinding binding, bool isShift, int shiftNum = 1)
 		{
-			reWASDConfigJSON_3_0.RewasdJson rewasdJson = JsonGet(throwExceptionOnError: false);
+			reWASDConfigJSON_3_0.RewasdJson rewasdJson = JsonGet();
 			if (rewasdJson == null)
 			{
 				return;
@@ -60,7 +38,7 @@ namespace fenraLix.Infrastructure.JSONModel
 			reWASDConfigJSON_3_0.ShiftShift shiftShift = null;
 			if (isShift)
 			{
-				List<reWASDConfigJSON_3_0.Shift> shiftList = JsonGetShiftList(ref rewasdJson, throwExceptionOnError: true);
+				List<reWASDConfigJSON_3_0.Shift> shiftList = JsonGetShiftList(ref rewasdJson);
 				if (shiftList == null)
 				{
 					return;
@@ -71,8 +49,8 @@ namespace fenraLix.Infrastructure.JSONModel
 					return;
 				}
 			}
-			List<reWASDConfigJSON_3_0.Mapping> mappingList = JsonGetMappingList(ref rewasdJson, throwExceptionOnError: true);
-			List<reWASDConfigJSON_3_0.UserCommandElement> userCommandList = JsonGetUserCommandsList(ref rewasdJson, throwExceptionOnError: true);
+			List<reWASDConfigJSON_3_0.Mapping> mappingList = JsonGetMappingList(ref rewasdJson);
+			List<reWASDConfigJSON_3_0.UserCommandElement> userCommandList = JsonGetUserCommandsList(ref rewasdJson);
 			// The mask is reused when this device and scan code already have one. Otherwise a new
 			// id is taken as one past the entry count of _maskItemConditionDictionary. If that
 			// mask cannot be added, nothing is written for the whole button.
@@ -80,7 +58,7 @@ namespace fenraLix.Infrastructure.JSONModel
 			if (maskId == 0)
 			{
 				maskId = (uint)(_maskItemConditionDictionary.Count + 1);
-				List<reWASDConfigJSON_3_0.Mask> maskList = JsonGetMaskList(ref rewasdJson, throwExceptionOnError: true);
+				List<reWASDConfigJSON_3_0.Mask> maskList = JsonGetMaskList(ref rewasdJson);
 				if (!JsonAddPeripheralSingleButtonMask(controllerFamily, deviceIndex, ref maskList, maskId, binding.XBBinding.KeyScanCode))
 				{
 					return;
@@ -485,7 +463,7 @@ namespace fenraLix.Infrastructure.JSONModel
 						// means no id was obtained, so nothing is added.
 						if (launchAppCommand == null || !string.IsNullOrEmpty(launchAppCommand.FileName))
 						{
-							long userCommandId = GetUserCommandId(ref rewasdJson, baseRewasdUserCommand, throwExceptionOnError: true);
+							long userCommandId = GetUserCommandId(ref rewasdJson, baseRewasdUserCommand);
 							if (userCommandId != 0)
 							{
 								reWASDConfigJSON_3_0.RewasdJso userCommandMacro = new reWASDConfigJSON_3_0.RewasdJso();
