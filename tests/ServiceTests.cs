@@ -62,7 +62,7 @@ public abstract class ServiceTestBase : IDisposable
 
     protected static StandInService StartService(params string[] args)
     {
-        var service = new StandInService(StandInOptions.Parse(args));
+        var service = new StandInService(StandInOptions.Parse(new[] { "--port", "0" }.Concat(args).ToArray()));
         UsePort(service.Start());
         return service;
     }

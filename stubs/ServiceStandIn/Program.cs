@@ -8,7 +8,8 @@
 // Usage: ServiceStandIn [--port N] [--controller ID:TYPE[:NAME]]... [--controllers FILE]
 //                       [--bluetooth ADDRESS:COD[:NAME]]... [--machine-type N]
 // FILE holds one controller a line in the same ID:TYPE[:NAME] form (numbers decimal or 0x hex).
-// Port 0 (the default) takes a free port; the port is printed as "Listening on 127.0.0.1:N".
+// The port defaults to the one the communicators use (ServiceCommunicatorFactory.DEFAULT_SERVICE_PORT,
+// setting Config/ServicePort); port 0 takes a free one. It prints "Listening on 127.0.0.1:N".
 using System;
 using System.IO;
 using System.Threading.Tasks;

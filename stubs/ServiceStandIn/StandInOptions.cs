@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using fenraLix.Services;
 
 namespace ServiceStandIn
 {
@@ -24,7 +25,10 @@ namespace ServiceStandIn
     /// </summary>
     public class StandInOptions
     {
-        public int Port;
+        /// <summary>
+        /// The port the communicators use by default; 0 takes a free one.
+        /// </summary>
+        public int Port = ServiceCommunicatorFactory.DEFAULT_SERVICE_PORT;
         public uint MachineType = 1;
         public List<StandInController> Controllers = new List<StandInController>();
         public List<StandInBluetoothDevice> BluetoothDevices = new List<StandInBluetoothDevice>();
