@@ -148,8 +148,8 @@ namespace XBEliteWPF.Services
         }
 
         /// <summary>
-        /// Which kind of input the controller reports pressed: Unknown when nothing is pressed or
-        /// the state cannot be read.
+        /// None when the controller reports a pressed button (or mouse button), Unknown when nothing
+        /// is pressed or the state cannot be read.
         /// </summary>
         public async Task<ControllerButtonType> IsControllerPressedButton(uint apiHandle, ulong id, ControllerType controllerType)
         {
