@@ -1,4 +1,8 @@
+using System.Linq;
+using Engine.NET.Base.Localization;
 using fenraLix.Infrastructure.Enums;
+using fenraLix.Infrastructure.SupportedControllers;
+using fenraLix.Infrastructure.SupportedControllers.Base;
 using fenraLix.Utils.Converters;
 using reWASDProtocol.Infrastructure.Enums;
 using Xunit;
@@ -60,5 +64,60 @@ public class ProtocolConverterTests
     {
         Assert.Equal((byte)0, BatteryKindConverter.ToServiceType(BatteryKind.None));
         Assert.Equal((byte)3, BatteryKindConverter.ToServiceType(BatteryKindConverter.FromServiceType(200)));
+    }
+}
+
+// C1: the supported-controller catalogue gives a controller type's descriptor with its buttons.
+public class SupportedControllerCatalogueTests
+{
+    static SupportedControllerCatalogueTests()
+    {
+        // The button names come from the localization, as the program sets it up at start.
+        if (!TranslationManager.Instance.IsInitialized)
+            TranslationManager.InitLocalization(new LocalizationManager(1033));
+    }
+
+    [Fact]
+    public void XboxOneDescriptorHasItsButtonsAndIcons()
+    {
+        var xboxOne = Assert.IsAssignableFrom<SupportedGamepad>(ControllersHelper.SupportedControllers[ControllerType.ControllerType_XboxOne]);
+
+        Assert.Equal(25, xboxOne.Buttons.Count);
+        Assert.Equal("Gamepad_A", ControllersHelper.GetAnnotationDrawingResourceNameForGamepadButton(GamepadButton.BTN_A, ControllerType.ControllerType_XboxOne));
+        Assert.True(ControllersHelper.IsGamepadButtonExist(GamepadButton.BTN_RIGHT_TRIGGER, ControllerType.ControllerType_XboxOne));
+    }
+
+    [Fact]
+    public void UnknownControllerBorrowsTheXbox360IconsButHasNoButtonsOfItsOwn()
+    {
+        Assert.Equal("Gamepad_B", ControllersHelper.GetAnnotationDrawingResourceNameForGamepadButton(GamepadButton.BTN_B, ControllerType.ControllerType_None));
+        Assert.False(ControllersHelper.IsGamepadButtonExist(GamepadButton.BTN_B, ControllerType.ControllerType_None));
+    }
+
+    [Fact]
+    public void MissingButtonOrUnregisteredTypeGivesTheUnknownIcon()
+    {
+        Assert.Equal("UriBtnUnknown", ControllersHelper.GetAnnotationDrawingResourceNameForGamepadButton(GamepadButton.BUTTON_20, ControllerType.ControllerType_XboxOne));
+        Assert.Equal("UriBtnUnknown", ControllersHelper.GetAnnotationDrawingResourceNameForGamepadButton(GamepadButton.BTN_A, ControllerType.ChatPad));
+        Assert.Null(ControllersHelper.GetGamepadButtonDescription(GamepadButton.BTN_A, ControllerType.ChatPad));
+    }
+
+    [Theory]
+    [InlineData(1u, ControllerType.ControllerType_XBOX360)]
+    [InlineData(23u, ControllerType.ControllerType_SonyDS4USB)]
+    [InlineData(96u, ControllerType.ControllerType_Azeron)]
+    [InlineData(0x80000000u, ControllerType.ControllerType_Keyboard)]
+    [InlineData(99999u, ControllerType.ControllerType_None)]
+    [InlineData(0xFFFFFFFFu, ControllerType.ControllerType_None)]
+    public void ControllerTypeFromServiceCode(uint code, ControllerType expected)
+    {
+        Assert.Equal(expected, ControllerTypeConverter.FromPhysicalType(code));
+    }
+
+    [Fact]
+    public void ControllerTypesFromServiceCodesKeepTheirOrder()
+    {
+        Assert.Equal(new[] { ControllerType.ControllerType_XBOX360, ControllerType.ControllerType_None },
+            ControllerTypeConverter.FromPhysicalTypes(new uint[] { 1, 12345 }, new ulong[] { 0 }));
     }
 }
