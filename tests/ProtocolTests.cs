@@ -4,6 +4,7 @@ using fenraLix.Infrastructure.Enums;
 using fenraLix.Infrastructure.SupportedControllers;
 using fenraLix.Infrastructure.SupportedControllers.Base;
 using fenraLix.Utils.Converters;
+using XBEliteWPF.Utils.XBUtilModel;
 using reWASDProtocol.Infrastructure.Enums;
 using Xunit;
 
@@ -119,5 +120,14 @@ public class SupportedControllerCatalogueTests
     {
         Assert.Equal(new[] { ControllerType.ControllerType_XBOX360, ControllerType.ControllerType_None },
             ControllerTypeConverter.FromPhysicalTypes(new uint[] { 1, 12345 }, new ulong[] { 0 }));
+    }
+
+    [Fact]
+    public void KindsWhoseServiceCodesReadAlikeAreTheSameController()
+    {
+        Assert.True(XBUtils.IsSameControllerType(ControllerType.ControllerType_SonyDualSenseEdgeBT, ControllerType.ControllerType_SonyDualSenseBT));
+        Assert.False(XBUtils.IsSameControllerType(ControllerType.ControllerType_XboxOne, ControllerType.ControllerType_SonyDS4USB));
+        Assert.True(XBUtils.IsSameControllerType(26u, 26u));
+        Assert.False(XBUtils.IsSameControllerType(99999u, 88888u));
     }
 }

@@ -8,6 +8,7 @@ using fenraLix.Utils;
 using fenraLix.Utils.Converters;
 using fenraLixMobile.Infrastructure.SupportedControllers.Controllers.Base;
 using reWASDProtocol.Infrastructure.Enums;
+using XBEliteWPF.Utils.XBUtilModel;
 
 namespace XBEliteWPF.Utils.Extensions
 {
@@ -1240,6 +1241,11 @@ namespace XBEliteWPF.Utils.Extensions
             }
 
             return virtualType;
+        }
+
+        public static bool IsSameControllerType(this ControllerType ct, ControllerType other)
+        {
+            return XBUtils.IsSameControllerType(ct, other);
         }
 
         public static ControllerType GetServiceControllerType(this ControllerType ct)
