@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Linq;
 using fenraLix.Utils.Converters;
 using reWASDProtocol.Infrastructure.Enums;
 using XBEliteWPF.Utils.Extensions;
@@ -5,29 +7,31 @@ using XBEliteWPF.Utils.Extensions;
 namespace XBEliteWPF.Utils.XBUtilModel
 {
     /// <summary>
-    /// Controller matching: two kinds stand for the same controller when they are equal or when
-    /// their service codes read back as the same kind (a DualSense Edge and the DualSense its code
-    /// reads as, for example).
+    /// Controller identity helpers of the engine-side controllers and the GUID storage.
     /// </summary>
     public static partial class XBUtils
     {
-        public static bool IsSameControllerType(ControllerType first, ControllerType second)
+        /// <summary>
+        /// A DualShock 4 or DualSense, whose type code changes with the connection while its id
+        /// stays.
+        /// </summary>
+        public static bool IsSonyDS4OrDSControllerType(uint type)
         {
-            if (first == second)
-                return true;
-            var firstServiceType = first.GetServiceControllerType();
-            return firstServiceType != ControllerType.ControllerType_None && firstServiceType == second.GetServiceControllerType();
+            return ControllerTypeConverter.FromPhysicalType(type).IsSonyDS4OrDualSense();
+        }
+
+        public static bool IsSameControllerType(this ControllerType controllerType, ControllerType otherControllerType)
+        {
+            return controllerType == otherControllerType;
         }
 
         /// <summary>
-        /// The same for two service codes: equal codes, or codes that read as the same known kind.
+        /// The id of a device made of several controllers, e.g. "123;456": zero ids and repeats are
+        /// left out.
         /// </summary>
-        public static bool IsSameControllerType(uint first, uint second)
+        public static string JoinIds(IEnumerable<ulong> ids)
         {
-            if (first == second)
-                return true;
-            var firstType = ControllerTypeConverter.FromPhysicalType(first);
-            return firstType != ControllerType.ControllerType_None && firstType == ControllerTypeConverter.FromPhysicalType(second);
+            return string.Join(";", ids.Where(id => id != 0).Distinct());
         }
     }
 }

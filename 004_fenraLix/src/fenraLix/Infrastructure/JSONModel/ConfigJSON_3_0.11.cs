@@ -8,7 +8,6 @@ using fenraLix.Infrastructure;
 using fenraLix.Infrastructure.Enums;
 using fenraLix.Infrastructure.KeyBindingsModel;
 using fenraLix.Infrastructure.KeyBindingsModel.XB;
-using fenraLix.Infrastructure.reWASDMapping;
 using fenraLix.Utils;
 using reWASDConfigJSON_3_0;
 using reWASDProtocol.Infrastructure.Enums;
@@ -19,7 +18,7 @@ using XBEliteWPF.Infrastructure.reWASDMapping;
 using XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes;
 using XBEliteWPF.Utils.Extensions;
 using ActivatorType = fenraLix.Infrastructure.Enums.ActivatorType;
-using Constants = XBEliteWPF.Infrastructure.Constants;
+using Constants = fenraLix.Infrastructure.Constants;
 
 namespace fenraLix.Infrastructure.JSONModel;
 
@@ -314,7 +313,7 @@ public partial class ConfigJSON_3_0
 
                         // Hold mode is set before the content is read, so
                         // ReadSingleActivatorContent sees a HoldUntilRelease sequence.
-                        if (mappingComplexItem.Condition?.Mask?.Activator?.Mode is Mode.hold)
+                        if (mappingComplexItem.Condition?.Mask?.Activator?.Mode is Mode.HoldUntilRelease)
                         {
                             if (maskItem.XBBinding.SingleActivator.MacroSequence != null)
                             {
@@ -575,7 +574,7 @@ public partial class ConfigJSON_3_0
 
                             // Hold mode is set before the mapping params and content are read,
                             // like the Single case.
-                            if (mappingItem.Condition?.Mask?.Activator?.Mode is Mode.hold)
+                            if (mappingItem.Condition?.Mask?.Activator?.Mode is Mode.HoldUntilRelease)
                             {
                                 if (maskItem.XBBinding.ActivatorXBBindingDictionary[activatorKey].MacroSequence !=
                                     null)

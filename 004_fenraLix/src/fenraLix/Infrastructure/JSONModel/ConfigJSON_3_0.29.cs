@@ -1,22 +1,14 @@
 using BelsaZo;
 using MessagePack;
-using MessagePack.Formatters;
-using Newtonsoft.Json;
 using fenraLix.Infrastructure.Enums;
 using fenraLix.Infrastructure.KeyBindingsModel;
-using fenraLix.Infrastructure.Models;
-using fenraLix.Infrastructure.Serializers;
 using fenraLix.Utils;
-using fenraLix.Utils.PortableExecutableHelpers;
 using reWASDEngine;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
-using XBEliteWPF.Infrastructure.Constants;
 using XBEliteWPF.Infrastructure.KeyBindingsModel;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups;
-using XBEliteWPF.Infrastructure.Models;
-using XBEliteWPF.Repository.Enums;
 using XBEliteWPF.Utils;
 using XBEliteWPF.Utils.Extensions;
 using XBEliteWPF.Utils.Wrappers;
@@ -275,6 +267,7 @@ public partial class ConfigJSON_3_0
 		}
 	}
 
+#if false // repeats IsAdaptiveTriggerSettingsPresent in ConfigJSON_3_0.8.cs, where the fuller copy is built
 	/// <summary>
 	/// Returns true if the description names DoNotInherit, or if any single numeric field lies in
 	/// 0..255. A description naming another preset does not count on its own, and neither do
@@ -347,7 +340,9 @@ public partial class ConfigJSON_3_0
 		}
 		return false;
 	}
+#endif
 
+#if false // repeats ReadBaseAdaptiveTriggerSettings in ConfigJSON_3_0.8.cs, where the fuller copy is built
 	private void ReadBaseAdaptiveTriggerSettings(reWASDConfigJSON_3_0.TriggerElement triggerJSON, AdaptiveTriggerSettings trigger, bool isShift)
 	{
 		if (triggerJSON == null || trigger == null)
@@ -423,4 +418,5 @@ public partial class ConfigJSON_3_0
 			}
 		}
 	}
+#endif
 }

@@ -9,19 +9,20 @@ using System.Linq;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 using Engine.NET.Base.Utils;
-using fenraLix.Extensions;
 using fenraLix.Infrastructure.Enums;
 using fenraLix.Utils;
 using reWASDProtocol.Infrastructure.Enums;
 using XBEliteWPF.Infrastructure;
 using XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes;
 using XBEliteWPF.Utils.Extensions;
-using Constants = XBEliteWPF.Infrastructure.Constants;
+using Constants = fenraLix.Infrastructure.Constants;
 
 #endregion
 
 namespace fenraLix.Infrastructure.JSONModel
 {
+	using KeyBindingsModel = XBEliteWPF.Infrastructure.KeyBindingsModel;
+
 	public partial class ConfigJSON_3_0
 	{
 		/// <summary>
@@ -516,7 +517,7 @@ namespace fenraLix.Infrastructure.JSONModel
 										{
 											bool add = ReadPeripheralBindingsFromFile(ref rewasdJson, (byte)jsonSendInputKeyboardGroupsHardware.Id,
 												(byte)(jsonSendInputKeyboardDevice.Id - 1), false, mainBindingCollection,
-												shiftModificatonDict, sendInput: true);
+												shiftModificatonDict, isSendInput: true);
 											result |= add;
 										}
 									}
