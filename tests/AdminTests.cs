@@ -5,6 +5,7 @@ using CoreWCF.Configuration;
 using Engine.NET.Common.WCF;
 using fenraLix;
 using Microsoft.AspNetCore.Builder;
+using XBEliteWPF.Services;
 using XBEliteWPF.Utils;
 using Xunit;
 
@@ -20,14 +21,14 @@ public class AdminTests
     /// The real decider with its elevation test answered "not elevated", on a pipe and mutex of
     /// its own so that it cannot meet a helper of another run.
     /// </summary>
-    private class NotElevatedDecider : AdminOperationsDecider
+    internal class NotElevatedDecider : AdminOperationsDecider
     {
         protected override bool IsExecuteInternally => false;
         protected override string PipeName => "AdminTestsPipe" + Environment.ProcessId;
         protected override string HelperApplicationMutex => "AdminTestsMutex" + Environment.ProcessId;
     }
 
-    private static WebApplication StartHost(string pipeName)
+    internal static WebApplication StartHost(string pipeName)
     {
         var builder = WebApplication.CreateBuilder();
         builder.WebHost.UseNetNamedPipe(options => options.Listen(new Uri("net.pipe://localhost/" + pipeName)));
@@ -92,5 +93,34 @@ public class AdminTests
         Assert.True(decider.RunWCFIfNeeded());
         Assert.Equal(0, decider.InstallServices());
         Assert.Equal(-1, decider.StopSystemServices());
+    }
+}
+
+/// <summary>
+/// Operations that reach the Windows service, answered here by the service stand-in.
+/// </summary>
+[Collection("Service statics")]
+public class AdminServiceTests : Tests.ServiceTestBase
+{
+    [Fact]
+    public async Task SetDisableOnCadValue_OverThePipe_SetsTheServicePreference()
+    {
+        var decider = new AdminTests.NotElevatedDecider();
+        using var helperMutex = new Mutex(true, "AdminTestsMutex" + Environment.ProcessId, out _);
+        var host = AdminTests.StartHost("AdminTestsPipe" + Environment.ProcessId);
+        try
+        {
+            using (var service = StartService())
+            {
+                await XBServiceCommunicator.Instance.ReinitService().WaitAsync(Bound);
+                Assert.True(await Task.Run(() => decider.SetDisableOnCadValue(true)).WaitAsync(Bound));
+            }
+            // With the service gone, the preference cannot be set.
+            Assert.False(await Task.Run(() => decider.SetDisableOnCadValue(false)).WaitAsync(Bound));
+        }
+        finally
+        {
+            await host.StopAsync();
+        }
     }
 }

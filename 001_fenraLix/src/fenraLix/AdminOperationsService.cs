@@ -279,6 +279,9 @@ namespace fenraLix
             return Task.FromResult(true);
         }
 
+        public bool SetDisableOnCadValue(bool value) =>
+            Task.Run(() => XBEliteWPF.Services.XBServiceCommunicator.Instance.SetPreferences(true, value)).Result;
+
         #endregion
 
         #region Bluetooth

@@ -71,6 +71,10 @@ namespace fenraLix
 
         [System.ServiceModel.OperationContract]
         [CoreWCF.OperationContract]
+        bool SetDisableOnCadValue(bool value);
+
+        [System.ServiceModel.OperationContract]
+        [CoreWCF.OperationContract]
         Task<bool> InitBluetoothSettingsForRewasd(bool restartBTAdapter);
 
         /// <summary>
