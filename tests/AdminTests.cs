@@ -13,25 +13,33 @@ using Xunit;
 /// Admin helper (A1, A2). WCFBaseApp is a WPF Application and cannot start here, so the host is
 /// built with the same hosting calls its service thread makes, and the idle-timeout loop is left
 /// to be read in WCFBaseApp. The operations' callees are Windows-only: on Linux they fail or find
-/// nothing, which is what the results below show. The host's idle state is static, and the pipe
-/// and mutex names are shared with AdminServiceTests, so both run in one serial collection.
+/// nothing, which is what the results below show. The host's idle state is static and shared with
+/// AdminServiceTests, so both run in one serial collection.
 /// </summary>
 [Collection("Service statics")]
 public class AdminTests
 {
     /// <summary>
     /// The real decider with its elevation test answered "not elevated", on a pipe and mutex of
-    /// its own so that it cannot meet a helper of another run.
+    /// each test's own (the decider keeps the mutex it opens, so a name stays taken).
     /// </summary>
     internal class NotElevatedDecider : AdminOperationsDecider
     {
+        private readonly string _name;
+
+        public NotElevatedDecider(string name)
+        {
+            _name = name + Environment.ProcessId;
+        }
+
         protected override bool IsExecuteInternally => false;
-        protected override string PipeName => "AdminTestsPipe" + Environment.ProcessId;
-        protected override string HelperApplicationMutex => "AdminTestsMutex" + Environment.ProcessId;
+        protected override string PipeName => _name;
+        protected override string HelperApplicationMutex => _name + "Mutex";
     }
 
-    internal static WebApplication StartHost(string pipeName)
+    internal static WebApplication StartHost(string name)
     {
+        string pipeName = name + Environment.ProcessId;
         var builder = WebApplication.CreateBuilder();
         builder.WebHost.UseNetNamedPipe(options => options.Listen(new Uri("net.pipe://localhost/" + pipeName)));
         builder.Services.AddServiceModelServices();
@@ -48,9 +56,9 @@ public class AdminTests
     [Fact]
     public async Task NotElevated_OperationsGoOverThePipeToTheHostedService()
     {
-        var decider = new NotElevatedDecider();
-        using var helperMutex = new Mutex(true, "AdminTestsMutex" + Environment.ProcessId, out _);
-        var host = StartHost("AdminTestsPipe" + Environment.ProcessId);
+        var decider = new NotElevatedDecider("AdminPipe");
+        using var helperMutex = new Mutex(true, "AdminPipe" + Environment.ProcessId + "Mutex", out _);
+        var host = StartHost("AdminPipe");
         try
         {
             BaseInterProcessCommunicationServiceWCF.ResetHostWrapperWaitTimer = false;
@@ -77,7 +85,7 @@ public class AdminTests
     [Fact]
     public void NotElevated_HelperThatCannotStart_GivesElevationRequired()
     {
-        var decider = new NotElevatedDecider();
+        var decider = new NotElevatedDecider("AdminNoHelper");
         // No helper holds the mutex and no UACHelper.exe stands beside the tests, so the launch throws.
         var call = Task.Run(() => decider.InstallServices());
         Assert.True(call.Wait(TimeSpan.FromSeconds(60)));
@@ -107,9 +115,9 @@ public class AdminServiceTests : Tests.ServiceTestBase
     [Fact]
     public async Task SetDisableOnCadValue_OverThePipe_SetsTheServicePreference()
     {
-        var decider = new AdminTests.NotElevatedDecider();
-        using var helperMutex = new Mutex(true, "AdminTestsMutex" + Environment.ProcessId, out _);
-        var host = AdminTests.StartHost("AdminTestsPipe" + Environment.ProcessId);
+        var decider = new AdminTests.NotElevatedDecider("AdminCad");
+        using var helperMutex = new Mutex(true, "AdminCad" + Environment.ProcessId + "Mutex", out _);
+        var host = AdminTests.StartHost("AdminCad");
         try
         {
             using (var service = StartService())
