@@ -1,9 +1,16 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Threading.Tasks;
+using System.Text.Json.Serialization;
+using fenraLix.DataModels.GamepadActiveProfiles;
 using System.Linq;
 using System.Text.Json;
 using Engine.NET.Base.Localization;
 using fenraLix.Infrastructure.Enums;
+using fenraLix.Infrastructure.KeyBindingsModel.ActivatorXB;
 using fenraLix.JsonConverters;
+using XBEliteWPF.Infrastructure;
 using XBEliteWPF.Infrastructure.KeyBindingsModel;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.MacroBinding;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.Mask;
@@ -78,5 +85,168 @@ public class ModelTests
         Assert.Equal(MacroSequenceType.Onetime, JsonSerializer.Deserialize<MacroSequenceType>("\"ExecuteAtOnce\"", options));
         Assert.Equal(MacroSequenceType.HoldUntilRelease, JsonSerializer.Deserialize<MacroSequenceType>("\"HOLDUNTILRELEASE\"", options));
         Assert.Equal("\"onetime\"", JsonSerializer.Serialize(MacroSequenceType.Onetime, options));
+    }
+}
+
+public class MacroAnnotationTests
+{
+    static MacroAnnotationTests()
+    {
+        if (!TranslationManager.Instance.IsInitialized)
+            TranslationManager.InitLocalization(new LocalizationManager(1033));
+    }
+
+    private static MacroSequence Sequence(params BaseMacro[] steps)
+    {
+        var sequence = new MacroSequence(GamepadButton.BUTTON_2, ActivatorType.Single);
+        sequence.AddRange(steps);
+        return sequence;
+    }
+
+    // C3: keys, a pause and a gamepad button become one annotation each, in order.
+    [Fact]
+    public void CreateAnnotatesKeysPauseAndGamepadButton()
+    {
+        var buttonA = GamepadButtonDescription.FindGamepadButtonDescriptionByGamepadButton(GamepadButton.BUTTON_1);
+        var sequence = Sequence(
+            new MacroKeyBinding(KeyScanCodeV2.DikW, MacroKeyType.Down),
+            new MacroKeyBinding(KeyScanCodeV2.DikW, MacroKeyType.Up),
+            new MacroPause(100),
+            new MacroGamepadBinding(buttonA, MacroKeyType.Down),
+            new MacroGamepadBinding(buttonA, MacroKeyType.Up));
+
+        List<BaseMacroAnnotation> annotations = MacroSequenceAnnotationGenerator.Create(sequence, false, false, null);
+
+        Assert.Collection(annotations,
+            a => Assert.Same(KeyScanCodeV2.DikW, Assert.IsType<MacroKeyAnnotation>(a).Key),
+            a => Assert.IsType<MacroPauseAnnotation>(a),
+            a => Assert.Equal(KeyScanCodeV2.FindKeyScanCodeByGamepadButton(GamepadButton.BUTTON_1), Assert.IsType<MacroGamepadAnnotation>(a).Key));
+    }
+
+    [Fact]
+    public void KeysHeldTogetherAreJoinedByPlus()
+    {
+        var sequence = Sequence(
+            new MacroKeyBinding(KeyScanCodeV2.DikLControl, MacroKeyType.Down),
+            new MacroKeyBinding(KeyScanCodeV2.DikA, MacroKeyType.Down),
+            new MacroKeyBinding(KeyScanCodeV2.DikA, MacroKeyType.Up),
+            new MacroKeyBinding(KeyScanCodeV2.DikLControl, MacroKeyType.Up));
+
+        var annotations = MacroSequenceAnnotationGenerator.Create(sequence, false, false, null);
+
+        Assert.Equal(new[] { typeof(MacroKeyAnnotation), typeof(MacroPlusAnnotation), typeof(MacroKeyAnnotation) }, annotations.Select(a => a.GetType()));
+    }
+
+    [Fact]
+    public void UnreleasedKeyInTurboIsShownAsLongMacroAndEmptySequenceAsNothing()
+    {
+        var annotations = MacroSequenceAnnotationGenerator.Create(Sequence(new MacroKeyBinding(KeyScanCodeV2.DikA, MacroKeyType.Down)), true, false, null);
+
+        Assert.IsType<LongMacroAnnotation>(Assert.Single(annotations));
+        Assert.Empty(MacroSequenceAnnotationGenerator.Create(Sequence(), false, false, null));
+    }
+}
+
+public class UserSettingsFileTests
+{
+    private static readonly string Folder = Path.Combine(Path.GetTempPath(), "model-tests-" + Guid.NewGuid().ToString("N"));
+
+    // A per-user settings file like the LED settings; only its place is set here, since the
+    // Windows user id that names the real file does not exist on this machine.
+    private sealed class UserSettings : AppDataUserImpersonalizedSerializable<UserSettings>
+    {
+        public string Name { get; set; } = "default";
+
+        public List<int> Slots { get; set; } = new();
+
+        [JsonIgnore]
+        public bool AfterLoadedRan { get; private set; }
+
+        protected override void SetSavePath(string fileName = null)
+        {
+            Directory.CreateDirectory(Folder);
+            FULL_SAVE_FILE_PATH = Path.Combine(Folder, "UserSettings.json");
+        }
+
+        protected override UserSettings GenerateDefaultInstance() => new UserSettings();
+
+        public override void OnAfterLoaded() => AfterLoadedRan = true;
+    }
+
+    // C4: the file is written by Save and read back by Load, then again through the async pair.
+    [Fact]
+    public async Task SavesAndLoadsItsFileSyncAndAsync()
+    {
+        var settings = new UserSettings { Name = "pad", Slots = { 1, 3 } };
+        Assert.True(settings.Save());
+
+        UserSettings loaded = UserSettings.Load();
+        Assert.True(loaded.IsLoadSuccess);
+        Assert.True(loaded.AfterLoadedRan);
+        Assert.Equal("pad", loaded.Name);
+        Assert.Equal(new[] { 1, 3 }, loaded.Slots);
+
+        loaded.Name = "async";
+        Assert.True(await loaded.SaveAsync(indented: false));
+        UserSettings loadedAsync = await UserSettings.LoadAsync();
+        Assert.True(loadedAsync.IsLoadSuccess);
+        Assert.Equal("async", loadedAsync.Name);
+        Assert.DoesNotContain("IsLoadSuccess", File.ReadAllText(UserSettings.FULL_SAVE_FILE_PATH));
+    }
+
+    [Fact]
+    public async Task MissingOrNullFileGivesTheDefaultInstance()
+    {
+        new UserSettings();
+        File.Delete(UserSettings.FULL_SAVE_FILE_PATH);
+        UserSettings missing = UserSettings.Load();
+        Assert.False(missing.IsLoadSuccess);
+        Assert.True(missing.AfterLoadedRan);
+        Assert.Equal("default", missing.Name);
+
+        File.WriteAllText(UserSettings.FULL_SAVE_FILE_PATH, "null");
+        UserSettings fromNull = await UserSettings.LoadAsync();
+        Assert.False(fromNull.IsLoadSuccess);
+        Assert.Equal("default", fromNull.Name);
+    }
+}
+
+public class MaskCollectionTests
+{
+    static MaskCollectionTests()
+    {
+        if (!TranslationManager.Instance.IsInitialized)
+            TranslationManager.InitLocalization(new LocalizationManager(1033));
+    }
+
+    private static MaskItem Mask(MaskItemCollection masks, GamepadButton first, GamepadButton second)
+    {
+        var mask = new MaskItem(masks);
+        mask.MaskConditions[0].GamepadButton = first;
+        mask.MaskConditions[1].GamepadButton = second;
+        return mask;
+    }
+
+    // Ids follow list positions: Add numbers from 1, Remove closes the gap; a mask with the same
+    // buttons in another order is found as similar and flagged as a duplicate.
+    [Fact]
+    public void IdsFollowPositionsAndSameButtonsAreDuplicates()
+    {
+        var masks = new MaskItemCollection(new ConfigData(), 0);
+        var ab = Mask(masks, GamepadButton.BUTTON_1, GamepadButton.BUTTON_2);
+        var cd = Mask(masks, GamepadButton.BUTTON_3, GamepadButton.BUTTON_4);
+        var ba = Mask(masks, GamepadButton.BUTTON_2, GamepadButton.BUTTON_1);
+        masks.Add(ab);
+        masks.Add(cd);
+        masks.Add(ba);
+        Assert.Equal(new[] { 1, 2, 3 }, masks.Select(m => m.MaskId));
+
+        Assert.Same(ab, masks.FindSimilarMaskItem(ba));
+        masks.ValidateIsDuplicateToAnotherForChildren();
+        Assert.Equal(new[] { false, false, true }, masks.Select(m => m.IsDuplicateToAnother));
+
+        Assert.True(masks.Remove(cd));
+        Assert.Equal(new[] { 1, 2 }, masks.Select(m => m.MaskId));
+        Assert.Equal(new[] { GamepadButton.BUTTON_1, GamepadButton.BUTTON_2 }, masks.GetAllUniqueGamepadButtons());
     }
 }
