@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Text.Json;
 using System.Threading.Tasks;
@@ -23,49 +22,11 @@ using Xunit;
 namespace Tests;
 
 /// <summary>
-/// The rest of the core (C17-C22) through the real classes; settings go to a temporary folder.
+/// The rest of the core (C17-C22) through the real classes; settings go to a folder of their own
+/// (ServiceTestBase).
 /// </summary>
-// The settings facade, the HTTP client and the analytics switch are process-wide.
-[CollectionDefinition("Core statics", DisableParallelization = true)]
-public class CoreStaticsCollection
-{
-}
-
-public abstract class CoreSettingsTest : IDisposable
-{
-    protected static readonly TimeSpan Bound = TimeSpan.FromSeconds(20);
-
-    private readonly string _folder = Path.Combine(Path.GetTempPath(), "core-settings-" + Guid.NewGuid().ToString("N"));
-    private readonly string _oldFolder = FileSettingsStorage.FolderPath;
-
-    protected CoreSettingsTest()
-    {
-        FileSettingsStorage.FolderPath = _folder;
-        Settings.SettingsStorage = new FileSettingsStorage();
-    }
-
-    public void Dispose()
-    {
-        Settings.SettingsStorage = null;
-        FileSettingsStorage.FolderPath = _oldFolder;
-        if (Directory.Exists(_folder))
-        {
-            Directory.Delete(_folder, true);
-        }
-    }
-
-    protected static int FreePort()
-    {
-        var listener = new TcpListener(IPAddress.Loopback, 0);
-        listener.Start();
-        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-        listener.Stop();
-        return port;
-    }
-}
-
-[Collection("Core statics")]
-public class CoreHttpTests : CoreSettingsTest
+[Collection("Service statics")]
+public class CoreHttpTests : ServiceTestBase
 {
     /// <summary>
     /// Answers each request with the reply for its method and path, and records what came in.
@@ -131,8 +92,8 @@ public class CoreHttpTests : CoreSettingsTest
     }
 }
 
-[Collection("Core statics")]
-public class CoreGuidStorageTests : CoreSettingsTest
+[Collection("Service statics")]
+public class CoreGuidStorageTests : ServiceTestBase
 {
     // C21: each controller keeps its GUID across calls; a DualSense keeps it when it moves from
     // USB to Bluetooth (its id alone is the key), other pads are keyed by id and type.
@@ -154,8 +115,8 @@ public class CoreGuidStorageTests : CoreSettingsTest
     }
 }
 
-[Collection("Core statics")]
-public class CoreAnalyticsTests : CoreSettingsTest
+[Collection("Service statics")]
+public class CoreAnalyticsTests : ServiceTestBase
 {
     // C22: the installer's "no anonymous statistics" answer (read when the sender is first used)
     // stops every event that is not forced; a forced one reaches the analytics stand-in.
