@@ -11,17 +11,15 @@ using XBEliteWPF.Infrastructure.KeyBindingsModel.OverlayMenu;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.XB;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups;
 using XBEliteWPF.Infrastructure.reWASDMapping;
-using XBEliteWPF.Infrastructure.reWASDMapping.Directional;
 using XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes;
 using XBEliteWPF.Utils;
 using XBEliteWPF.Utils.Wrappers;
 using fenraLix.Infrastructure;
 using fenraLix.Infrastructure.Enums;
 using fenraLix.Infrastructure.JSONModel;
-using fenraLix.Infrastructure.JSONModel.Mask;
 using fenraLix.Infrastructure.KeyBindingsModel.XB;
 using fenraLix.Utils;
-using reWASDContract;
+using JumpToLayer = reWASDConfigJSON_3_0.JumpToLayer;
 
 namespace fenraLix.Infrastructure.JSONModel
 {
@@ -106,7 +104,7 @@ namespace fenraLix.Infrastructure.JSONModel
 
             // This is set before the content is read, so later steps can still change the sequence
             // type.
-            if (singleActivator.Condition?.Mask?.Activator?.Mode == reWASDConfigJSON_3_0.Mode.Hold &&
+            if (singleActivator.Condition?.Mask?.Activator?.Mode == reWASDConfigJSON_3_0.Mode.HoldUntilRelease &&
                 binding.SingleActivator.MacroSequence != null)
             {
                 binding.SingleActivator.MacroSequence.MacroSequenceType = MacroSequenceType.HoldUntilRelease;
@@ -217,6 +215,7 @@ namespace fenraLix.Infrastructure.JSONModel
             }
         }
 
+#if false // repeats ReadRadialMenu in ConfigJSON_3_0.30.cs, where the fuller copy is built
         /// <summary>
         /// OverlayMenu is replaced with defaults before anything is checked, so it stays reset even
         /// when false is returned.
@@ -273,7 +272,9 @@ namespace fenraLix.Infrastructure.JSONModel
             // Returns whether the menu read differs from the defaults set above.
             return configData.OverlayMenu.IsNonDefalut();
         }
+#endif
 
+#if false // repeats ReadMouseStickSettings in ConfigJSON_3_0.30.cs, where the fuller copy is built
         /// <summary>
         /// Each field is applied only when it is present and within range. Otherwise the group
         /// keeps its current value.
@@ -368,6 +369,7 @@ namespace fenraLix.Infrastructure.JSONModel
             {
             }
         }
+#endif
 
         /// <summary>
         /// No gamepad button applies here, so BTN_EMPTY is passed. The binding is keyed by

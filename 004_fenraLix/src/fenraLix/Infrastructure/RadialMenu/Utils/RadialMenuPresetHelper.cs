@@ -1,26 +1,14 @@
 using Engine.NET.Base.Utils.Settings;
 using Engine.NET.Base.Utils;
-using Protocol.Infrastructure.Commands.JsonProblem;
-using Protocol.Messages.CommonModifications.Answers;
-using Protocol.Messages.CommonModifications.Events;
-using Protocol.Messages.CommonModifications.Requests;
-using Protocol.Messages.KeyBindings.Answers;
-using Protocol.Messages.KeyBindings.Events;
-using Protocol.Messages.KeyBindings.Requests;
 using fenraLix.Infrastructure.JSONModel;
-using fenraLix.Infrastructure.ScanCodes;
-using fenraLix.Infrastructure.ScanCodes.DevConstant;
-using fenraLix.Infrastructure.ScanCodes.JSignal;
-using fenraLix.Infrastructure.ScanCodes.UniSignal;
-using fenraLix.Mapper.Cache;
 using fenraLix.Utils;
 using reWASDProtocol.Infrastructure.Enums;
 using System;
 using System.IO;
 using System.Linq;
 using XBEliteWPF.Infrastructure;
-using XBEliteWPF.Infrastructure.ControllerBindings;
 using XBEliteWPF.Infrastructure.KeyBindingsModel;
+using XBEliteWPF.Infrastructure.KeyBindingsModel.ControllerBindings;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.XB;
 using XBEliteWPF.Utils.XBUtilModel;
 
