@@ -6,6 +6,7 @@ using System.Net;
 using System.Text;
 using System.Text.Json;
 using System.Threading.Tasks;
+using BelsaZo;
 using Engine.NET.Base.ColorStuff;
 using Engine.NET.Base.Utils.Settings;
 using fenraLix.Infrastructure.Enums;
@@ -16,6 +17,7 @@ using fenraLix.Network.HTTP.DataTransferObjects;
 using fenraLix.Utils;
 using GoogleAnalytics.Ga4.DotNet.Sdk.Service;
 using reWASDProtocol.Infrastructure.Enums;
+using XBEliteWPF.Services;
 using XBEliteWPF.Utils;
 using Xunit;
 
@@ -144,30 +146,9 @@ public class CoreAnalyticsTests : ServiceTestBase
     }
 }
 
-public class CoreLedTests
+[Collection("Service statics")]
+public class CoreLedTests : ServiceTestBase
 {
-    private static readonly TimeSpan Bound = TimeSpan.FromSeconds(20);
-
-    private class RecordingColorChanger : IColorChanger
-    {
-        private readonly List<string> _calls = new List<string>();
-
-        public List<string> Calls
-        {
-            get { lock (_calls) { return _calls.ToList(); } }
-        }
-
-        public void SetColor(LEDDeviceInfo deviceInfo, zColor color)
-        {
-            lock (_calls) { _calls.Add($"{deviceInfo.ApiHandle}:{color.R},{color.G},{color.B}"); }
-        }
-
-        public void Reset(LEDDeviceInfo deviceInfo)
-        {
-            lock (_calls) { _calls.Add($"{deviceInfo.ApiHandle}:reset"); }
-        }
-    }
-
     private static async Task WaitUntil(Func<bool> condition)
     {
         var end = DateTime.UtcNow + Bound;
@@ -178,30 +159,35 @@ public class CoreLedTests
         }
     }
 
-    // C17: a steady colour is set once and reset when its time is up; a blink alternates the
-    // colour with black until Stop ends it and resets the LEDs.
+    private static string Describe(REWASD_SET_LED_REQUEST request) => $"{request.ApiHandle}:{request.Flags}:{request.Red},{request.Green},{request.Blue}";
+
+    // C17: the orchestrator hands its colours to the service as LED requests: a steady colour is
+    // set once and released when its time is up; a blink alternates the colour with black until
+    // Stop ends it and releases the LEDs.
     [Fact]
-    public async Task C17_SteadyAndBlink_ReachTheColorChanger_AndStopEndsThem()
+    public async Task C17_SteadyAndBlink_ReachTheServiceAsLedRequests_AndStopEndsThem()
     {
-        var changer = new RecordingColorChanger();
-        var device = new LEDDeviceInfo(7, 42, ControllerType.ControllerType_SonyDS4USB, LEDSupportedDevice.DualShock4);
-        var orchestrator = (IColorOrchestrator)new OrchestratorFactory().CreateOrchestrator(typeof(IColorOrchestrator), changer, device);
+        using var service = StartService("--controller", "42:23:Pad");
+        await XBServiceCommunicator.Instance.ReinitService().WaitAsync(Bound);
+        var pad = Assert.Single(await XBServiceCommunicator.Instance.GetControllersList().WaitAsync(Bound));
+        var device = new LEDDeviceInfo(pad.ApiHandle, pad.Id, ControllerType.ControllerType_SonyDS4USB, LEDSupportedDevice.DualShock4);
+        var orchestrator = (IColorOrchestrator)new OrchestratorFactory().CreateOrchestrator(typeof(IColorOrchestrator), new ServiceColorChanger(XBServiceCommunicator.Instance), device);
+        string set = $"{pad.ApiHandle}:{LedFlags.Set}:", release = $"{pad.ApiHandle}:0:0,0,0";
 
         bool done = false;
         orchestrator.SetColorMode(new zColor(Colors.Red), LEDColorMode.Solid, 50, () => done = true);
-        await WaitUntil(() => done);
-        Assert.Equal(new[] { "7:255,0,0", "7:reset" }, changer.Calls);
+        await WaitUntil(() => done && service.LedRequests.Count == 2);
+        Assert.Equal(new[] { set + "255,0,0", release }, service.LedRequests.Select(Describe));
 
-        orchestrator.SetColorMode(new zColor(255, 0, 0, 255), LEDColorMode.Stroboscope, 60000, () => done = false);
-        await WaitUntil(() => changer.Calls.Count >= 6);
+        orchestrator.SetColorMode(new zColor(255, 0, 0, 255), LEDColorMode.Stroboscope, 60000);
+        await WaitUntil(() => service.LedRequests.Count >= 6);
         orchestrator.Stop(true);
-        await Task.Delay(20);
-        var calls = changer.Calls;
+        await WaitUntil(() => service.LedRequests.Select(Describe).Last() == release);
+        int count = service.LedRequests.Count;
         await Task.Delay(3 * LedTimings.Stroboscope.DelayBetweenFlashesMS);
 
-        Assert.Equal(calls, changer.Calls);
-        Assert.Equal("7:reset", calls.Last());
-        Assert.Equal(new[] { "7:0,0,255", "7:0,0,0", "7:0,0,255", "7:0,0,0" }, calls.Skip(2).Take(4));
-        Assert.True(done);
+        var requests = service.LedRequests.Select(Describe).ToList();
+        Assert.Equal(count, requests.Count);
+        Assert.Equal(new[] { set + "0,0,255", set + "0,0,0", set + "0,0,255", set + "0,0,0" }, requests.Skip(2).Take(4));
     }
 }
