@@ -6,7 +6,6 @@ using System.Windows.Media;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.XB;
 using fenraLix.Infrastructure.Enums;
 using Engine.NET.Common.View.RecolorableImages;
-using Engine.NET.Common.Utils;
 using System.Windows.Automation;
 using reWASDProtocol.Infrastructure.Enums;
 using XBEliteWPF.Utils.XBUtilModel;
@@ -16,8 +15,9 @@ using System.IO;
 using XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes;
 using XBEliteWPF.Infrastructure.reWASDMapping.RewasduserCommands.RewasdCommands;
 using XBEliteWPF.Infrastructure.reWASDMapping;
-using reWASDView.Resources.ControllerSvgResource;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.ActivatorXB;
+using HorizontalAlignment = System.Windows.HorizontalAlignment;
+using VerticalAlignment = System.Windows.VerticalAlignment;
 
 namespace obbeDor.Controls
 {
@@ -40,10 +40,10 @@ namespace obbeDor.Controls
         }
 
         /// <summary>
-        /// Off and None both mean no adaptive trigger icon. Off is also the value that lets the
+        /// None means no adaptive trigger icon. It is also the value that lets the
         /// build skip entirely when there is no binding.
         /// </summary>
-        public static readonly DependencyProperty TriggerPresetProperty = DependencyProperty.Register(nameof(TriggerPreset), typeof(AdaptiveTriggerPreset), typeof(XBBindingView), new PropertyMetadata(AdaptiveTriggerPreset.Off));
+        public static readonly DependencyProperty TriggerPresetProperty = DependencyProperty.Register(nameof(TriggerPreset), typeof(AdaptiveTriggerPreset), typeof(XBBindingView), new PropertyMetadata(AdaptiveTriggerPreset.None));
 
         public AdaptiveTriggerPreset TriggerPreset
         {
@@ -461,7 +461,7 @@ namespace obbeDor.Controls
                                 if (activatorXbBinding.JumpToShift != -1 && !xbBinding.IsInheritedBinding)
                                 {
                                     var shiftType = activatorXbBinding.GetCurrentShiftType();
-                                    if (shiftType != ActivatorShiftType.None)
+                                    if (shiftType != ActivatorShiftType.Custom)
                                     {
                                         var svg1 = new RecolorableSVG()
                                         {
@@ -591,15 +591,15 @@ namespace obbeDor.Controls
                     WrapPanel.Children.Add(svg);
                 }
 
-                // This ignores IsInheritedBinding. Native is greyed out with the disabled brush,
+                // This ignores IsInheritedBinding. DoNotInherit (the trigger left native) is greyed out with the disabled brush,
                 // and any other active preset uses Foreground.
-                if (TriggerPreset != AdaptiveTriggerPreset.Off && TriggerPreset != AdaptiveTriggerPreset.None)
+                if (TriggerPreset != AdaptiveTriggerPreset.None)
                 {
                     var svg = new RecolorableSVG()
                     {
                         Drawing = FindResource("AdaptiveTriggersMapping") as Drawing,
                         Margin = new Thickness(0, 0, 2, 0),
-                        ColorShiftBrush = TriggerPreset == AdaptiveTriggerPreset.Native ? TryFindResource("DisabledControlForegroundColor") as Brush : this.Foreground,
+                        ColorShiftBrush = TriggerPreset == AdaptiveTriggerPreset.DoNotInherit ? TryFindResource("DisabledControlForegroundColor") as Brush : this.Foreground,
                         IsColorShift = true,
                     };
 
@@ -612,7 +612,7 @@ namespace obbeDor.Controls
         {
             // Returning here leaves any earlier Content in place. A null binding with an active
             // preset still builds, so the trigger icon can show.
-            if (XBBinding == null && TriggerPreset == AdaptiveTriggerPreset.Off) return;
+            if (XBBinding == null && TriggerPreset == AdaptiveTriggerPreset.None) return;
 
             // A fresh panel per build replaces Content as a whole, so repeated Loaded events never
             // duplicate children.

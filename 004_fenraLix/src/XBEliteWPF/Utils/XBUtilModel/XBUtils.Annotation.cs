@@ -2,6 +2,8 @@ using fenraLix.Infrastructure.Enums;
 using fenraLix.Infrastructure.SupportedControllers;
 using fenraLix.Infrastructure.SupportedControllers.Base;
 using reWASDProtocol.Infrastructure.Enums;
+using XBEliteWPF.Infrastructure;
+using XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes;
 
 namespace XBEliteWPF.Utils.XBUtilModel
 {
@@ -44,6 +46,64 @@ namespace XBEliteWPF.Utils.XBUtilModel
                 }
             }
             return gamepadButton;
+        }
+
+        /// <summary>
+        /// The button a hardware remap sends; nothing changes without a remap.
+        /// </summary>
+        public static void ExtractGamepadButton(GamepadButtonDescription remapedTo, ref GamepadButton? gamepadButton)
+        {
+            if (remapedTo != null)
+            {
+                gamepadButton = remapedTo.Button;
+            }
+        }
+
+        /// <summary>
+        /// As ExtractGamepadButton, and the key or mouse input of the scan-code table the remap
+        /// target stands for, when it is no gamepad button.
+        /// </summary>
+        public static void ExtractGamepadButtonAndKeyScanCode(GamepadButtonDescription remapedTo, ref GamepadButton? gamepadButton, ref KeyScanCodeV2 keyScanCode)
+        {
+            ExtractGamepadButton(remapedTo, ref gamepadButton);
+            if (remapedTo != null)
+            {
+                var key = KeyScanCodeV2.FindKeyScanCodeByGamepadButton(remapedTo.Button);
+                if (!key.IsNotMapped && !key.IsGamepad)
+                {
+                    keyScanCode = key;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Drops a button (other than the muted one) that a gamepad of this type does not have.
+        /// </summary>
+        public static void ExtractGamepadButton(ControllerType controllerType, ref GamepadButton? gamepadButton)
+        {
+            if (gamepadButton.HasValue && gamepadButton != GamepadButton.BTN_EMPTY
+                && ControllersHelper.SupportedControllers.TryGetValue(controllerType, out var controller)
+                && controller is SupportedGamepad gamepad && !gamepad.Buttons.ContainsKey(gamepadButton.Value))
+            {
+                gamepadButton = null;
+            }
+        }
+
+        /// <summary>
+        /// On a controller that is no gamepad (a keyboard or mouse), a button is shown as the key or
+        /// mouse input of the scan-code table it stands for.
+        /// </summary>
+        public static void ExtractGamepadButtonAndKeyScanCode(ControllerType controllerType, ref GamepadButton? gamepadButton, ref KeyScanCodeV2 keyScanCode)
+        {
+            if (gamepadButton.HasValue && keyScanCode == null
+                && ControllersHelper.SupportedControllers.TryGetValue(controllerType, out var controller) && !(controller is SupportedGamepad))
+            {
+                var key = KeyScanCodeV2.FindKeyScanCodeByGamepadButton(gamepadButton.Value);
+                if (!key.IsNotMapped)
+                {
+                    keyScanCode = key;
+                }
+            }
         }
     }
 }

@@ -15,7 +15,7 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel.ActivatorXB;
 /// What one activator (single press, long press, zone...) of a button does: a mapped key or
 /// command, a macro sequence, a jump to a shift layer, rumble, turbo or toggle.
 /// </summary>
-public class ActivatorXBBinding
+public partial class ActivatorXBBinding
 {
     public AssociatedControllerButton ControllerButton { get; set; }
 

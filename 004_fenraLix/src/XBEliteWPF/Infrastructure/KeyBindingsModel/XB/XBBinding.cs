@@ -13,7 +13,7 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XB;
 /// Everything bound to one physical input of a collection: its hardware remap (RemapedTo) and,
 /// per activator (single press, long press, double press...), the virtual mapping.
 /// </summary>
-public class XBBinding : IDisposable
+public partial class XBBinding : IDisposable
 {
     private ActivatorXBBindingDictionary _activatorXBBindingDictionary;
 
