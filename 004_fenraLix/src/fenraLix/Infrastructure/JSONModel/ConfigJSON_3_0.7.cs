@@ -1,30 +1,16 @@
 using Engine.NET.Base.ColorStuff;
-using Engine.NET.Base.Misc;
-using Engine.NET.Base.MouseInterface;
 using Engine.NET.Base.Utils;
 using fenraLix.Infrastructure.Enums;
-using fenraLix.Serial.FirmwareApi;
-using Virtuals.Constants;
 using reWASDConfigJSON_3_0;
 using fenraLix.Infrastructure;
 using fenraLix.Infrastructure.JSONModel;
-using fenraLix.Infrastructure.KeyTranslation;
 using fenraLix.Infrastructure.KeyBindingsModel.XB;
 using XBEliteWPF.Infrastructure;
-using XBEliteWPF.Infrastructure.ActivatorComparer;
-using XBEliteWPF.Infrastructure.AdditionalData;
-using XBEliteWPF.Infrastructure.AdditionalDataModel;
 using XBEliteWPF.Infrastructure.KeyBindingsModel;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.ActivatorXB;
-using XBEliteWPF.Infrastructure.KeyBindingsModel.KeyXB;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.MacroBinding;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.XB;
-using XBEliteWPF.Infrastructure.KeyTransformModel.Rewasd;
-using XBEliteWPF.Infrastructure.Macro;
-using XBEliteWPF.Infrastructure.MouseHelper;
 using XBEliteWPF.Infrastructure.reWASDMapping;
-using XBEliteWPF.Infrastructure.RadialMenu;
-using fenraLix.Scripts;
 using fenraLix.Utils;
 using System;
 using System.Collections.Generic;
@@ -35,19 +21,7 @@ using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.IO;
 using System.Numerics;
-using XBEliteWPF.Infrastructure.ExtendCommands;
-using XBEliteWPF.Infrastructure.SetValues;
-using XBEliteWPF.Infrastructure.Tooltips.LEDTooltip;
 using fenraLix.Infrastructure.KeyBindingsModel;
-using fenraLix.ConfigFiles;
-using fenraLix.Resources;
-using fenraLix.KeyBinding;
-using fenraLix.Serial;
-using Engine.NET.Base.FileStuff;
-using Engine.NET.Base.GameMonitoring;
-using Engine.NET.Base.Input;
-using BaseConstants = Engine.NET.Base.Misc.BaseConstants;
-using BaseMisc = Engine.NET.Base.Misc.BaseMisc;
 using ActivatorType = fenraLix.Infrastructure.Enums.ActivatorType;
 
 namespace fenraLix.Infrastructure.JSONModel
@@ -527,7 +501,7 @@ namespace fenraLix.Infrastructure.JSONModel
 
                         // Links always go to the gamepad sub-config, and a later entry for the
                         // same layer overwrites an earlier one.
-                        var curSubConfig = configData.FindSubConfigGamepad();
+                        var curSubConfig = configData.FindSubConfigGamepad(0);
                         if (curSubConfig?.MainXBBindingCollection == null)
                             continue;
 
@@ -673,7 +647,7 @@ namespace fenraLix.Infrastructure.JSONModel
                         break;
                 }
 
-                if (mapping == null || activatorType == ActivatorType.None)
+                if (mapping == null)
                     continue;
 
                 ReadOtherActivators(ref rewasdJson, activatorType, mapping, button, ref macroSequence, ref mappingKey, ref jumpToLayer, ref turboOption, ref toggleOption, ref mappingDescription, ref waitTime);

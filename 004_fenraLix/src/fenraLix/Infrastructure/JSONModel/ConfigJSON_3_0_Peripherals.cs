@@ -1,18 +1,15 @@
 #nullable disable
 using fenraLix.Infrastructure;
 using fenraLix.Infrastructure.Enums;
-using fenraLix.Infrastructure.JSONModel.reWASDConfigJSON_3_0;
-using fenraLix.Infrastructure.JSONModel.reWASDConfigJSON_3_0.EnumsNames;
-using fenraLix.Infrastructure.reWASDMapping.MappingZones;
 using fenraLix.Utils;
+using reWASDConfigJSON_3_0;
+using Axis = reWASDConfigJSON_3_0.Axis;
 using reWASDProtocol.Infrastructure.Enums;
 using System;
 using System.Collections.Generic;
 using XBEliteWPF.Infrastructure.KeyBindingsModel;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.ControllerBindings;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.XB;
-using XBEliteWPF.Infrastructure.KeyBindingsModel.XBActivators;
-using XBEliteWPF.Infrastructure.KeyBindingsModel.XBActivators.XBActivators_v4;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups;
 using XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes;
 using XBEliteWPF.Utils;

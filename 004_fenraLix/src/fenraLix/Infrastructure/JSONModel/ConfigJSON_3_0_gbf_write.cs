@@ -11,54 +11,19 @@ using Engine.NET.Base.Utils;
 using Enums = fenraLix.Infrastructure.Enums;
 
 using XBEliteWPF.Infrastructure;
-using XBEliteWPF.Models.HidHide;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.Mask;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.XB;
-using XBEliteWPF.Infrastructure.KeyBindingsModel.XB.Activator;
 using XBEliteWPF.Utils;
-using XBEliteWPF.Config;
-using XBEliteWPF.GameProfileEditor.ViewModel.Engine;
 using XBEliteWPF.Infrastructure.KeyBindingsModel;
-using XBEliteWPF.Infrastructure.IO.XIM;
-using XBEliteWPF.Infrastructure.IO.XIM.Specification.Native;
-using XBEliteWPF.Infrastructure.IO.XIM.Specification;
 
-using XBEliteWPF.Infrastructure.Mouse.Macro.Serializing;
-using XBEliteWPF.Infrastructure.Remap.Macros;
 
-using XBEliteWPF.Infrastructure.RemapCollections;
-using XBEliteWPF.Models.RemapMasks;
-using XBEliteWPF.Infrastructure.JSONModel;
-using XBEliteWPF.Profiles;
 
 using XBEliteWPF.Utils.Extensions;
-using XBEliteWPF.Infrastructure.KeyBindingsModel.XB.LEDMacros;
-using XBEliteWPF.Infrastructure.KeyBindingsModel.XB.LEDMacros.Primitives.MacroSettings;
 using XBEliteWPF.Utils.XBUtilModel;
 
-using fenraLix.Infrastructure.JSONModel.Common.Substitution;
-using XBEliteWPF.Infrastructure.KeyBindingsModel.XB.Activator.Viral;
-using XBEliteWPF.Infrastructure.Structs;
 using reWASDProtocol.Infrastructure.Enums;
-using fenraLix.Infrastructure.JSONModel.ConfigJSON_3_0.Scripts;
-using fenraLix.Infrastructure.JSONModel.ConfigJSON_3_0.Scripts.CommandData;
-using fenraLix.Infrastructure.JSONModel.ConfigJSON_3_0.Scripts.TreeViewItem;
-using fenraLix.Infrastructure.JSONModel.ConfigJSON_3_0.Scripts.ConditionData;
-using XBEliteWPF.GameProfileEditor.ViewModel.Scripting.CommandData.Keyboard;
-using fenraLix.Infrastructure.JSONModel.ConfigJSON_3_0.Scripts.CommandData.CommandTargetSubstitution;
-using fenraLix.Infrastructure.JSONModel.Common;
-using fenraLix.Infrastructure.JSONModel.ConfigJSON_3_0.Scripts.CommandData.VirtualHid;
-using XBEliteWPF.GameProfileEditor.ViewModel.Scripting.CommandData.VirtualHid;
-using XBEliteWPF.Infrastructure.KeyBindingsModel.XB.Activator.Scripting;
 
-using XBEliteWPF.GameProfileEditor.ViewModel.Scripting.CommandData.Interop;
-using XBEliteWPF.GameProfileEditor.ViewModel.Scripting.CommandData.Call;
-using fenraLix.Infrastructure.JSONModel.ConfigJSON_3_0.Overrider;
-using XBEliteWPF.Infrastructure.KeyBindingsModel.XB.Activator.OverriderActivator;
-using XBEliteWPF.Application;
 
-using reWASDConfigJSON_3_0.Output;
-using XBEliteWPF.Utils.XBUtilModel.ColorModel;
 
 namespace fenraLix.Infrastructure.JSONModel {
     public partial class ConfigJSON_3_0 {
@@ -93,7 +58,7 @@ namespace fenraLix.Infrastructure.JSONModel {
 
                 // Buttons with no mapping, no zero rumble and no activator description produce no
                 // output.
-                if (!IsMappingExist(button) && !IsZeroRumbleExist(button) && !button.IsAnyActivatorDescriptionPresent) {
+                if (!IsMappingExist(button, false) && !IsZeroRumbleExist(button) && !button.IsAnyActivatorDescriptionPresent) {
                     continue;
                 }
 
@@ -148,7 +113,7 @@ namespace fenraLix.Infrastructure.JSONModel {
                      (rightStickDirectionsIdenticalToMain && (bindings.IsRightStickSwapped || bindings.IsRightStickXInverted || bindings.IsRightStickYInverted)) ||
                      (additionalStickDirectionsIdenticalToMain && (bindings.IsAdditionalStickXInverted || bindings.IsAdditionalStickYInverted)) ||
                      !(button.GamepadButton.IsAnyStickDirection() || button.GamepadButton.IsAnyStickDiagonalDirection() || button.GamepadButton.IsAnyStickZone()) ||
-                     (!IsMappingExist(button) && !button.IsAnyActivatorDescriptionPresent)) {
+                     (!IsMappingExist(button, false) && !button.IsAnyActivatorDescriptionPresent)) {
                         continue;
                     }
 
@@ -175,18 +140,18 @@ namespace fenraLix.Infrastructure.JSONModel {
                     // Zones need a mapping or a description. A zero rumble alone let the button
                     // past the outer filter, but it writes nothing here.
                     if (button.GamepadButton == GamepadButton.BTN_LEFT_TRIGGER_LOW || button.GamepadButton == GamepadButton.BTN_LEFT_TRIGGER_MED || button.GamepadButton == GamepadButton.BTN_LEFT_TRIGGER_HIGH) {
-                        if (IsMappingExist(button) || button.IsAnyActivatorDescriptionPresent) {
+                        if (IsMappingExist(button, false) || button.IsAnyActivatorDescriptionPresent) {
                             WriteGamepadMappedButton(deviceIndex, button, isShift, shiftMod, false, 0, true, true, true, true);
                         }
                     }
 
                     if (button.GamepadButton == GamepadButton.BTN_RIGHT_TRIGGER_LOW || button.GamepadButton == GamepadButton.BTN_RIGHT_TRIGGER_MED || button.GamepadButton == GamepadButton.BTN_RIGHT_TRIGGER_HIGH) {
-                        if (IsMappingExist(button) || button.IsAnyActivatorDescriptionPresent) {
+                        if (IsMappingExist(button, false) || button.IsAnyActivatorDescriptionPresent) {
                             WriteGamepadMappedButton(deviceIndex, button, isShift, shiftMod, false, 0, true, true, true, true);
                         }
                     }
                 }
-                else if (button.GamepadButton != GamepadButton.None && !button.GamepadButton.IsMouseStick () && !button.GamepadButton.IsMouseScroll()) {
+                else if (button.GamepadButton != GamepadButton.BTN_EMPTY && !button.GamepadButton.IsMouseStick () && !button.GamepadButton.IsMouseScroll()) {
                     // Every remaining button except None, mouse stick and mouse scroll is written
                     // with its activators.
                     WriteGamepadMappedButton(deviceIndex, button, isShift, shiftMod, false, 0, true, true, true, true);
@@ -240,8 +205,8 @@ namespace fenraLix.Infrastructure.JSONModel {
                 hardwareGamepad.HidePhysicalGamepad = true;
             }
 
-            // Keyboard settings are written only when the repeat rate differs from Normal.
-            if (bindings.VirtualKeyboardRepeatRate != VirtualKeyboardRepeatRate.Normal)
+            // Keyboard settings are written only when the repeat rate differs from the default, Native.
+            if (bindings.VirtualKeyboardRepeatRate != KeyboardRepeatType.Native)
             {
                 if (!WriteKeyboardSettings(hardwareGamepad, bindings))
                 {
@@ -258,8 +223,8 @@ namespace fenraLix.Infrastructure.JSONModel {
 			}
 
             // Vibration is written when its settings are not default or the rumble mode is not
-            // plain vibration. Its result is not checked.
-            if (!IsVibrationSettingsDefaults(bindings) || bindings.RumbleMode != RumbleMode.Vibration) {
+            // the default, Legacy. Its result is not checked.
+            if (!IsVibrationSettingsDefaults(bindings) || bindings.RumbleMode != RumbleMode.Legacy) {
                 WriteVibrationSettings(deviceIndex, bindings);
             }
 
@@ -408,7 +373,7 @@ namespace fenraLix.Infrastructure.JSONModel {
                 // && binds tighter than ||: skip None, or a button with no mapping, no zero rumble
                 // and no activator description. IsMappingExist is called with true here, unlike in
                 // WriteBaseGamepadBindingCollection.
-                if (button.GamepadButton == GamepadButton.None ||
+                if (button.GamepadButton == GamepadButton.BTN_EMPTY ||
                     !IsMappingExist(button, true) && !IsZeroRumbleExist(button) && !button.IsAnyActivatorDescriptionPresent) {
                     continue;
                 }
@@ -447,7 +412,7 @@ namespace fenraLix.Infrastructure.JSONModel {
                             continue;
                         }
 
-                        if (button.GamepadButton == GamepadButton.None || (!IsMappingExist(button, true) && !IsZeroRumbleExist(button) && !button.IsAnyActivatorDescriptionPresent)) {
+                        if (button.GamepadButton == GamepadButton.BTN_EMPTY || (!IsMappingExist(button, true) && !IsZeroRumbleExist(button) && !button.IsAnyActivatorDescriptionPresent)) {
                             continue;
                         }
 
