@@ -1,19 +1,27 @@
 using System;
+using Engine.NET.Base.Utils;
+using fenraLix;
+using fenraLix.Interfaces;
 using fenraLix.Services;
 using fenraLix.Services.TcpService;
 using obbeDor.TellaRio;
 using Prism.Ioc;
+using XBEliteWPF.Infrastructure;
 using XBEliteWPF.Services;
 using XBEliteWPF.Services.Interfaces;
+using XBEliteWPF.Utils;
 
 namespace XBEliteWPF
 {
     /// <summary>
     /// The GUI start. TellaRiolication's start-up sets tracing from the arguments, localization,
     /// the DPI resource dictionaries and QuickConverter; the services are registered in RegisterTypes.
+    /// The application holds the decider of the admin operations for the whole program.
     /// </summary>
-    public class App : TellaRiolication
+    public class App : TellaRiolication, IAdminOperationsDeciderContainer
     {
+        public AdminOperationsDecider AdminOperationsDecider { get; set; }
+
         [STAThread]
         public static void Main()
         {
@@ -25,8 +33,33 @@ namespace XBEliteWPF
             base.RegisterTypes(containerRegistry);
 
             // The service's broadcasts are decoded by one handler for the whole program.
-            containerRegistry.RegisterInstance<IServiceEventHandler>(new TcpServiceEventHandler());
+            IServiceEventHandler serviceEventHandler = new TcpServiceEventHandler();
+            containerRegistry.RegisterInstance(serviceEventHandler);
+
+            XBServiceCommunicator.Instance.ServiceEventHandler = serviceEventHandler;
+            containerRegistry.RegisterInstance<IXBServiceCommunicator>(XBServiceCommunicator.Instance);
             containerRegistry.RegisterInstance<ILicensingCommunicator>(LicensingCommunicator.Instance);
+            containerRegistry.RegisterSingleton<IConfigFileService, ConfigFileService>();
+
+            AdminOperationsDecider = new AdminOperationsDecider();
+            containerRegistry.RegisterInstance<IAdminOperationsDeciderContainer>(this);
+
+            ConnectService(XBServiceCommunicator.Instance);
+        }
+
+        /// <summary>
+        /// Connects the communicator's channels to the service without holding up the start.
+        /// </summary>
+        private static async void ConnectService(IXBServiceCommunicator communicator)
+        {
+            try
+            {
+                await communicator.ReinitService();
+            }
+            catch (Exception e)
+            {
+                Tracer.TraceException(e, nameof(ConnectService));
+            }
         }
     }
 }
