@@ -10,11 +10,17 @@ using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
+using Engine.NET.Base.Localization;
 using Engine.NET.Common.Logging;
+using fenraLix.Infrastructure.Enums;
 using fenraLix.Infrastructure;
 using fenraLix.Infrastructure.RadialMenu.Utils;
 using fenraLix.Utils.Converters;
 using reWASDDownloader;
+using reWASDProtocol.Infrastructure.Enums;
+using XBEliteWPF.Infrastructure;
+using XBEliteWPF.Infrastructure.KeyBindingsModel;
+using XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes;
 using XBEliteWPF.Infrastructure.XBEliteService;
 using XBEliteWPF.Utils.XBUtilModel;
 using Xunit;
@@ -148,6 +154,78 @@ public class GuiTests
             File.Delete(certFile);
             File.Delete(otherFile);
         }
+    }
+}
+
+/// <summary>
+/// G2/G3: what the binding annotation and the icon lookups decide before any drawing is looked up.
+/// </summary>
+public class BindingAnnotationTests
+{
+    static BindingAnnotationTests()
+    {
+        if (!TranslationManager.Instance.IsInitialized)
+            TranslationManager.InitLocalization(new LocalizationManager(1033));
+    }
+
+    [Fact]
+    public void Binding_AnnotatedForWhatItDoesOnTheController()
+    {
+        var config = new ConfigData();
+        var main = config.FindSubConfigGamepad(0, true).MainXBBindingCollection;
+        var jump = main[GamepadButton.BUTTON_1];
+        Assert.False(jump.IsAnnotationShouldBeShownForMapping(ControllerType.ControllerType_XboxOne));
+
+        jump.SingleActivator.MappedKey = KeyScanCodeV2.DikW;
+        Assert.True(jump.IsAnnotationShouldBeShownForMapping(ControllerType.ControllerType_XboxOne));
+        Assert.False(jump.IsAnnotationShouldBeShownForDescription);
+        jump.SingleActivator.Description = "jump";
+        Assert.True(jump.IsAnnotationShouldBeShownForDescription);
+
+        var remapped = main[GamepadButton.BUTTON_2];
+        remapped.RemapedTo = GamepadButtonDescription.FindGamepadButtonDescriptionByGamepadButton(GamepadButton.BUTTON_3);
+        Assert.True(remapped.GetIsRemapedOrUnmappedShouldBeShown(ControllerType.ControllerType_XboxOne));
+        remapped.RemapedTo = GamepadButtonDescription.FindGamepadButtonDescriptionByGamepadButton(GamepadButton.BUTTON_2);
+        Assert.False(remapped.GetIsRemapedOrUnmappedShouldBeShown(ControllerType.ControllerType_XboxOne));
+        remapped.RemapedTo = GamepadButtonDescription.Unmapped;
+        Assert.True(remapped.GetIsRemapedOrUnmappedShouldBeShown(ControllerType.ControllerType_XboxOne));
+    }
+
+    // After a layer jump the annotation goes on with what the same activator does in that layer.
+    [Fact]
+    public void JumpingActivator_LeadsToTheActivatorOfItsLayer()
+    {
+        var config = new ConfigData();
+        var main = config.FindSubConfigGamepad(0, true).MainXBBindingCollection;
+        config.AddShift();
+        var jump = main[GamepadButton.BUTTON_1].SingleActivator;
+        Assert.Null(jump.ShiftActivatorXBBinding);
+
+        jump.JumpToShift = 1;
+        main.GetShiftXBBindingCollections(1)[GamepadButton.BUTTON_1].SingleActivator.MappedKey = KeyScanCodeV2.DikW;
+
+        Assert.Same(KeyScanCodeV2.DikW, jump.ShiftActivatorXBBinding.MappedKey);
+    }
+
+    [Fact]
+    public void VirtualGamepadButton_TranslatedForItsIcon()
+    {
+        Assert.Equal(GamepadButton.BTN_EMPTY, XBUtils.GetGamepadButtonFromVirtualGamepadButton(GamepadButton.BUTTON_1, null, true));
+        Assert.Equal(GamepadButton.BTN_LEFT_TRIGGER, XBUtils.GetGamepadButtonFromVirtualGamepadButton(GamepadButton.BTN_LEFT_TRIGGER_ANALOG, true, false));
+        Assert.Equal(GamepadButton.BTN_RIGHT_TRIGGER_ANALOG, XBUtils.GetGamepadButtonFromVirtualGamepadButton(GamepadButton.BTN_RIGHT_TRIGGER, false, false));
+        Assert.Equal(GamepadButton.BUTTON_1, XBUtils.GetGamepadButtonFromVirtualGamepadButton(GamepadButton.BUTTON_1, null, false, ControllerType.ControllerType_XboxOne));
+        Assert.Null(XBUtils.GetGamepadButtonFromVirtualGamepadButton(GamepadButton.BTN_LAST_ITEM, null, false));
+
+        // A remap shows the button it sends; muted stays on a gamepad.
+        GamepadButton? remap = null;
+        KeyScanCodeV2 key = null;
+        XBUtils.ExtractGamepadButton(GamepadButtonDescription.FindGamepadButtonDescriptionByGamepadButton(GamepadButton.BUTTON_3), ref remap);
+        Assert.Equal(GamepadButton.BUTTON_3, remap);
+        XBUtils.ExtractGamepadButtonAndKeyScanCode(GamepadButtonDescription.Unmapped, ref remap, ref key);
+        XBUtils.ExtractGamepadButton(ControllerType.ControllerType_XboxOne, ref remap);
+        XBUtils.ExtractGamepadButtonAndKeyScanCode(ControllerType.ControllerType_XboxOne, ref remap, ref key);
+        Assert.Equal(GamepadButton.BTN_EMPTY, remap);
+        Assert.Null(key);
     }
 }
 

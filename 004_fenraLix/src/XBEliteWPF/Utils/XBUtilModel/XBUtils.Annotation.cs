@@ -15,8 +15,8 @@ namespace XBEliteWPF.Utils.XBUtilModel
         /// <summary>
         /// The button an annotation shows for a button of the virtual gamepad: an unmapped button
         /// shows as muted (BTN_EMPTY), a trigger as its digital press or its analog axis after
-        /// isDigitalMode. Null when the virtual gamepad (or, without one, the real controller) has
-        /// no such button.
+        /// isDigitalMode; null for the end marker of the list, which is no button. The controller types
+        /// pick the drawing (XBUtilsUI); the buttons themselves are the same on every gamepad.
         /// </summary>
         public static GamepadButton? GetGamepadButtonFromVirtualGamepadButton(GamepadButton gamepadButton, bool? isDigitalMode, bool? isUnmapped,
             ControllerType? virtualControllerType = null, ControllerType? realControllerType = null)
@@ -26,9 +26,7 @@ namespace XBEliteWPF.Utils.XBUtilModel
                 return GamepadButton.BTN_EMPTY;
             }
 
-            ControllerType? controllerType = virtualControllerType ?? realControllerType;
-            if (controllerType.HasValue && ControllersHelper.SupportedControllers.TryGetValue(controllerType.Value, out var controller)
-                && controller is SupportedGamepad gamepad && !gamepad.Buttons.ContainsKey(gamepadButton))
+            if (gamepadButton == GamepadButton.BTN_LAST_ITEM)
             {
                 return null;
             }
@@ -77,13 +75,13 @@ namespace XBEliteWPF.Utils.XBUtilModel
         }
 
         /// <summary>
-        /// Drops a button (other than the muted one) that a gamepad of this type does not have.
+        /// On a controller that is no gamepad (a keyboard or mouse) a muted button has no gamepad
+        /// drawing to show, so it is dropped.
         /// </summary>
         public static void ExtractGamepadButton(ControllerType controllerType, ref GamepadButton? gamepadButton)
         {
-            if (gamepadButton.HasValue && gamepadButton != GamepadButton.BTN_EMPTY
-                && ControllersHelper.SupportedControllers.TryGetValue(controllerType, out var controller)
-                && controller is SupportedGamepad gamepad && !gamepad.Buttons.ContainsKey(gamepadButton.Value))
+            if (gamepadButton == GamepadButton.BTN_EMPTY
+                && ControllersHelper.SupportedControllers.TryGetValue(controllerType, out var controller) && !(controller is SupportedGamepad))
             {
                 gamepadButton = null;
             }

@@ -1,6 +1,4 @@
 using System.Text.Json.Serialization;
-using fenraLix.Infrastructure.SupportedControllers;
-using fenraLix.Infrastructure.SupportedControllers.Base;
 using reWASDProtocol.Infrastructure.Enums;
 
 namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XB;
@@ -23,28 +21,19 @@ public partial class XBBinding
     public bool IsAnnotationShouldBeShownForDescription => HasDescription;
 
     /// <summary>
-    /// In mapping mode the activators are annotated when one of them maps, jumps, toggles or turbos,
-    /// and the controller has the bound button (a controller type not in the catalogue or not a
-    /// gamepad takes every binding).
+    /// In mapping mode the activators are annotated when one of them maps, jumps, toggles or
+    /// turbos; the mapping is the same whatever the controller shown.
     /// </summary>
     public bool IsAnnotationShouldBeShownForMapping(ControllerType controllerType)
     {
-        return (IsAnyActivatorVirtualMappingPresent || IsAnyTurboPresent || IsAnyTogglePresent)
-               && (!ControllerButton.IsGamepad || HasButton(controllerType, GamepadButton));
+        return IsAnyActivatorVirtualMappingPresent || IsAnyTurboPresent || IsAnyTogglePresent;
     }
 
     /// <summary>
-    /// The hardware remap is shown when the button is muted, or remapped to a button the
-    /// controller has.
+    /// The hardware remap is shown when the button is remapped or muted, on every controller.
     /// </summary>
     public bool GetIsRemapedOrUnmappedShouldBeShown(ControllerType controllerType)
     {
-        return IsUnmapped || (IsRemaped && HasButton(controllerType, RemapedTo.Button));
-    }
-
-    private static bool HasButton(ControllerType controllerType, fenraLix.Infrastructure.Enums.GamepadButton button)
-    {
-        return !(ControllersHelper.SupportedControllers.TryGetValue(controllerType, out var controller) && controller is SupportedGamepad gamepad)
-               || gamepad.Buttons.ContainsKey(button);
+        return IsRemapedOrUnmapped;
     }
 }
