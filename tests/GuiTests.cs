@@ -283,6 +283,13 @@ public class DriverTracingTests
             {
                 Directory.Delete(folder, true);
             }
+            // Without a common documents folder (Linux) the log root is relative to the working
+            // folder; the test leaves none of it behind.
+            string root = JalraLiaReWASDLogman.LOG_ROOT_PATH;
+            if (!Path.IsPathRooted(root) && Directory.Exists(root) && !Directory.EnumerateFileSystemEntries(root).Any())
+            {
+                Directory.Delete(Path.GetDirectoryName(root), true);
+            }
         }
     }
 
