@@ -40,46 +40,46 @@ namespace fenraLix.Utils
             && !IsEngineGamepad(physicalType)
             && ControllersHelper.SupportedControllers.Values.Any(c => c.ServiceControllerType == physicalType && c.ControllerType.IsGamepad());
 
-        public static bool IsVidPidSonyDualSenseEdge(ushort vendorId, ushort productId) =>
+        public static bool IsVidPidSonyDualSenseEdge(this ushort vendorId, ushort productId) =>
             vendorId == vids_pids.SONY_USB_VENDOR_ID && productId == vids_pids.DUALSENSE_EDGE_PID;
 
-        public static bool IsVidPidModkeMimic(ushort vendorId, ushort productId) =>
+        public static bool IsVidPidModkeMimic(this ushort vendorId, ushort productId) =>
             vendorId == vids_pids.JALRALIA_USB_VENDOR_ID && productId == vids_pids.JALRALIA_MODKE_MIMIC;
 
         /// <summary>
         /// Asked only for the Azeron Cyborg code, so the product id alone tells the V2 apart.
         /// </summary>
-        public static bool IsVidPidAzeronCyborgV2(ushort vendorId, ushort productId) =>
+        public static bool IsVidPidAzeronCyborgV2(this ushort vendorId, ushort productId) =>
             productId == vids_pids.AZERON_CYBORG_V2_PID;
 
         /// <summary>
         /// Asked for XInput pads: any Logitech one.
         /// </summary>
-        public static bool IsVidPidLogitechXinput(ushort vendorId, ushort productId) =>
+        public static bool IsVidPidLogitechXinput(this ushort vendorId, ushort productId) =>
             vendorId == vids_pids.LOGITECH_USB_VENDOR_ID;
 
-        public static bool IsVidPidPowerAMOGAXP5AP(ushort vendorId, ushort productId) =>
+        public static bool IsVidPidPowerAMOGAXP5AP(this ushort vendorId, ushort productId) =>
             vendorId == vids_pids.FEIZHI_USB_VENDOR_ID && productId == vids_pids.MOGA_XP5_X_PLUS_BLE_PID;
 
         /// <summary>
         /// Asked for Xbox One Bluetooth pads: any Razer one.
         /// </summary>
-        public static bool IsVidPidRazerWolverine2(ushort vendorId, ushort productId) =>
+        public static bool IsVidPidRazerWolverine2(this ushort vendorId, ushort productId) =>
             vendorId == vids_pids.RAZER_USB_VENDOR_ID;
 
         // The project's id list (vids_pids) has no ids for the pads below, so none is recognised
         // and each reads as the plain pad of its code.
 
-        public static bool IsVidPidAlpakka(ushort vendorId, ushort productId) => false;
+        public static bool IsVidPidAlpakka(this ushort vendorId, ushort productId) => false;
 
-        public static bool IsVidPidHoriMiniDualshock4(ushort vendorId, ushort productId) => false;
+        public static bool IsVidPidHoriMiniDualshock4(this ushort vendorId, ushort productId) => false;
 
-        public static bool IsVidPidHoriFightingCommanderOctaSonySvgPC(ushort vendorId, ushort productId) => false;
+        public static bool IsVidPidHoriFightingCommanderOctaSonySvgPC(this ushort vendorId, ushort productId) => false;
 
-        public static bool IsVidPidHoriFightingCommanderOctaSonySvgPS4(ushort vendorId, ushort productId) => false;
+        public static bool IsVidPidHoriFightingCommanderOctaSonySvgPS4(this ushort vendorId, ushort productId) => false;
 
-        public static bool IsVidPidHoriFightingCommanderOctaSonySvgPS5(ushort vendorId, ushort productId) => false;
+        public static bool IsVidPidHoriFightingCommanderOctaSonySvgPS5(this ushort vendorId, ushort productId) => false;
 
-        public static bool IsVidPidHoriFightingCommanderOctaXboxSvg(ushort vendorId, ushort productId) => false;
+        public static bool IsVidPidHoriFightingCommanderOctaXboxSvg(this ushort vendorId, ushort productId) => false;
     }
 }

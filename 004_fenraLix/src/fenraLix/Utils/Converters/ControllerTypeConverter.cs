@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 
 using Engine.NET.Base.Utils.Settings;
@@ -50,7 +51,7 @@ namespace fenraLix.Utils.Converters
         /// kind stored earlier for that id can replace the base kind of the code. For example, code
         /// 25 becomes SonyDualSenseEdge if that kind was saved for the id.
         /// </summary>
-        public static ControllerType FromPhysicalType(uint physicalType, ulong controllerId = 0)
+        public static ControllerType FromPhysicalType(this uint physicalType, ulong controllerId = 0)
         {
             ControllerType ct;
 
@@ -881,6 +882,15 @@ namespace fenraLix.Utils.Converters
             }
 
             return statsType;
+        }
+
+        /// <summary>
+        /// The kind of a peripheral made of these controllers: the first that is a keyboard,
+        /// keypad, numpad or mouse, else Virtual.
+        /// </summary>
+        public static PeripheralType ToPeripheralType(this IEnumerable<ControllerType> controllerTypes)
+        {
+            return controllerTypes.Select(ToPeripheralType).FirstOrDefault(type => type != PeripheralType.Virtual, PeripheralType.Virtual);
         }
 
         /// <summary>

@@ -5,6 +5,7 @@ using System.Text.Json.Serialization;
 using System.Threading.Tasks;
 using BelsaZo;
 using Engine.NET.Base.Utils;
+using Engine.NET.Base.Utils.ExtensionMethods;
 using Engine.NET.Base.Utils.Settings;
 using fenraLix.Infrastructure;
 using fenraLix.Infrastructure.Enums;
@@ -27,7 +28,7 @@ namespace reWASDEngine.Infrastructure.Controller
 	/// Ids, Types and ApiHandles run in parallel: index i of each describes the same device entry,
 	/// and the first entry is this controller.
 	/// </summary>
-	public class Controller : BaseController
+	public partial class Controller : BaseController
 	{
 		#region fields
 		private SupportedController _supportedController;
@@ -237,13 +238,13 @@ namespace reWASDEngine.Infrastructure.Controller
 		/// <summary>
 		/// Is azeron controller rotated upside down
 		/// </summary>
-		public bool IsAzeronLefty => Settings.GetValue("Config\\AzeronLefty", ID) == 1;
+		public bool IsAzeronLefty => Settings.GetValue("Config\\AzeronLefty", ID, 0) == 1;
 
 		/// <summary>
 		/// Read from the shared Config section on every access, not per controller, unlike the
 		/// lefty flag keyed by ID.
 		/// </summary>
-		public bool IsChangeGamesirG7Mode => Settings.GetValue("Config", "ChangeGameSirG7Mode") == 1;
+		public bool IsChangeGamesirG7Mode => Settings.GetValue("Config", "ChangeGameSirG7Mode", 0) == 1;
 
 		public bool IsEngineController => ControllerType.IsAnyEngineController();
 

@@ -134,7 +134,7 @@ public class PeripheralController : BaseController
         if (!HasLED) return [];
 
         // Any physical type other than Keyboard is reported as a Mouse LED device.
-        var deviceType = PeripheralPhysicalType == PeripheralPhysicalType.Keyboard ? LEDSupportedDevice.Keyboard : LEDSupportedDevice.Mouse;
+        var deviceType = PeripheralPhysicalType == PeripheralPhysicalType.Keyboard ? LEDSupportedDevice.Keyboards : LEDSupportedDevice.Mice;
 
         return
         [
