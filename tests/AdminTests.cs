@@ -21,7 +21,7 @@ public class AdminTests
 {
     /// <summary>
     /// The real decider with its elevation test answered "not elevated", on a pipe and mutex of
-    /// each test's own (the decider keeps the mutex it opens, so a name stays taken).
+    /// each test's own.
     /// </summary>
     internal class NotElevatedDecider : AdminOperationsDecider
     {
@@ -91,6 +91,22 @@ public class AdminTests
         Assert.True(call.Wait(TimeSpan.FromSeconds(60)));
         Assert.Equal(740, call.Result);
         Assert.False(decider.IsServiceLaunched);
+    }
+
+    [Fact]
+    public async Task NotElevated_HelperThatExited_IsLaunchedAgain()
+    {
+        var decider = new NotElevatedDecider("AdminGone");
+        var helperMutex = new Mutex(true, "AdminGone" + Environment.ProcessId + "Mutex", out _);
+        var host = StartHost("AdminGone");
+        Assert.True(Task.Run(() => decider.InstallServices()).Wait(TimeSpan.FromSeconds(60)));
+        await host.StopAsync();
+        helperMutex.Dispose();
+        // The decider's own test of the mutex left no handle behind, so the helper counts as gone
+        // and is launched again (which fails here) instead of being pinged on a dead pipe.
+        var call = Task.Run(() => decider.InstallServices());
+        Assert.True(call.Wait(TimeSpan.FromSeconds(60)));
+        Assert.Equal(740, call.Result);
     }
 
     [Fact]

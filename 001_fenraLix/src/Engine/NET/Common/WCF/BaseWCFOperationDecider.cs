@@ -82,7 +82,7 @@ namespace Engine.NET.Common.WCF
             {
                 // Only the mutex's existence is tested and the helper is not contacted, so callers
                 // still Ping before calling through the proxy.
-                Mutex.OpenExisting(HelperApplicationMutex);
+                Mutex.OpenExisting(HelperApplicationMutex).Dispose();
                 Tracer.TraceWrite("Mutex is opened so we consider our Helper is running");
                 return true;
             }
@@ -131,7 +131,7 @@ namespace Engine.NET.Common.WCF
             Tracer.TraceWrite("HelperMutex: " + HelperApplicationMutex);
             try
             {
-                Mutex.OpenExisting(HelperApplicationMutex);
+                Mutex.OpenExisting(HelperApplicationMutex).Dispose();
                 Tracer.TraceWrite("Mutex is opened so we consider our Helper is running");
                 return true;
             }
