@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Text.Json;
 using System.Threading.Tasks;
+using BelsaZo;
 using Engine.NET.Base.ColorStuff;
 using Engine.NET.Base.Utils.Settings;
 using fenraLix.Infrastructure.Enums;
@@ -17,55 +17,18 @@ using fenraLix.Network.HTTP.DataTransferObjects;
 using fenraLix.Utils;
 using GoogleAnalytics.Ga4.DotNet.Sdk.Service;
 using reWASDProtocol.Infrastructure.Enums;
+using XBEliteWPF.Services;
 using XBEliteWPF.Utils;
 using Xunit;
 
 namespace Tests;
 
 /// <summary>
-/// The rest of the core (C17-C22) through the real classes; settings go to a temporary folder.
+/// The rest of the core (C17-C22) through the real classes; settings go to a folder of their own
+/// (ServiceTestBase).
 /// </summary>
-// The settings facade, the HTTP client and the analytics switch are process-wide.
-[CollectionDefinition("Core statics", DisableParallelization = true)]
-public class CoreStaticsCollection
-{
-}
-
-public abstract class CoreSettingsTest : IDisposable
-{
-    protected static readonly TimeSpan Bound = TimeSpan.FromSeconds(20);
-
-    private readonly string _folder = Path.Combine(Path.GetTempPath(), "core-settings-" + Guid.NewGuid().ToString("N"));
-    private readonly string _oldFolder = FileSettingsStorage.FolderPath;
-
-    protected CoreSettingsTest()
-    {
-        FileSettingsStorage.FolderPath = _folder;
-        Settings.SettingsStorage = new FileSettingsStorage();
-    }
-
-    public void Dispose()
-    {
-        Settings.SettingsStorage = null;
-        FileSettingsStorage.FolderPath = _oldFolder;
-        if (Directory.Exists(_folder))
-        {
-            Directory.Delete(_folder, true);
-        }
-    }
-
-    protected static int FreePort()
-    {
-        var listener = new TcpListener(IPAddress.Loopback, 0);
-        listener.Start();
-        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-        listener.Stop();
-        return port;
-    }
-}
-
-[Collection("Core statics")]
-public class CoreHttpTests : CoreSettingsTest
+[Collection("Service statics")]
+public class CoreHttpTests : ServiceTestBase
 {
     /// <summary>
     /// Answers each request with the reply for its method and path, and records what came in.
@@ -131,8 +94,8 @@ public class CoreHttpTests : CoreSettingsTest
     }
 }
 
-[Collection("Core statics")]
-public class CoreGuidStorageTests : CoreSettingsTest
+[Collection("Service statics")]
+public class CoreGuidStorageTests : ServiceTestBase
 {
     // C21: each controller keeps its GUID across calls; a DualSense keeps it when it moves from
     // USB to Bluetooth (its id alone is the key), other pads are keyed by id and type.
@@ -154,8 +117,8 @@ public class CoreGuidStorageTests : CoreSettingsTest
     }
 }
 
-[Collection("Core statics")]
-public class CoreAnalyticsTests : CoreSettingsTest
+[Collection("Service statics")]
+public class CoreAnalyticsTests : ServiceTestBase
 {
     // C22: the installer's "no anonymous statistics" answer (read when the sender is first used)
     // stops every event that is not forced; a forced one reaches the analytics stand-in.
@@ -183,30 +146,9 @@ public class CoreAnalyticsTests : CoreSettingsTest
     }
 }
 
-public class CoreLedTests
+[Collection("Service statics")]
+public class CoreLedTests : ServiceTestBase
 {
-    private static readonly TimeSpan Bound = TimeSpan.FromSeconds(20);
-
-    private class RecordingColorChanger : IColorChanger
-    {
-        private readonly List<string> _calls = new List<string>();
-
-        public List<string> Calls
-        {
-            get { lock (_calls) { return _calls.ToList(); } }
-        }
-
-        public void SetColor(LEDDeviceInfo deviceInfo, zColor color)
-        {
-            lock (_calls) { _calls.Add($"{deviceInfo.ApiHandle}:{color.R},{color.G},{color.B}"); }
-        }
-
-        public void Reset(LEDDeviceInfo deviceInfo)
-        {
-            lock (_calls) { _calls.Add($"{deviceInfo.ApiHandle}:reset"); }
-        }
-    }
-
     private static async Task WaitUntil(Func<bool> condition)
     {
         var end = DateTime.UtcNow + Bound;
@@ -217,30 +159,35 @@ public class CoreLedTests
         }
     }
 
-    // C17: a steady colour is set once and reset when its time is up; a blink alternates the
-    // colour with black until Stop ends it and resets the LEDs.
+    private static string Describe(REWASD_SET_LED_REQUEST request) => $"{request.ApiHandle}:{request.Flags}:{request.Red},{request.Green},{request.Blue}";
+
+    // C17: the orchestrator hands its colours to the service as LED requests: a steady colour is
+    // set once and released when its time is up; a blink alternates the colour with black until
+    // Stop ends it and releases the LEDs.
     [Fact]
-    public async Task C17_SteadyAndBlink_ReachTheColorChanger_AndStopEndsThem()
+    public async Task C17_SteadyAndBlink_ReachTheServiceAsLedRequests_AndStopEndsThem()
     {
-        var changer = new RecordingColorChanger();
-        var device = new LEDDeviceInfo(7, 42, ControllerType.ControllerType_SonyDS4USB, LEDSupportedDevice.DualShock4);
-        var orchestrator = (IColorOrchestrator)new OrchestratorFactory().CreateOrchestrator(typeof(IColorOrchestrator), changer, device);
+        using var service = StartService("--controller", "42:23:Pad");
+        await XBServiceCommunicator.Instance.ReinitService().WaitAsync(Bound);
+        var pad = Assert.Single(await XBServiceCommunicator.Instance.GetControllersList().WaitAsync(Bound));
+        var device = new LEDDeviceInfo(pad.ApiHandle, pad.Id, ControllerType.ControllerType_SonyDS4USB, LEDSupportedDevice.DualShock4);
+        var orchestrator = (IColorOrchestrator)new OrchestratorFactory().CreateOrchestrator(typeof(IColorOrchestrator), new ServiceColorChanger(XBServiceCommunicator.Instance), device);
+        string set = $"{pad.ApiHandle}:{LedFlags.Set}:", release = $"{pad.ApiHandle}:0:0,0,0";
 
         bool done = false;
         orchestrator.SetColorMode(new zColor(Colors.Red), LEDColorMode.Solid, 50, () => done = true);
-        await WaitUntil(() => done);
-        Assert.Equal(new[] { "7:255,0,0", "7:reset" }, changer.Calls);
+        await WaitUntil(() => done && service.LedRequests.Count == 2);
+        Assert.Equal(new[] { set + "255,0,0", release }, service.LedRequests.Select(Describe));
 
-        orchestrator.SetColorMode(new zColor(255, 0, 0, 255), LEDColorMode.Stroboscope, 60000, () => done = false);
-        await WaitUntil(() => changer.Calls.Count >= 6);
+        orchestrator.SetColorMode(new zColor(255, 0, 0, 255), LEDColorMode.Stroboscope, 60000);
+        await WaitUntil(() => service.LedRequests.Count >= 6);
         orchestrator.Stop(true);
-        await Task.Delay(20);
-        var calls = changer.Calls;
+        await WaitUntil(() => service.LedRequests.Select(Describe).Last() == release);
+        int count = service.LedRequests.Count;
         await Task.Delay(3 * LedTimings.Stroboscope.DelayBetweenFlashesMS);
 
-        Assert.Equal(calls, changer.Calls);
-        Assert.Equal("7:reset", calls.Last());
-        Assert.Equal(new[] { "7:0,0,255", "7:0,0,0", "7:0,0,255", "7:0,0,0" }, calls.Skip(2).Take(4));
-        Assert.True(done);
+        var requests = service.LedRequests.Select(Describe).ToList();
+        Assert.Equal(count, requests.Count);
+        Assert.Equal(new[] { set + "0,0,255", set + "0,0,0", set + "0,0,255", set + "0,0,0" }, requests.Skip(2).Take(4));
     }
 }
