@@ -16,7 +16,7 @@ public class GuiStartTests
         if (!TranslationManager.Instance.IsInitialized)
             TranslationManager.InitLocalization(new LocalizationManager(1033));
         ILanguage previous = TranslationManager.Instance.ActiveLanguage;
-        ILanguage other = TranslationManager.Instance.Languages.First(l => l.LCID != previous.LCID && l.LCID != 1033);
+        ILanguage other = TranslationManager.Instance.Languages.First(l => l.LCID != previous.LCID && l.LCID != 1033 && l.Strings.ContainsKey(10367));
         var data = new TranslationData(10367, "toupper");
         int raised = 0;
         data.PropertyChanged += (s, e) => raised += e.PropertyName == nameof(TranslationData.Value) ? 1 : 0;
@@ -25,7 +25,7 @@ public class GuiStartTests
             TranslationManager.Instance.ActiveLanguage = other;
 
             Assert.Equal(1, raised);
-            Assert.Equal(DTLocalization.GetString(10367).ToUpper(), data.Value);
+            Assert.Equal(other.Strings[10367].ToUpper(), data.Value);
         }
         finally
         {
