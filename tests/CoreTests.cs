@@ -16,6 +16,8 @@ using fenraLix.Network.HTTP;
 using fenraLix.Network.HTTP.DataTransferObjects;
 using fenraLix.Utils;
 using GoogleAnalytics.Ga4.DotNet.Sdk.Service;
+using fenraLix.Services;
+using reWASDEngine.Infrastructure.Controller;
 using reWASDProtocol.Infrastructure.Enums;
 using XBEliteWPF.Services;
 using XBEliteWPF.Utils;
@@ -114,6 +116,43 @@ public class CoreGuidStorageTests : ServiceTestBase
         Assert.NotEqual(pad, GuidStorage.ControllerGuid(43, xbox));
         Assert.Equal(dualSense.ToString(), Settings.GetString(@"Ids\Controllers", "42", ""));
         Assert.Equal(pad.ToString(), Settings.GetString(@"Ids\Controllers", "42" + xbox, ""));
+    }
+}
+
+[Collection("Service statics")]
+public class CoreControllerTests : ServiceTestBase
+{
+    // C18: the gamepad service reads the service's controller list: the pad becomes a gamepad
+    // controller with its GUID and the state the service reports, the mouse a peripheral controller; both are
+    // online with the service's handles.
+    [Fact]
+    public async Task C18_GamepadAndPeripheral_FromServiceList_ReportTypeAndState()
+    {
+        // A DualShock 4 on USB (service type 23) and a mouse (0x80000001).
+        using var service = StartService("--controller", "42:23:Pad", "--controller", "77:0x80000001:Mouse");
+        await XBServiceCommunicator.Instance.ReinitService().WaitAsync(Bound);
+        var gamepadService = new GamepadService();
+
+        await gamepadService.RefreshControllers().WaitAsync(Bound);
+
+        var pad = Assert.Single(gamepadService.ConnectedPhysicalControllers.OfType<Controller>());
+        Assert.Equal(ControllerType.ControllerType_SonyDS4USB, pad.ControllerType);
+        Assert.Equal(ControllerFamily.ControllerFamily_Gamepad, pad.Family);
+        Assert.Equal("42", pad.ID);
+        Assert.Equal(GuidStorage.ControllerGuid(42, 23), pad.Guid);
+        Assert.True(pad.IsOnline);
+        Assert.Equal(service.Controllers[0].ApiHandle, pad.ApiHandle);
+        // The controller state the service answered was applied: no exclusive-access holder.
+        Assert.Equal("", pad.ExclusiveAccessAppName);
+        Assert.False(pad.IsExclusiveAccessFailed);
+
+        var mouse = Assert.Single(gamepadService.ConnectedPhysicalControllers.OfType<PeripheralController>());
+        Assert.Equal(ControllerType.ControllerType_Mouse, mouse.FirstControllerType);
+        Assert.Equal(PeripheralPhysicalType.Mouse, mouse.PeripheralPhysicalType);
+        Assert.True(mouse.HasMouseControllers);
+        Assert.True(mouse.IsOnline);
+        Assert.Equal("77", mouse.ID);
+        Assert.Equal(service.Controllers[1].ApiHandle, mouse.ApiHandles.Single());
     }
 }
 
