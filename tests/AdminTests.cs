@@ -5,6 +5,7 @@ using CoreWCF.Configuration;
 using Engine.NET.Common.WCF;
 using fenraLix;
 using Microsoft.AspNetCore.Builder;
+using XBEliteWPF.Services;
 using XBEliteWPF.Utils;
 using Xunit;
 
@@ -12,23 +13,33 @@ using Xunit;
 /// Admin helper (A1, A2). WCFBaseApp is a WPF Application and cannot start here, so the host is
 /// built with the same hosting calls its service thread makes, and the idle-timeout loop is left
 /// to be read in WCFBaseApp. The operations' callees are Windows-only: on Linux they fail or find
-/// nothing, which is what the results below show.
+/// nothing, which is what the results below show. The host's idle state is static and shared with
+/// AdminServiceTests, so both run in one serial collection.
 /// </summary>
+[Collection("Service statics")]
 public class AdminTests
 {
     /// <summary>
     /// The real decider with its elevation test answered "not elevated", on a pipe and mutex of
-    /// its own so that it cannot meet a helper of another run.
+    /// each test's own.
     /// </summary>
-    private class NotElevatedDecider : AdminOperationsDecider
+    internal class NotElevatedDecider : AdminOperationsDecider
     {
+        private readonly string _name;
+
+        public NotElevatedDecider(string name)
+        {
+            _name = name + Environment.ProcessId;
+        }
+
         protected override bool IsExecuteInternally => false;
-        protected override string PipeName => "AdminTestsPipe" + Environment.ProcessId;
-        protected override string HelperApplicationMutex => "AdminTestsMutex" + Environment.ProcessId;
+        protected override string PipeName => _name;
+        protected override string HelperApplicationMutex => _name + "Mutex";
     }
 
-    private static WebApplication StartHost(string pipeName)
+    internal static WebApplication StartHost(string name)
     {
+        string pipeName = name + Environment.ProcessId;
         var builder = WebApplication.CreateBuilder();
         builder.WebHost.UseNetNamedPipe(options => options.Listen(new Uri("net.pipe://localhost/" + pipeName)));
         builder.Services.AddServiceModelServices();
@@ -45,9 +56,9 @@ public class AdminTests
     [Fact]
     public async Task NotElevated_OperationsGoOverThePipeToTheHostedService()
     {
-        var decider = new NotElevatedDecider();
-        using var helperMutex = new Mutex(true, "AdminTestsMutex" + Environment.ProcessId, out _);
-        var host = StartHost("AdminTestsPipe" + Environment.ProcessId);
+        var decider = new NotElevatedDecider("AdminPipe");
+        using var helperMutex = new Mutex(true, "AdminPipe" + Environment.ProcessId + "Mutex", out _);
+        var host = StartHost("AdminPipe");
         try
         {
             BaseInterProcessCommunicationServiceWCF.ResetHostWrapperWaitTimer = false;
@@ -74,12 +85,28 @@ public class AdminTests
     [Fact]
     public void NotElevated_HelperThatCannotStart_GivesElevationRequired()
     {
-        var decider = new NotElevatedDecider();
+        var decider = new NotElevatedDecider("AdminNoHelper");
         // No helper holds the mutex and no UACHelper.exe stands beside the tests, so the launch throws.
         var call = Task.Run(() => decider.InstallServices());
         Assert.True(call.Wait(TimeSpan.FromSeconds(60)));
         Assert.Equal(740, call.Result);
         Assert.False(decider.IsServiceLaunched);
+    }
+
+    [Fact]
+    public async Task NotElevated_HelperThatExited_IsLaunchedAgain()
+    {
+        var decider = new NotElevatedDecider("AdminGone");
+        var helperMutex = new Mutex(true, "AdminGone" + Environment.ProcessId + "Mutex", out _);
+        var host = StartHost("AdminGone");
+        Assert.True(Task.Run(() => decider.InstallServices()).Wait(TimeSpan.FromSeconds(60)));
+        await host.StopAsync();
+        helperMutex.Dispose();
+        // The decider's own test of the mutex left no handle behind, so the helper counts as gone
+        // and is launched again (which fails here) instead of being pinged on a dead pipe.
+        var call = Task.Run(() => decider.InstallServices());
+        Assert.True(call.Wait(TimeSpan.FromSeconds(60)));
+        Assert.Equal(740, call.Result);
     }
 
     [Fact]
@@ -92,5 +119,34 @@ public class AdminTests
         Assert.True(decider.RunWCFIfNeeded());
         Assert.Equal(0, decider.InstallServices());
         Assert.Equal(-1, decider.StopSystemServices());
+    }
+}
+
+/// <summary>
+/// Operations that reach the Windows service, answered here by the service stand-in.
+/// </summary>
+[Collection("Service statics")]
+public class AdminServiceTests : Tests.ServiceTestBase
+{
+    [Fact]
+    public async Task SetDisableOnCadValue_OverThePipe_SetsTheServicePreference()
+    {
+        var decider = new AdminTests.NotElevatedDecider("AdminCad");
+        using var helperMutex = new Mutex(true, "AdminCad" + Environment.ProcessId + "Mutex", out _);
+        var host = AdminTests.StartHost("AdminCad");
+        try
+        {
+            using (var service = StartService())
+            {
+                await XBServiceCommunicator.Instance.ReinitService().WaitAsync(Bound);
+                Assert.True(await Task.Run(() => decider.SetDisableOnCadValue(true)).WaitAsync(Bound));
+            }
+            // With the service gone, the preference cannot be set.
+            Assert.False(await Task.Run(() => decider.SetDisableOnCadValue(false)).WaitAsync(Bound));
+        }
+        finally
+        {
+            await host.StopAsync();
+        }
     }
 }
