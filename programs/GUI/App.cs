@@ -40,6 +40,7 @@ namespace XBEliteWPF
             containerRegistry.RegisterInstance<IXBServiceCommunicator>(XBServiceCommunicator.Instance);
             containerRegistry.RegisterInstance<ILicensingCommunicator>(LicensingCommunicator.Instance);
             containerRegistry.RegisterSingleton<IConfigFileService, ConfigFileService>();
+            containerRegistry.RegisterSingleton<IBaseGamepadService, GamepadService>();
 
             AdminOperationsDecider = new AdminOperationsDecider();
             containerRegistry.RegisterInstance<IAdminOperationsDeciderContainer>(this);
