@@ -1,4 +1,5 @@
 using System;
+using System.Threading.Tasks;
 using Engine.NET.Base.Utils;
 using fenraLix;
 using fenraLix.Interfaces;
@@ -45,17 +46,18 @@ namespace XBEliteWPF
             AdminOperationsDecider = new AdminOperationsDecider();
             containerRegistry.RegisterInstance<IAdminOperationsDeciderContainer>(this);
 
-            ConnectService(XBServiceCommunicator.Instance);
+            ConnectService(XBServiceCommunicator.Instance.ReinitService);
+            ConnectService(LicensingCommunicator.Instance.ReinitService);
         }
 
         /// <summary>
-        /// Connects the communicator's channels to the service without holding up the start.
+        /// Connects a communicator's channels to the service without holding up the start.
         /// </summary>
-        private static async void ConnectService(IXBServiceCommunicator communicator)
+        private static async void ConnectService(Func<Task> reinitService)
         {
             try
             {
-                await communicator.ReinitService();
+                await reinitService();
             }
             catch (Exception e)
             {
