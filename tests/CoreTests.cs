@@ -9,6 +9,7 @@ using System.Threading.Tasks;
 using BelsaZo;
 using Engine.NET.Base.ColorStuff;
 using Engine.NET.Base.Utils.Settings;
+using fenraLix.Infrastructure;
 using fenraLix.Infrastructure.Enums;
 using fenraLix.Infrastructure.LED;
 using fenraLix.Infrastructure.LED.Orchestrator;
@@ -153,6 +154,19 @@ public class CoreControllerTests : ServiceTestBase
         Assert.True(mouse.IsOnline);
         Assert.Equal("77", mouse.ID);
         Assert.Equal(service.Controllers[1].ApiHandle, mouse.ApiHandles.Single());
+    }
+
+    // C18: a device on the blacklist (same ids) is not made into a controller.
+    [Fact]
+    public async Task C18_BlacklistedPad_IsLeftOut()
+    {
+        using var service = StartService("--controller", "42:23:Pad", "--controller", "43:23:Other");
+        await XBServiceCommunicator.Instance.ReinitService().WaitAsync(Bound);
+        var gamepadService = new GamepadService { BlacklistGamepads = { new BlackListGamepad { Ids = { 42 } } } };
+
+        await gamepadService.RefreshControllers().WaitAsync(Bound);
+
+        Assert.Equal("43", Assert.Single(gamepadService.ConnectedPhysicalControllers).ID);
     }
 }
 
