@@ -2,6 +2,8 @@ using System;
 using System.Threading.Tasks;
 using Engine.NET.Base.Utils;
 using fenraLix;
+using fenraLix.Infrastructure.LED;
+using fenraLix.Infrastructure.LED.Orchestrator;
 using fenraLix.Interfaces;
 using fenraLix.Services;
 using fenraLix.Services.TcpService;
@@ -41,12 +43,19 @@ namespace XBEliteWPF
             containerRegistry.RegisterInstance<IXBServiceCommunicator>(XBServiceCommunicator.Instance);
             containerRegistry.RegisterInstance<ILicensingCommunicator>(LicensingCommunicator.Instance);
             containerRegistry.RegisterSingleton<IConfigFileService, ConfigFileService>();
-            containerRegistry.RegisterSingleton<IBaseGamepadService, GamepadService>();
+            var gamepadService = new GamepadService();
+            containerRegistry.RegisterInstance<IBaseGamepadService>(gamepadService);
+            containerRegistry.RegisterSingleton<IOrchestratorFactory, OrchestratorFactory>();
+            containerRegistry.RegisterInstance<IColorChanger>(new ServiceColorChanger(XBServiceCommunicator.Instance));
 
             AdminOperationsDecider = new AdminOperationsDecider();
             containerRegistry.RegisterInstance<IAdminOperationsDeciderContainer>(this);
 
-            ConnectService(XBServiceCommunicator.Instance.ReinitService);
+            ConnectService(async () =>
+            {
+                await XBServiceCommunicator.Instance.ReinitService();
+                await gamepadService.RefreshControllers();
+            });
             ConnectService(LicensingCommunicator.Instance.ReinitService);
         }
 
