@@ -43,16 +43,13 @@ namespace GoogleAnalytics.Ga4.DotNet.Sdk.Service.Client
     using System.Net.Http;
 
     /// <summary>
-    /// Holds the settings only: the stand-in never asks the factory for a client.
+    /// The stand-in never asks the factory for a client.
     /// </summary>
     public class BasicHttpClient
     {
         public BasicHttpClient(IHttpClientFactory factory, GoogleAnalyticsClientSettings settings)
         {
-            Settings = settings;
         }
-
-        public GoogleAnalyticsClientSettings Settings { get; }
     }
 }
 
@@ -105,11 +102,8 @@ namespace GoogleAnalytics.Ga4.DotNet.Sdk.Service
             lock (_recorded) { _recorded.Clear(); }
         }
 
-        private readonly BasicHttpClient _client;
-
         public MeasurementService(BasicHttpClient client)
         {
-            _client = client;
         }
 
         public MeasurementRequest CreateEventRequest(EventRequest request)

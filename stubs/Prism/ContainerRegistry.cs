@@ -9,16 +9,9 @@ namespace Prism.Ioc
         IContainerRegistry RegisterInstance<T>(T instance);
 
         IContainerRegistry RegisterSingleton<TFrom, TTo>() where TTo : TFrom;
-
-        IContainerRegistry Register<TFrom, TTo>() where TTo : TFrom;
     }
 
-    public interface IContainerProvider
-    {
-        T Resolve<T>();
-    }
-
-    internal class UnityContainerRegistry : IContainerRegistry, IContainerProvider
+    internal class UnityContainerRegistry : IContainerRegistry
     {
         private readonly IUnityContainer _container;
 
@@ -37,17 +30,6 @@ namespace Prism.Ioc
         {
             _container.RegisterType<TFrom, TTo>(new ContainerControlledLifetimeManager());
             return this;
-        }
-
-        public IContainerRegistry Register<TFrom, TTo>() where TTo : TFrom
-        {
-            _container.RegisterType<TFrom, TTo>();
-            return this;
-        }
-
-        public T Resolve<T>()
-        {
-            return _container.Resolve<T>();
         }
     }
 }

@@ -8,14 +8,10 @@ namespace Prism.Unity
 {
     public abstract class PrismApplication : Application
     {
-        public IContainerProvider Container { get; private set; }
-
         protected override void OnStartup(StartupEventArgs e)
         {
             base.OnStartup(e);
-            var registry = new UnityContainerRegistry(new UnityContainer());
-            Container = registry;
-            RegisterTypes(registry);
+            RegisterTypes(new UnityContainerRegistry(new UnityContainer()));
             Window shell = CreateShell();
             if (shell != null)
             {

@@ -1,3 +1,4 @@
+// Part of the stand-in for the Windows service in front of the kernel driver (see Program.cs).
 using BelsaZo;
 using ConfigNamespace;
 using fenraLix.Utils.Archive;
@@ -56,11 +57,9 @@ namespace ServiceStandIn
         private uint _classOfDevice;
 
         /// <summary>
-        /// Copies of the state for callers that start the stand-in in-process.
+        /// A copy of the controller list for callers that start the stand-in in-process.
         /// </summary>
-        public List<StoredProfile> Profiles { get { lock (_lock) { return _profiles.Values.ToList(); } } }
         public List<ControllerEntry> Controllers { get { lock (_lock) { return _controllers.ToList(); } } }
-        public List<BluetoothEntry> BluetoothDevices { get { lock (_lock) { return _bluetooth.ToList(); } } }
 
         private void InitState()
         {

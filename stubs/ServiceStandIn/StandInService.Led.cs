@@ -1,3 +1,4 @@
+// Part of the stand-in for the Windows service in front of the kernel driver (see Program.cs).
 using BelsaZo;
 using System.Collections.Generic;
 using System.Linq;

@@ -2,6 +2,7 @@ using Makaretu.Dns;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net.NetworkInformation;
 
 namespace obbeDor.Utils;
 
@@ -31,7 +32,8 @@ public class MdnsEspSearcher
         // clears the field.
         if (_clientMdns != null) { return; }
 
-        _clientMdns = new MulticastService(null);
+        // Queries go out on the loopback interface only: no traffic leaves this machine.
+        _clientMdns = new MulticastService(_ => NetworkInterface.GetAllNetworkInterfaces().Where(n => n.NetworkInterfaceType == NetworkInterfaceType.Loopback));
         _clientMdns.Start();
 
         // The handler is attached before the query goes out so that replies to it are not missed.
