@@ -363,29 +363,12 @@ public class ExternalDeviceTests
 
 // H4: the Bluetooth device asks the service, here its stand-in on loopback, for the local radio.
 [Collection("Service statics")]
-public class BluetoothExternalDeviceTests : IDisposable
+public class BluetoothExternalDeviceTests : ServiceTestBase
 {
-    readonly string _folder = Path.Combine(Path.GetTempPath(), "hw-settings-" + Guid.NewGuid().ToString("N"));
-    readonly string _oldFolder = FileSettingsStorage.FolderPath;
-
-    public BluetoothExternalDeviceTests()
-    {
-        FileSettingsStorage.FolderPath = _folder;
-        Settings.SettingsStorage = new FileSettingsStorage();
-    }
-
-    public void Dispose()
-    {
-        Settings.SettingsStorage = null;
-        FileSettingsStorage.FolderPath = _oldFolder;
-        if (Directory.Exists(_folder)) Directory.Delete(_folder, true);
-    }
-
     [Fact]
     public void NamesTheServiceRadioAndRoundTripsThroughJson()
     {
-        using var service = new StandInService(StandInOptions.Parse(Array.Empty<string>()));
-        Settings.SetValue(Settings.CONFIG_NAMESPACE, ServiceCommunicatorFactory.SERVICE_PORT, service.Start());
+        using var service = StartService();
         XBServiceCommunicatorSync._instance = null;
 
         var device = new BluetoothExternalDevice { Alias = "Radio" };
