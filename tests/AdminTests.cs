@@ -140,6 +140,7 @@ public class AdminServiceTests : Tests.ServiceTestBase
             {
                 await XBServiceCommunicator.Instance.ReinitService().WaitAsync(Bound);
                 Assert.True(await Task.Run(() => decider.SetDisableOnCadValue(true)).WaitAsync(Bound));
+                Assert.True(service.DisableProfilesOnCad);
             }
             // With the service gone, the preference cannot be set.
             Assert.False(await Task.Run(() => decider.SetDisableOnCadValue(false)).WaitAsync(Bound));

@@ -130,6 +130,7 @@ namespace ServiceStandIn
                 case eServiceCommands.REWASD_ADD_ENGINE_CONTROLLER:
                     return AddEngineController(connectionId, request.ByteArrayToStructure<REWASD_ADD_ENGINE_CONTROLLER_REQUEST>());
                 case eServiceCommands.REWASD_SET_PREFERENCES:
+                    return SetPreferences(request);
                 case eServiceCommands.REWASD_DEL_OLD_DRIVERS:
                     return Status(ERROR_SUCCESS);
                 default:
@@ -306,6 +307,30 @@ namespace ServiceStandIn
         {
             uint source = (requested & (uint)execute) != 0 ? requested : current;
             return source & (uint)state;
+        }
+
+        private bool _disableProfilesOnCad;
+
+        /// <summary>
+        /// The Ctrl+Alt+Del preference last set.
+        /// </summary>
+        public bool DisableProfilesOnCad { get { lock (_lock) { return _disableProfilesOnCad; } } }
+
+        /// <summary>
+        /// Flags bit 0 says the Ctrl+Alt+Del preference changes, to bit 1.
+        /// </summary>
+        private byte[] SetPreferences(byte[] request)
+        {
+            if (request.Length < Marshal.SizeOf<REWASD_COMMAND_SET_PREFERENCES_REQUEST>())
+            {
+                return Status(ERROR_INVALID_PARAMETER);
+            }
+            ushort flags = request.ByteArrayToStructure<REWASD_COMMAND_SET_PREFERENCES_REQUEST>().Flags;
+            if ((flags & 1) != 0)
+            {
+                _disableProfilesOnCad = (flags & 2) != 0;
+            }
+            return Status(ERROR_SUCCESS);
         }
 
         private ControllerEntry FindController(uint apiHandle)
