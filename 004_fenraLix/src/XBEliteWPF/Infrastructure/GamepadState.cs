@@ -488,7 +488,7 @@ public class GamepadState
         {
             // The index must be 0..63. C# masks a ulong shift count to its low 6 bits, so 64 would
             // set bit 0.
-            var index = MacroCompiler.GetGamepadButtonIndex(button.Button, type, isKeyDown:false, fromSDK:true);
+            var index = fenraLix.MacroCompilers.MacroCompiler.GetGamepadButtonIndex(button.Button, type, isKeyDown:false, fromSDK:true);
             gamepadState.Buttons[0] |= (ulong)1 << index;
         }
         return gamepadState;

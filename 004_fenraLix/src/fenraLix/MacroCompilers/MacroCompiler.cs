@@ -1,8 +1,4 @@
 using BelsaZo;
-using fenraLix.MacroCompilers.ExpressionUnits;
-using fenraLix.MacroCompilers.MacroCompilerOutput;
-using fenraLix.MacroCompilers.SpecialUnits;
-using fenraLix.Models;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -13,9 +9,7 @@ using System.Xml.Serialization;
 using XBEliteWPF.Infrastructure;
 using XBEliteWPF.Utils;
 using XBEliteWPF.Utils.Extensions;
-using XBEliteWPF.Utils.ProtocolUtils;
 using XBEliteWPF.Utils.XBUtilModel;
-using XiboidScriptDll;
 using ELEMENT_UNIT_POS = BelsaZo.ELEMENT_UNIT_POS;
 
 namespace fenraLix.MacroCompilers

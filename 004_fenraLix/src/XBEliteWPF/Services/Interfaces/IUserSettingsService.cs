@@ -1,9 +1,7 @@
 using fenraLix.Infrastructure.LED.Settings;
-using StaticResources;
 using System;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
-using XBEliteWPF.Models.Settings;
 
 namespace XBEliteWPF.Services.Interfaces
 {

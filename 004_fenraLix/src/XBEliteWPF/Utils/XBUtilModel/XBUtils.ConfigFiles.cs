@@ -164,14 +164,5 @@ namespace XBEliteWPF.Utils.Extensions
         {
             return XBUtils.GetGamepadButtonDescription(gamepadButton);
         }
-
-        /// <summary>
-        /// Keys that can switch a layer: standard and system keyboard keys and mouse buttons, the
-        /// kinds the shift writer stores a trigger for.
-        /// </summary>
-        public static bool IsShiftModifierable(this KeyScanCodeV2 keyScanCode)
-        {
-            return keyScanCode != null && (keyScanCode.IsCategoryKeyboardStandartOrSystem || keyScanCode.IsCategoryMouseDigital);
-        }
     }
 }
