@@ -1,7 +1,13 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using Engine.NET.Base.Localization;
+using reWASDProtocol.Infrastructure;
 using reWASDProtocol.Infrastructure.Enums;
 using XBEliteWPF.Infrastructure;
+using XBEliteWPF.Infrastructure.KeyBindingsModel;
+using XBEliteWPF.Infrastructure.KeyBindingsModel.XB;
 using XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes;
 using XBEliteWPF.Utils.Extensions;
 using Xunit;
@@ -10,14 +16,16 @@ using Compiler = fenraLix.MacroCompilers.MacroCompiler;
 
 namespace Tests;
 
-// The macro compiler's lookups over the service's slot wrappers, and which keys can switch a layer.
-public class SweepTests
+// The macro compiler's lookups over the service's slot wrappers and its unmapped-mouse check, and which
+// keys can switch a layer. The base sets the settings folder and the language as the start does.
+public class SweepTests : ServiceTestBase, IDisposable
 {
-    // The key table names its keys through the localization, as the program sets it up at start.
-    static SweepTests()
+    private readonly string _folder = Directory.CreateTempSubdirectory("sweep-").FullName;
+
+    public new void Dispose()
     {
-        if (!TranslationManager.Instance.IsInitialized)
-            TranslationManager.InitLocalization(new LocalizationManager(1033));
+        Directory.Delete(_folder, true);
+        base.Dispose();
     }
 
     private static REWASD_CONTROLLER_PROFILE_EX Wrapper(uint id) => REWASD_CONTROLLER_PROFILE_EX.CreateBlankInstance(id);
@@ -62,5 +70,60 @@ public class SweepTests
         Assert.True(KeyScanCodeV2.MouseButtonLeft.IsShiftModifierable());
         Assert.False(KeyScanCodeV2.FindKeyScanCodeByDescription("MOUSE_X_LEFT").IsShiftModifierable());
         Assert.False(KeyScanCodeV2.FindKeyScanCodeByDescription("MOUSE_FLICK_LEFT").IsShiftModifierable());
+    }
+
+    // A config whose main mouse layer has its left button unmapped.
+    private static ConfigData ConfigWithoutMouse()
+    {
+        var config = new ConfigData();
+        var mouse = config.FindSubConfigMouse(0, true).MainXBBindingCollection;
+        mouse.ControllerBindings[KeyScanCodeV2.MouseButtonLeft] = new XBBinding(mouse) { RemapedTo = GamepadButtonDescription.Unmapped };
+        return config;
+    }
+
+    [Fact]
+    public void ConfigThatTakesTheMouseAwayIsHeldBackUntilTheUserAnswers()
+    {
+        var licence = new LicenseData(null, isAdvancedMappingFeatureUnlocked: true);
+        var bundle = new EnableRemapBundle();
+        var response = new EnableRemapResponse();
+
+        Compiler.TryShowUnmappedMouseWarning(Path.Combine(_folder, "a.rewasd"), ConfigWithoutMouse(), licence, out bool cancel, out bool reload, bundle, response);
+
+        Assert.True(cancel);
+        Assert.False(reload);
+        var dialog = Assert.Single(response.Dialogs);
+        Assert.Equal(new[] { EnableRemapButtonAction.CopyMessage, EnableRemapButtonAction.None }, dialog.Buttons.Select(b => b.ButtonAction));
+
+        bundle.UserActions.Add(EnableRemapButtonAction.CopyMessage);
+        response = new EnableRemapResponse();
+        Compiler.TryShowUnmappedMouseWarning(Path.Combine(_folder, "a.rewasd"), ConfigWithoutMouse(), licence, out cancel, out _, bundle, response);
+        Assert.False(cancel);
+        Assert.Empty(response.Dialogs);
+    }
+
+    [Fact]
+    public void AgreedRepairGivesTheMouseBackInALayerReachedByLeftWin()
+    {
+        var licence = new LicenseData(null, isAdvancedMappingFeatureUnlocked: true);
+        var config = ConfigWithoutMouse();
+        config.AddShift();
+        string path = Path.Combine(_folder, "b.rewasd");
+        var bundle = new EnableRemapBundle();
+        var response = new EnableRemapResponse();
+
+        Compiler.TryShowUnmappedMouseWarning(path, config, licence, out bool cancel, out _, bundle, response);
+        Assert.True(cancel);
+        Assert.Equal(new[] { EnableRemapButtonAction.YesConfig, EnableRemapButtonAction.NoConfig }, Assert.Single(response.Dialogs).Buttons.Select(b => b.ButtonAction));
+
+        bundle.UserActions.Add(EnableRemapButtonAction.YesConfig);
+        Compiler.TryShowUnmappedMouseWarning(path, config, licence, out cancel, out bool reload, bundle, new EnableRemapResponse());
+
+        Assert.False(cancel);
+        Assert.True(reload);
+        Assert.True(File.Exists(path));
+        Assert.True(config.IsMainJumpToLayerExist(1, KeyScanCodeV2.LWin, out _));
+        var layer = config.FindSubConfigMouse(0).MainXBBindingCollection.ShiftXBBindingCollections[0];
+        Assert.Same(KeyScanCodeV2.NoInheritance, layer.ControllerBindings[KeyScanCodeV2.MouseButtonLeft].SingleActivator.MappedKey);
     }
 }

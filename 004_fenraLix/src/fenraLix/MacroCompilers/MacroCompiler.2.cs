@@ -63,7 +63,7 @@ public static partial class MacroCompiler
             return;
         }
 
-        Tracer.TraceWrite($"Mouse unmapped in main. ConfigPath = {configPath}", leaveOneLogLine: false);
+        Tracer.TraceWrite($"Mouse unmapped in main. ConfigPath = {configPath}");
 
         int firstModischForMouseIndex = 0;
         bool isJumpToLayerFound = false;
@@ -198,7 +198,7 @@ public static partial class MacroCompiler
                         if (bindingToHold != null)
                         {
                             MaskItem maskItem = bindingToHold.HostMaskItem;
-                            if (maskItem?.MaskConditions?.Any(c => !c.IsIgnored) == true)
+                            if (maskItem?.MaskConditions?.Any(c => !c.IsNotSelected) == true)
                             {
                                 // For a mask jump, the displayed name is the text of the mask
                                 // conditions, and only when at least one condition is not ignored.

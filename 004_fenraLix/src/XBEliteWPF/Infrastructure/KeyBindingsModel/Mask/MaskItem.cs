@@ -17,7 +17,18 @@ public partial class MaskItem : IDisposable
     [JsonConverter(typeof(MaskItemConditionCollectionConverter))]
     public MaskItemConditionCollection MaskConditions { get; set; }
 
-    public XBBinding XBBinding { get; set; }
+    private XBBinding _xbBinding;
+
+    public XBBinding XBBinding
+    {
+        get => _xbBinding;
+        set
+        {
+            _xbBinding = value;
+            if (value != null)
+                value.HostMaskItem = this;
+        }
+    }
 
     [JsonIgnore]
     public MaskItemCollection HostCollection { get; set; }

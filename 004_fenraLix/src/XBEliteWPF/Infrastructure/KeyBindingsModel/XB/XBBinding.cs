@@ -5,6 +5,7 @@ using System.Text.Json.Serialization;
 using fenraLix.Infrastructure.Enums;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.ActivatorXB;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.MacroBinding;
+using XBEliteWPF.Infrastructure.KeyBindingsModel.Mask;
 using XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes;
 
 namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XB;
@@ -22,6 +23,13 @@ public partial class XBBinding : IDisposable
     /// </summary>
     [JsonIgnore]
     public BaseXBBindingCollection HostCollection { get; set; }
+
+    /// <summary>
+    /// The mask combination whose binding this is; null for a binding of a button or key. Set by
+    /// MaskItem, never written.
+    /// </summary>
+    [JsonIgnore]
+    public MaskItem HostMaskItem { get; set; }
 
     public AssociatedControllerButton ControllerButton { get; set; } = new AssociatedControllerButton();
 
@@ -66,6 +74,16 @@ public partial class XBBinding : IDisposable
 
     [JsonIgnore]
     public ActivatorXBBinding SingleActivator => ActivatorXBBindingDictionary?.TryGetValue(ActivatorType.Single);
+    [JsonIgnore]
+    public ActivatorXBBinding LongActivator => ActivatorXBBindingDictionary?.TryGetValue(ActivatorType.Long);
+    [JsonIgnore]
+    public ActivatorXBBinding DoubleActivator => ActivatorXBBindingDictionary?.TryGetValue(ActivatorType.Double);
+    [JsonIgnore]
+    public ActivatorXBBinding TripleActivator => ActivatorXBBindingDictionary?.TryGetValue(ActivatorType.Triple);
+    [JsonIgnore]
+    public ActivatorXBBinding StartActivator => ActivatorXBBindingDictionary?.TryGetValue(ActivatorType.Start);
+    [JsonIgnore]
+    public ActivatorXBBinding ReleaseActivator => ActivatorXBBindingDictionary?.TryGetValue(ActivatorType.Release);
 
     /// <summary>
     /// The user label of the single-press mapping.
