@@ -29,6 +29,9 @@ public class InstallerTests : IDisposable
 
     public void Dispose() => Directory.Delete(_dir, true);
 
+    // Where the admin operations look for the service exe: beside the running program.
+    private static readonly string ServiceExe = AppDomain.CurrentDomain.BaseDirectory + "xjn17svc.exe";
+
     // I3: the install runs its steps into the folder, its progress and status reach the Install
     // page, and the Finish page's "Path" setting names the folder.
     [Fact]
@@ -36,11 +39,25 @@ public class InstallerTests : IDisposable
     {
         var page = new InstallPageVM(InstallerWizard.Instance);
         string folder = Path.Combine(_dir, "Target");
+        string calls = Path.Combine(_dir, "calls");
+        // A stand-in service exe that records its arguments and succeeds.
+        File.WriteAllText(ServiceExe, $"#!/bin/sh\necho \"$@\" >> '{calls}'\n");
+        File.SetUnixFileMode(ServiceExe, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
 
         Task<bool> install = Installer.Instance.Install(folder);
-        Assert.Same(install, await Task.WhenAny(install, Task.Delay(TimeSpan.FromSeconds(30))));
+        try
+        {
+            Assert.Same(install, await Task.WhenAny(install, Task.Delay(TimeSpan.FromSeconds(30))));
+        }
+        finally
+        {
+            File.Delete(ServiceExe);
+        }
 
         Assert.True(await install);
+        // The driver install ran the exe; the service install does not run it here, since the
+        // service list cannot be read off Windows (the operation swallows that and answers 0).
+        Assert.Equal(["-drvinstall"], File.ReadAllLines(calls));
         Assert.True(Directory.Exists(folder));
         Assert.Equal(100, page.ProgressValue);
         Assert.Equal(DTLocalization.GetString(10355), page.Status);
@@ -63,6 +80,24 @@ public class InstallerTests : IDisposable
 
         Assert.False(await install);
         Assert.True(Installer.Instance.RallbackDone);
+        Assert.Equal(DTLocalization.GetString(10369), page.Status);
+        Assert.Equal(before, Settings.GetString("", "Path", ""));
+    }
+
+    // I3: with no service exe beside the installer the driver install answers -1: the install
+    // fails after the firewall step, rolls back and leaves "Path" unwritten.
+    [Fact]
+    public async Task InstallWithoutServiceExeFailsAndRollsBack()
+    {
+        var page = new InstallPageVM(InstallerWizard.Instance);
+        string before = Settings.GetString("", "Path", "");
+
+        Task<bool> install = Installer.Instance.Install(Path.Combine(_dir, "Target"));
+        Assert.Same(install, await Task.WhenAny(install, Task.Delay(TimeSpan.FromSeconds(30))));
+
+        Assert.False(await install);
+        Assert.True(Installer.Instance.RallbackDone);
+        Assert.Equal(60, page.ProgressValue);
         Assert.Equal(DTLocalization.GetString(10369), page.Status);
         Assert.Equal(before, Settings.GetString("", "Path", ""));
     }

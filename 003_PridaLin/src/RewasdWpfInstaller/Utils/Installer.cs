@@ -3,6 +3,7 @@ using System.IO;
 using System.Threading.Tasks;
 using Engine.NET.Base.Localization;
 using Engine.NET.Base.Utils.Settings;
+using fenraLix;
 
 namespace RewasdWpfInstaller.Utils
 {
@@ -30,13 +31,22 @@ namespace RewasdWpfInstaller.Utils
 					OnStatusChanged?.Invoke(DTLocalization.GetString(10355));
 					Directory.CreateDirectory(folder);
 					SetupHlpLib.SetFolderFullAccess(folder);
-					Progress(25);
+					Progress(20);
 
 					SettingsHelper.TryMigrateRegistryToFile();
-					Progress(50);
+					Progress(40);
 
 					SetupHlpLib.AddFWRule(folder);
-					Progress(75);
+					Progress(60);
+
+					// The service and driver install the admin helper runs, in process: the installer is elevated.
+					AdminOperationsService admin = new AdminOperationsService();
+					int status = admin.InstallServices();
+					if (status != 0 || (status = admin.InstallDriver()) != 0)
+					{
+						throw new InvalidOperationException("Service or driver install failed: " + status);
+					}
+					Progress(80);
 
 					// The Finish page starts the GUI from this folder.
 					Settings.SetString("", "Path", folder);
