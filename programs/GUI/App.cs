@@ -1,6 +1,9 @@
 using System;
+using System.Threading.Tasks;
 using Engine.NET.Base.Utils;
 using fenraLix;
+using fenraLix.Infrastructure.LED;
+using fenraLix.Infrastructure.LED.Orchestrator;
 using fenraLix.Interfaces;
 using fenraLix.Services;
 using fenraLix.Services.TcpService;
@@ -40,21 +43,30 @@ namespace XBEliteWPF
             containerRegistry.RegisterInstance<IXBServiceCommunicator>(XBServiceCommunicator.Instance);
             containerRegistry.RegisterInstance<ILicensingCommunicator>(LicensingCommunicator.Instance);
             containerRegistry.RegisterSingleton<IConfigFileService, ConfigFileService>();
+            var gamepadService = new GamepadService();
+            containerRegistry.RegisterInstance<IBaseGamepadService>(gamepadService);
+            containerRegistry.RegisterSingleton<IOrchestratorFactory, OrchestratorFactory>();
+            containerRegistry.RegisterInstance<IColorChanger>(new ServiceColorChanger(XBServiceCommunicator.Instance));
 
             AdminOperationsDecider = new AdminOperationsDecider();
             containerRegistry.RegisterInstance<IAdminOperationsDeciderContainer>(this);
 
-            ConnectService(XBServiceCommunicator.Instance);
+            ConnectService(async () =>
+            {
+                await XBServiceCommunicator.Instance.ReinitService();
+                await gamepadService.RefreshControllers();
+            });
+            ConnectService(LicensingCommunicator.Instance.ReinitService);
         }
 
         /// <summary>
-        /// Connects the communicator's channels to the service without holding up the start.
+        /// Connects a communicator's channels to the service without holding up the start.
         /// </summary>
-        private static async void ConnectService(IXBServiceCommunicator communicator)
+        private static async void ConnectService(Func<Task> reinitService)
         {
             try
             {
-                await communicator.ReinitService();
+                await reinitService();
             }
             catch (Exception e)
             {
