@@ -60,7 +60,7 @@ public class ServiceCommunicatorTests : ServiceTestBase
     }
 
     [Fact]
-    public async Task C11_ControllerListStateAndPowerDownOption()
+    public async Task C11_ControllerListStateAndOptions()
     {
         // 25 is the service's code for a DualSense pad.
         using var service = StartService("--controller", "0x0000A1B2C3D4E5F6:25:DualSense");
@@ -78,6 +78,12 @@ public class ServiceCommunicatorTests : ServiceTestBase
         Assert.Equal(REWASD_SET_CONTROLLER_OPTIONS_REQUEST.REWASD_OPTION_POWERDOWN, service.Controllers.Single().OptionsFlags);
         // Power-off is for gamepads only: nothing is sent for a keyboard.
         Assert.False(await communicator.ControllerPowerDown(controller.ApiHandle, controller.Id, 0x80000000).WaitAsync(Bound));
+
+        // The rumble mode goes out under the service code the catalogue gives the DualSense kind.
+        var kind = fenraLix.Utils.Converters.ControllerTypeConverter.FromPhysicalType(controller.Type);
+        Assert.True(await communicator.ControllerChangeRumbleMode(controller.ApiHandle, kind, fenraLix.Infrastructure.Enums.RumbleMode.Accurate).WaitAsync(Bound));
+        Assert.Equal(REWASD_SET_CONTROLLER_OPTIONS_REQUEST.REWASD_OPTION_DUALSENSE_HAPTICFEEDBACK_ENABLE_DISABLE | REWASD_SET_CONTROLLER_OPTIONS_REQUEST.REWASD_OPTION_DUALSENSE_HAPTICFEEDBACK_ENABLE_SELECT_RUMBLE_TYPE,
+            service.Controllers.Single().OptionsFlags);
     }
 
     [Fact]

@@ -2,8 +2,9 @@ namespace reWASDProtocol.Infrastructure.Enums;
 
 /// <summary>
 /// Service physical type codes of the pads that the external ESP32 bridge identifies itself
-/// (engine control pads and Flydigi models). The code states none of the numbers; each is a unique
-/// code not used by any other supported controller.
+/// (engine control pads and Flydigi models). The Flydigi codes are those the IsPhysicalType* checks in
+/// ControllerTypeExtensions state; the engine control pads, for which the code states none, have
+/// unique codes not used by any other supported controller.
 /// </summary>
 public static class XusbvircusESP
 {
@@ -15,16 +16,16 @@ public static class XusbvircusESP
 	{
 		public const uint XUSBVIRCUSESP_CONTROLLER_ENGINECONTROL_CONTROLPAD = 0x400;
 		public const uint XUSBVIRCUSESP_CONTROLLER_ENGINECONTROL_TOUCHPAD = 0x401;
-		public const uint XUSBVIRCUSESP_CONTROLLER_FLYDIGIAPEX1 = 0x402;
-		public const uint XUSBVIRCUSESP_CONTROLLER_FLYDIGIAPEX2 = 0x403;
-		public const uint XUSBVIRCUSESP_CONTROLLER_FLYDIGIAPEX3 = 0x404;
-		public const uint XUSBVIRCUSESP_CONTROLLER_FLYDIGIAPEX4 = 0x405;
-		public const uint XUSBVIRCUSESP_CONTROLLER_FLYDIGIAPEX5 = 0x406;
-		public const uint XUSBVIRCUSESP_CONTROLLER_FLYDIGIDIREWOLF1 = 0x407;
-		public const uint XUSBVIRCUSESP_CONTROLLER_FLYDIGIDIREWOLF2 = 0x408;
-		public const uint XUSBVIRCUSESP_CONTROLLER_FLYDIGIDIREWOLF3 = 0x409;
-		public const uint XUSBVIRCUSESP_CONTROLLER_FLYDIGIDIREWOLF4 = 0x40A;
-		public const uint XUSBVIRCUSESP_CONTROLLER_FLYDIGIVADER2 = 0x40B;
-		public const uint XUSBVIRCUSESP_CONTROLLER_FLYDIGIVADER3PRO = 0x40C;
+		public const uint XUSBVIRCUSESP_CONTROLLER_FLYDIGIAPEX1 = 900;
+		public const uint XUSBVIRCUSESP_CONTROLLER_FLYDIGIAPEX2 = 901;
+		public const uint XUSBVIRCUSESP_CONTROLLER_FLYDIGIAPEX3 = 902;
+		public const uint XUSBVIRCUSESP_CONTROLLER_FLYDIGIAPEX4 = 903;
+		public const uint XUSBVIRCUSESP_CONTROLLER_FLYDIGIAPEX5 = 904;
+		public const uint XUSBVIRCUSESP_CONTROLLER_FLYDIGIDIREWOLF1 = 700;
+		public const uint XUSBVIRCUSESP_CONTROLLER_FLYDIGIDIREWOLF2 = 701;
+		public const uint XUSBVIRCUSESP_CONTROLLER_FLYDIGIDIREWOLF3 = 702;
+		public const uint XUSBVIRCUSESP_CONTROLLER_FLYDIGIDIREWOLF4 = 703;
+		public const uint XUSBVIRCUSESP_CONTROLLER_FLYDIGIVADER2 = 800;
+		public const uint XUSBVIRCUSESP_CONTROLLER_FLYDIGIVADER3PRO = 803;
 	}
 }

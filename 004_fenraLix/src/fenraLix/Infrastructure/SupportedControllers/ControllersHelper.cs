@@ -25,12 +25,13 @@ namespace fenraLix.Infrastructure.SupportedControllers
             => new List<SupportedController>
                {
                    new Unknown(),
+                   // Service codes given here are those ControllerTypeConverter reads as the kind, or its IsPhysicalType* check names.
                    // The 360 pad has the Xbox One button set; service code 1 is read as the 360 pad.
                    new Xbox360 { ControllerType = ControllerType.ControllerType_XBOX360, ServiceControllerType = 1, Icon = "MiniGamepadXB360", Buttons = new XboxOne().Buttons },
                    new XboxOne(),
-                   new XboxElite { ControllerType = ControllerType.ControllerType_XBOXEliteUSB },
-                   new SonyDualshock4USB { ControllerType = ControllerType.ControllerType_SonyDS4USB },
-                   new SonyDualshock3 { ControllerType = ControllerType.ControllerType_SonyDS3USB },
+                   new XboxElite { ControllerType = ControllerType.ControllerType_XBOXEliteUSB, ServiceControllerType = 3 },
+                   new SonyDualshock4USB { ControllerType = ControllerType.ControllerType_SonyDS4USB, ServiceControllerType = 23 },
+                   new SonyDualshock3 { ControllerType = ControllerType.ControllerType_SonyDS3USB, ServiceControllerType = 20 },
                    new SonyDualshock3Adapter(),
                    new NintendoSwitchPro(),
                    new NintendoSwitchWired(),
@@ -40,13 +41,13 @@ namespace fenraLix.Infrastructure.SupportedControllers
                    new NintendoSwitch2JoyConL(),
                    new NintendoSwitch2JoyConR(),
                    new NintendoSwitch2GameCube { ControllerType = ControllerType.ControllerType_NintendoSwitch2GameCube },
-                   new SonyPs3Navigation { ControllerType = ControllerType.ControllerType_PS3Navigation },
+                   new SonyPs3Navigation { ControllerType = ControllerType.ControllerType_PS3Navigation, ServiceControllerType = 21 },
                    new XboxElite2(),
-                   new GoogleStadia { ControllerType = ControllerType.ControllerType_Google },
+                   new GoogleStadia { ControllerType = ControllerType.ControllerType_Google, ServiceControllerType = 180 },
                    new SonyDualshock4BT(),
-                   new Logitech { ControllerType = ControllerType.ControllerType_Logitech },
-                   new Steam { ControllerType = ControllerType.ControllerType_Steam },
-                   new SteamDeck { ControllerType = ControllerType.ControllerType_SteamDeck },
+                   new Logitech { ControllerType = ControllerType.ControllerType_Logitech, ServiceControllerType = 200 },
+                   new Steam { ControllerType = ControllerType.ControllerType_Steam, ServiceControllerType = 140 },
+                   new SteamDeck { ControllerType = ControllerType.ControllerType_SteamDeck, ServiceControllerType = 141 },
                    new GameCube(),
                    new GameCubeMayFlash(),
 
@@ -56,10 +57,10 @@ namespace fenraLix.Infrastructure.SupportedControllers
                    new AzeronCyro(),
                    new AzeronKeyzen(),
 
-                   new SonyDualSenseUSB { ControllerType = ControllerType.ControllerType_SonyDualSense },
+                   new SonyDualSenseUSB { ControllerType = ControllerType.ControllerType_SonyDualSense, ServiceControllerType = 25 },
                    new SonyDualSenseBT(),
 
-                   new SonyDualSenseEdgeUSB { ControllerType = ControllerType.ControllerType_SonyDualSenseEdgeUSB },
+                   new SonyDualSenseEdgeUSB { ControllerType = ControllerType.ControllerType_SonyDualSenseEdgeUSB, ServiceControllerType = 25 },
                    new SonyDualSenseEdgeBT(),
 
                    new XboxOneX(),
@@ -71,7 +72,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
                    new WiiUPro { ControllerType = ControllerType.ControllerType_WiiUPro },
                    new WiiRemote { ControllerType = ControllerType.ControllerType_WiiRemote },
                    new NVidiaShield2(),
-                   new ThrustmasterDA4 { ControllerType = ControllerType.ControllerType_ThrustmasterDA4 },
+                   new ThrustmasterDA4 { ControllerType = ControllerType.ControllerType_ThrustmasterDA4, ServiceControllerType = 201 },
                    new RazerRaijuMobile(),
 
                    new NESWestL(),
@@ -86,7 +87,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
                    new SegaGenesis(),
 
                    new _8BitDo(),
-                   new Ipega9023 { ControllerType = ControllerType.ControllerType_Ipega },
+                   new Ipega9023 { ControllerType = ControllerType.ControllerType_Ipega, ServiceControllerType = 120 },
                    new PowerAMOGAXP5AP(),
 
                    new Keyboard(),
@@ -98,10 +99,10 @@ namespace fenraLix.Infrastructure.SupportedControllers
                    new Controllers.MaxKeyboard(),
                    new Controllers.MaxMouse(),
 
-                   new Generic12B { ControllerType = ControllerType.ControllerType_Generic12G },
-                   new Generic13B { ControllerType = ControllerType.ControllerType_Generic12BTrigger },
-                   new Generic14B { ControllerType = ControllerType.ControllerType_GenericXBOX },
-                   new Generic12BDualTriggger { ControllerType = ControllerType.ControllerType_Generic12BDualTrigger },
+                   new Generic12B { ControllerType = ControllerType.ControllerType_Generic12G, ServiceControllerType = 1060 },
+                   new Generic13B { ControllerType = ControllerType.ControllerType_Generic12BTrigger, ServiceControllerType = 1061 },
+                   new Generic14B { ControllerType = ControllerType.ControllerType_GenericXBOX, ServiceControllerType = 1062 },
+                   new Generic12BDualTriggger { ControllerType = ControllerType.ControllerType_Generic12BDualTrigger, ServiceControllerType = 1070 },
 
                    new FlydigiApex5(),
                    new FlydigiApex4(),
@@ -127,16 +128,16 @@ namespace fenraLix.Infrastructure.SupportedControllers
                    new XimNexusBT(),
 
                    new GameSirG7(),
-                   new HoriMiniDualshock4 { ControllerType = ControllerType.ControllerType_HoriMiniDualshock4 },
+                   new HoriMiniDualshock4 { ControllerType = ControllerType.ControllerType_HoriMiniDualshock4, ServiceControllerType = 23 },
 
-                   new HoriFightingCommanderOctaPSDualSense { ControllerType = ControllerType.ControllerType_HoriFightingCommanderOctaSonySvgPS5 },
+                   new HoriFightingCommanderOctaPSDualSense { ControllerType = ControllerType.ControllerType_HoriFightingCommanderOctaSonySvgPS5, ServiceControllerType = 25 },
                    new HoriFightingCommanderOctaPSDS4(),
-                   new HoriFightingCommanderOctaPSPC { ControllerType = ControllerType.ControllerType_HoriFightingCommanderOctaSonySvgPC },
-                   new HoriFightingCommanderOctaXbox { ControllerType = ControllerType.ControllerType_HoriFightingCommanderOctaXboxSvg },
+                   new HoriFightingCommanderOctaPSPC { ControllerType = ControllerType.ControllerType_HoriFightingCommanderOctaSonySvgPC, ServiceControllerType = 1 },
+                   new HoriFightingCommanderOctaXbox { ControllerType = ControllerType.ControllerType_HoriFightingCommanderOctaXboxSvg, ServiceControllerType = 5 },
 
                    new DarkWalkerShotPad(),
 
-				   new Sensor { ControllerType = ControllerType.ControllerType_SensorVIGEm },
+				   new Sensor { ControllerType = ControllerType.ControllerType_SensorVIGEm, ServiceControllerType = 0x60000000 },
 				   new EngineController(),
 				   new EngineController_ControlPad(),
 				   new EngineController_Touchpad(),
@@ -153,9 +154,9 @@ namespace fenraLix.Infrastructure.SupportedControllers
 
                    new HoripadSteam { ControllerType = ControllerType.ControllerType_HoripadSteam },
 
-                   new Alpakka { ControllerType = ControllerType.ControllerType_AlpakkaControlPad },
+                   new Alpakka { ControllerType = ControllerType.ControllerType_AlpakkaControlPad, ServiceControllerType = 1 },
                    new _8BitDoUltimate2(),
-                   new ModkeMimic { ControllerType = ControllerType.ControllerType_ModkeMimic }
+                   new ModkeMimic { ControllerType = ControllerType.ControllerType_ModkeMimic, ServiceControllerType = 1 }
                };
 
         /// <summary>
