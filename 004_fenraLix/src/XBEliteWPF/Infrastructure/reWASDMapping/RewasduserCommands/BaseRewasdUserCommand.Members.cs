@@ -1,4 +1,8 @@
+using System;
+using System.Collections.Generic;
+using fenraLix.Infrastructure.Enums;
 using reWASDProtocol.Infrastructure.Enums;
+using XBEliteWPF.Infrastructure.reWASDMapping.RewasduserCommands.RewasdCommands;
 
 namespace XBEliteWPF.Infrastructure.reWASDMapping.RewasduserCommands;
 
@@ -7,8 +11,8 @@ namespace XBEliteWPF.Infrastructure.reWASDMapping.RewasduserCommands;
 /// </summary>
 public partial class BaseRewasdUserCommand
 {
-    public const int RESET_GGYRO = 3;
-    public const int RESET_TILT = 5;
+    public const int RESET_GGYRO = (int)RewasdUserCommand.VirtualGyroReset;
+    public const int RESET_TILT = (int)RewasdUserCommand.TiltReset;
 
     /// <summary>
     /// Radial-menu and crosshair command ids count down from here: this id is crosshair 1.
@@ -25,5 +29,32 @@ public partial class BaseRewasdUserCommand
 
     public BaseRewasdUserCommand()
     {
+    }
+
+    /// <summary>
+    /// Ids 1 to 18 as RewasdUserCommand numbers them (the service runs those RewasdUserServiceCommand
+    /// names, the others are the client's own), the radial-menu commands, crosshairs 1 to 10 and the
+    /// launch-app template every id from 1000 to 1999 is cloned from.
+    /// </summary>
+    private static BaseRewasdUserCommand[] CreateUserCommandTable()
+    {
+        var table = new List<BaseRewasdUserCommand>();
+        for (var command = RewasdUserCommand.TurnRemapOff; command <= RewasdUserCommand.VirtualGyroReset; command++)
+        {
+            string name = command.ToString();
+            table.Add(Enum.TryParse(name, out RewasdUserServiceCommand serviceCommand)
+                ? new SimpleServiceUserCommand((int)command, name, 0, "", serviceCommand)
+                : new BaseRewasdUserCommand((int)command, name, 0, "", 0, PCKeyCategory.RE_WASD_COMMAND, RewasdUserCommandType.HOOK_MACRO));
+        }
+        for (var command = RewasdUserCommand.RadialMenuCommandPreviousSector; command <= RewasdUserCommand.RadialMenuCommandLeft; command++)
+        {
+            table.Add(new BaseRewasdUserCommand((int)command, command.ToString(), 0, "", 0, PCKeyCategory.GAMEPAD, RewasdUserCommandType.UI_RADIAL_MENU));
+        }
+        for (var n = 1; n <= 10; n++)
+        {
+            table.Add(new EmptyCrosshairUserCommand(RADIAL_MENU_LAST - n + 1));
+        }
+        table.Add(new LaunchAppCommand((int)RewasdUserCommand.LaunchAppStartIndex));
+        return table.ToArray();
     }
 }

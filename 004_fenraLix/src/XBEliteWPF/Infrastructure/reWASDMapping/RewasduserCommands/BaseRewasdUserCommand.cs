@@ -12,10 +12,9 @@ public partial class BaseRewasdUserCommand : BaseRewasdMapping
     public reWASDProtocol.Infrastructure.Enums.RewasdUserCommandType RewasdUserCommandType { get; init; }
 
     /// <summary>
-    /// Ordered by command id starting at 1. Null until filled, and the accessors below throw before
-    /// that.
+    /// Ordered by command id starting at 1, then the crosshairs and the launch-app template.
     /// </summary>
-    public static BaseRewasdUserCommand[] REWASD_USER_COMMAND_TABLE;
+    public static BaseRewasdUserCommand[] REWASD_USER_COMMAND_TABLE = CreateUserCommandTable();
 
     public static BaseRewasdUserCommand SwitchGyroAxis => REWASD_USER_COMMAND_TABLE[3];
 
