@@ -1,7 +1,7 @@
 using System;
 using reWASDProtocol.Infrastructure.Enums;
 using XBEliteWPF.Infrastructure;
-using XBEliteWPF.Infrastructure.ExternalDevices;
+using fenraLix.Infrastructure.ExternalDevices;
 
 namespace fenraLix.Network.HTTP.DataTransferObjects;
 
