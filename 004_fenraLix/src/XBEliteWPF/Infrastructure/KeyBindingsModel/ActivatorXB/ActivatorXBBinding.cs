@@ -228,7 +228,7 @@ public partial class ActivatorXBBinding
     /// </summary>
     public bool IsShowCrosshairMappingPresent(int n)
     {
-        return MappedKey is BaseRewasdUserCommand command && command.IsCrosshair && command.CommandId == BaseRewasdUserCommand.RADIAL_MENU_LAST - n + 1;
+        return MappedKey is BaseRewasdUserCommand command && command.IsCrosshair && command.CommandId == (int)RewasdUserCommand.ShowCrosshair1 + n - 1;
     }
 
     /// <summary>

@@ -14,11 +14,6 @@ public partial class BaseRewasdUserCommand
     public const int RESET_GGYRO = (int)RewasdUserCommand.VirtualGyroReset;
     public const int RESET_TILT = (int)RewasdUserCommand.TiltReset;
 
-    /// <summary>
-    /// Radial-menu and crosshair command ids count down from here: this id is crosshair 1.
-    /// </summary>
-    public const int RADIAL_MENU_LAST = 255;
-
     public BaseRewasdUserCommand(int id, string displayName, int displayNameStrId, string drawingResourceName, int toolTipStrId,
         PCKeyCategory keyCategory, RewasdUserCommandType rewasdUserCommandType)
         : base(displayName, keyCategory: keyCategory, drawingResourceName: drawingResourceName, displayNameStrId: displayNameStrId == 0 ? -1 : displayNameStrId)
@@ -33,8 +28,8 @@ public partial class BaseRewasdUserCommand
 
     /// <summary>
     /// Ids 1 to 18 as RewasdUserCommand numbers them (the service runs those RewasdUserServiceCommand
-    /// names, the others are the client's own), the radial-menu commands, crosshairs 1 to 10 and the
-    /// launch-app template every id from 1000 to 1999 is cloned from.
+    /// names, the others are the client's own), the radial-menu commands, ShowCrosshair1 to 10, the
+    /// crosshair toggle and the launch-app template every id from 1000 to 1999 is cloned from.
     /// </summary>
     private static BaseRewasdUserCommand[] CreateUserCommandTable()
     {
@@ -50,10 +45,11 @@ public partial class BaseRewasdUserCommand
         {
             table.Add(new BaseRewasdUserCommand((int)command, command.ToString(), 0, "", 0, PCKeyCategory.GAMEPAD, RewasdUserCommandType.UI_RADIAL_MENU));
         }
-        for (var n = 1; n <= 10; n++)
+        for (var command = RewasdUserCommand.ShowCrosshair1; command <= RewasdUserCommand.ShowCrosshair10; command++)
         {
-            table.Add(new EmptyCrosshairUserCommand(RADIAL_MENU_LAST - n + 1));
+            table.Add(new EmptyCrosshairUserCommand((int)command));
         }
+        table.Add(new BaseRewasdUserCommand((int)RewasdUserCommand.CrosshairToggleOnOff, nameof(RewasdUserCommand.CrosshairToggleOnOff), 0, "", 0, PCKeyCategory.GAMEPAD, RewasdUserCommandType.CROSSHAIR));
         table.Add(new LaunchAppCommand((int)RewasdUserCommand.LaunchAppStartIndex));
         return table.ToArray();
     }

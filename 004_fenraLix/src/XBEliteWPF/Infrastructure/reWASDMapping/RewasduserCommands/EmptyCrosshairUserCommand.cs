@@ -20,8 +20,8 @@ public class EmptyCrosshairUserCommand : BaseRewasdUserCommand
             RewasdUserCommandType.CROSSHAIR)
     {
 
-        // Numbering counts down from RADIAL_MENU_LAST. An id equal to it gives "Crosshair 1", one
-        // less gives "Crosshair 2". The text is not localized.
-        FriendlyName = "Crosshair " + (BaseRewasdUserCommand.RADIAL_MENU_LAST - id + 1);
+        // The id is ShowCrosshairN, so ShowCrosshair1 gives "Crosshair 1" and ShowCrosshair2
+        // gives "Crosshair 2". The text is not localized.
+        FriendlyName = "Crosshair " + (id - (int)RewasdUserCommand.ShowCrosshair1 + 1);
     }
 }
