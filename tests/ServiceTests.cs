@@ -17,7 +17,6 @@ using System.Net;
 using System.Net.Sockets;
 using System.Runtime.InteropServices;
 using System.Threading.Tasks;
-using XBEliteWPF.Infrastructure;
 using XBEliteWPF.Services;
 using XBEliteWPF.Utils.XBUtilModel;
 using Xunit;
@@ -226,30 +225,20 @@ public class ServiceTests : ServiceTestBase
         Assert.Equal(1, raised);
     }
 
-    [Theory]
-    [InlineData(false)]
-    [InlineData(true)]
-    public async Task C16_ProfileCompressedByService_IsDecompressed(bool lzss)
+    // C16: a profile the service keeps zlib-compressed is read back whole (C10 reads an LZSS one).
+    [Fact]
+    public async Task C16_ProfileCompressedByService_IsDecompressed()
     {
         using var service = StartService();
         byte[] profile = SampleProfile();
-        ushort profileId = await AddProfile(profile, lzss).WaitAsync(Bound);
+        ushort profileId = await AddProfile(profile, false).WaitAsync(Bound);
+        await XBServiceCommunicator.Instance.ReinitService().WaitAsync(Bound);
 
-        var request = REWASD_GET_PROFILE_REQUEST.CreateBlankInstance();
-        request.Header.Size = (uint)Marshal.SizeOf<REWASD_GET_PROFILE_REQUEST>();
-        request.Header.Command = (uint)eServiceCommands.REWASD_GET_PROFILE;
-        request.ProfileId = profileId;
-        var client = ServiceCommunicatorFactory.CreateServiceCommunicator();
-        await client.Connect();
-        var reply = new byte[200016];
-        await client.Transact(XBUtils.ObjectToByteArray(request), reply, reply.Length).WaitAsync(Bound);
-        client.Close();
+        var read = await XBServiceCommunicator.Instance.GetProfile(profileId).WaitAsync(Bound);
 
-        var response = REWASD_GET_PROFILE_RESPONSE_EX.CreateBlankInstance();
-        response.ServiceProfileResponse = XBUtils.ByteArrayToStructure<REWASD_GET_PROFILE_RESPONSE>(reply);
-        Assert.Equal(lzss ? 0xA5 : 0, response.ServiceProfileResponse.LZSS_window_size);
-        Assert.True(response.DecompressProfile());
-        Assert.Equal(profile, response.DecompressedBuffer);
+        Assert.True(read.IsResponseValid);
+        Assert.Equal(0, read.ServiceResponse.ServiceProfileResponse.LZSS_window_size);
+        Assert.Equal(profile, read.ServiceResponse.DecompressedBuffer);
     }
 
     [Fact]
