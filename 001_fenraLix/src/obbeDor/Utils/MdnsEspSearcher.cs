@@ -2,7 +2,6 @@ using Makaretu.Dns;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Net.NetworkInformation;
 
 namespace obbeDor.Utils;
 
@@ -32,8 +31,7 @@ public class MdnsEspSearcher
         // clears the field.
         if (_clientMdns != null) { return; }
 
-        // Queries go out on the loopback interface only: no traffic leaves this machine.
-        _clientMdns = new MulticastService(_ => NetworkInterface.GetAllNetworkInterfaces().Where(n => n.NetworkInterfaceType == NetworkInterfaceType.Loopback));
+        _clientMdns = new MulticastService(null);
         _clientMdns.Start();
 
         // The handler is attached before the query goes out so that replies to it are not missed.
