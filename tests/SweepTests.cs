@@ -84,7 +84,7 @@ public class SweepTests : ServiceTestBase, IDisposable
     [Fact]
     public void ConfigThatTakesTheMouseAwayIsHeldBackUntilTheUserAnswers()
     {
-        var licence = new LicenseData(null, isAdvancedMappingFeatureUnlocked: true);
+        var licence = new LicenseData(null, isAdvancedMappingFeatureUnlocked: false);
         var bundle = new EnableRemapBundle();
         var response = new EnableRemapResponse();
 
@@ -105,7 +105,7 @@ public class SweepTests : ServiceTestBase, IDisposable
     [Fact]
     public void AgreedRepairGivesTheMouseBackInALayerReachedByLeftWin()
     {
-        var licence = new LicenseData(null, isAdvancedMappingFeatureUnlocked: true);
+        var licence = new LicenseData(null, isAdvancedMappingFeatureUnlocked: false);
         var config = ConfigWithoutMouse();
         config.AddShift();
         string path = Path.Combine(_folder, "b.rewasd");
