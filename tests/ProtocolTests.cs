@@ -83,23 +83,23 @@ public class SupportedControllerCatalogueTests
         var xboxOne = Assert.IsAssignableFrom<SupportedGamepad>(ControllersHelper.SupportedControllers[ControllerType.ControllerType_XboxOne]);
 
         Assert.Equal(25, xboxOne.Buttons.Count);
-        Assert.Equal("Gamepad_A", ControllersHelper.GetAnnotationDrawingResourceNameForGamepadButton(GamepadButton.BTN_A, ControllerType.ControllerType_XboxOne));
+        Assert.Equal("Gamepad_A", ControllersHelper.GetAnnotationDrawingResourceNameForGamepadButton(GamepadButton.BUTTON_1, ControllerType.ControllerType_XboxOne));
         Assert.True(ControllersHelper.IsGamepadButtonExist(GamepadButton.BTN_RIGHT_TRIGGER, ControllerType.ControllerType_XboxOne));
     }
 
     [Fact]
     public void UnknownControllerBorrowsTheXbox360IconsButHasNoButtonsOfItsOwn()
     {
-        Assert.Equal("Gamepad_B", ControllersHelper.GetAnnotationDrawingResourceNameForGamepadButton(GamepadButton.BTN_B, ControllerType.ControllerType_None));
-        Assert.False(ControllersHelper.IsGamepadButtonExist(GamepadButton.BTN_B, ControllerType.ControllerType_None));
+        Assert.Equal("Gamepad_B", ControllersHelper.GetAnnotationDrawingResourceNameForGamepadButton(GamepadButton.BUTTON_2, ControllerType.ControllerType_None));
+        Assert.False(ControllersHelper.IsGamepadButtonExist(GamepadButton.BUTTON_2, ControllerType.ControllerType_None));
     }
 
     [Fact]
     public void MissingButtonOrUnregisteredTypeGivesTheUnknownIcon()
     {
         Assert.Equal("UriBtnUnknown", ControllersHelper.GetAnnotationDrawingResourceNameForGamepadButton(GamepadButton.BUTTON_20, ControllerType.ControllerType_XboxOne));
-        Assert.Equal("UriBtnUnknown", ControllersHelper.GetAnnotationDrawingResourceNameForGamepadButton(GamepadButton.BTN_A, ControllerType.ChatPad));
-        Assert.Null(ControllersHelper.GetGamepadButtonDescription(GamepadButton.BTN_A, ControllerType.ChatPad));
+        Assert.Equal("UriBtnUnknown", ControllersHelper.GetAnnotationDrawingResourceNameForGamepadButton(GamepadButton.BUTTON_1, ControllerType.ChatPad));
+        Assert.Null(ControllersHelper.GetGamepadButtonDescription(GamepadButton.BUTTON_1, ControllerType.ChatPad));
     }
 
     [Theory]

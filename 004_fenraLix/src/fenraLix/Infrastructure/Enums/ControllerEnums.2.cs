@@ -565,29 +565,18 @@ public enum GamepadButton
     /// </summary>
     BTN_NOT_SELECTED = 2001,
     /// <summary>
-    /// Names the supported controllers use for their layouts: the Xbox-style names, the raw buttons,
-    /// hat directions and axes of generic and Switch-layout pads. They sit above BTN_LAST_ITEM and
-    /// below the sentinels, so no value above changes.
+    /// Names the supported controllers use for their layouts with no settled counterpart above: the raw
+    /// buttons, hat directions and axes of generic and Switch-layout pads. They sit above
+    /// BTN_LAST_ITEM and below the sentinels, so no value above changes.
     /// </summary>
-    BTN_A = 300,
-    BTN_B,
-    BTN_BACK,
-    BTN_CLICK,
+    BTN_CLICK = 300,
     BTN_HOME,
-    BTN_LEFT_SHOULDER,
     BTN_MORE,
     BTN_PADDLE1,
     BTN_PADDLE2,
     BTN_PADDLE3,
     BTN_PADDLE4,
-    BTN_RIGHT_SHOULDER,
-    BTN_SELECT,
     BTN_SHARE,
-    BTN_START,
-    BTN_THUMB,
-    BTN_THUMB2,
-    BTN_X,
-    BTN_Y,
     BUTTON_0,
     BUTTON_29,
     BUTTON_32,

@@ -10,7 +10,7 @@ namespace fenraLix.Infrastructure.SupportedControllers;
 /// <summary>
 /// Base of XimNexusBT, which inherits this Buttons map and Image, so anything added here also
 /// appears in the Bluetooth variant. It has 22 entries: no bumpers, triggers, Share or Select.
-/// Among the models here, only this one uses BTN_CLICK and BTN_BACK.
+/// Among the models here, only this one uses BTN_CLICK and gives BUTTON_7 the Gamepad_Back icon.
 /// </summary>
 internal class XimNexusUSB : SupportedGamepad
 {
@@ -35,21 +35,21 @@ internal class XimNexusUSB : SupportedGamepad
     public override string Image => "GamepadXimNexus";
 
     /// <summary>
-    /// BTN_HOME uses label 9928, the number XboxOne gives BTN_SELECT, with its own Gamepad_Logo
+    /// BTN_HOME uses label 9928, the number XboxOne gives BUTTON_7, with its own Gamepad_Logo
     /// icon, so changing that string shows in both.
     /// </summary>
     public override Dictionary<GamepadButton, SupportedGamepadButton> Buttons { get; init; } = new Dictionary<GamepadButton, SupportedGamepadButton>
     {
-        { GamepadButton.BTN_A, new SupportedGamepadButton(DTLocalization.GetString(9921), "Gamepad_A", null, true, null) },
-        { GamepadButton.BTN_B, new SupportedGamepadButton(DTLocalization.GetString(9922), "Gamepad_B", null, true, null) },
-        { GamepadButton.BTN_X, new SupportedGamepadButton(DTLocalization.GetString(9923), "Gamepad_X", null, true, null) },
-        { GamepadButton.BTN_Y, new SupportedGamepadButton(DTLocalization.GetString(9924), "Gamepad_Y", null, true, null) },
+        { GamepadButton.BUTTON_1, new SupportedGamepadButton(DTLocalization.GetString(9921), "Gamepad_A", null, true, null) },
+        { GamepadButton.BUTTON_2, new SupportedGamepadButton(DTLocalization.GetString(9922), "Gamepad_B", null, true, null) },
+        { GamepadButton.BUTTON_3, new SupportedGamepadButton(DTLocalization.GetString(9923), "Gamepad_X", null, true, null) },
+        { GamepadButton.BUTTON_4, new SupportedGamepadButton(DTLocalization.GetString(9924), "Gamepad_Y", null, true, null) },
         { GamepadButton.BTN_CLICK, new SupportedGamepadButton(DTLocalization.GetString(10832), "Gamepad_LeftClick", null, true, null) },
         { GamepadButton.BTN_HOME, new SupportedGamepadButton(DTLocalization.GetString(9928), "Gamepad_Logo", null, true, null) },
-        { GamepadButton.BTN_START, new SupportedGamepadButton(DTLocalization.GetString(9929), "Gamepad_Start", null, true, null) },
-        { GamepadButton.BTN_THUMB, new SupportedGamepadButton(DTLocalization.GetString(9931), "Gamepad_LeftStick", null, true, null) },
-        { GamepadButton.BTN_THUMB2, new SupportedGamepadButton(DTLocalization.GetString(9932), "Gamepad_RightStick", null, true, null) },
-        { GamepadButton.BTN_BACK, new SupportedGamepadButton(DTLocalization.GetString(10833), "Gamepad_Back", null, true, null) },
+        { GamepadButton.BUTTON_8, new SupportedGamepadButton(DTLocalization.GetString(9929), "Gamepad_Start", null, true, null) },
+        { GamepadButton.BUTTON_9, new SupportedGamepadButton(DTLocalization.GetString(9931), "Gamepad_LeftStick", null, true, null) },
+        { GamepadButton.BUTTON_10, new SupportedGamepadButton(DTLocalization.GetString(9932), "Gamepad_RightStick", null, true, null) },
+        { GamepadButton.BUTTON_7, new SupportedGamepadButton(DTLocalization.GetString(10833), "Gamepad_Back", null, true, null) },
         { GamepadButton.BTN_DPAD_UP, new SupportedGamepadButton(DTLocalization.GetString(10299), "Gamepad_DpadUp", null, true, null) },
         { GamepadButton.BTN_DPAD_DOWN, new SupportedGamepadButton(DTLocalization.GetString(10300), "Gamepad_DpadDown", null, true, null) },
         { GamepadButton.BTN_DPAD_RIGHT, new SupportedGamepadButton(DTLocalization.GetString(10301), "Gamepad_DpadRight", null, true, null) },

@@ -33,24 +33,24 @@ internal class _8BitDo : SupportedGamepad
     public override string Image => "GamepadXBElite";
 
     /// <summary>
-    /// BTN_SELECT takes label 9927 and icon Gamepad_Share, which XboxOne gives BTN_SHARE. BTN_HOME
+    /// BUTTON_7 takes label 9927 and icon Gamepad_Share, which XboxOne gives BTN_SHARE. BTN_HOME
     /// takes 9928 and Gamepad_Select. Keys and captions do not line up one to one, so edit by key,
     /// not by caption. BTN_MORE's 11436 and Gamepad_Special appear only in the two classes with
     /// BTN_MORE.
     /// </summary>
     public override Dictionary<GamepadButton, SupportedGamepadButton> Buttons { get; init; } = new Dictionary<GamepadButton, SupportedGamepadButton>
     {
-        { GamepadButton.BTN_A, new SupportedGamepadButton(DTLocalization.GetString(9921), "Gamepad_A", null, true, null) },
-        { GamepadButton.BTN_B, new SupportedGamepadButton(DTLocalization.GetString(9922), "Gamepad_B", null, true, null) },
-        { GamepadButton.BTN_X, new SupportedGamepadButton(DTLocalization.GetString(9923), "Gamepad_X", null, true, null) },
-        { GamepadButton.BTN_Y, new SupportedGamepadButton(DTLocalization.GetString(9924), "Gamepad_Y", null, true, null) },
-        { GamepadButton.BTN_SELECT, new SupportedGamepadButton(DTLocalization.GetString(9927), "Gamepad_Share", null, true, null) },
-        { GamepadButton.BTN_START, new SupportedGamepadButton(DTLocalization.GetString(9929), "Gamepad_Start", null, true, null) },
+        { GamepadButton.BUTTON_1, new SupportedGamepadButton(DTLocalization.GetString(9921), "Gamepad_A", null, true, null) },
+        { GamepadButton.BUTTON_2, new SupportedGamepadButton(DTLocalization.GetString(9922), "Gamepad_B", null, true, null) },
+        { GamepadButton.BUTTON_3, new SupportedGamepadButton(DTLocalization.GetString(9923), "Gamepad_X", null, true, null) },
+        { GamepadButton.BUTTON_4, new SupportedGamepadButton(DTLocalization.GetString(9924), "Gamepad_Y", null, true, null) },
+        { GamepadButton.BUTTON_7, new SupportedGamepadButton(DTLocalization.GetString(9927), "Gamepad_Share", null, true, null) },
+        { GamepadButton.BUTTON_8, new SupportedGamepadButton(DTLocalization.GetString(9929), "Gamepad_Start", null, true, null) },
         { GamepadButton.BTN_HOME, new SupportedGamepadButton(DTLocalization.GetString(9928), "Gamepad_Select", null, true, null) },
-        { GamepadButton.BTN_THUMB, new SupportedGamepadButton(DTLocalization.GetString(9931), "Gamepad_LeftStick", null, true, null) },
-        { GamepadButton.BTN_THUMB2, new SupportedGamepadButton(DTLocalization.GetString(9932), "Gamepad_RightStick", null, true, null) },
-        { GamepadButton.BTN_RIGHT_SHOULDER, new SupportedGamepadButton(DTLocalization.GetString(9930), "Gamepad_RightBumper", null, true, null) },
-        { GamepadButton.BTN_LEFT_SHOULDER, new SupportedGamepadButton(DTLocalization.GetString(9935), "Gamepad_LeftBumper", null, true, null) },
+        { GamepadButton.BUTTON_9, new SupportedGamepadButton(DTLocalization.GetString(9931), "Gamepad_LeftStick", null, true, null) },
+        { GamepadButton.BUTTON_10, new SupportedGamepadButton(DTLocalization.GetString(9932), "Gamepad_RightStick", null, true, null) },
+        { GamepadButton.BUTTON_6, new SupportedGamepadButton(DTLocalization.GetString(9930), "Gamepad_RightBumper", null, true, null) },
+        { GamepadButton.BUTTON_5, new SupportedGamepadButton(DTLocalization.GetString(9935), "Gamepad_LeftBumper", null, true, null) },
         { GamepadButton.BTN_MORE, new SupportedGamepadButton(DTLocalization.GetString(11436), "Gamepad_Special", null, true, null) },
         { GamepadButton.BTN_DPAD_UP, new SupportedGamepadButton(DTLocalization.GetString(10299), "Gamepad_DpadUp", null, true, null) },
         { GamepadButton.BTN_DPAD_DOWN, new SupportedGamepadButton(DTLocalization.GetString(10300), "Gamepad_DpadDown", null, true, null) },

@@ -1,0 +1,30 @@
+using Engine.NET.Base.Localization;
+using fenraLix.Infrastructure.Enums;
+using fenraLix.Infrastructure.SupportedControllers;
+using reWASDProtocol.Infrastructure.Enums;
+using XBEliteWPF.Infrastructure;
+using Xunit;
+
+namespace Tests;
+
+// G3: a model button's icon and name are looked up in the layout of the controller it sits on.
+public class ButtonLookupTests
+{
+    static ButtonLookupTests()
+    {
+        if (!TranslationManager.Instance.IsInitialized)
+            TranslationManager.InitLocalization(new LocalizationManager(1033));
+    }
+
+    [Theory]
+    [InlineData(GamepadButton.BUTTON_1, "Gamepad_A", 9921)]
+    [InlineData(GamepadButton.BUTTON_7, "Gamepad_Select", 9928)]
+    [InlineData(GamepadButton.BUTTON_9, "Gamepad_LeftStick", 9931)]
+    public void ModelButtonFindsItsXboxOneIconAndName(GamepadButton button, string icon, int label)
+    {
+        var model = GamepadButtonDescription.FindGamepadButtonDescriptionByGamepadButton(button);
+
+        Assert.Equal(icon, ControllersHelper.GetAnnotationDrawingResourceNameForGamepadButton(model.Button, ControllerType.ControllerType_XboxOne));
+        Assert.Equal(DTLocalization.GetString(label), ControllersHelper.GetGamepadButtonDescription(model.Button, ControllerType.ControllerType_XboxOne));
+    }
+}
