@@ -136,12 +136,10 @@ namespace XBEliteWPF.Infrastructure
         }
 
         /// <summary>
-        /// For every button read through an accessor below, its position in this array must equal
-        /// the integer value of its GamepadButton, because those accessors read
-        /// GAMEPAD_BUTTON_DESCRIPTIONS[(int)button]; the trailing numbers mark those positions.
-        /// Unused positions hold parameterless placeholders (BTN_EMPTY, sort index 0, no name) that
-        /// keep later entries aligned, so inserting, removing or reordering an entry moves every
-        /// later accessor onto a different input. The entries are shared instances: changing a
+        /// The accessors below look their button up by key in GamepadButtonDescriptionDictionary
+        /// (positions here do not follow the GamepadButton values); the trailing numbers mark the
+        /// positions. Unused positions hold parameterless placeholders (BTN_EMPTY, sort index 0, no
+        /// name), and NotSelected and Unmapped read fixed positions 61 and 63. The entries are shared instances: changing a
         /// property through an accessor or a lookup changes it for every caller, and Clone is the
         /// way to get an independent copy.
         /// </summary>
@@ -428,153 +426,153 @@ namespace XBEliteWPF.Infrastructure
         /// button sitting at exactly that position; a value past the end of the array throws
         /// IndexOutOfRangeException.
         /// </summary>
-        public static GamepadButtonDescription LeftUpperPaddle => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_LEFT_UPPER_PADDLE];
+        public static GamepadButtonDescription LeftUpperPaddle => GamepadButtonDescriptionDictionary[GamepadButton.BTN_LEFT_UPPER_PADDLE];
 
-        public static GamepadButtonDescription RightUpperPaddle => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_RIGHT_UPPER_PADDLE];
+        public static GamepadButtonDescription RightUpperPaddle => GamepadButtonDescriptionDictionary[GamepadButton.BTN_RIGHT_UPPER_PADDLE];
 
-        public static GamepadButtonDescription LeftLowerPaddle => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_LEFT_LOWER_PADDLE];
+        public static GamepadButtonDescription LeftLowerPaddle => GamepadButtonDescriptionDictionary[GamepadButton.BTN_LEFT_LOWER_PADDLE];
 
-        public static GamepadButtonDescription RightLowerPaddle => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_RIGHT_LOWER_PADDLE];
+        public static GamepadButtonDescription RightLowerPaddle => GamepadButtonDescriptionDictionary[GamepadButton.BTN_RIGHT_LOWER_PADDLE];
 
-        public static GamepadButtonDescription Button1 => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BUTTON_1];
+        public static GamepadButtonDescription Button1 => GamepadButtonDescriptionDictionary[GamepadButton.BUTTON_1];
 
-        public static GamepadButtonDescription Button2 => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BUTTON_2];
+        public static GamepadButtonDescription Button2 => GamepadButtonDescriptionDictionary[GamepadButton.BUTTON_2];
 
-        public static GamepadButtonDescription Button3 => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BUTTON_3];
+        public static GamepadButtonDescription Button3 => GamepadButtonDescriptionDictionary[GamepadButton.BUTTON_3];
 
-        public static GamepadButtonDescription Button4 => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BUTTON_4];
+        public static GamepadButtonDescription Button4 => GamepadButtonDescriptionDictionary[GamepadButton.BUTTON_4];
 
-        public static GamepadButtonDescription Button5 => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BUTTON_5];
+        public static GamepadButtonDescription Button5 => GamepadButtonDescriptionDictionary[GamepadButton.BUTTON_5];
 
-        public static GamepadButtonDescription Button6 => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BUTTON_6];
+        public static GamepadButtonDescription Button6 => GamepadButtonDescriptionDictionary[GamepadButton.BUTTON_6];
 
-        public static GamepadButtonDescription Button7 => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BUTTON_7];
+        public static GamepadButtonDescription Button7 => GamepadButtonDescriptionDictionary[GamepadButton.BUTTON_7];
 
-        public static GamepadButtonDescription Button8 => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BUTTON_8];
+        public static GamepadButtonDescription Button8 => GamepadButtonDescriptionDictionary[GamepadButton.BUTTON_8];
 
-        public static GamepadButtonDescription Button9 => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BUTTON_9];
+        public static GamepadButtonDescription Button9 => GamepadButtonDescriptionDictionary[GamepadButton.BUTTON_9];
 
-        public static GamepadButtonDescription Button10 => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BUTTON_10];
+        public static GamepadButtonDescription Button10 => GamepadButtonDescriptionDictionary[GamepadButton.BUTTON_10];
 
-        public static GamepadButtonDescription Button11 => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BUTTON_11];
+        public static GamepadButtonDescription Button11 => GamepadButtonDescriptionDictionary[GamepadButton.BUTTON_11];
 
-        public static GamepadButtonDescription Button12 => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BUTTON_12];
-        public static GamepadButtonDescription Button13 => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BUTTON_13];
+        public static GamepadButtonDescription Button12 => GamepadButtonDescriptionDictionary[GamepadButton.BUTTON_12];
+        public static GamepadButtonDescription Button13 => GamepadButtonDescriptionDictionary[GamepadButton.BUTTON_13];
 
-        public static GamepadButtonDescription LeftStickUp => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_LEFT_THUMBSTICK_UP];
+        public static GamepadButtonDescription LeftStickUp => GamepadButtonDescriptionDictionary[GamepadButton.BTN_LEFT_THUMBSTICK_UP];
 
-        public static GamepadButtonDescription LeftStickDown => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_LEFT_THUMBSTICK_DOWN];
+        public static GamepadButtonDescription LeftStickDown => GamepadButtonDescriptionDictionary[GamepadButton.BTN_LEFT_THUMBSTICK_DOWN];
 
-        public static GamepadButtonDescription LeftStickLeft => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_LEFT_THUMBSTICK_LEFT];
+        public static GamepadButtonDescription LeftStickLeft => GamepadButtonDescriptionDictionary[GamepadButton.BTN_LEFT_THUMBSTICK_LEFT];
 
-        public static GamepadButtonDescription LeftStickRight => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_LEFT_THUMBSTICK_RIGHT];
+        public static GamepadButtonDescription LeftStickRight => GamepadButtonDescriptionDictionary[GamepadButton.BTN_LEFT_THUMBSTICK_RIGHT];
 
-        public static GamepadButtonDescription RightStickUp => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_RIGHT_THUMBSTICK_UP];
+        public static GamepadButtonDescription RightStickUp => GamepadButtonDescriptionDictionary[GamepadButton.BTN_RIGHT_THUMBSTICK_UP];
 
-        public static GamepadButtonDescription RightStickDown => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_RIGHT_THUMBSTICK_DOWN];
+        public static GamepadButtonDescription RightStickDown => GamepadButtonDescriptionDictionary[GamepadButton.BTN_RIGHT_THUMBSTICK_DOWN];
 
-        public static GamepadButtonDescription RightStickLeft => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_RIGHT_THUMBSTICK_LEFT];
+        public static GamepadButtonDescription RightStickLeft => GamepadButtonDescriptionDictionary[GamepadButton.BTN_RIGHT_THUMBSTICK_LEFT];
 
-        public static GamepadButtonDescription RightStickRight => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_RIGHT_THUMBSTICK_RIGHT];
+        public static GamepadButtonDescription RightStickRight => GamepadButtonDescriptionDictionary[GamepadButton.BTN_RIGHT_THUMBSTICK_RIGHT];
 
-        public static GamepadButtonDescription AdditionalStickUp => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_THUMBSTICK_3_UP];
+        public static GamepadButtonDescription AdditionalStickUp => GamepadButtonDescriptionDictionary[GamepadButton.BTN_THUMBSTICK_3_UP];
 
-        public static GamepadButtonDescription AdditionalStickDown => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_THUMBSTICK_3_DOWN];
+        public static GamepadButtonDescription AdditionalStickDown => GamepadButtonDescriptionDictionary[GamepadButton.BTN_THUMBSTICK_3_DOWN];
 
-        public static GamepadButtonDescription AdditionalStickLeft => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_THUMBSTICK_3_LEFT];
+        public static GamepadButtonDescription AdditionalStickLeft => GamepadButtonDescriptionDictionary[GamepadButton.BTN_THUMBSTICK_3_LEFT];
 
         public static GamepadButtonDescription AdditionalStickRight =>
-            GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_THUMBSTICK_3_RIGHT];
+            GamepadButtonDescriptionDictionary[GamepadButton.BTN_THUMBSTICK_3_RIGHT];
 
-        public static GamepadButtonDescription GyroUp => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_GYRO_TILT_UP];
+        public static GamepadButtonDescription GyroUp => GamepadButtonDescriptionDictionary[GamepadButton.BTN_GYRO_TILT_UP];
 
-        public static GamepadButtonDescription GyroDown => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_GYRO_TILT_DOWN];
+        public static GamepadButtonDescription GyroDown => GamepadButtonDescriptionDictionary[GamepadButton.BTN_GYRO_TILT_DOWN];
 
-        public static GamepadButtonDescription GyroLeft => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_GYRO_TILT_LEFT];
+        public static GamepadButtonDescription GyroLeft => GamepadButtonDescriptionDictionary[GamepadButton.BTN_GYRO_TILT_LEFT];
 
-        public static GamepadButtonDescription GyroRight => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_GYRO_TILT_RIGHT];
+        public static GamepadButtonDescription GyroRight => GamepadButtonDescriptionDictionary[GamepadButton.BTN_GYRO_TILT_RIGHT];
 
         /// <summary>
         /// LeftBumper and RightBumper return the same instances as Button5 and Button6, and
         /// LeftStickClick and RightStickClick return those of Button9 and Button10, so a change
         /// made through one name shows through the other.
         /// </summary>
-        public static GamepadButtonDescription LeftBumper => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BUTTON_5];
+        public static GamepadButtonDescription LeftBumper => GamepadButtonDescriptionDictionary[GamepadButton.BUTTON_5];
 
-        public static GamepadButtonDescription RightBumper => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BUTTON_6];
+        public static GamepadButtonDescription RightBumper => GamepadButtonDescriptionDictionary[GamepadButton.BUTTON_6];
 
-        public static GamepadButtonDescription LeftTrigger => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_LEFT_TRIGGER];
+        public static GamepadButtonDescription LeftTrigger => GamepadButtonDescriptionDictionary[GamepadButton.BTN_LEFT_TRIGGER];
 
-        public static GamepadButtonDescription RightTrigger => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_RIGHT_TRIGGER];
+        public static GamepadButtonDescription RightTrigger => GamepadButtonDescriptionDictionary[GamepadButton.BTN_RIGHT_TRIGGER];
 
-        public static GamepadButtonDescription LeftStickClick => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BUTTON_9];
+        public static GamepadButtonDescription LeftStickClick => GamepadButtonDescriptionDictionary[GamepadButton.BUTTON_9];
 
-        public static GamepadButtonDescription RightStickClick => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BUTTON_10];
+        public static GamepadButtonDescription RightStickClick => GamepadButtonDescriptionDictionary[GamepadButton.BUTTON_10];
 
-        public static GamepadButtonDescription DPadUp => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_DPAD_UP];
+        public static GamepadButtonDescription DPadUp => GamepadButtonDescriptionDictionary[GamepadButton.BTN_DPAD_UP];
 
-        public static GamepadButtonDescription DPadDown => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_DPAD_DOWN];
+        public static GamepadButtonDescription DPadDown => GamepadButtonDescriptionDictionary[GamepadButton.BTN_DPAD_DOWN];
 
-        public static GamepadButtonDescription DPadLeft => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_DPAD_LEFT];
+        public static GamepadButtonDescription DPadLeft => GamepadButtonDescriptionDictionary[GamepadButton.BTN_DPAD_LEFT];
 
-        public static GamepadButtonDescription DPadRight => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_DPAD_RIGHT];
+        public static GamepadButtonDescription DPadRight => GamepadButtonDescriptionDictionary[GamepadButton.BTN_DPAD_RIGHT];
 
-        public static GamepadButtonDescription TrackPad1Up => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_TRACKPAD_1_UP];
+        public static GamepadButtonDescription TrackPad1Up => GamepadButtonDescriptionDictionary[GamepadButton.BTN_TRACKPAD_1_UP];
 
-        public static GamepadButtonDescription TrackPad1Down => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_TRACKPAD_1_DOWN];
+        public static GamepadButtonDescription TrackPad1Down => GamepadButtonDescriptionDictionary[GamepadButton.BTN_TRACKPAD_1_DOWN];
 
-        public static GamepadButtonDescription TrackPad1Left => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_TRACKPAD_1_LEFT];
+        public static GamepadButtonDescription TrackPad1Left => GamepadButtonDescriptionDictionary[GamepadButton.BTN_TRACKPAD_1_LEFT];
 
-        public static GamepadButtonDescription TrackPad1Right => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_TRACKPAD_1_RIGHT];
+        public static GamepadButtonDescription TrackPad1Right => GamepadButtonDescriptionDictionary[GamepadButton.BTN_TRACKPAD_1_RIGHT];
 
-        public static GamepadButtonDescription TrackPad1Click => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_TRACKPAD_1_CLICK];
+        public static GamepadButtonDescription TrackPad1Click => GamepadButtonDescriptionDictionary[GamepadButton.BTN_TRACKPAD_1_CLICK];
 
-        public static GamepadButtonDescription TrackPad1Tap => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_TRACKPAD_1_TAP];
+        public static GamepadButtonDescription TrackPad1Tap => GamepadButtonDescriptionDictionary[GamepadButton.BTN_TRACKPAD_1_TAP];
 
-        public static GamepadButtonDescription TrackPad2Up => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_TRACKPAD_2_UP];
+        public static GamepadButtonDescription TrackPad2Up => GamepadButtonDescriptionDictionary[GamepadButton.BTN_TRACKPAD_2_UP];
 
-        public static GamepadButtonDescription TrackPad2Down => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_TRACKPAD_2_DOWN];
+        public static GamepadButtonDescription TrackPad2Down => GamepadButtonDescriptionDictionary[GamepadButton.BTN_TRACKPAD_2_DOWN];
 
-        public static GamepadButtonDescription TrackPad2Left => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_TRACKPAD_2_LEFT];
+        public static GamepadButtonDescription TrackPad2Left => GamepadButtonDescriptionDictionary[GamepadButton.BTN_TRACKPAD_2_LEFT];
 
-        public static GamepadButtonDescription TrackPad2Right => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_TRACKPAD_2_RIGHT];
+        public static GamepadButtonDescription TrackPad2Right => GamepadButtonDescriptionDictionary[GamepadButton.BTN_TRACKPAD_2_RIGHT];
 
-        public static GamepadButtonDescription TrackPad2Click => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_TRACKPAD_2_CLICK];
+        public static GamepadButtonDescription TrackPad2Click => GamepadButtonDescriptionDictionary[GamepadButton.BTN_TRACKPAD_2_CLICK];
 
-        public static GamepadButtonDescription TrackPad2Tap => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_TRACKPAD_2_TAP];
+        public static GamepadButtonDescription TrackPad2Tap => GamepadButtonDescriptionDictionary[GamepadButton.BTN_TRACKPAD_2_TAP];
 
-        public static GamepadButtonDescription LeftTriggerFullPull => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_LEFT_TRIGGER_FULL_PULL];
+        public static GamepadButtonDescription LeftTriggerFullPull => GamepadButtonDescriptionDictionary[GamepadButton.BTN_LEFT_TRIGGER_FULL_PULL];
 
-        public static GamepadButtonDescription RightTriggerFullPull => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BTN_RIGHT_TRIGGER_FULL_PULL];
+        public static GamepadButtonDescription RightTriggerFullPull => GamepadButtonDescriptionDictionary[GamepadButton.BTN_RIGHT_TRIGGER_FULL_PULL];
 
-        public static GamepadButtonDescription Button14 => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BUTTON_14];
+        public static GamepadButtonDescription Button14 => GamepadButtonDescriptionDictionary[GamepadButton.BUTTON_14];
 
-        public static GamepadButtonDescription Button15 => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BUTTON_15];
+        public static GamepadButtonDescription Button15 => GamepadButtonDescriptionDictionary[GamepadButton.BUTTON_15];
 
-        public static GamepadButtonDescription Button16 => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BUTTON_16];
+        public static GamepadButtonDescription Button16 => GamepadButtonDescriptionDictionary[GamepadButton.BUTTON_16];
 
-        public static GamepadButtonDescription Button17 => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BUTTON_17];
+        public static GamepadButtonDescription Button17 => GamepadButtonDescriptionDictionary[GamepadButton.BUTTON_17];
 
-        public static GamepadButtonDescription Button18 => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BUTTON_18];
+        public static GamepadButtonDescription Button18 => GamepadButtonDescriptionDictionary[GamepadButton.BUTTON_18];
 
-        public static GamepadButtonDescription Button19 => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BUTTON_19];
+        public static GamepadButtonDescription Button19 => GamepadButtonDescriptionDictionary[GamepadButton.BUTTON_19];
 
-        public static GamepadButtonDescription Button20 => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BUTTON_20];
+        public static GamepadButtonDescription Button20 => GamepadButtonDescriptionDictionary[GamepadButton.BUTTON_20];
 
-        public static GamepadButtonDescription Button21 => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BUTTON_21];
+        public static GamepadButtonDescription Button21 => GamepadButtonDescriptionDictionary[GamepadButton.BUTTON_21];
 
-        public static GamepadButtonDescription Button22 => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BUTTON_22];
+        public static GamepadButtonDescription Button22 => GamepadButtonDescriptionDictionary[GamepadButton.BUTTON_22];
 
-        public static GamepadButtonDescription Button23 => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BUTTON_23];
+        public static GamepadButtonDescription Button23 => GamepadButtonDescriptionDictionary[GamepadButton.BUTTON_23];
 
-        public static GamepadButtonDescription Button24 => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BUTTON_24];
+        public static GamepadButtonDescription Button24 => GamepadButtonDescriptionDictionary[GamepadButton.BUTTON_24];
 
-        public static GamepadButtonDescription Button25 => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BUTTON_25];
+        public static GamepadButtonDescription Button25 => GamepadButtonDescriptionDictionary[GamepadButton.BUTTON_25];
 
-        public static GamepadButtonDescription Button26 => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BUTTON_26];
+        public static GamepadButtonDescription Button26 => GamepadButtonDescriptionDictionary[GamepadButton.BUTTON_26];
 
-        public static GamepadButtonDescription Button27 => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BUTTON_27];
-        public static GamepadButtonDescription Button28 => GAMEPAD_BUTTON_DESCRIPTIONS[(int)GamepadButton.BUTTON_28];
+        public static GamepadButtonDescription Button27 => GamepadButtonDescriptionDictionary[GamepadButton.BUTTON_27];
+        public static GamepadButtonDescription Button28 => GamepadButtonDescriptionDictionary[GamepadButton.BUTTON_28];
 
         public static Dictionary<GamepadButton, GamepadButtonDescription> GamepadButtonDescriptionDictionary
         {
