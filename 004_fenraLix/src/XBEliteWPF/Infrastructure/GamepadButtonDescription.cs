@@ -139,9 +139,9 @@ namespace XBEliteWPF.Infrastructure
         /// The accessors below look their button up by key in GamepadButtonDescriptionDictionary
         /// (positions here do not follow the GamepadButton values); the trailing numbers mark the
         /// positions. Unused positions hold parameterless placeholders (BTN_EMPTY, sort index 0, no
-        /// name), and NotSelected and Unmapped read fixed positions 61 and 63. The entries are shared instances: changing a
-        /// property through an accessor or a lookup changes it for every caller, and Clone is the
-        /// way to get an independent copy.
+        /// name), and NotSelected and Unmapped read fixed positions 61 and 63. The entries are
+        /// shared instances: changing a property through an accessor or a lookup changes it for
+        /// every caller, and Clone is the way to get an independent copy.
         /// </summary>
         public static GamepadButtonDescription[] GAMEPAD_BUTTON_DESCRIPTIONS =
         {
@@ -422,9 +422,8 @@ namespace XBEliteWPF.Infrastructure
         public static GamepadButtonDescription Unmapped => GAMEPAD_BUTTON_DESCRIPTIONS[63];
 
         /// <summary>
-        /// These accessors index the array by the enum's integer value, so each relies on its
-        /// button sitting at exactly that position; a value past the end of the array throws
-        /// IndexOutOfRangeException.
+        /// These accessors look their button up by key; a button with no entry throws
+        /// KeyNotFoundException.
         /// </summary>
         public static GamepadButtonDescription LeftUpperPaddle => GamepadButtonDescriptionDictionary[GamepadButton.BTN_LEFT_UPPER_PADDLE];
 
