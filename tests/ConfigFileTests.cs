@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Text.Json.Nodes;
 using Engine.NET.Base.Localization;
 using fenraLix;
 using fenraLix.Infrastructure.Enums;
@@ -149,7 +148,7 @@ public class ConfigFileTests : IDisposable
     }
 
     // C6: SaveConfigFile writes the ConfigData; reading the written file gives the same bindings,
-    // and saving those again writes the same layers, masks, mappings and radial menu.
+    // and saving those again writes the same file.
     [Fact]
     public void SaveConfigFile_WritesWhatParseConfigFileReadsBack()
     {
@@ -163,10 +162,7 @@ public class ConfigFileTests : IDisposable
         AssertProfileBindings(readBack);
         string again = Path.Combine(_folder, "again.rewasd");
         Assert.True(_service.SaveConfigFile(again, readBack, out _));
-        var first = JsonNode.Parse(File.ReadAllText(saved));
-        var second = JsonNode.Parse(File.ReadAllText(again));
-        foreach (string part in new[] { "shifts", "masks", "mappings", "radialMenuCircles", "radialMenuSectors" })
-            Assert.Equal(first[part].ToJsonString(), second[part].ToJsonString());
+        Assert.Equal(File.ReadAllText(saved), File.ReadAllText(again));
     }
 
     // C7: an XML 1.0 profile is read, converted to JSON under the same name, and the original is

@@ -13,26 +13,29 @@ namespace XBEliteWPF.Utils.XBUtilModel
     public static partial class XBUtils
     {
         /// <summary>
-        /// The linear response: each of the four points passes the travel through unchanged, at a
-        /// quarter, half, three quarters and full deflection.
+        /// The default responses, as the 3.0 config reader fills a stick the file gives no curves
+        /// for: two points per axis (slots 0/1 and 2/3 alike), travel 8190 to 8195 and 24575 to
+        /// 24575 for sticks, 8000 to 16000 and 16384 to 32768 for the gyro, 8190 to 9584 and 28000
+        /// to 32768 for touchpads.
         /// </summary>
-        private static readonly ushort[] DEFAULT_CURVE_POINTS = { 8192, 16384, 24576, 32767 };
-
-        private static void SetLinearCurve(ref JALRALIA_GAMEPAD_STICK_DEFLECTION deflection)
+        private static void SetTwoPointCurve(ref JALRALIA_GAMEPAD_STICK_DEFLECTION deflection, ushort travel1, ushort value1, ushort travel2, ushort value2)
         {
-            for (int i = 0; i < DEFAULT_CURVE_POINTS.Length; i++)
+            for (int i = 0; i < 4; i++)
             {
-                deflection.HorizontalPoint[i] = new JALRALIA_GAMEPAD_STICK_DEFLECTION_POINT { TravelDistance = DEFAULT_CURVE_POINTS[i], NewValue = DEFAULT_CURVE_POINTS[i] };
-                deflection.VerticalPoint[i] = new JALRALIA_GAMEPAD_STICK_DEFLECTION_POINT { TravelDistance = DEFAULT_CURVE_POINTS[i], NewValue = DEFAULT_CURVE_POINTS[i] };
+                var point = i < 2 ? new JALRALIA_GAMEPAD_STICK_DEFLECTION_POINT { TravelDistance = travel1, NewValue = value1 }
+                                  : new JALRALIA_GAMEPAD_STICK_DEFLECTION_POINT { TravelDistance = travel2, NewValue = value2 };
+                deflection.HorizontalPoint[i] = point;
+                deflection.VerticalPoint[i] = point;
             }
         }
 
-        private static bool IsLinearCurve(ref JALRALIA_GAMEPAD_STICK_DEFLECTION deflection)
+        private static bool IsTwoPointCurve(ref JALRALIA_GAMEPAD_STICK_DEFLECTION deflection, ushort travel1, ushort value1, ushort travel2, ushort value2)
         {
-            for (int i = 0; i < DEFAULT_CURVE_POINTS.Length; i++)
+            var curve = JALRALIA_GAMEPAD_STICK_DEFLECTION.CreateBlankInstance();
+            SetTwoPointCurve(ref curve, travel1, value1, travel2, value2);
+            for (int i = 0; i < 4; i++)
             {
-                if (deflection.HorizontalPoint[i].TravelDistance != DEFAULT_CURVE_POINTS[i] || deflection.HorizontalPoint[i].NewValue != DEFAULT_CURVE_POINTS[i] ||
-                    deflection.VerticalPoint[i].TravelDistance != DEFAULT_CURVE_POINTS[i] || deflection.VerticalPoint[i].NewValue != DEFAULT_CURVE_POINTS[i])
+                if (!deflection.HorizontalPoint[i].Equals(curve.HorizontalPoint[i]) || !deflection.VerticalPoint[i].Equals(curve.VerticalPoint[i]))
                 {
                     return false;
                 }
@@ -40,22 +43,22 @@ namespace XBEliteWPF.Utils.XBUtilModel
             return true;
         }
 
-        public static void SetStickCurveDeflectionDefault(ref JALRALIA_GAMEPAD_STICK_DEFLECTION deflection) => SetLinearCurve(ref deflection);
+        public static void SetStickCurveDeflectionDefault(ref JALRALIA_GAMEPAD_STICK_DEFLECTION deflection) => SetTwoPointCurve(ref deflection, 8190, 8195, 24575, 24575);
 
-        public static void SetGyroCurveDeflectionDefault(ref JALRALIA_GAMEPAD_STICK_DEFLECTION deflection) => SetLinearCurve(ref deflection);
+        public static void SetGyroCurveDeflectionDefault(ref JALRALIA_GAMEPAD_STICK_DEFLECTION deflection) => SetTwoPointCurve(ref deflection, 8000, 16000, 16384, 32768);
 
-        public static void SetPhysicalTrackPadCurveDeflectionDefault(ref JALRALIA_GAMEPAD_STICK_DEFLECTION deflection) => SetLinearCurve(ref deflection);
+        public static void SetPhysicalTrackPadCurveDeflectionDefault(ref JALRALIA_GAMEPAD_STICK_DEFLECTION deflection) => SetTwoPointCurve(ref deflection, 8190, 9584, 28000, 32768);
 
-        public static bool IsStickCurveDeflectionDefault(ref JALRALIA_GAMEPAD_STICK_DEFLECTION deflection) => IsLinearCurve(ref deflection);
+        public static bool IsStickCurveDeflectionDefault(ref JALRALIA_GAMEPAD_STICK_DEFLECTION deflection) => IsTwoPointCurve(ref deflection, 8190, 8195, 24575, 24575);
 
-        public static bool IsGyroCurveDeflectionDefault(ref JALRALIA_GAMEPAD_STICK_DEFLECTION deflection) => IsLinearCurve(ref deflection);
+        public static bool IsGyroCurveDeflectionDefault(ref JALRALIA_GAMEPAD_STICK_DEFLECTION deflection) => IsTwoPointCurve(ref deflection, 8000, 16000, 16384, 32768);
 
-        public static bool IsPhysicalTrackPadCurveDeflectionDefault(ref JALRALIA_GAMEPAD_STICK_DEFLECTION deflection) => IsLinearCurve(ref deflection);
+        public static bool IsPhysicalTrackPadCurveDeflectionDefault(ref JALRALIA_GAMEPAD_STICK_DEFLECTION deflection) => IsTwoPointCurve(ref deflection, 8190, 9584, 28000, 32768);
 
         /// <summary>
-        /// A curve the user drew: not the linear default.
+        /// A curve the user drew: not the stick default.
         /// </summary>
-        public static bool IsStickCurveDeflectionCustom(ref JALRALIA_GAMEPAD_STICK_DEFLECTION deflection) => !IsLinearCurve(ref deflection);
+        public static bool IsStickCurveDeflectionCustom(ref JALRALIA_GAMEPAD_STICK_DEFLECTION deflection) => !IsStickCurveDeflectionDefault(ref deflection);
 
         /// <summary>
         /// Copies the points the binding holds; points it leaves unset keep the target's values.

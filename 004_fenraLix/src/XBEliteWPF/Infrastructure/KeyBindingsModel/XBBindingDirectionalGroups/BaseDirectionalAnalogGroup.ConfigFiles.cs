@@ -53,7 +53,11 @@ public abstract partial class BaseDirectionalAnalogGroup
 
     public ushort FlickStickSensitivity { get; set; } = 500;
 
-    public bool IsSensitivityDefault() => Sensitivity?.IsDefault() ?? true;
+    /// <summary>
+    /// The curve is compared with the default of its input: the gyro's, a touchpad's or a stick's.
+    /// </summary>
+    public bool IsSensitivityDefault() =>
+        Sensitivity == null || (IsGyroTiltGroup ? Sensitivity.IsGyroDefault() : IsAnyTrackPadGroup ? Sensitivity.IsPhysicalTrackPadDefault() : Sensitivity.IsDefault());
 
     public bool IsMouseFlickSmoothingDefault() => MouseFlickSmoothing == 0;
 

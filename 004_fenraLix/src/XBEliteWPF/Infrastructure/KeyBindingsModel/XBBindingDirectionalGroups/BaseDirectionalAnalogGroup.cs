@@ -21,13 +21,13 @@ public abstract partial class BaseDirectionalAnalogGroup : BaseDirectionalGroup
     /// <value>
     /// The flick stick threshold.
     /// </value>
-    public ushort FlickStickThreshold { get; set; }
+    public ushort FlickStickThreshold { get; set; } = 20000;
     
     /// <summary>
     /// Gets the duration of the flick stick.
     /// </summary>
     /// <value>The duration of the flick stick.</value>
-    public uint FlickStickDuration { get; set; }
+    public uint FlickStickDuration { get; set; } = 100;
 
     public ushort MouseSmoothing { get; set; }
     public ushort MouseFlickSmoothing { get; set; }

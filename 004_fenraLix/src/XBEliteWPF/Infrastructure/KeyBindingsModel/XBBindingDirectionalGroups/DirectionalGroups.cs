@@ -186,7 +186,8 @@ public sealed class Touchpad2DirectionalGroup : BaseTouchpadDirectionalGroup
 }
 
 /// <summary>
-/// Tilting the controller (gyro) as four directions with zones and the two lean sides.
+/// Tilting the controller (gyro) as four directions with zones and the two lean sides; its default
+/// zones are those every analog group starts with.
 /// </summary>
 public class GyroTiltDirectionalGroup : BaseDirectionalAnalogGroup
 {
@@ -208,6 +209,12 @@ public class GyroTiltDirectionalGroup : BaseDirectionalAnalogGroup
     public override GamepadButton LowZoneLeanRight => GamepadButton.BTN_GYRO_TILT_LEAN_LOW_RIGHT;
     public override GamepadButton MedZoneLeanLeft => GamepadButton.BTN_GYRO_TILT_LEAN_MED_LEFT;
     public override GamepadButton MedZoneLeanRight => GamepadButton.BTN_GYRO_TILT_LEAN_MED_RIGHT;
+    public override ushort DefaultXLow => 10;
+    public override ushort DefaultYLow => 10;
+    public override ushort DefaultXMed => DEFAULT_MED_VALUE;
+    public override ushort DefaultYMed => DEFAULT_MED_VALUE;
+    public override ushort DefaultXHigh => INDENT;
+    public override ushort DefaultYHigh => INDENT;
 
     public new bool IsXInvert { get; set; }
 
