@@ -25,10 +25,11 @@ public abstract partial class BaseDirectionalGroup : IDisposable
 public abstract partial class BaseDirectionalAnalogGroup
 {
     /// <summary>
-    /// The response curve preset of the stick; starts as the linear default.
+    /// The response curve preset of the stick; starts as the default preset (travel 8190 to 8195,
+    /// 24575 to 24575).
     /// </summary>
     [JsonIgnore]
-    public ThumbstickSensitivity SensitivitySensitivity { get; set; } = new ThumbstickSensitivity("Default", "Default", null, 8192, 8192, 24576, 24576);
+    public ThumbstickSensitivity SensitivitySensitivity { get; set; } = new ThumbstickSensitivity("Default", "Default", null, 8190, 8195, 24575, 24575);
 }
 
 /// <summary>
