@@ -25,10 +25,11 @@ public abstract partial class BaseDirectionalGroup : IDisposable
 public abstract partial class BaseDirectionalAnalogGroup
 {
     /// <summary>
-    /// The response curve preset of the stick; starts as the linear default.
+    /// The response curve preset of the stick; starts as the default preset (travel 8190 to 8195,
+    /// 24575 to 24575).
     /// </summary>
     [JsonIgnore]
-    public ThumbstickSensitivity SensitivitySensitivity { get; set; } = new ThumbstickSensitivity("Default", "Default", null, 8192, 8192, 24576, 24576);
+    public ThumbstickSensitivity SensitivitySensitivity { get; set; } = new ThumbstickSensitivity("Default", "Default", null, 8190, 8195, 24575, 24575);
 }
 
 /// <summary>
@@ -186,7 +187,8 @@ public sealed class Touchpad2DirectionalGroup : BaseTouchpadDirectionalGroup
 }
 
 /// <summary>
-/// Tilting the controller (gyro) as four directions with zones and the two lean sides.
+/// Tilting the controller (gyro) as four directions with zones and the two lean sides; its default
+/// zones are those every analog group starts with.
 /// </summary>
 public class GyroTiltDirectionalGroup : BaseDirectionalAnalogGroup
 {
@@ -208,6 +210,12 @@ public class GyroTiltDirectionalGroup : BaseDirectionalAnalogGroup
     public override GamepadButton LowZoneLeanRight => GamepadButton.BTN_GYRO_TILT_LEAN_LOW_RIGHT;
     public override GamepadButton MedZoneLeanLeft => GamepadButton.BTN_GYRO_TILT_LEAN_MED_LEFT;
     public override GamepadButton MedZoneLeanRight => GamepadButton.BTN_GYRO_TILT_LEAN_MED_RIGHT;
+    public override ushort DefaultXLow => 10;
+    public override ushort DefaultYLow => 10;
+    public override ushort DefaultXMed => DEFAULT_MED_VALUE;
+    public override ushort DefaultYMed => DEFAULT_MED_VALUE;
+    public override ushort DefaultXHigh => INDENT;
+    public override ushort DefaultYHigh => INDENT;
 
     public new bool IsXInvert { get; set; }
 
