@@ -1,7 +1,9 @@
 using System;
+using System.Windows;
 using ConfigNamespace;
 using Engine.NET.Common.WCF;
 using fenraLix.Infrastructure;
+using XBEliteWPF.Services;
 
 namespace fenraLix
 {
@@ -18,6 +20,14 @@ namespace fenraLix
         protected override Type ServiceType => typeof(AdminOperationsService);
         protected override Type ServiceInterfaceType => typeof(IAdminOperations);
         protected override int WaitTimeout => 5000;
+
+        protected override void OnStartup(StartupEventArgs e)
+        {
+            base.OnStartup(e);
+            // The operations that reach the Windows service (SetDisableOnCadValue) wait until the
+            // communicator has connected, as the GUI start connects it.
+            _ = XBServiceCommunicator.Instance.ReinitService();
+        }
 
         [STAThread]
         public static void Main()

@@ -3,6 +3,7 @@ using System.Windows;
 using Engine.NET.Base.Localization;
 using Engine.NET.Base.Utils;
 using fenraLix.Infrastructure;
+using RewasdWpfInstaller.Utils;
 
 namespace RewasdWpfInstaller
 {
@@ -29,6 +30,8 @@ namespace RewasdWpfInstaller
         [STAThread]
         public static void Main()
         {
+            // Before the first settings read, which makes an empty settings file and so stops the migration.
+            SettingsHelper.TryMigrateRegistryToFile();
             TranslationManager.InitLocalization(new LocalizationManager(DSUtils.GetUserLocaleID()));
             new Application().Run(new MainWindow());
         }

@@ -167,7 +167,7 @@ namespace RewasdWpfInstaller.Utils
 
 		public static bool GetIsRebootRequired()
 		{
-			return TellaRiolication.IsRebootRequired;
+			return Installer.Instance.RebootRequired || TellaRiolication.IsRebootRequired;
 		}
 
 		public static void Reboot()

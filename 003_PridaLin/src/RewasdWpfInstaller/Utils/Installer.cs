@@ -21,11 +21,14 @@ namespace RewasdWpfInstaller.Utils
 
 		public bool RallbackDone { get; private set; }
 
+		public bool RebootRequired { get; private set; }
+
 		public Task<bool> Install(string folder)
 		{
 			return Task.Run(() =>
 			{
 				RallbackDone = false;
+				RebootRequired = false;
 				try
 				{
 					OnStatusChanged?.Invoke(DTLocalization.GetString(10355));
@@ -33,19 +36,18 @@ namespace RewasdWpfInstaller.Utils
 					SetupHlpLib.SetFolderFullAccess(folder);
 					Progress(20);
 
-					SettingsHelper.TryMigrateRegistryToFile();
-					Progress(40);
-
 					SetupHlpLib.AddFWRule(folder);
 					Progress(60);
 
 					// The service and driver install the admin helper runs, in process: the installer is elevated.
 					AdminOperationsService admin = new AdminOperationsService();
 					int status = admin.InstallServices();
-					if (status != 0 || (status = admin.InstallDriver()) != 0)
+					if (status != 0 || ((status = admin.InstallDriver()) != 0 && status != 3010))
 					{
 						throw new InvalidOperationException("Service or driver install failed: " + status);
 					}
+					// 3010: the driver is in and starts after a restart, which the Finish page offers.
+					RebootRequired = status == 3010;
 					Progress(80);
 
 					// The Finish page starts the GUI from this folder.
