@@ -1223,7 +1223,7 @@ namespace reWASDConfigJSON_3_0
 		[JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
 		public List<long> Color { get; set; }
 
-		[JsonPropertyName("radialMenuIcon")]
+		[JsonPropertyName("icon")]
 		[JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
 		public RadialMenuIcon RadialMenuIcon { get; set; }
 	}
