@@ -10,14 +10,29 @@ namespace Tests;
 [Collection("Config file statics")]
 public class AuditTests
 {
+    // Reads a 3.0 file through ConfigFileService, as the program does.
+    private static ConfigData Parse(string json)
+    {
+        if (!TranslationManager.Instance.IsInitialized)
+            TranslationManager.InitLocalization(new LocalizationManager(1033));
+        string path = Path.Combine(Path.GetTempPath(), "audit-" + Guid.NewGuid().ToString("N") + ".rewasd");
+        File.WriteAllText(path, json);
+        try
+        {
+            Assert.True(new ConfigFileService().ParseConfigFile(path, out ConfigData configData, out _));
+            return configData;
+        }
+        finally
+        {
+            File.Delete(path);
+        }
+    }
+
     // C5: a radial-menu sector keeps its icon under the key "icon" (the 3.0 format's name for it).
     [Fact]
     public void RadialMenuSectorIcon_IsReadFromTheIconKey()
     {
-        if (!TranslationManager.Instance.IsInitialized)
-            TranslationManager.InitLocalization(new LocalizationManager(1033));
-        string path = Path.Combine(Path.GetTempPath(), "audit-icon-" + Guid.NewGuid().ToString("N") + ".rewasd");
-        File.WriteAllText(path, @"{
+        var configData = Parse(@"{
   ""schemaVersion"": 3.0,
   ""config"": { ""minTimeUnit"": 1 },
   ""devices"": { ""hardware"": [ { ""id"": 1, ""name"": ""gamepad"" } ] },
@@ -25,15 +40,19 @@ public class AuditTests
   ""radialMenuCircles"": [ { ""id"": 1, ""sectors"": [ 1 ] } ],
   ""radialMenuSectors"": [ { ""id"": 1, ""parentCircleId"": 1, ""icon"": { ""resource"": ""IconSelector_ArrowTool"" } } ]
 }");
-        try
-        {
-            Assert.True(new ConfigFileService().ParseConfigFile(path, out ConfigData configData, out _));
-            var sector = Assert.Single(configData.OverlayMenu.Menu.Sectors);
-            Assert.Equal("IconSelector_ArrowTool", sector.SelectedIcon?.Resource);
-        }
-        finally
-        {
-            File.Delete(path);
-        }
+        var sector = Assert.Single(configData.OverlayMenu.Menu.Sectors);
+        Assert.Equal("IconSelector_ArrowTool", sector.SelectedIcon?.Resource);
+    }
+
+    // C5: the gamepad's physical-priority flag is read from the 3.0 key "applyToPhysicalPriority".
+    [Fact]
+    public void ApplyToPhysicalPriority_IsReadFromItsFormatKey()
+    {
+        var configData = Parse(@"{
+  ""schemaVersion"": 3.0,
+  ""config"": { ""minTimeUnit"": 1 },
+  ""devices"": { ""hardware"": [ { ""id"": 1, ""name"": ""gamepad"", ""applyToPhysicalPriority"": true } ] }
+}");
+        Assert.True(configData.IsApplyToPhysicalPriority);
     }
 }

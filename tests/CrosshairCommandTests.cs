@@ -26,11 +26,11 @@ public class CrosshairCommandTests : IDisposable
   ],
   ""mappings"": [
     { ""condition"": { ""mask"": { ""id"": 1, ""activator"": { ""type"": ""single"", ""mode"": ""onetime"" } } },
-      ""macros"": [ { ""userCommand"": { ""id"": 1 } } ] },
+      ""macros"": [ { ""command"": { ""id"": 1 } } ] },
     { ""condition"": { ""mask"": { ""id"": 2, ""activator"": { ""type"": ""single"", ""mode"": ""onetime"" } } },
-      ""macros"": [ { ""userCommand"": { ""id"": 2 } } ] }
+      ""macros"": [ { ""command"": { ""id"": 2 } } ] }
   ],
-  ""userCommands"": [ { ""id"": 1, ""type"": 101 }, { ""id"": 2, ""type"": 120 } ]
+  ""commands"": [ { ""id"": 1, ""type"": 101 }, { ""id"": 2, ""type"": 120 } ]
 }";
 
     private readonly string _folder = Path.Combine(Path.GetTempPath(), "crosshair-commands-" + Guid.NewGuid().ToString("N"));
@@ -68,7 +68,7 @@ public class CrosshairCommandTests : IDisposable
         string saved = Path.Combine(_folder, "saved.rewasd");
         Assert.True(service.SaveConfigFile(saved, configData, out Exception exception));
         Assert.Null(exception);
-        var types = JsonNode.Parse(File.ReadAllText(saved))["userCommands"].AsArray().Select(c => (long)c["type"]);
+        var types = JsonNode.Parse(File.ReadAllText(saved))["commands"].AsArray().Select(c => (long)c["type"]);
         Assert.Equal(new long[] { 101, 120 }, types.Order());
     }
 }

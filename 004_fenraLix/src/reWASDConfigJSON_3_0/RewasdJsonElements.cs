@@ -48,7 +48,7 @@ namespace reWASDConfigJSON_3_0
 		[JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
 		public List<CrosshairJson> Crosshairs { get; set; }
 
-		[JsonPropertyName("userCommands")]
+		[JsonPropertyName("commands")]
 		[JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
 		public List<UserCommandElement> UserCommands { get; set; }
 	}
@@ -270,7 +270,7 @@ namespace reWASDConfigJSON_3_0
 		[JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
 		public Rumble Rumble { get; set; }
 
-		[JsonPropertyName("userCommand")]
+		[JsonPropertyName("command")]
 		[JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
 		public UserCommand UserCommand { get; set; }
 	}
@@ -385,7 +385,7 @@ namespace reWASDConfigJSON_3_0
 		[JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
 		public bool? HidePhysicalGamepad { get; set; }
 
-		[JsonPropertyName("isApplyToPhysicalPriority")]
+		[JsonPropertyName("applyToPhysicalPriority")]
 		[JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
 		public bool? IsApplyToPhysicalPriority { get; set; }
 
@@ -1339,7 +1339,7 @@ namespace reWASDConfigJSON_3_0
 		[JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
 		public string Arguments { get; set; }
 
-		[JsonPropertyName("hideApp")]
+		[JsonPropertyName("hide")]
 		[JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
 		public bool? HideApp { get; set; }
 	}
@@ -1367,19 +1367,19 @@ namespace reWASDConfigJSON_3_0
 
 	public partial class Scrolls
 	{
-		[JsonPropertyName("up")]
+		[JsonPropertyName("scrollUpDelta")]
 		[JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
 		public long? ScrollUpDelta { get; set; }
 
-		[JsonPropertyName("down")]
+		[JsonPropertyName("scrollDownDelta")]
 		[JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
 		public long? ScrollDownDelta { get; set; }
 
-		[JsonPropertyName("left")]
+		[JsonPropertyName("scrollLeftDelta")]
 		[JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
 		public long? ScrollLeftDelta { get; set; }
 
-		[JsonPropertyName("right")]
+		[JsonPropertyName("scrollRightDelta")]
 		[JsonIgnore(Condition = JsonIgnoreCondition.WhenWritingNull)]
 		public long? ScrollRightDelta { get; set; }
 	}
