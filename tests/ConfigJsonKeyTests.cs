@@ -8,7 +8,7 @@ using Xunit;
 namespace Tests;
 
 [Collection("Config file statics")]
-public class AuditTests
+public class ConfigJsonKeyTests
 {
     // Reads a 3.0 file through ConfigFileService, as the program does.
     private static ConfigData Parse(string json)

@@ -15,7 +15,7 @@ using Xunit;
 
 namespace Tests;
 
-public class FixesTests
+public class EventAndCommandJsonTests
 {
     [Fact]
     public void DesktopEventRoundTripsThroughEventContextWithItsEnumsByName()

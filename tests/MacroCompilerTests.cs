@@ -18,7 +18,7 @@ namespace Tests;
 
 // The macro compiler's lookups over the service's slot wrappers and its unmapped-mouse check, and which
 // keys can switch a layer. The base sets the settings folder and the language as the start does.
-public class SweepTests : ServiceTestBase, IDisposable
+public class MacroCompilerTests : ServiceTestBase, IDisposable
 {
     private readonly string _folder = Directory.CreateTempSubdirectory("sweep-").FullName;
 
