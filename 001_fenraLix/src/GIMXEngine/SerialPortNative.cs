@@ -311,7 +311,7 @@ namespace GIMXEngine
 
             /// <summary>
             /// Mirrors the Win32 DCB layout field for field. The C bitfields are packed into Flags:
-            /// fBinary is bit 0 and fAbortOnError is bit 13. Bits 14 to 31 keep whatever
+            /// fBinary is bit 0 and fAbortOnError is bit 14. Bits 15 to 31 keep whatever
             /// GetCommState returned.
             /// </summary>
             public struct DCB
@@ -494,12 +494,12 @@ namespace GIMXEngine
                 //fAbortOnError : 1;
                 public uint fAbortOnError
                 {
-                    get { return (Flags >> 13) & 0x01u; }
+                    get { return (Flags >> 14) & 0x01u; }
                     set
                     {
                         var flags = Flags;
-                        flags &= ~(0x01u << 13);
-                        flags |= (value << 13);
+                        flags &= ~(0x01u << 14);
+                        flags |= (value << 14);
                         Flags = flags;
                     }
                 }
