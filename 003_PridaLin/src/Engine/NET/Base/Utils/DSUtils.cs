@@ -146,5 +146,51 @@ namespace Engine.NET.Base.Utils
                     return MapVirtualKey((uint)KeyInterop.VirtualKeyFromKey(key), MapType.MAPVK_VK_TO_VSC);
             }
         }
+
+#if false // repeats GetUserLocaleID, GrantAccess and GrantAccessFolder of 002's DSUtils.cs, whose copies are built (002's grant Authenticated Users, these Everyone)
+        public static uint GetUserLocaleID()
+        {
+            var language = Settings.Settings.GetValue(Settings.Settings.VIEW_NAMESPACE, Settings.Settings.LANGUAGE, 0);
+            return language != 0
+                ? (uint)language
+                : (uint)(System.Threading.Thread.CurrentThread.CurrentCulture).LCID;
+        }
+
+        public static void GrantAccess(string fullPath)
+        {
+            try
+            {
+                var fSecurity = File.GetAccessControl(fullPath);
+                var sid = new SecurityIdentifier(WellKnownSidType.WorldSid, null);
+                fSecurity?.SetAccessRule(new FileSystemAccessRule(sid, FileSystemRights.FullControl, System.Security.AccessControl.AccessControlType.Allow));
+                File.SetAccessControl(fullPath, fSecurity);
+            }
+            catch (Exception ex)
+            {
+                Tracer.TraceException(ex, "GrantAccess");
+            }
+
+        }
+
+
+        public static void GrantAccessFolder(string fullPath)
+        {
+            try
+            {
+                DirectoryInfo fInfo = new(fullPath);
+
+                var fSecurity = fInfo.GetAccessControl();
+                var sid = new SecurityIdentifier(WellKnownSidType.WorldSid, null);
+                fSecurity.AddAccessRule(new FileSystemAccessRule(sid, FileSystemRights.FullControl, System.Security.AccessControl.AccessControlType.Allow));
+                fInfo.SetAccessControl(fSecurity);
+            }
+            catch (Exception ex)
+            {
+                Tracer.TraceException(ex, "GrantAccessFolder");
+            }
+
+
+        }
+#endif
     }
 }
