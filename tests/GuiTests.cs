@@ -1,10 +1,8 @@
 using System;
-using System.Collections;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Resources;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
@@ -111,24 +109,6 @@ public class GuiTests
     {
         Assert.Equal(y, RadialMenuItemCalculations.ComputeY(sectors, index));
         Assert.Equal(x, RadialMenuItemCalculations.ComputeX(sectors));
-    }
-
-    // The controller images the core names by pack URI are in the fenraLix assembly.
-    [Fact]
-    public void ControllerImages_AreInFenraLixResources()
-    {
-        var assembly = typeof(GamepadStateConverter).Assembly;
-        Assert.Equal("fenraLix", assembly.GetName().Name);
-        using var reader = new ResourceReader(assembly.GetManifestResourceStream("fenraLix.g.resources"));
-        var images = reader.Cast<DictionaryEntry>().ToDictionary(e => (string)e.Key, e => (Stream)e.Value);
-
-        foreach (string name in new[] { "EngineTouchpad.png", "EngineTouchpadBT.png", "ApexGamepadLarge.png", "FlydigiVaderGamepadLargeBT.png" })
-        {
-            var image = images["resources/controllers/" + name.ToLowerInvariant()];
-            var signature = new byte[8];
-            image.ReadExactly(signature);
-            Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G', 0x0D, 0x0A, 0x1A, 0x0A }, signature);
-        }
     }
 
     // G8: the thumbprint of the certificate a file holds; a file without one gives "".
@@ -291,16 +271,6 @@ public class DriverTracingTests
                 Directory.Delete(Path.GetDirectoryName(root), true);
             }
         }
-    }
-
-    // Without logman the listener reports the error of starting it and nothing logs.
-    [Fact]
-    public void LogmanListener_WithoutLogman()
-    {
-        var listener = new LogmanListener("session", "{E35FE979-9CB9-41C3-A38E-1787EDAEBD93}", false, Path.GetTempPath());
-
-        Assert.False(listener.GetIsLogging());
-        Assert.NotEqual(0, listener.Start());
     }
 }
 

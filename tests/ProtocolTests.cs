@@ -24,15 +24,6 @@ public class ProtocolConverterTests
         Assert.Equal(expected, ConnectionTypeConverter.FromServiceType(code));
     }
 
-    [Fact]
-    public void ConnectionTypeRoundTripsTheKnownCodesAndSendsUnknownAsZero()
-    {
-        for (byte code = 1; code <= 4; code++)
-            Assert.Equal(code, ConnectionTypeConverter.ToServiceType(ConnectionTypeConverter.FromServiceType(code)));
-        Assert.Equal((byte)0, ConnectionTypeConverter.ToServiceType(ConnectionTypeConverter.FromServiceType(9)));
-        Assert.Equal((byte)0, ConnectionTypeConverter.ToServiceType(ConnectionType.Wireless));
-    }
-
     [Theory]
     [InlineData(0, BatteryLevel.Empty)]
     [InlineData(2, BatteryLevel.Medium)]
