@@ -27,4 +27,16 @@ public class ButtonLookupTests
         Assert.Equal(icon, ControllersHelper.GetAnnotationDrawingResourceNameForGamepadButton(model.Button, ControllerType.ControllerType_XboxOne));
         Assert.Equal(DTLocalization.GetString(label), ControllersHelper.GetGamepadButtonDescription(model.Button, ControllerType.ControllerType_XboxOne));
     }
+
+    [Fact]
+    public void EveryCatalogueKindAnswersEveryButtonWithoutThrowing()
+    {
+        foreach (var controllerType in ControllersHelper.SupportedControllers.Keys)
+            foreach (var button in System.Enum.GetValues<GamepadButton>())
+            {
+                Assert.NotNull(ControllersHelper.GetAnnotationDrawingResourceNameForGamepadButton(button, controllerType));
+                ControllersHelper.GetGamepadButtonDescription(button, controllerType);
+                ControllersHelper.IsGamepadButtonExist(button, controllerType);
+            }
+    }
 }

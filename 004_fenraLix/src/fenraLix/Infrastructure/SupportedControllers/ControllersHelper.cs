@@ -13,7 +13,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
     /// <summary>
     /// Central registry keyed by ControllerType. The three lookups return a fallback
     /// ("UriBtnUnknown", null or false) instead of throwing when the type is absent or has no
-    /// gamepad buttons.
+    /// gamepad buttons, or the button has no UI resource.
     /// </summary>
     public static class ControllersHelper
     {
@@ -194,8 +194,8 @@ namespace fenraLix.Infrastructure.SupportedControllers
                     supportedController = SupportedControllers[ControllerType.ControllerType_XBOX360] as SupportedGamepad;
                 }
 
-                supportedController.Buttons.TryGetValue(gamepadButton, out var supportedControllerButton);
-                if (supportedControllerButton == null)
+                var supportedControllerButton = supportedController.Buttons?.GetValueOrDefault(gamepadButton);
+                if (supportedControllerButton?.UiRes == null)
                 {
                     return "UriBtnUnknown";
                 }
@@ -232,7 +232,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
                     supportedController = SupportedControllers[ControllerType.ControllerType_XBOX360] as SupportedGamepad;
                 }
 
-                supportedController.Buttons.TryGetValue(gamepadButton, out var supportedControllerButton);
+                var supportedControllerButton = supportedController.Buttons?.GetValueOrDefault(gamepadButton);
                 // A button with no UiRes yields null rather than throwing.
                 return supportedControllerButton?.UiRes?.FriendlyName;
             }
@@ -256,7 +256,7 @@ namespace fenraLix.Infrastructure.SupportedControllers
             var supportedController = raw as SupportedGamepad;
             if (supportedController != null)
             {
-                return supportedController.Buttons.ContainsKey(gamepadButton);
+                return supportedController.Buttons?.ContainsKey(gamepadButton) == true;
             }
             var supportedPeripheralWithGamepadButtonsController = raw as SupportedPeripheralWithGamepadButtons;
             return supportedPeripheralWithGamepadButtonsController != null && supportedPeripheralWithGamepadButtonsController.Buttons.ContainsKey(gamepadButton);
