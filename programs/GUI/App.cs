@@ -1,5 +1,6 @@
 using System;
 using System.Threading.Tasks;
+using System.Windows;
 using Engine.NET.Base.Utils;
 using fenraLix;
 using fenraLix.Infrastructure.LED;
@@ -19,11 +20,17 @@ namespace XBEliteWPF
     /// <summary>
     /// The GUI start. TellaRiolication's start-up sets tracing from the arguments, localization,
     /// the DPI resource dictionaries and QuickConverter; the services are registered in RegisterTypes.
+    /// The layer brushes and drawings (LayerResources.xaml) are merged into its resources on construction.
     /// The application holds the decider of the admin operations for the whole program.
     /// </summary>
     public class App : TellaRiolication, IAdminOperationsDeciderContainer
     {
         public AdminOperationsDecider AdminOperationsDecider { get; set; }
+
+        public App()
+        {
+            Resources.MergedDictionaries.Add((ResourceDictionary)LoadComponent(new Uri("LayerResources.xaml", UriKind.Relative)));
+        }
 
         [STAThread]
         public static void Main()

@@ -451,7 +451,7 @@ namespace obbeDor.Controls
                             CreateActivatorXBBinding(xbBinding, activatorXbBinding, ref WrapPanel, false, Foreground as SolidColorBrush);
 
                             // -1 means no layer jump. 0 uses CreamBrush, and layer n uses
-                            // "Shift{n}Brush". FindResource throws when that key is missing.
+                            // "Shift{n}Brush".
                             if (activatorXbBinding.JumpToShift != -1)
                             {
                                 var brush = (FindResource(activatorXbBinding.JumpToShift == 0 ? "CreamBrush" : $"Shift{activatorXbBinding.JumpToShift}Brush")) as SolidColorBrush;
