@@ -18,10 +18,13 @@ using fenraLix.Network.HTTP.DataTransferObjects;
 using fenraLix.Utils;
 using GoogleAnalytics.Ga4.DotNet.Sdk.Service;
 using fenraLix.Services;
+using fenraLix.Services.TcpService;
 using reWASDEngine.Infrastructure.Controller;
 using reWASDProtocol.Infrastructure.Enums;
+using XBEliteWPF.Infrastructure;
 using XBEliteWPF.Services;
 using XBEliteWPF.Utils;
+using XBEliteWPF.Utils.XBUtilModel;
 using Xunit;
 
 namespace Tests;
@@ -167,6 +170,104 @@ public class CoreControllerTests : ServiceTestBase
         await gamepadService.RefreshControllers().WaitAsync(Bound);
 
         Assert.Equal("43", Assert.Single(gamepadService.ConnectedPhysicalControllers).ID);
+    }
+
+    // 25 is the service's code for a DualSense pad.
+    private const ulong DualSenseId = 0x0000A1B2C3D4E5F6;
+    private const uint DualSense = 25;
+
+    /// <summary>
+    /// The stand-in's one DualSense, as the GUI start's gamepad service finds it once the channels
+    /// are connected.
+    /// </summary>
+    private static async Task<Controller> JoinedDualSense()
+    {
+        await XBServiceCommunicator.Instance.ReinitService().WaitAsync(Bound);
+        var gamepadService = new GamepadService();
+        await gamepadService.RefreshControllers().WaitAsync(Bound);
+        return Assert.Single(gamepadService.ConnectedPhysicalControllers.OfType<Controller>());
+    }
+
+    private static Task SetButtons(Controller pad, ulong buttons)
+    {
+        var request = REWASD_SET_CONTROLLER_STATE_REQUEST.CreateBlankInstance();
+        request.State.Gamepad.Buttons[0] = buttons;
+        return XBServiceCommunicator.Instance.SetControllerState(pad.ApiHandle, pad.ControllerId, DualSense, request).WaitAsync(Bound);
+    }
+
+    // C10: a profile activated on slot 2 of the pad gives the pad that slot; the profiles list
+    // carries its config id and description from the profile's state.
+    [Fact]
+    public async Task C10_ProfileActivatedOnSlot2_GivesPadItsSlotAndListsItsIdentity()
+    {
+        using var service = StartService("--controller", $"{DualSenseId}:{DualSense}");
+        var pad = await JoinedDualSense();
+        var configId = Guid.NewGuid();
+        var common = REWASD_CONTROLLER_PROFILE_COMMON.CreateBlankInstance();
+        common.GuiContext = (ulong)Slot.Slot2 << 8;
+        common.Guid = configId;
+        common.Id[0] = DualSenseId;
+        common.Type[0] = DualSense;
+        "Racing".CopyTo(0, common.Description, 0, 6);
+        byte[] profile = SampleProfile();
+        XBUtils.ObjectToByteArray(common).CopyTo(profile, 0);
+
+        Assert.True(await XBServiceCommunicator.Instance.SetProfileActiveState(await AddProfile(profile, true), true).WaitAsync(Bound));
+
+        Assert.Equal(Slot.Slot2, await pad.GetActivePhyscialSlot().WaitAsync(Bound));
+        var listed = Assert.Single(await XBServiceCommunicator.Instance.GetProfilesList().WaitAsync(Bound));
+        Assert.Equal(configId, listed.ConfigId[(int)Slot.Slot2]);
+        Assert.Equal("Racing", listed.ConfigDescription[(int)Slot.Slot2]);
+    }
+
+    // C11: the left-trigger bit of a pad's state reads back as the left trigger.
+    [Fact]
+    public async Task C11_LeftTriggerInState_ReadsBackAsLeftTrigger()
+    {
+        using var service = StartService("--controller", $"{DualSenseId}:{DualSense}");
+        var pad = await JoinedDualSense();
+
+        await SetButtons(pad, 1UL << (int)JALRALIA_GAMEPAD_BUTTON.JalraLiaGamepadButtonLeftTrigger);
+
+        var state = await pad.GetControllerPressedButtons().WaitAsync(Bound);
+        Assert.Equal(GamepadButton.BTN_LEFT_TRIGGER, Assert.Single(state.PressedButtons).Button);
+    }
+
+    // C11: an idle pad answers None to "is a button pressed?", a pad with a pressed button Gamepad.
+    [Fact]
+    public async Task C11_PressedButton_AnswersGamepad_IdlePadNone()
+    {
+        using var service = StartService("--controller", $"{DualSenseId}:{DualSense}");
+        var pad = await JoinedDualSense();
+
+        Assert.Equal(ControllerButtonType.None, await pad.GetIsControllerPressedButton().WaitAsync(Bound));
+        await SetButtons(pad, 1);
+        Assert.Equal(ControllerButtonType.Gamepad, await pad.GetIsControllerPressedButton().WaitAsync(Bound));
+    }
+
+    // C14: the service's "controllers changed" broadcast refreshes the gamepad service, as the
+    // GUI start subscribes it: a controller added later appears without a manual refresh.
+    [Fact]
+    public async Task C14_ControllerAdded_AppearsWithoutManualRefresh()
+    {
+        using var service = StartService();
+        var handler = new TcpServiceEventHandler();
+        var gamepadService = new GamepadService();
+        XBServiceCommunicator.Instance.ServiceEventHandler = handler;
+        handler.GamepadChanged += () => _ = gamepadService.RefreshControllers();
+        await XBServiceCommunicator.Instance.ReinitService().WaitAsync(Bound);
+        await gamepadService.RefreshControllers().WaitAsync(Bound);
+        Assert.Empty(gamepadService.ConnectedPhysicalControllers);
+
+        using var wrapper = new EngineControllersWpapper();
+        var info = new AddEngineControllerInfo { Id = 0x77, EngineControllerTypes = new List<EngineControllerType>(), Name = "Virtual" };
+        Assert.True(await wrapper.AddEngineController(0x77, 0x0FFFFFFF, info).WaitAsync(Bound));
+
+        for (int i = 0; i < 100 && gamepadService.ConnectedPhysicalControllers.Count == 0; i++)
+        {
+            await Task.Delay(50);
+        }
+        Assert.Equal("119", Assert.Single(gamepadService.ConnectedPhysicalControllers).ID);
     }
 }
 

@@ -57,6 +57,7 @@ namespace XBEliteWPF
                 await gamepadService.RefreshControllers();
             });
             ConnectService(LicensingCommunicator.Instance.ReinitService);
+            serviceEventHandler.GamepadChanged += () => ConnectService(gamepadService.RefreshControllers);
         }
 
         /// <summary>

@@ -264,6 +264,14 @@ namespace ServiceStandIn
             response.Header.Size = (uint)Marshal.SizeOf<REWASD_GET_PROFILE_STATE_RESPONSE>();
             response.ProfileId = stored.ProfileId;
             response.Flags = stored.Flags;
+            // The profile's identity, from the common block at its start.
+            var common = stored.Profile.ByteArrayToStructure<REWASD_CONTROLLER_PROFILE_COMMON>();
+            response.GuiContext = common.GuiContext;
+            response.GuiContextExtended = common.GuiContextExtended;
+            response.Guid = common.Guid;
+            response.Id = common.Id;
+            response.Type = common.Type;
+            Array.Copy(common.Description, response.Description, response.Description.Length - 1);
             return XBUtils.ObjectToByteArray(response);
         }
 

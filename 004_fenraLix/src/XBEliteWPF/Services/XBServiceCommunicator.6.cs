@@ -148,19 +148,19 @@ namespace XBEliteWPF.Services
         }
 
         /// <summary>
-        /// None when the controller reports a pressed button (or mouse button), Unknown when nothing
-        /// is pressed or the state cannot be read.
+        /// Mouse or Gamepad when the controller reports a pressed mouse or gamepad button, None
+        /// when nothing is pressed.
         /// </summary>
         public async Task<ControllerButtonType> IsControllerPressedButton(uint apiHandle, ulong id, ControllerType controllerType)
         {
             if (controllerType.IsMouse())
             {
                 var mouse = await GetMousePressedButtons(apiHandle, id, controllerType);
-                return mouse.PressedButtons.Count > 0 ? ControllerButtonType.None : ControllerButtonType.Unknown;
+                return mouse.PressedButtons.Count > 0 ? ControllerButtonType.Mouse : ControllerButtonType.None;
             }
 
             var gamepad = await GetGamepadPressedButtons(apiHandle, id, controllerType);
-            return gamepad.PressedButtons.Count > 0 ? ControllerButtonType.None : ControllerButtonType.Unknown;
+            return gamepad.PressedButtons.Count > 0 ? ControllerButtonType.Gamepad : ControllerButtonType.None;
         }
 
         /// <summary>

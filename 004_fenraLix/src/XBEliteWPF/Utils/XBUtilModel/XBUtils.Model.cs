@@ -78,14 +78,24 @@ namespace XBEliteWPF.Utils.XBUtilModel
         }
 
         /// <summary>
-        /// The button a bit of the service's button mask stands for: bit i is BUTTON_(i+1); bits
-        /// past the numbered buttons stand for none (null).
+        /// The button a bit of the service's button mask stands for: the trigger bits are the
+        /// triggers, the touchpad bits (quadrants, finger counts) stand for no button (null), any
+        /// other bit i is BUTTON_(i+1); bits past the numbered buttons stand for none (null).
         /// </summary>
         public static GamepadButtonDescription GetGamepadButton(JALRALIA_GAMEPAD_BUTTON button, ControllerType controllerType, bool isVirtualGamepad = false,
             bool returnElitePhysSlot = false, ulong controllerId = 0)
         {
+            if (button == JALRALIA_GAMEPAD_BUTTON.JalraLiaGamepadButtonLeftTrigger)
+            {
+                return GamepadButtonDescription.LeftTrigger;
+            }
+            if (button == JALRALIA_GAMEPAD_BUTTON.JalraLiaGamepadButtonRightTrigger)
+            {
+                return GamepadButtonDescription.RightTrigger;
+            }
             int index = (int)button;
-            if (index < 0 || index >= (int)GamepadButton.BUTTON_28)
+            if (index < 0 || index >= (int)GamepadButton.BUTTON_28
+                || button is >= JALRALIA_GAMEPAD_BUTTON.JalraLiaGamepadButtonTouchpadTopLeft and <= JALRALIA_GAMEPAD_BUTTON.JalraLiaGamepadButtonTouchpadBottomRight)
             {
                 return null;
             }
