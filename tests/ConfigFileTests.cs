@@ -6,6 +6,7 @@ using fenraLix;
 using fenraLix.Infrastructure.Enums;
 using fenraLix.Infrastructure.JSONModel;
 using fenraLix.Infrastructure.RadialMenu.Utils;
+using reWASDProtocol.Infrastructure.Enums;
 using XBEliteWPF.Infrastructure;
 using XBEliteWPF.Infrastructure.KeyBindingsModel;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.MacroBinding;
@@ -197,6 +198,33 @@ public class ConfigFileTests : IDisposable
         Assert.Equal("DIK_W", Key(Main(upgraded)[GamepadButton.BUTTON_1]));
         var keys = Main(upgraded)[GamepadButton.BUTTON_2].SingleActivator.MacroSequence.OfType<MacroKeyBinding>();
         Assert.Equal(new[] { "DIK_A", "DIK_D" }, keys.Select(k => k.KeyScanCode.Description).Distinct());
+    }
+
+    // C5-C7: an XML 1.1 profile whose left stick inverts Y is upgraded to JSON that still inverts
+    // it; saved with a virtual DS4, then a virtual Xbox One pad, it loads back with that pad and
+    // the inversion each time.
+    [Fact]
+    public void SavedProfile_LoadsBackWithItsVirtualGamepadAndStickInversion()
+    {
+        string path = WriteFile("inverted.rewasd", @"<?xml version=""1.0"" encoding=""utf-8""?>
+<reWASD version=""1.1"">
+  <Config>
+    <Main><XBElite><LeftStick><HardwareConfig><Invert_Y_Axis>true</Invert_Y_Axis></HardwareConfig></LeftStick></XBElite></Main>
+  </Config>
+</reWASD>");
+        Assert.True(_service.ParseConfigFile(path, out _, out _));
+
+        foreach (var type in new[] { VirtualGamepadType.DualShock4, VirtualGamepadType.XboxOne })
+        {
+            // The upgraded JSON, then the file the last pass saved.
+            Assert.True(_service.ParseConfigFile(path, out ConfigData configData, out _));
+            Assert.True(Main(configData).IsLeftStickYInverted);
+            Assert.Equal(GamepadButtonDescription.LeftStickDown, Main(configData).LeftStickDirectionalGroup.UpDirectionValue.RemapedTo);
+            configData.VirtualGamepadType = type;
+            Assert.True(_service.SaveConfigFile(path, configData, out _));
+            Assert.True(_service.ParseConfigFile(path, out configData, out _));
+            Assert.Equal(type, configData.VirtualGamepadType);
+        }
     }
 
     // C8: a radial-menu preset is saved, read back from its file, and copied into a config whose

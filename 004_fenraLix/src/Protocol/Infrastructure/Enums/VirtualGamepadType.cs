@@ -8,11 +8,9 @@ public enum VirtualGamepadType
 	VirtualGamepadType_None,
 	Xbox360,
 	XboxOne,
-	XboxOneBT,
 	XboxElite,
 	DualShock3,
 	DualShock4,
-	Ds4Wireless,
 	DualSense,
 	NintendoSwitchPro,
 	Generic

@@ -34,7 +34,7 @@ namespace fenraLix.Infrastructure.JSONModel
             {
                 // Any type not matched below, Generic included, is stored as The360.
                 var type = reWASDConfigJSON_3_0.GamepadType.The360;
-                if (configData.VirtualGamepadType == VirtualGamepadType.Ds4Wireless)
+                if (configData.VirtualGamepadType == VirtualGamepadType.DualShock4)
                 {
                     type = reWASDConfigJSON_3_0.GamepadType.Ds4;
                 }
@@ -42,7 +42,7 @@ namespace fenraLix.Infrastructure.JSONModel
                 {
                     type = reWASDConfigJSON_3_0.GamepadType.Ds3;
                 }
-                if (configData.VirtualGamepadType == VirtualGamepadType.XboxOneBT)
+                if (configData.VirtualGamepadType == VirtualGamepadType.XboxOne)
                 {
                     type = reWASDConfigJSON_3_0.GamepadType.XboxOneBT;
                 }
@@ -60,9 +60,9 @@ namespace fenraLix.Infrastructure.JSONModel
                 // IsExternal is set.
                 if (configData.IsExternal)
                 {
-                    if (configData.VirtualGamepadType == VirtualGamepadType.Ds4Wireless ||
+                    if (configData.VirtualGamepadType == VirtualGamepadType.DualShock4 ||
                         configData.VirtualGamepadType == VirtualGamepadType.DualShock3 ||
-                        configData.VirtualGamepadType == VirtualGamepadType.XboxOneBT ||
+                        configData.VirtualGamepadType == VirtualGamepadType.XboxOne ||
                         configData.VirtualGamepadType == VirtualGamepadType.NintendoSwitchPro ||
                         configData.VirtualGamepadType == VirtualGamepadType.Generic)
                     {
@@ -71,11 +71,11 @@ namespace fenraLix.Infrastructure.JSONModel
                 }
                 // UDP and the virtual USB hub apply only to a DS4 that is not external, so
                 // IsExternal overrides both flags.
-                if (configData.IsUdpPresent && !configData.IsExternal && configData.VirtualGamepadType == VirtualGamepadType.Ds4Wireless)
+                if (configData.IsUdpPresent && !configData.IsExternal && configData.VirtualGamepadType == VirtualGamepadType.DualShock4)
                 {
                     gamepad.Udp = true;
                 }
-                if (configData.IsVirtualUsbHubPresent && !configData.IsExternal && configData.VirtualGamepadType == VirtualGamepadType.Ds4Wireless)
+                if (configData.IsVirtualUsbHubPresent && !configData.IsExternal && configData.VirtualGamepadType == VirtualGamepadType.DualShock4)
                 {
                     gamepad.VirtualUsbHub = true;
                 }

@@ -14,6 +14,7 @@ using XBEliteWPF.Infrastructure.KeyBindingsModel;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.ActivatorXB;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.MacroBinding;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.XB;
+using XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups;
 using XBEliteWPF.Infrastructure.reWASDMapping;
 using XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes;
 using XBEliteWPF.Utils.Extensions;
@@ -559,6 +560,50 @@ namespace fenraLix.Infrastructure.JSONModel
                     bindings.AdditionalStickDirectionalGroup.LeftDirectionValue.RemapedTo = GamepadButtonDescription.AdditionalStickRight;
                     bindings.AdditionalStickDirectionalGroup.RightDirectionValue.RemapedTo = GamepadButtonDescription.AdditionalStickLeft;
                     dirty = true;
+                }
+
+                // The same remaps in the form the writer writes them: condition.hardware{stick,
+                // axis}. Unmap on both axes unmaps the stick; hardware{stick} sends the axis to
+                // that stick's same axis (a swap when it is the other stick), inverted when marked.
+                var stickGroups = new Dictionary<StickEnum, BaseStickDirectionalGroup>
+                {
+                    [StickEnum.Left] = bindings.LeftStickDirectionalGroup,
+                    [StickEnum.Right] = bindings.RightStickDirectionalGroup,
+                    [StickEnum.Additional] = bindings.AdditionalStickDirectionalGroup
+                };
+                foreach (var (stick, group) in stickGroups)
+                {
+                    var axisMappings = mappingList.FindAll(x => x.Condition?.Mask == null && x.Condition?.Hardware?.Stick == stick);
+                    if (axisMappings.Exists(x => x.Condition.Hardware.Axis == reWASDConfigJSON_3_0.Axis.X && x.Hardware?.Unmap == true) &&
+                        axisMappings.Exists(x => x.Condition.Hardware.Axis == reWASDConfigJSON_3_0.Axis.Y && x.Hardware?.Unmap == true))
+                    {
+                        group.Unmap();
+                        dirty = true;
+                    }
+
+                    foreach (var mapping in axisMappings.Where(x => x.Hardware?.Stick != null && stickGroups.ContainsKey(x.Hardware.Stick.Value)))
+                    {
+                        var target = stickGroups[mapping.Hardware.Stick.Value];
+                        if (mapping.Condition.Hardware.Axis == reWASDConfigJSON_3_0.Axis.X)
+                        {
+                            group.LeftDirectionValue.RemapedTo = target.LeftDirectionValue.GamepadButtonDescription;
+                            group.RightDirectionValue.RemapedTo = target.RightDirectionValue.GamepadButtonDescription;
+                            if (mapping.Hardware.Inverted == true)
+                            {
+                                group.InvertStickX(false, true);
+                            }
+                        }
+                        else
+                        {
+                            group.UpDirectionValue.RemapedTo = target.UpDirectionValue.GamepadButtonDescription;
+                            group.DownDirectionValue.RemapedTo = target.DownDirectionValue.GamepadButtonDescription;
+                            if (mapping.Hardware.Inverted == true)
+                            {
+                                group.InvertStickY(false, true);
+                            }
+                        }
+                        dirty = true;
+                    }
                 }
                 #endregion Hardware Remap
             }

@@ -1729,11 +1729,13 @@ namespace fenraLix.Infrastructure.XML
             {
                 bindings.LeftStickDirectionalGroup.Sensitivity = new JALRALIA_GAMEPAD_STICK_DEFLECTION_NPROPCHANGE(GetStickDeflection(config.Config.Main.XBElite.LeftStick.HardwareConfig.ResponseCurves));
                 // Inversion swaps the targets of the up and down directions: pushing up is
-                // remapped to the down direction, and down to up.
+                // remapped to the down direction, and down to up. The stick is also marked
+                // inverted: the 3.0 writer writes the inversion from that mark.
                 if (config.Config.Main.XBElite.LeftStick.HardwareConfig.Invert_Y_Axis == true)
                 {
                     bindings.LeftStickDirectionalGroup.UpDirectionValue.RemapedTo = GamepadButtonDescription.LeftStickDown;
                     bindings.LeftStickDirectionalGroup.DownDirectionValue.RemapedTo = GamepadButtonDescription.LeftStickUp;
+                    bindings.LeftStickDirectionalGroup.IsYInvert = true;
                 }
             }
 
@@ -1744,6 +1746,7 @@ namespace fenraLix.Infrastructure.XML
                 {
                     bindings.RightStickDirectionalGroup.UpDirectionValue.RemapedTo = GamepadButtonDescription.RightStickDown;
                     bindings.RightStickDirectionalGroup.DownDirectionValue.RemapedTo = GamepadButtonDescription.RightStickUp;
+                    bindings.RightStickDirectionalGroup.IsYInvert = true;
                 }
             }
 
