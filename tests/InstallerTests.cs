@@ -1,7 +1,9 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
+using ConfigNamespace;
 using Engine.NET.Base.Localization;
 using Engine.NET.Base.Utils.Settings;
 using RewasdWpfInstaller.Utils;
@@ -64,6 +66,43 @@ public class InstallerTests : IDisposable
         Assert.False(Installer.Instance.RallbackDone);
         Assert.Equal(folder, Settings.GetString("", "Path", ""));
         Assert.Equal(100, Settings.GetValue("Config", "InstallProgress", 0));
+    }
+
+    // I3: the install puts the program's files into the folder, where the Welcome page's check
+    // finds the installed GUI; the shortcut step runs for the chosen shortcuts only (off Windows
+    // the WScript.Shell object is missing, which the step traces).
+    [Fact]
+    public async Task InstallCopiesProgramFilesAndMakesChosenShortcuts()
+    {
+        var page = new InstallPageVM(InstallerWizard.Instance);
+        string folder = Path.Combine(_dir, "Target");
+        File.WriteAllText(ServiceExe, "#!/bin/sh\n");
+        File.SetUnixFileMode(ServiceExe, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
+        var trace = new StringWriter();
+        var listener = new TextWriterTraceListener(trace);
+        Trace.Listeners.Add(listener);
+        try
+        {
+            Settings.SetValue("Installer", "DesktopShortcut", 0);
+            Settings.SetValue("Installer", "StartMenu", 0);
+            Assert.True(await Installer.Instance.Install(folder));
+            Assert.DoesNotContain("CreateShortcut", trace.ToString());
+
+            Settings.SetValue("Installer", "DesktopShortcut", 1);
+            Settings.SetValue("Installer", "StartMenu", 1);
+            Assert.True(await Installer.Instance.Install(folder));
+            Assert.Equal(2, trace.ToString().Split("CallerMemberName: CreateShortcut").Length - 1);
+        }
+        finally
+        {
+            Trace.Listeners.Remove(listener);
+            File.Delete(ServiceExe);
+        }
+
+        Assert.True(File.Exists(Path.Combine(folder, Config.REWASD_GUI_NAME + ".exe")));
+        Assert.True(File.Exists(Path.Combine(folder, "UACHelper.exe")));
+        Assert.True(File.Exists(Path.Combine(folder, "fenraLix.dll")));
+        Assert.NotEqual(DTLocalization.GetString(10360), page.InstallButtonText);
     }
 
     // I3: a folder that cannot be made fails the install, which rolls back and says so.

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Threading.Tasks;
+using ConfigNamespace;
 using Engine.NET.Base.Localization;
 using Engine.NET.Base.Utils.Settings;
 using fenraLix;
@@ -36,6 +37,16 @@ namespace RewasdWpfInstaller.Utils
 					SetupHlpLib.SetFolderFullAccess(folder);
 					Progress(20);
 
+					// The program's files, which the build puts in Program beside the installer.
+					string files = AppDomain.CurrentDomain.BaseDirectory + "Program";
+					foreach (string file in Directory.GetFiles(files, "*", SearchOption.AllDirectories))
+					{
+						string target = Path.Combine(folder, Path.GetRelativePath(files, file));
+						Directory.CreateDirectory(Path.GetDirectoryName(target));
+						File.Copy(file, target, true);
+					}
+					Progress(40);
+
 					SetupHlpLib.AddFWRule(folder);
 					Progress(60);
 
@@ -49,6 +60,17 @@ namespace RewasdWpfInstaller.Utils
 					// 3010: the driver is in and starts after a restart, which the Finish page offers.
 					RebootRequired = status == 3010;
 					Progress(80);
+
+					// The shortcuts chosen on the Configure page, to the installed GUI.
+					string gui = Path.Combine(folder, Config.REWASD_GUI_NAME + ".exe");
+					if (Convert.ToBoolean(Settings.GetValue("Installer", "DesktopShortcut", 1)))
+					{
+						CreateShortcut(Environment.GetFolderPath(Environment.SpecialFolder.CommonDesktopDirectory), gui);
+					}
+					if (Convert.ToBoolean(Settings.GetValue("Installer", "StartMenu", 1)))
+					{
+						CreateShortcut(Environment.GetFolderPath(Environment.SpecialFolder.CommonPrograms), gui);
+					}
 
 					// The Finish page starts the GUI from this folder.
 					Settings.SetString("", "Path", folder);
@@ -64,6 +86,26 @@ namespace RewasdWpfInstaller.Utils
 					return false;
 				}
 			});
+		}
+
+		/// <summary>
+		/// A .lnk named after the product in shortcutFolder, made through the WScript.Shell COM
+		/// object. A shortcut that cannot be made is traced and does not fail the install.
+		/// </summary>
+		private static void CreateShortcut(string shortcutFolder, string target)
+		{
+			try
+			{
+				dynamic shell = Activator.CreateInstance(Type.GetTypeFromProgID("WScript.Shell"));
+				dynamic shortcut = shell.CreateShortcut(Path.Combine(shortcutFolder, Config.REWASD_SERVICE_PRODUCT_NAME + ".lnk"));
+				shortcut.TargetPath = target;
+				shortcut.WorkingDirectory = Path.GetDirectoryName(target);
+				shortcut.Save();
+			}
+			catch (Exception e)
+			{
+				Tracer.TraceException(e, "CreateShortcut");
+			}
 		}
 
 		private void Progress(int progress)
