@@ -202,7 +202,7 @@ public class ConfigFileTests : IDisposable
 
     // C5-C7: an XML 1.1 profile whose left stick inverts Y is upgraded to JSON that still inverts
     // it; saved with a virtual DS4, then a virtual Xbox One pad, it loads back with that pad and
-    // the inversion each time.
+    // the inversion each time. A numeric-code inversion also loads back after each save.
     [Fact]
     public void SavedProfile_LoadsBackWithItsVirtualGamepadAndStickInversion()
     {
@@ -213,6 +213,9 @@ public class ConfigFileTests : IDisposable
   </Config>
 </reWASD>");
         Assert.True(_service.ParseConfigFile(path, out _, out _));
+        // A 3.0 file whose left stick inverts X in the numeric stick codes (97 -> 10101).
+        string numeric = WriteFile("numeric.rewasd", @"{ ""schemaVersion"": 3.0, ""devices"": { ""hardware"": [ { ""id"": 1, ""name"": ""gamepad"" } ] },
+  ""mappings"": [ { ""condition"": { ""hardware"": { ""deviceId"": 1, ""buttonId"": 97 } }, ""hardware"": { ""buttonId"": 10101 } } ] }");
 
         foreach (var type in new[] { VirtualGamepadType.DualShock4, VirtualGamepadType.XboxOne })
         {
@@ -224,6 +227,10 @@ public class ConfigFileTests : IDisposable
             Assert.True(_service.SaveConfigFile(path, configData, out _));
             Assert.True(_service.ParseConfigFile(path, out configData, out _));
             Assert.Equal(type, configData.VirtualGamepadType);
+
+            Assert.True(_service.ParseConfigFile(numeric, out ConfigData numericData, out _));
+            Assert.Equal(GamepadButtonDescription.LeftStickRight, Main(numericData).LeftStickDirectionalGroup.LeftDirectionValue.RemapedTo);
+            Assert.True(_service.SaveConfigFile(numeric, numericData, out _));
         }
     }
 

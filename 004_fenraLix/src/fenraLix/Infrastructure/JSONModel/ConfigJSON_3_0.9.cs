@@ -468,6 +468,7 @@ namespace fenraLix.Infrastructure.JSONModel
                 {
                     bindings.LeftStickDirectionalGroup.UpDirectionValue.RemapedTo = GamepadButtonDescription.LeftStickDown;
                     bindings.LeftStickDirectionalGroup.DownDirectionValue.RemapedTo = GamepadButtonDescription.LeftStickUp;
+                    bindings.LeftStickDirectionalGroup.IsYInvert = true;
                     dirty = true;
                 }
 
@@ -482,6 +483,7 @@ namespace fenraLix.Infrastructure.JSONModel
                 {
                     bindings.LeftStickDirectionalGroup.UpDirectionValue.RemapedTo = GamepadButtonDescription.RightStickDown;
                     bindings.LeftStickDirectionalGroup.DownDirectionValue.RemapedTo = GamepadButtonDescription.RightStickUp;
+                    bindings.LeftStickDirectionalGroup.IsYInvert = true;
                     dirty = true;
                 }
 
@@ -489,6 +491,7 @@ namespace fenraLix.Infrastructure.JSONModel
                 {
                     bindings.LeftStickDirectionalGroup.LeftDirectionValue.RemapedTo = GamepadButtonDescription.LeftStickRight;
                     bindings.LeftStickDirectionalGroup.RightDirectionValue.RemapedTo = GamepadButtonDescription.LeftStickLeft;
+                    bindings.LeftStickDirectionalGroup.IsXInvert = true;
                     dirty = true;
                 }
 
@@ -503,6 +506,7 @@ namespace fenraLix.Infrastructure.JSONModel
                 {
                     bindings.LeftStickDirectionalGroup.LeftDirectionValue.RemapedTo = GamepadButtonDescription.RightStickRight;
                     bindings.LeftStickDirectionalGroup.RightDirectionValue.RemapedTo = GamepadButtonDescription.RightStickLeft;
+                    bindings.LeftStickDirectionalGroup.IsXInvert = true;
                     dirty = true;
                 }
 
@@ -510,6 +514,7 @@ namespace fenraLix.Infrastructure.JSONModel
                 {
                     bindings.RightStickDirectionalGroup.UpDirectionValue.RemapedTo = GamepadButtonDescription.RightStickDown;
                     bindings.RightStickDirectionalGroup.DownDirectionValue.RemapedTo = GamepadButtonDescription.RightStickUp;
+                    bindings.RightStickDirectionalGroup.IsYInvert = true;
                     dirty = true;
                 }
 
@@ -524,6 +529,7 @@ namespace fenraLix.Infrastructure.JSONModel
                 {
                     bindings.RightStickDirectionalGroup.UpDirectionValue.RemapedTo = GamepadButtonDescription.LeftStickDown;
                     bindings.RightStickDirectionalGroup.DownDirectionValue.RemapedTo = GamepadButtonDescription.LeftStickUp;
+                    bindings.RightStickDirectionalGroup.IsYInvert = true;
                     dirty = true;
                 }
 
@@ -531,6 +537,7 @@ namespace fenraLix.Infrastructure.JSONModel
                 {
                     bindings.RightStickDirectionalGroup.LeftDirectionValue.RemapedTo = GamepadButtonDescription.RightStickRight;
                     bindings.RightStickDirectionalGroup.RightDirectionValue.RemapedTo = GamepadButtonDescription.RightStickLeft;
+                    bindings.RightStickDirectionalGroup.IsXInvert = true;
                     dirty = true;
                 }
 
@@ -545,6 +552,7 @@ namespace fenraLix.Infrastructure.JSONModel
                 {
                     bindings.RightStickDirectionalGroup.LeftDirectionValue.RemapedTo = GamepadButtonDescription.LeftStickRight;
                     bindings.RightStickDirectionalGroup.RightDirectionValue.RemapedTo = GamepadButtonDescription.LeftStickLeft;
+                    bindings.RightStickDirectionalGroup.IsXInvert = true;
                     dirty = true;
                 }
 
@@ -552,6 +560,7 @@ namespace fenraLix.Infrastructure.JSONModel
                 {
                     bindings.AdditionalStickDirectionalGroup.UpDirectionValue.RemapedTo = GamepadButtonDescription.AdditionalStickDown;
                     bindings.AdditionalStickDirectionalGroup.DownDirectionValue.RemapedTo = GamepadButtonDescription.AdditionalStickUp;
+                    bindings.AdditionalStickDirectionalGroup.IsYInvert = true;
                     dirty = true;
                 }
 
@@ -559,6 +568,7 @@ namespace fenraLix.Infrastructure.JSONModel
                 {
                     bindings.AdditionalStickDirectionalGroup.LeftDirectionValue.RemapedTo = GamepadButtonDescription.AdditionalStickRight;
                     bindings.AdditionalStickDirectionalGroup.RightDirectionValue.RemapedTo = GamepadButtonDescription.AdditionalStickLeft;
+                    bindings.AdditionalStickDirectionalGroup.IsXInvert = true;
                     dirty = true;
                 }
 
