@@ -158,6 +158,7 @@ namespace GIMXEngine
             Logger.LogMessage("ExecTool: Write firmware process started.");
 
             cliProcess.Start();
+            var stdErrTask = cliProcess.StandardError.ReadToEndAsync();
             while (cliProcess.StandardOutput.EndOfStream == false)
             {
                 var stStr = cliProcess.StandardOutput.ReadLine();
@@ -175,9 +176,10 @@ namespace GIMXEngine
 
             // Stderr is logged after stdout has closed, so the two streams appear as separate
             // blocks in the log.
-            while (cliProcess.StandardError.EndOfStream == false)
+            using var errReader = new StringReader(stdErrTask.Result);
+            while (errReader.Peek() != -1)
             {
-                Logger.LogMessage(cliProcess.StandardError.ReadLine());
+                Logger.LogMessage(errReader.ReadLine());
             }
 
 
