@@ -75,7 +75,7 @@ namespace XBEliteWPF.Infrastructure.XBEliteService
                 if (!IsDriverServiceLogging)
                     StartLogging();
                 else
-                    StopLog(isBootLogging, showFileLocation);
+                    StopLog(false, showFileLocation);
             }
 
             if (isBootLogging)
