@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Security.Cryptography.X509Certificates;
 using System.Windows;
 using System.Windows.Forms;
@@ -53,8 +54,8 @@ public class XBUtilsNative
         {
             var policyDllName = "reWASDPolicy.dll";
                 
-            // The library is loaded only when its certificate thumbprint matches. The path is
-            // built from the executable's directory, not the working directory.
+            // The library is loaded only when its signature is valid and its certificate thumbprint
+            // matches. The path is built from the executable's directory, not the working directory.
             if (CheckCertDll(policyDllName))
             {
                 ptr = UtilsNative.Win32.LoadLibrary(Path.GetDirectoryName(Application.ExecutablePath) + $@"\{policyDllName}");
@@ -123,7 +124,8 @@ public class XBUtilsNative
 
             // The expected thumbprint is written in lower case, so the computed one is lowered
             // before comparing. A file that cannot be read or parsed ends in false.
-            if (x509Cert.Thumbprint != null && x509Cert.Thumbprint.ToLower() == "c1734b7aeda19f98e496d59caa9716df9431f230")
+            if (x509Cert.Thumbprint != null && x509Cert.Thumbprint.ToLower() == "c1734b7aeda19f98e496d59caa9716df9431f230"
+                && IsFileSignatureValid(Path.GetDirectoryName(Application.ExecutablePath) + $@"\{dllName}"))
             {
                 Tracer.TraceWrite($"CheckCertDll: {dllName} success", false);
                 return true;
@@ -136,5 +138,39 @@ public class XBUtilsNative
         }
         Tracer.TraceWrite($"CheckCertPolicyDll: {dllName} failed", false);
         return false;
+    }
+
+    [StructLayout(LayoutKind.Sequential)]
+    private struct WinTrustFileInfo { public uint cbStruct; public IntPtr pcwszFilePath; public IntPtr hFile; public IntPtr pgKnownSubject; }
+
+    [StructLayout(LayoutKind.Sequential)]
+    private struct WinTrustData
+    {
+        public uint cbStruct; public IntPtr pPolicyCallbackData; public IntPtr pSIPClientData;
+        public uint dwUIChoice; public uint fdwRevocationChecks; public uint dwUnionChoice;
+        public IntPtr pFile; public uint dwStateAction; public IntPtr hWVTStateData; public IntPtr pwszURLReference;
+        public uint dwProvFlags; public uint dwUIContext; public IntPtr pSignatureSettings;
+    }
+
+    [DllImport("wintrust.dll", CharSet = CharSet.Unicode)]
+    private static extern int WinVerifyTrust(IntPtr hwnd, ref Guid pgActionID, ref WinTrustData pWVTData);
+
+    private static bool IsFileSignatureValid(string path)
+    {
+        IntPtr pPath = Marshal.StringToHGlobalUni(path);
+        IntPtr pFile = Marshal.AllocHGlobal(Marshal.SizeOf<WinTrustFileInfo>());
+        try
+        {
+            var fileInfo = new WinTrustFileInfo { cbStruct = (uint)Marshal.SizeOf<WinTrustFileInfo>(), pcwszFilePath = pPath };
+            Marshal.StructureToPtr(fileInfo, pFile, false);
+            var data = new WinTrustData { cbStruct = (uint)Marshal.SizeOf<WinTrustData>(), dwUIChoice = 2, dwUnionChoice = 1, pFile = pFile };
+            var action = new Guid("00AAC56B-CD44-11d0-8CC2-00C04FC295EE");
+            return WinVerifyTrust(IntPtr.Zero, ref action, ref data) == 0;
+        }
+        finally
+        {
+            Marshal.FreeHGlobal(pFile);
+            Marshal.FreeHGlobal(pPath);
+        }
     }
 }
