@@ -249,7 +249,7 @@ namespace fenraLix
                 string[] subkeys = key.GetSubKeyNames();
                 foreach (string subkey in subkeys)
                 {
-                    key.OpenSubKey(subkey, true)?.DeleteValue(bluetoothMacAddress); //key.OpenSubKey(subkey) - mode is Read-Only
+                    key.OpenSubKey(subkey, true)?.DeleteValue(bluetoothMacAddress, false); //key.OpenSubKey(subkey) - mode is Read-Only
                 }
             }
             catch (Exception e)
@@ -264,19 +264,24 @@ namespace fenraLix
         public Task<bool> SwitchVirtualAdapter(bool isEnabled)
         {
             RunningTasksCounter++;
-            string path = "SYSTEM\\CurrentControlSet\\Services\\xjn17hlp\\Parameters";
-            string valueName = "VirtualInputDeviceEnabled";
-            RegistryKey hklm = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine,
-                Environment.Is64BitOperatingSystem ? RegistryView.Registry64 : RegistryView.Registry32);
-            RegistryKey hklmSubKey = hklm.OpenSubKey(path, true);
-            if (hklmSubKey.GetValue(valueName, 0).Equals(isEnabled ? 1 : 0))
+            try
+            {
+                string path = "SYSTEM\\CurrentControlSet\\Services\\xjn17hlp\\Parameters";
+                string valueName = "VirtualInputDeviceEnabled";
+                RegistryKey hklm = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine,
+                    Environment.Is64BitOperatingSystem ? RegistryView.Registry64 : RegistryView.Registry32);
+                RegistryKey hklmSubKey = hklm.OpenSubKey(path, true);
+                if (hklmSubKey == null || hklmSubKey.GetValue(valueName, 0).Equals(isEnabled ? 1 : 0))
+                {
+                    return Task.FromResult(false);
+                }
+                hklmSubKey.SetValue(valueName, isEnabled ? 1 : 0);
+                return Task.FromResult(true);
+            }
+            finally
             {
                 RunningTasksCounter--;
-                return Task.FromResult(false);
             }
-            hklmSubKey.SetValue(valueName, isEnabled ? 1 : 0);
-            RunningTasksCounter--;
-            return Task.FromResult(true);
         }
 
         public bool SetDisableOnCadValue(bool value) =>
