@@ -68,6 +68,7 @@ namespace fenraLix.Utils.Converters
                     var rColor = zcolor.GetColor();
                     brushColor = new SolidColorBrush(System.Windows.Media.Color.FromArgb(rColor.A, rColor.R, rColor.G, rColor.B));
                 }
+                else brushColor = new SolidColorBrush();
             }
 
             if (!IsColorLight(brushColor.Color)) return Brushes.White;
