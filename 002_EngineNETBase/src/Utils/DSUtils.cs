@@ -276,7 +276,7 @@ namespace Engine.NET.Base.Utils
             // A path to a file that does not exist gives an empty string.
             if (fileInfo.Exists)
             {
-                retVal = fileInfo.Name.Replace(fileInfo.Extension, "");
+                retVal = fileInfo.Extension.Length == 0 ? fileInfo.Name : fileInfo.Name.Replace(fileInfo.Extension, "");
             }
 
             return retVal;
