@@ -98,10 +98,10 @@ namespace Engine.NET.Base.Utils.Settings
 					var result = _settings.Remove(nameSpace);
 
 					// Nested sections are keys containing the name plus a backslash, e.g. deleting
-					// "A" also removes "A\B". Contains matches anywhere in the key, so "X\A\B" is
-					// removed as well.
+					// "A" also removes "A\B". Only keys starting with the name are matched, so
+					// "X\A\B" is kept.
 					nameSpace += @"\";
-					foreach (var k in _settings.Keys.Where(k => k.Contains(nameSpace)))
+					foreach (var k in _settings.Keys.Where(k => k.StartsWith(nameSpace)).ToList())
 					{
 						_settings.Remove(k);
 						result = true;
@@ -195,9 +195,10 @@ namespace Engine.NET.Base.Utils.Settings
 				return;
 			}
 
-			_lastModificationTime = lastModificationTime;
-
 			var settingsText = System.IO.File.ReadAllText(_filePath);
+			// A file that cannot be read is read again next time; one that reads but does not
+			// parse is replaced by the next write.
+			_lastModificationTime = lastModificationTime;
 
 			_settings = new Dictionary<string, Dictionary<string, string>>();
 			// A file containing JSON null loads as an empty set.
