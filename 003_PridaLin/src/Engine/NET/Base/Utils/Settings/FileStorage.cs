@@ -91,7 +91,7 @@ namespace Engine.NET.Base.Utils.Settings
                     var changed = _settings.Remove(nameSpace);
 
                     nameSpace += "\\";
-                    foreach (var key in _settings.Keys.Where(k => k.Contains(nameSpace)).ToList())
+                    foreach (var key in _settings.Keys.Where(k => k.StartsWith(nameSpace)).ToList())
                     {
                         _settings.Remove(key);
                         changed = true;
@@ -206,7 +206,7 @@ namespace Engine.NET.Base.Utils.Settings
                 case uint:
                     return uint.Parse(value);
                 case bool:
-                    return bool.TryParse(value, out var bValue) ? bValue : int.Parse(value);
+                    return bool.TryParse(value, out var bValue) ? bValue : int.Parse(value) != 0;
                 default:
                     return value;
             }
