@@ -61,7 +61,7 @@ namespace Engine.NET.Base.Utils.Settings
         }
         public static long GetValue(string nameSpace, string name, long defaultValue, bool isGlobal = false)
         {
-            return (long)SettingsStorage.GetValue(nameSpace, name, defaultValue, isGlobal);
+            return System.Convert.ToInt64(SettingsStorage.GetValue(nameSpace, name, defaultValue, isGlobal));
         }
         public static void SetValue(string nameSpace, string name, long value, bool isGlobal = false)
         {
