@@ -2114,7 +2114,7 @@ namespace PridaLin.Languages
             strings[11920] = "En mode exclusif, le zoom du magnificateur s'étendra toujours sur tout l'écran, quelle que soit la taille définie.";
             strings[11921] = "La configuration contient des mappages de type \"Lancer l'application\". Les problèmes suivants peuvent survenir :\n\n• Il se peut que l'application spécifiée ne soit pas installée ou qu'elle soit située dans un autre répertoire. \n• Des ressources web potentiellement dangereuses peuvent être ouvertes. \n• Une application nuisible pour votre système peut être exécutée. \n• La fonction peut ne pas fonctionner comme prévu par l'auteur sur votre système (par exemple, en raison d'une version différente de l'application).\n\nNous ne sommes pas responsables des dommages causés par la fonction \"Lancer l'application\" sur votre ordinateur. Par conséquent, nous vous recommandons fortement de vérifier indépendamment tous les mappages utilisant cette fonction. Si vous ne pouvez pas déterminer si l'utilisation de l'application sélectionnée ou de ses paramètres est sûre pour vous, supprimez simplement ce mappage.";
             strings[11922] = "Informez-vous sur les mappages \"Lancer l'application\" lors de l'application.";
-            strings[11954] = "有可用更新";
+            strings[11954] = "Mise à jour disponible";
             strings[11955] = "Une nouvelle version de reWASD est disponible. Souhaitez-vous l’installer maintenant ou au prochain lancement ? <a href=\"cmd:details\">Détails sur cette mise à jour</a>.";
             strings[11956] = "Installer maintenant";
             strings[11957] = "Installer au prochain lancement";
