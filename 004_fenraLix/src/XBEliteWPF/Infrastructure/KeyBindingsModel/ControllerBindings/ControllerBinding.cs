@@ -55,7 +55,7 @@ public class ControllerBinding
 
     private void ValidateNoSourceSelected()
     {
-        IsNoSourceSelected = true;
+        IsNoSourceSelected = XBBinding.KeyScanCode == null;
     }
 
     private void ValidateIsNoMapping()
