@@ -295,7 +295,7 @@ public class REWASD_CONTROLLER_PROFILE_EX
 					if (hiddenControlers == null || !hiddenControlers.Exists(x =>
 						    x.Id == profile.Id[i] && x.Type == profile.Type[i]))
 					{
-						if (!rID.Contains(profile.Id[i].ToString()))
+						if (!(";" + rID).Contains(";" + profile.Id[i] + ";"))
 						{
 							rID += profile.Id[i] + ";";
 							yield return new Tuple<ulong, uint>(profile.Id[i], profile.Type[i]);
@@ -323,7 +323,7 @@ public class REWASD_CONTROLLER_PROFILE_EX
 				if (hiddenControlers == null || !hiddenControlers.Exists(x =>
 					    x.Id == profile.Id[i] && x.Type == profile.Type[i]))
 				{
-					if (!rID.Contains(profile.Id[i].ToString()))
+					if (!(";" + rID).Contains(";" + profile.Id[i] + ";"))
 					{
 						rID += profile.Id[i] + ";";
 					}
