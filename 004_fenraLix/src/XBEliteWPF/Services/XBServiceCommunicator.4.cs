@@ -123,12 +123,13 @@ namespace XBEliteWPF.Services
                                         profile.ServiceSessionIds[(int)slot] = responseProfile.ServiceResponse.ServiceProfileResponse.SessionId;
                                         profile.ServiceProfileIds[(int)slot] = responseProfile.ServiceResponse.ServiceProfileResponse.ProfileId;
                                         profile.Profiles[(int)slot] = responseProfile.ServiceResponse.ProfileCommon;
-                                        // In the merge path only ProfilesState is copied from the
-                                        // state response; ConfigId and ConfigDescription are not
-                                        // set here.
+                                        // In the merge path the state response fills ProfilesState,
+                                        // ConfigId and ConfigDescription, as on the create path.
                                         if (responseProfileState.IsResponseValid)
                                         {
                                             profile.ProfilesState[(int)slot] = responseProfileState.ServiceResponse;
+                                            profile.ConfigId[(int)slot] = profile.ProfilesState[(int)slot].Guid;
+                                            profile.ConfigDescription[(int)slot] = profile.ProfilesState[(int)slot].GetDescription();
                                         }
                                     }
                                 }
