@@ -41,9 +41,9 @@ namespace XBEliteWPF.Utils.Wrappers
         public JALRALIA_GAMEPAD_STICK_DEFLECTION_POINT_Wrapper Clone()
         {
             var clonedItem = new JALRALIA_GAMEPAD_STICK_DEFLECTION_POINT_Wrapper();
-            clonedItem.WrappedDeflectionPoint = new JALRALIA_GAMEPAD_STICK_DEFLECTION_POINT();
-            clonedItem.TravelDistance = WrappedDeflectionPoint.TravelDistance;
-            clonedItem.NewValue = WrappedDeflectionPoint.NewValue;
+            clonedItem.WrappedDeflectionPoint = WrappedDeflectionPoint;
+            clonedItem.TravelDistance = TravelDistance;
+            clonedItem.NewValue = NewValue;
 
             return clonedItem;
         }
