@@ -123,8 +123,11 @@ namespace fenraLix.DataModels.ControllerProfileInfo
                             REWASD_CONTROLLER_INFO keypad = fullControllersList.Find(x => x.Type == 0x80000002u
                             && x.ContainerId == controllerProfileInfo.ContainerId);
 
-                            types[typesIndex] = ControllerTypeConverter.FromPhysicalType(keypad.Type);
-                            typesIndex++;
+                            if (typesIndex < types.Length)
+                            {
+                                types[typesIndex] = ControllerTypeConverter.FromPhysicalType(keypad.Type);
+                                typesIndex++;
+                            }
                         }
 
                         if (fullControllersList.Exists(x => x.Type == 0x80000000u
@@ -133,8 +136,11 @@ namespace fenraLix.DataModels.ControllerProfileInfo
                             REWASD_CONTROLLER_INFO keypad = fullControllersList.Find(x => x.Type == 0x80000000u
                             && x.ContainerId == controllerProfileInfo.ContainerId);
 
-                            types[typesIndex] = ControllerTypeConverter.FromPhysicalType(keypad.Type);
-                            typesIndex++;
+                            if (typesIndex < types.Length)
+                            {
+                                types[typesIndex] = ControllerTypeConverter.FromPhysicalType(keypad.Type);
+                                typesIndex++;
+                            }
                         }
                     }
 
@@ -146,8 +152,11 @@ namespace fenraLix.DataModels.ControllerProfileInfo
                         REWASD_CONTROLLER_INFO mouse = fullControllersList.Find(x => x.Type == 0x80000001u
                         && x.ContainerId == controllerProfileInfo.ContainerId);
 
-                        types[typesIndex] = ControllerTypeConverter.FromPhysicalType(mouse.Type);
-                        typesIndex++;
+                        if (typesIndex < types.Length)
+                        {
+                            types[typesIndex] = ControllerTypeConverter.FromPhysicalType(mouse.Type);
+                            typesIndex++;
+                        }
                     }
 
                     // This lookup ignores ContainerId. The first 0x60000000 entry in the list is
@@ -160,8 +169,11 @@ namespace fenraLix.DataModels.ControllerProfileInfo
                         {
                             REWASD_CONTROLLER_INFO nav = fullControllersList.Find(x => x.Type == 0x60000000u);
 
-                            types[typesIndex] = ControllerTypeConverter.FromPhysicalType(nav.Type);
-                            typesIndex++;
+                            if (typesIndex < types.Length)
+                            {
+                                types[typesIndex] = ControllerTypeConverter.FromPhysicalType(nav.Type);
+                                typesIndex++;
+                            }
                         }
                     }
                 }
@@ -233,8 +245,11 @@ namespace fenraLix.DataModels.ControllerProfileInfo
                             REWASD_CONTROLLER_INFO keypad = fullControllersList.Find(x => x.Type == 0x80000002u
                             && x.ContainerId == controllerProfileInfo.ContainerId);
 
-                            ids[idsIndex] = keypad.Id;
-                            idsIndex++;
+                            if (idsIndex < ids.Length)
+                            {
+                                ids[idsIndex] = keypad.Id;
+                                idsIndex++;
+                            }
                         }
 
                         if (fullControllersList.Exists(x => x.Type == 0x80000000u
@@ -243,8 +258,11 @@ namespace fenraLix.DataModels.ControllerProfileInfo
                             REWASD_CONTROLLER_INFO keypad = fullControllersList.Find(x => x.Type == 0x80000000u
                             && x.ContainerId == controllerProfileInfo.ContainerId);
 
-                            ids[idsIndex] = keypad.Id;
-                            idsIndex++;
+                            if (idsIndex < ids.Length)
+                            {
+                                ids[idsIndex] = keypad.Id;
+                                idsIndex++;
+                            }
                         }
                     }
 
@@ -256,8 +274,11 @@ namespace fenraLix.DataModels.ControllerProfileInfo
                         REWASD_CONTROLLER_INFO mouse = fullControllersList.Find(x => x.Type == 0x80000001u
                         && x.ContainerId == controllerProfileInfo.ContainerId);
 
-                        ids[idsIndex] = mouse.Id;
-                        idsIndex++;
+                        if (idsIndex < ids.Length)
+                        {
+                            ids[idsIndex] = mouse.Id;
+                            idsIndex++;
+                        }
                     }
 
                     if (controllerProfileInfo.ControllerType.IsHandheldDeviceWithSensor()
@@ -267,8 +288,11 @@ namespace fenraLix.DataModels.ControllerProfileInfo
                         {
                             REWASD_CONTROLLER_INFO nav = fullControllersList.Find(x => x.Type == 0x60000000u);
 
-                            ids[idsIndex] = nav.Id;
-                            idsIndex++;
+                            if (idsIndex < ids.Length)
+                            {
+                                ids[idsIndex] = nav.Id;
+                                idsIndex++;
+                            }
                         }
                     }
                 }
