@@ -94,7 +94,7 @@ public partial class ConfigJSON_3_0
             return false;
         }
 
-        if (maskList?.Count <= 0)
+        if (maskList == null || maskList.Count <= 0)
         {
             return false;
         }
