@@ -181,7 +181,7 @@ namespace fenraLix.Infrastructure.JSONModel
 				}
 				if (mappingList?.Count > 0)
 				{
-					mappingButton = mappingList.Find((x) => { return (x.Hardware?.ButtonId == button); });
+					mappingButton = mappingList.Find((x) => { return (x.Condition?.Hardware?.DeviceId == deviceIndex + 1 && x.Condition.Hardware.ButtonId == button); });
 				}
 				if (maskList.Count > 0)
 				{
