@@ -15,8 +15,8 @@ namespace fenraLix.Infrastructure.JSONModel
     {
         /// <summary>
         /// Opens the file exclusively through DSUtils.WaitForFile, then writes the JSON and grants
-        /// access to it. If no stream is obtained, it returns without writing. Exceptions are
-        /// traced here and never rethrown to the caller.
+        /// access to it. If no stream is obtained, it throws without writing. Exceptions are
+        /// traced here and rethrown to the caller.
         /// </summary>
         private void SaveToFile(string fileName, string jsonString)
         {
@@ -27,7 +27,7 @@ namespace fenraLix.Infrastructure.JSONModel
             {
                 fileStream = DSUtils.WaitForFile(fileName, FileMode.Create, FileAccess.Write, FileShare.None, 50, 100);
                 if (fileStream == null)
-                    return;
+                    throw new IOException("SaveToFile: " + fileName + " could not be opened");
 
                 streamWriter = new StreamWriter(fileStream);
                 streamWriter.WriteLine(jsonString);
@@ -42,6 +42,7 @@ namespace fenraLix.Infrastructure.JSONModel
             catch (Exception e)
             {
                 Tracer.TraceException(e, "SaveToFile");
+                throw;
             }
             finally
             {
