@@ -970,8 +970,10 @@ namespace fenraLix.Infrastructure.JSONModel
                             // A pause that directly follows another pause step is merged into the
                             // last entry already in Macros instead of adding a new one. For
                             // example, 200 then 300 becomes a single pause of 500. If that last
-                            // entry holds no pause, this step's duration is not written anywhere.
-                            if (i > 0 && singleActivator.MacroSequence[i - 1].IsPause)
+                            // entry holds no pause, a new entry is added instead.
+                            if (i > 0 && singleActivator.MacroSequence[i - 1].IsPause
+                                && mapping.Macros.Count > 0
+                                && mapping.Macros[mapping.Macros.Count - 1].Pause != null)
                             {
                                 var lastPause = mapping.Macros[mapping.Macros.Count - 1].Pause;
                                 if (lastPause != null)
