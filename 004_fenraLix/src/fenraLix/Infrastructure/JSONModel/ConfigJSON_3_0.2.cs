@@ -204,7 +204,7 @@ namespace fenraLix.Infrastructure.JSONModel
 
                 if (verticalPoints.Exists(x => x.Id == 2))
                 {
-                    if (curves.Points?.Horizontal != null && !curves.Points.Horizontal.Exists(x => x.Id == 3))
+                    if (!verticalPoints.Exists(x => x.Id == 3))
                     {
                         sd.VerticalPoint[1] = sd.VerticalPoint[0];
                         AnalogButtonId point2Vert = verticalPoints.Find(x => x.Id == 2);
@@ -421,6 +421,8 @@ namespace fenraLix.Infrastructure.JSONModel
                 }
                 if (!noSave)
                     userCommandElements.Add(userCommandElement);
+                else
+                    return 0;
             }
             return userCommandElement.Id;
         }
