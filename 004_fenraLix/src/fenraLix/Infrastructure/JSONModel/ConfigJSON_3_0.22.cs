@@ -753,9 +753,8 @@ namespace fenraLix.Infrastructure.JSONModel
 							// Back-to-back pauses are merged into the previous pause entry, so 100
 							// followed by 200 becomes one pause of 300. If the earlier pause had
 							// zero duration it was never added, so the last macro may not be a
-							// pause. In that case Pause is null and the current pause is not
-							// written.
-							if (i > 0 && item.Value.MacroSequence[i - 1].IsPause)
+							// pause. In that case the current pause is added as a new entry.
+							if (i > 0 && item.Value.MacroSequence[i - 1].IsPause && mapping.Macros.Count > 0 && mapping.Macros[mapping.Macros.Count - 1].Pause != null)
 							{
 								reWASDConfigJSON_3_0.Pause pause = mapping.Macros[mapping.Macros.Count - 1].Pause;
 								if (pause != null)
