@@ -48,7 +48,7 @@ namespace fenraLix.Infrastructure.JSONModel
 
                 // shiftShift is kept for the NoInheritance cases below, which record the mask on
                 // this layer.
-                shiftShift = shiftList.Find(x => x.ShiftShift.Id == shiftNum).ShiftShift;
+                shiftShift = shiftList.Find(x => x.ShiftShift.Id == shiftNum)?.ShiftShift;
                 if (shiftShift == null)
                     return;
             }
@@ -618,8 +618,8 @@ namespace fenraLix.Infrastructure.JSONModel
                             rewasdJso.Pause.Value = dur;
                             // Consecutive pauses merge into the previous entry instead of adding a
                             // new one: steps of 100 and 200 become a single pause of 300. If the
-                            // last entry has no Pause, this step's duration is not written.
-                            if (i > 0 && activatorXB.MacroSequence[i - 1].IsPause)
+                            // last entry has no Pause, this step is added as a new entry.
+                            if (i > 0 && activatorXB.MacroSequence[i - 1].IsPause && mapping.Macros.Count > 0 && mapping.Macros[mapping.Macros.Count - 1].Pause != null)
                             {
                                 reWASDConfigJSON_3_0.Pause pause = mapping.Macros[mapping.Macros.Count - 1].Pause;
                                 if (pause != null)
