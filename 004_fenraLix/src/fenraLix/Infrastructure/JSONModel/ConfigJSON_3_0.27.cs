@@ -466,10 +466,11 @@ namespace fenraLix.Infrastructure.JSONModel
                                     (GamepadButton)(int)(sMacroKeyScanCode.ButtonId)));
 
                             // Same down/up check as above, shifted by one for the leading rumble
-                            // that is not added. This branch has no RepeatCount limit.
+                            // that is not added.
                             if ((keyScanCode == sKeyScanCode) &&
                                 (gamepadMacro.Action == reWASDConfigJSON_3_0.Action.Down) &&
-                                (sMacroKeyScanCode.Action == reWASDConfigJSON_3_0.Action.Up))
+                                (sMacroKeyScanCode.Action == reWASDConfigJSON_3_0.Action.Up) &&
+                                macroSequence.RepeatCount < 2)
                             {
                                 if (((GamepadButton)(int)(gamepadMacro.ButtonId))
                                     .IsTouchpadTwoFingersTouch())
@@ -524,8 +525,9 @@ namespace fenraLix.Infrastructure.JSONModel
                         // up, right, left, down, etc sticks
                         if (gamepadButton.IsAnyStickDirection())
                         {
-                            var stickDeflection =
-                                (short)((gamepadMacro.Value + 1) * 100 / 32767);
+                            var stickDeflection = gamepadMacro.Value != null
+                                ? (short)((gamepadMacro.Value + 1) * 100 / 32767)
+                                : (short)0;
 
                             bool stickCompensation = gamepadMacro.Compensation ?? false;
 
