@@ -351,6 +351,14 @@ namespace fenraLix.Infrastructure.JSONModel
             // Only the root circle may create submenu circles.
             AddNewRadialMenuCircle(ref json, configData.OverlayMenu.Menu, ref circleIndex, ref sectorIndex, ref maskCounter, radialMenuShiftIndex, true);
 
+            // Every finished sector advances sectorIndex; a circle that stopped early leaves its
+            // last sector listed without advancing it.
+            if (json.RadialMenuSectors.Count != sectorIndex - 1)
+            {
+                Tracer.TraceWrite($"reWASDconfigWrapperJSON_3.0_write: WriteRadialMenu: writing overlay mask failed (error, skip saving config file)", false);
+                return false;
+            }
+
             return true;
         }
     }
