@@ -199,7 +199,7 @@ namespace fenraLix.Infrastructure.KeyBindingsModel.ActivatorXB
 
                     }
 
-                    int lastIndex = 0;
+                    int lastIndex = -1;
                     if (upKeysCollectionForPause[0] != null)
                     {
                         lastIndex = KeyAnnotationGetLastIndex(ref annotations, upKeysCollectionForPause[0].KeyScanCode);
@@ -247,7 +247,7 @@ namespace fenraLix.Infrastructure.KeyBindingsModel.ActivatorXB
                     {
                         for (int i = 1; i < upKeysCollectionForPause.Count; i++)
                         {
-                            lastIndex = 0;
+                            lastIndex = -1;
                             if (upKeysCollectionForPause[i] != null)
                             {
                                 lastIndex = KeyAnnotationGetLastIndex(ref annotations, upKeysCollectionForPause[i].KeyScanCode);
