@@ -43,6 +43,7 @@ public static class ILEDSettingsPerCollectionContainerExtensions
         int missingAmount = 12 - currentSettingsCount;
         if (missingAmount <= 0)
             return;
+        instance.LEDSettings ??= new List<LEDSettingsPerCollection>();
         // Only the tail is filled, so existing entries keep their indices; for example, 9 entries
         // gain shifts 9, 10 and 11.
         for (int shift = currentSettingsCount; shift < 12; shift++)
