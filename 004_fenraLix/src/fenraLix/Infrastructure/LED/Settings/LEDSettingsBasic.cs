@@ -29,6 +29,7 @@ public class LEDSettingsBasic : ZBindableBase
         {
             _ledColor = value;
             OnPropertyChanged(nameof(LEDColor));
+            OnSettingsChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(LEDColor)));
         }
     }
 
@@ -40,6 +41,7 @@ public class LEDSettingsBasic : ZBindableBase
         {
             _ledColorMode = value;
             OnPropertyChanged(nameof(LEDColorMode));
+            OnSettingsChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(LEDColorMode)));
         }
     }
 
@@ -56,6 +58,7 @@ public class LEDSettingsBasic : ZBindableBase
         {
             _isLoop = value;
             OnPropertyChanged(nameof(IsLoop));
+            OnSettingsChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(IsLoop)));
         }
     }
 
