@@ -27,7 +27,7 @@ public class LEDSettingsGlobal : AppDataUserImpersonalizedSerializable<LEDSettin
         // This adds defaults for devices missing from the loaded data. Entries that were loaded
         // are kept unchanged.
         List<LEDSupportedDevice> ledSupportedDevices = LEDSupportedDeviceHelper.GetUserAvailableItems();
-        if (LEDSettingsGlobalDictionary.Count() < ledSupportedDevices.Count)
+        if (ledSupportedDevices.Any(d => LEDSettingsGlobalDictionary.ContainsKey(d) == false))
         {
             foreach (var ledSupportedDevice in ledSupportedDevices)
             {
