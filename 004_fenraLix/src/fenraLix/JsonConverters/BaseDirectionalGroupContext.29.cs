@@ -9,7 +9,7 @@ using XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.Pres
 
 namespace fenraLix.JsonConverters
 {
-    [JsonSerializable(typeof(XBBindingDirectionalGroups.BaseDirectionalGroup))]
+    [JsonSerializable(typeof(XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.BaseDirectionalGroup))]
     public partial class BaseDirectionalGroupContext : JsonSerializerContext
     {
     }
