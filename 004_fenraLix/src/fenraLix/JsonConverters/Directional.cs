@@ -78,14 +78,14 @@ namespace fenraLix.JsonConverters
                 if (selectedAssembly == null)
                 {
                     Log.Write($"Error on parse assembly name");
-                    return JsonSerializer.Deserialize<BaseDirectionalGroup>(jsonStringData, options);
+                    return JsonSerializer.Deserialize<BaseDirectionalGroup>(jsonStringData, WithoutThisConverter(options));
                 }
 
                 // The type is looked up by full name inside the selected assembly and is null if
                 // that assembly lacks it.
                 Type type = selectedAssembly.GetType("XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.BaseDirectionalGroup");
                 if (type == null)
-                    return JsonSerializer.Deserialize<BaseDirectionalGroup>(jsonStringData, options);
+                    return JsonSerializer.Deserialize<BaseDirectionalGroup>(jsonStringData, WithoutThisConverter(options));
 
                 // This uses WallyContext.Custom rather than the caller's options. `as` yields null
                 // if the result is not a BaseDirectionalGroup.
@@ -109,6 +109,17 @@ namespace fenraLix.JsonConverters
                 Log.Write($"Exception in JsonSerializer.Serialize:\n{e.ToString()}");
                 JsonSerializer.Serialize(writer, value, type, options);
             }
+        }
+
+        private static JsonSerializerOptions WithoutThisConverter(JsonSerializerOptions options)
+        {
+            var copy = new JsonSerializerOptions(options);
+            for (int i = copy.Converters.Count - 1; i >= 0; i--)
+            {
+                if (copy.Converters[i] is BaseDirectionalGroupConverter)
+                    copy.Converters.RemoveAt(i);
+            }
+            return copy;
         }
     }
 
