@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
+using System.Globalization;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Text.Json;
@@ -130,7 +131,7 @@ namespace fenraLix.JsonConverters
         {
             if (NamingPolicy is null)
             {
-                Write(writer, value, options);
+                writer.WritePropertyName(Unsafe.As<T, int>(ref value).ToString(CultureInfo.InvariantCulture));
                 return;
             }
 
