@@ -43,7 +43,7 @@ namespace fenraLix.JsonConverters
     [JsonSerializable(typeof(XBEliteWPF.Infrastructure.KeyBindingsModel.XBBinding.BindingConfiguration))]
     [JsonSerializable(typeof(XBEliteWPF.Infrastructure.KeyBindingsModel.XBBinding.BindingIteration))]
     [JsonSerializable(typeof(XBEliteWPF.Infrastructure.KeyBindingsModel.XBBinding.BindingModifier))]
-    [JsonSerializable(typeof(XBEliteWPF.Infrastructure.KeyBindingsModel.XBBind.XBBinding.BindingStatistics))]
+    [JsonSerializable(typeof(XBEliteWPF.Infrastructure.KeyBindingsModel.XBBinding.BindingStatistics))]
     public partial class SDLControllerSettingsContext : JsonSerializerContext
     {
     }
