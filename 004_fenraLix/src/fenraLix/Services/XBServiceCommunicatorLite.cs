@@ -39,7 +39,16 @@ namespace fenraLix.Services
             if (_instance == null)
             {
                 _instance = new XBServiceCommunicatorLite();
-                await _instance.ReinitService();
+                try
+                {
+                    await _instance.ReinitService();
+                }
+                catch
+                {
+                    _instance.Dispose();
+                    _instance = null;
+                    throw;
+                }
             }
 
             return _instance;
