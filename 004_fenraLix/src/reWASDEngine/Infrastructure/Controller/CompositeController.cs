@@ -73,7 +73,8 @@ namespace reWASDEngine.Infrastructure.Controller
             }
             // Ids, Types and ApiHandles are parallel lists built in child order, so the slot is
             // found by matching both the id and the converted type.
-            ApiHandles[index] = controllerInfo.ApiHandle;
+            if (index >= 0)
+                ApiHandles[index] = controllerInfo.ApiHandle;
 
             return FindController(controllerInfo.Id, controllerInfo.Type)?.UpdateControllerInfo(controllerInfo) ?? false;
         }
