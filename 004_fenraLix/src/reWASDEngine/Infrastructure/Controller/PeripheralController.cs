@@ -144,7 +144,7 @@ public class PeripheralController : BaseController
 
     public override void ChangeOnlineState(bool isOnline)
     {
-        Controllers.ForEach(controller => controller.ChangeOnlineState(IsOnline));
+        Controllers.ForEach(controller => controller.ChangeOnlineState(isOnline));
 
         base.ChangeOnlineState(isOnline);
     }
