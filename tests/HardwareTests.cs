@@ -134,6 +134,19 @@ public class FirmwareLoaderTests : IDisposable
     }
 
     [Fact]
+    public void WriteGIMX_ToolWritingMuchToStderrDoesNotHang()
+    {
+        // avrdude writes its messages to stderr; more than a pipe holds must not stall the flash.
+        // The alarm ends a tool left blocked, so a hang shows as a failed write.
+        File.WriteAllText(AvrdudePath, "#!/usr/bin/env python3\nimport signal, sys\nsignal.alarm(15)\n" +
+            "sys.stderr.write('avrdude: Send: B [42] . [00] [80] F\\n' * 10000)\nprint('avrdude: 20 bytes of flash written')\n");
+        File.SetUnixFileMode(AvrdudePath, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
+        PlaceFirmware(GoodHex);
+
+        Assert.True(new FirmwareLoader("COM7").WriteGIMX());
+    }
+
+    [Fact]
     public void WriteGIMX_RefusesWithoutTools()
     {
         PlaceFirmware(GoodHex);
