@@ -171,9 +171,9 @@ namespace Engine.NET.Base.Utils.Settings
             {
                 return;
             }
-            _lastModificationTime = time;
 
             var json = File.ReadAllText(_filePath);
+            _lastModificationTime = time;
             _settings = new Dictionary<string, Dictionary<string, string>>();
             _settings = JsonSerializer.Deserialize<Dictionary<string, Dictionary<string, string>>>(json, _jsonOptions) ?? new Dictionary<string, Dictionary<string, string>>();
         }
