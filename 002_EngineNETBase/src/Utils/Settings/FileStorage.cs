@@ -231,7 +231,7 @@ namespace Engine.NET.Base.Utils.Settings
 				int => int.Parse(value),
 				long => long.Parse(value),
 				uint => uint.Parse(value),
-				bool => bool.TryParse(value, out var isParsed) ? isParsed : int.Parse(value),
+				bool => bool.TryParse(value, out var isParsed) ? isParsed : int.Parse(value) != 0,
 				_ => value,
 			};
 		}
