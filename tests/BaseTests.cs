@@ -90,6 +90,37 @@ public class BaseSettingsTests : IDisposable
         Settings.DeleteValue(Settings.VIEW_NAMESPACE, "Kept");
         Assert.False(Settings.ValueExists(Settings.VIEW_NAMESPACE, "Kept"));
     }
+
+    [Fact]
+    public void DeletingASectionKeepsSectionsThatOnlyContainItsName()
+    {
+        Settings.SetString(Settings.CONFIRMATION_REG_PATH, "Ask", "no");
+        Settings.SetString(@"Profiles\Config\Slot", "Name", "kept");
+
+        Settings.DeleteKey(Settings.CONFIG_NAMESPACE);
+
+        Assert.Empty(Settings.GetSubKeys(Settings.CONFIG_NAMESPACE));
+        Assert.Equal("kept", Settings.GetString(@"Profiles\Config\Slot", "Name", ""));
+    }
+
+    [Fact]
+    public void AFailedReadIsRetriedSoTheNextWriteKeepsOtherSettings()
+    {
+        Settings.SetString(Settings.VIEW_NAMESPACE, "Kept", "1");
+        new FileSettingsStorage().SetValue(Settings.VIEW_NAMESPACE, "Other", "2", false);
+
+        // Another process holds the file, so this read fails and gives the default.
+        using (new FileStream(FileSettingsStorage.UserSettingsPath(), FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+        {
+            Assert.Equal("", Settings.GetString(Settings.VIEW_NAMESPACE, "Other", ""));
+        }
+
+        Settings.SetString(Settings.VIEW_NAMESPACE, "Third", "3");
+
+        var second = new FileSettingsStorage();
+        Assert.Equal("2", second.GetValue(Settings.VIEW_NAMESPACE, "Other", "", false));
+        Assert.Equal("1", second.GetValue(Settings.VIEW_NAMESPACE, "Kept", "", false));
+    }
 }
 
 [Collection("Base statics")]
