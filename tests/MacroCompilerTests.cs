@@ -47,6 +47,21 @@ public class MacroCompilerTests : ServiceTestBase, IDisposable
         Assert.False(Compiler.ControllerProfileExContainsProfileForID(all, "8"));
     }
 
+    // The id string lists each visible id once: 12 is kept after 123, whose digits hold it.
+    [Fact]
+    public void IdStringKeepsAnIdWhoseDigitsStandInAnEarlierId()
+    {
+        var wrapper = Wrapper(3);
+        wrapper.Profiles[0].GuiContext = 4;           // the slot with the user's config
+        wrapper.Profiles[0].Id[0] = 123;
+        wrapper.Profiles[0].Id[1] = 12;
+        wrapper.Profiles[0].Id[2] = 123;
+        wrapper.Profiles[0].Type[0] = wrapper.Profiles[0].Type[1] = wrapper.Profiles[0].Type[2] = 23;
+
+        Assert.Equal("123;12", wrapper.GetID());
+        Assert.Equal(new ulong[] { 123, 12 }, wrapper.EnumIDAndType().Select(t => t.Item1));
+    }
+
     [Fact]
     public void ExternalDeviceKindPicksBridgeOrSerialPortWrappers()
     {
