@@ -7,6 +7,7 @@ using reWASDProtocol.Infrastructure;
 using reWASDProtocol.Infrastructure.Enums;
 using XBEliteWPF.Infrastructure;
 using XBEliteWPF.Infrastructure.KeyBindingsModel;
+using XBEliteWPF.Infrastructure.KeyBindingsModel.ControllerBindings;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.XB;
 using XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes;
 using XBEliteWPF.Utils.Extensions;
@@ -94,6 +95,21 @@ public class MacroCompilerTests : ServiceTestBase, IDisposable
         var mouse = config.FindSubConfigMouse(0, true).MainXBBindingCollection;
         mouse.ControllerBindings[KeyScanCodeV2.MouseButtonLeft] = new XBBinding(mouse) { RemapedTo = GamepadButtonDescription.Unmapped };
         return config;
+    }
+
+    // A mouse button binding with a source and a mapping is valid; one with no source is not.
+    [Fact]
+    public void MouseButtonBindingWithASourceIsValid()
+    {
+        var bindings = ConfigWithoutMouse().FindSubConfigMouse(0).MainXBBindingCollection.ControllerBindings;
+        var left = Assert.Single(bindings.Items);
+
+        left.Validate();
+        Assert.True(left.IsValid);
+
+        var noSource = new ControllerBinding(new XBBinding(bindings.HostCollection) { RemapedTo = GamepadButtonDescription.Unmapped }, bindings);
+        noSource.Validate();
+        Assert.True(noSource.IsNoSourceSelected);
     }
 
     [Fact]
