@@ -137,9 +137,9 @@ namespace fenraLix.Infrastructure.JSONModel
                         if (mappingList?.Count > 0)
                         {
                             // This picks a candidate hardware remap: a mapping with no mask whose
-                            // hardware condition names this button. A mapping without a hardware
-                            // button compares as 0.
-                            librarySingleMapping = mappingList.Find(x => x.Condition?.Mask == null && (x.Condition?.Hardware?.ButtonId ?? 0) == description.ButtonId);
+                            // hardware condition names this button on this device. A mapping
+                            // without a hardware button compares as 0.
+                            librarySingleMapping = mappingList.Find(x => x.Condition?.Mask == null && x.Condition?.Hardware?.DeviceId == deviceIndex + 1 && (x.Condition.Hardware.ButtonId ?? 0) == description.ButtonId);
                         }
 
                         if (maskList.Count > 0)
