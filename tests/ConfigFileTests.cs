@@ -166,6 +166,27 @@ public class ConfigFileTests : IDisposable
         Assert.Equal(File.ReadAllText(saved), File.ReadAllText(again));
     }
 
+    // C6: a saved key unmap loads back on its own device only. The keyboard's Esc (button 1 in the
+    // file) unmaps neither the pad's A (button 1), nor the pad's B (button 2) the keyboard's 1 key.
+    [Fact]
+    public void SavedKeyUnmap_LoadsBackOnItsOwnDevice()
+    {
+        var configData = XBUtils.CreateConfigData(false);
+        var keyboard = configData.FindSubConfigKeyboard(0, true).MainXBBindingCollection;
+        keyboard.ControllerBindings[KeyScanCodeV2.DikEsc] = new XBBinding(keyboard) { RemapedTo = GamepadButtonDescription.Unmapped };
+        Main(configData)[GamepadButton.BUTTON_2].RemapedTo = GamepadButtonDescription.Unmapped;
+        string saved = Path.Combine(_folder, "unmaps.rewasd");
+        Assert.True(_service.SaveConfigFile(saved, configData, out _));
+
+        Assert.True(_service.ParseConfigFile(saved, out ConfigData readBack, out _));
+
+        var keys = readBack.FindSubConfigKeyboard(0).MainXBBindingCollection.ControllerBindings;
+        Assert.True(keys[KeyScanCodeV2.DikEsc]?.IsUnmapped);
+        Assert.NotEqual(true, keys[KeyScanCodeV2.SCAN_CODE_TABLE[2]]?.IsUnmapped);
+        Assert.True(Main(readBack)[GamepadButton.BUTTON_2].IsUnmapped);
+        Assert.False(Main(readBack)[GamepadButton.BUTTON_1].IsUnmapped);
+    }
+
     // C7: an XML 1.0 profile is read, converted to JSON under the same name, and the original is
     // kept as name.rewasd.bak.
     [Fact]
