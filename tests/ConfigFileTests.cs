@@ -187,6 +187,21 @@ public class ConfigFileTests : IDisposable
         Assert.False(Main(readBack)[GamepadButton.BUTTON_1].IsUnmapped);
     }
 
+    // C6: a file that cannot be written, a folder of that name or a path in a missing folder,
+    // gives false and the exception.
+    [Fact]
+    public void SaveConfigFile_ReportsAFileItCannotWrite()
+    {
+        var configData = XBUtils.CreateConfigData(false);
+        string folderNamed = Path.Combine(_folder, "folder.rewasd");
+        Directory.CreateDirectory(folderNamed);
+
+        Assert.False(_service.SaveConfigFile(folderNamed, configData, out Exception exception));
+        Assert.NotNull(exception);
+        Assert.False(_service.SaveConfigFile(Path.Combine(_folder, "missing", "game.rewasd"), configData, out exception));
+        Assert.NotNull(exception);
+    }
+
     // C7: an XML 1.0 profile is read, converted to JSON under the same name, and the original is
     // kept as name.rewasd.bak.
     [Fact]
