@@ -952,8 +952,9 @@ public partial class ConfigJSON_3_0
 
                             // Consecutive pause steps merge into the pause already written, so
                             // pauses of 100 and 200 become one step of 300. A pause with zero
-                            // duration is never written.
-                            if (i > 0 && di.Value.MacroSequence[i - 1].IsPause)
+                            // duration is never written, so a pause after it may find no pause to
+                            // merge into and is added as a new step.
+                            if (i > 0 && di.Value.MacroSequence[i - 1].IsPause && newMapping.Macros.Count > 0 && newMapping.Macros[newMapping.Macros.Count - 1].Pause != null)
                             {
                                 var prevPause = newMapping.Macros[newMapping.Macros.Count - 1].Pause;
 
