@@ -43,7 +43,7 @@ namespace fenraLix.Infrastructure.JSONModel
 				{
 					return;
 				}
-				shiftShift = shiftList.Find((reWASDConfigJSON_3_0.Shift x) => x.ShiftShift.Id == shiftNum).ShiftShift;
+				shiftShift = shiftList.Find((reWASDConfigJSON_3_0.Shift x) => x.ShiftShift.Id == shiftNum)?.ShiftShift;
 				if (shiftShift == null)
 				{
 					return;
