@@ -258,13 +258,18 @@ namespace fenraLix.Infrastructure.JSONModel
                     if (value > 0)
                     {
                         // Back-to-back pauses are merged, for example 100 then 50 becomes one
-                        // pause of 150. This happens only if the last added step is a pause.
+                        // pause of 150. If the last added step is no pause (the one before was
+                        // zero), this pause is added as a new step.
                         if (i > 0 && refActivator.Macros[i - 1].Pause != null)
                         {
                             BaseMacro last = macroSequence.LastOrDefault();
                             if (last != null && last.IsPause)
                             {
                                 ((MacroPause)last).Duration += value;
+                            }
+                            else
+                            {
+                                macroSequence.Add(new MacroPause(value));
                             }
                         }
                         else
