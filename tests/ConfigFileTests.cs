@@ -202,6 +202,25 @@ public class ConfigFileTests : IDisposable
         Assert.NotNull(exception);
     }
 
+    // C6: a zero pause before a pause of 100 in B's macro is skipped; the 100 ms pause is saved
+    // and read back, and a file holding the same zero pause is read the same way.
+    [Fact]
+    public void ZeroPauseBeforeAPause_KeepsThatPauseOnSaveAndRead()
+    {
+        Assert.True(_service.ParseConfigFile(WriteFile("zero-pause.rewasd", ProfileJson), out ConfigData configData, out _));
+        Main(configData)[GamepadButton.BUTTON_2].SingleActivator.MacroSequence.Insert(1, new MacroPause(0));
+        string saved = Path.Combine(_folder, "zero-pause-saved.rewasd");
+
+        Assert.True(_service.SaveConfigFile(saved, configData, out Exception exception));
+        Assert.Null(exception);
+        Assert.True(_service.ParseConfigFile(saved, out ConfigData readBack, out _));
+        AssertProfileBindings(readBack);
+
+        string withZero = ProfileJson.Replace(@"{ ""pause"": { ""value"": 100 } }", @"{ ""pause"": { ""value"": 0 } }, { ""pause"": { ""value"": 100 } }");
+        Assert.True(_service.ParseConfigFile(WriteFile("zero-pause-file.rewasd", withZero), out ConfigData fromFile, out _));
+        AssertProfileBindings(fromFile);
+    }
+
     // C7: an XML 1.0 profile is read, converted to JSON under the same name, and the original is
     // kept as name.rewasd.bak.
     [Fact]
