@@ -221,6 +221,34 @@ public class ConfigFileTests : IDisposable
         AssertProfileBindings(fromFile);
     }
 
+    // C5-C6: B's long press moves the left stick up (a step with no value: centre), waits 0 then
+    // 100 ms and taps A; it is read, saved and read back with the stick step and the 100 ms pause.
+    [Fact]
+    public void LongPressMacro_KeepsAStickStepWithoutValueAndAPauseAfterAZeroPause()
+    {
+        string json = @"{ ""schemaVersion"": 3.0, ""config"": { ""minTimeUnit"": 1 },
+  ""devices"": { ""hardware"": [ { ""id"": 1, ""name"": ""gamepad"" } ] },
+  ""masks"": [ { ""mask"": { ""id"": 1, ""set"": [ { ""deviceId"": 1, ""buttonId"": 2 } ] } } ],
+  ""mappings"": [ { ""condition"": { ""mask"": { ""id"": 1, ""activator"": { ""type"": ""long"", ""mode"": ""holdUntilRelease"" } } },
+    ""macros"": [ { ""gamepad"": { ""buttonId"": " + (int)GamepadButton.BTN_LEFT_THUMBSTICK_UP + @", ""action"": ""down"" } },
+                  { ""pause"": { ""value"": 0 } }, { ""pause"": { ""value"": 100 } },
+                  { ""keyboard"": { ""buttonId"": 30, ""description"": ""DIK_A"", ""action"": ""down"" } },
+                  { ""keyboard"": { ""buttonId"": 30, ""description"": ""DIK_A"", ""action"": ""up"" } } ] } ] }";
+        string path = WriteFile("long-press.rewasd", json);
+
+        foreach (var pass in new[] { "read", "saved" })
+        {
+            Assert.True(_service.ParseConfigFile(path, out ConfigData configData, out _), pass);
+            var macro = Main(configData)[GamepadButton.BUTTON_2].LongActivator.MacroSequence;
+            Assert.Equal(new[] { typeof(MacroGamepadStick), typeof(MacroPause), typeof(MacroKeyBinding), typeof(MacroKeyBinding) }, macro.Select(m => m.GetType()));
+            Assert.Equal(0, ((MacroGamepadStick)macro[0]).DeflectionPercentage);
+            Assert.Equal(100u, ((MacroPause)macro[1]).Duration);
+            macro.Insert(1, new MacroPause(0));
+            Assert.True(_service.SaveConfigFile(path, configData, out Exception exception), pass);
+            Assert.Null(exception);
+        }
+    }
+
     // C7: an XML 1.0 profile is read, converted to JSON under the same name, and the original is
     // kept as name.rewasd.bak.
     [Fact]
