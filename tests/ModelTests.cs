@@ -137,6 +137,23 @@ public class MacroAnnotationTests
         Assert.Equal(new[] { typeof(MacroKeyAnnotation), typeof(MacroPlusAnnotation), typeof(MacroKeyAnnotation) }, annotations.Select(a => a.GetType()));
     }
 
+    // A chord-start key released while another chord-start key is still down has no held entry
+    // of its own; the pause that follows must leave its symbol in place.
+    [Fact]
+    public void ChordStartKeyReleasedBeforePauseKeepsItsSymbol()
+    {
+        var sequence = Sequence(
+            new MacroKeyBinding(KeyScanCodeV2.DikA, MacroKeyType.Down),
+            new MacroKeyBinding(KeyScanCodeV2.DikS, MacroKeyType.Down),
+            new MacroKeyBinding(KeyScanCodeV2.DikD, MacroKeyType.Down),
+            new MacroKeyBinding(KeyScanCodeV2.DikA, MacroKeyType.Up),
+            new MacroPause(100));
+
+        var annotations = MacroSequenceAnnotationGenerator.Create(sequence, false, false, null);
+
+        Assert.Equal(new[] { KeyScanCodeV2.DikA, KeyScanCodeV2.DikS, KeyScanCodeV2.DikD }, annotations.OfType<MacroKeyAnnotation>().Select(k => k.Key));
+    }
+
     [Fact]
     public void UnreleasedKeyInTurboIsShownAsLongMacroAndEmptySequenceAsNothing()
     {
