@@ -220,6 +220,30 @@ public class CoreControllerTests : ServiceTestBase
         Assert.Equal("Racing", listed.ConfigDescription[(int)Slot.Slot2]);
     }
 
+    // C10: two profiles of one slots wrapper are listed as one entry, each slot with the config id
+    // and description of its own profile's state.
+    [Fact]
+    public async Task C10_TwoProfilesOfOneWrapper_ListEachSlotsIdentity()
+    {
+        using var service = StartService();
+        await XBServiceCommunicator.Instance.ReinitService().WaitAsync(Bound);
+        var configIds = new[] { Guid.NewGuid(), Guid.NewGuid() };
+        foreach (var (slot, name, configId) in new[] { (Slot.Slot1, "Racing", configIds[0]), (Slot.Slot2, "Flying", configIds[1]) })
+        {
+            var common = REWASD_CONTROLLER_PROFILE_COMMON.CreateBlankInstance();
+            common.GuiContext = (5UL << 32) | ((ulong)slot << 8);
+            common.Guid = configId;
+            name.CopyTo(0, common.Description, 0, name.Length);
+            byte[] profile = SampleProfile();
+            XBUtils.ObjectToByteArray(common).CopyTo(profile, 0);
+            await AddProfile(profile, true).WaitAsync(Bound);
+        }
+
+        var listed = Assert.Single(await XBServiceCommunicator.Instance.GetProfilesList().WaitAsync(Bound));
+        Assert.Equal(configIds, new[] { listed.ConfigId[(int)Slot.Slot1], listed.ConfigId[(int)Slot.Slot2] });
+        Assert.Equal(new[] { "Racing", "Flying" }, new[] { listed.ConfigDescription[(int)Slot.Slot1], listed.ConfigDescription[(int)Slot.Slot2] });
+    }
+
     // C11: the left-trigger bit of a pad's state reads back as the left trigger.
     [Fact]
     public async Task C11_LeftTriggerInState_ReadsBackAsLeftTrigger()
