@@ -19,7 +19,7 @@ namespace fenraLix.JsonConverters
         /// written as the property currently holds it, so read-only flags and labels are stored
         /// too.
         /// </summary>
-        private void RightStickDirectionalGroupSerializeHandler(Utf8JsonWriter writer, XBBindingDirectionalGroups.RightStickDirectionalGroup value)
+        private void RightStickDirectionalGroupSerializeHandler(Utf8JsonWriter writer, XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.RightStickDirectionalGroup value)
         {
             // A null group becomes the JSON literal null instead of an empty object. The early
             // return keeps the property reads below from running on a null reference.
