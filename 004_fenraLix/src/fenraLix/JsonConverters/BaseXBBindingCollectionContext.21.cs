@@ -18,7 +18,7 @@ namespace fenraLix.JsonConverters
         /// metadata lookups. Properties come out in the fixed order below, so adding, removing or
         /// reordering a line changes the JSON every reader of these profiles sees.
         /// </summary>
-        private void Touchpad2DirectionalGroupSerializeHandler(System.Text.Json.Utf8JsonWriter writer, XBBindingDirectionalGroups.Touchpad2DirectionalGroup value)
+        private void Touchpad2DirectionalGroupSerializeHandler(System.Text.Json.Utf8JsonWriter writer, XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.Touchpad2DirectionalGroup value)
         {
             // A null group is written as a JSON null, not as an empty object, so readers must
             // accept null wherever this type appears.
