@@ -13,7 +13,7 @@ using XBEliteWPF.Utils.GenericInheritance;
 
 namespace fenraLix.JsonConverters;
 
-[JsonSerializable(typeof(List<XBBindingDirectionalGroups.BaseStickDirectionalGroup>))]
+[JsonSerializable(typeof(List<XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.BaseStickDirectionalGroup>))]
 public partial class ListBaseDirectionalGroupItemContext : JsonSerializerContext
 {
 }
