@@ -15,7 +15,7 @@ namespace fenraLix.JsonConverters
         /// exactly the order of these calls. Reordering lines changes the text but not what a
         /// reader that matches by name gets back.
         /// </summary>
-        private void LeftStickDirectionalGroupSerializeHandler(Utf8JsonWriter writer, XBBindingDirectionalGroups.LeftStickDirectionalGroup? value)
+        private void LeftStickDirectionalGroupSerializeHandler(Utf8JsonWriter writer, XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.LeftStickDirectionalGroup? value)
         {
             // A missing group becomes the JSON literal null rather than an empty object. Returning
             // here, before WriteStartObject, keeps the writer's object nesting balanced.
@@ -303,33 +303,33 @@ namespace fenraLix.JsonConverters
         /// the same instance. Going through Options keeps any resolver configured on the options in
         /// the lookup.
         /// </summary>
-        public JsonTypeInfo<XBBindingDirectionalGroups.MouseDirectionalGroup> MouseDirectionalGroup { get => _MouseDirectionalGroup ??= (JsonTypeInfo<XBBindingDirectionalGroups.MouseDirectionalGroup>)Options.GetTypeInfo(typeof(XBBindingDirectionalGroups.MouseDirectionalGroup)); }
+        public JsonTypeInfo<XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.MouseDirectionalGroup> MouseDirectionalGroup { get => _MouseDirectionalGroup ??= (JsonTypeInfo<XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.MouseDirectionalGroup>)Options.GetTypeInfo(typeof(XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.MouseDirectionalGroup)); }
 
         /// <summary>
         /// Builds metadata for MouseDirectionalGroup. A converter registered on the options for
         /// this type takes precedence over everything built below.
         /// </summary>
-        private JsonTypeInfo<XBBindingDirectionalGroups.MouseDirectionalGroup> Create_MouseDirectionalGroup(JsonSerializerOptions options)
+        private JsonTypeInfo<XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.MouseDirectionalGroup> Create_MouseDirectionalGroup(JsonSerializerOptions options)
         {
             // When a runtime converter exists, none of the generated metadata is used, and only
             // the resolver is stamped onto the returned info.
-            if (!TryGetTypeInfoForRuntimeCustomConverter<XBBindingDirectionalGroups.MouseDirectionalGroup>(options, out var jsonTypeInfo))
+            if (!TryGetTypeInfoForRuntimeCustomConverter<XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.MouseDirectionalGroup>(options, out var jsonTypeInfo))
             {
                 // ObjectCreator is null, so instances are only ever made through the one-argument
                 // constructor, with the host collection taken from args[0].
-                JsonObjectInfoValues<XBBindingDirectionalGroups.MouseDirectionalGroup> objectInfo = new()
+                JsonObjectInfoValues<XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.MouseDirectionalGroup> objectInfo = new()
                 {
                     ObjectCreator = null,
-                    ObjectWithParameterizedConstructorCreator = args => new XBBindingDirectionalGroups.MouseDirectionalGroup((BaseXBBindingCollection)args[0]),
+                    ObjectWithParameterizedConstructorCreator = args => new XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.MouseDirectionalGroup((BaseXBBindingCollection)args[0]),
                     PropertyMetadataInitializer = _ => MouseDirectionalGroupPropInit(options),
                     ConstructorParameterMetadataInitializer = MouseDirectionalGroupCtorParamInit,
-                    ConstructorAttributeProviderFactory = () => typeof(XBBindingDirectionalGroups.MouseDirectionalGroup).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, new[] { typeof(BaseXBBindingCollection) }, modifiers: null),
+                    ConstructorAttributeProviderFactory = () => typeof(XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.MouseDirectionalGroup).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, new[] { typeof(BaseXBBindingCollection) }, modifiers: null),
                     SerializeHandler = MouseDirectionalGroupSerializeHandler
                 };
 
                 // NumberHandling set to null means this type adds no number rule of its own and
                 // follows the options' setting.
-                jsonTypeInfo = JsonMetadataServices.CreateObjectInfo<XBBindingDirectionalGroups.MouseDirectionalGroup>(options, objectInfo);
+                jsonTypeInfo = JsonMetadataServices.CreateObjectInfo<XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups.MouseDirectionalGroup>(options, objectInfo);
                 jsonTypeInfo.NumberHandling = null;
             }
 
