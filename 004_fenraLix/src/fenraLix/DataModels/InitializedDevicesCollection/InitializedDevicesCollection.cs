@@ -60,15 +60,15 @@ namespace fenraLix.DataModels.InitializedDevicesCollection
 
         public InitializedDevice FindCompositeForSimple(string Id)
         {
-            // Substring match that returns the first entry whose ID contains Id, or null. An empty
-            // Id matches the first entry.
-            return this.FirstOrDefault(cd => cd.ID.Contains(Id));
+            // Returns the first entry whose ID holds Id as whole ids ("12" is not found in "123;4"),
+            // or null.
+            return this.FirstOrDefault(cd => (";" + cd.ID + ";").Contains(";" + Id + ";"));
         }
 
         public InitializedDevice FindCompositeForSimple(ulong controllerId)
         {
-            // Uses the decimal form, e.g. 42 matches any ID containing "42".
-            return this.FirstOrDefault(cd => cd.ID.Contains(controllerId.ToString()));
+            // Uses the decimal form, e.g. 42 matches an ID holding the id 42.
+            return FindCompositeForSimple(controllerId.ToString());
         }
     }
 }
