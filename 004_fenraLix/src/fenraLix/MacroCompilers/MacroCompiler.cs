@@ -78,14 +78,14 @@ namespace fenraLix.MacroCompilers
             if (string.IsNullOrEmpty(idStr))
                 return null;
 
-            // The id is matched as a substring of idStr, so an id of 12 also matches "4123"; the
+            // The id is matched as a whole id of idStr, so an id of 12 does not match "4123"; the
             // first wrapper in enumeration order with any non-zero matching id wins.
             return collection.FirstOrDefault(
                 pex =>
                     pex.Profiles.Any(
                         p =>
                             p.Id.Any(
-                                id => id != 0 && idStr.Contains(id.ToString())
+                                id => id != 0 && (";" + idStr + ";").Contains(";" + id + ";")
                             )
                     )
             );
