@@ -82,9 +82,9 @@ namespace reWASDEngine.Infrastructure.Controller
         public BaseController FindController(ulong id, ControllerType type) => Children.FirstOrDefault(c => c is not null && c.IsConsideredTheSameControllerByIDAndType(id, type));
         public BaseController FindController(ulong id, uint type) => Children.FirstOrDefault(c => c is not null && c.IsConsideredTheSameControllerByIDAndType(id, type));
         /// <summary>
-        /// Substring match, so the first child whose ID contains the text wins.
+        /// The first child whose ID holds the given id as whole ids wins.
         /// </summary>
-        public BaseController FindController(string id) => Children.FirstOrDefault(c => c is not null && c.ID.Contains(id));
+        public BaseController FindController(string id) => Children.FirstOrDefault(c => c is not null && (";" + c.ID + ";").Contains(";" + id + ";"));
         public override int GetControllerFamilyCount(ControllerFamily controllerFamily) => Children.Count(item => item is not null && item.Family == controllerFamily);
 
         /// <summary>
