@@ -166,6 +166,89 @@ public class ConfigFileTests : IDisposable
         Assert.Equal(File.ReadAllText(saved), File.ReadAllText(again));
     }
 
+    // C6: a saved key unmap loads back on its own device only. The keyboard's Esc (button 1 in the
+    // file) unmaps neither the pad's A (button 1), nor the pad's B (button 2) the keyboard's 1 key.
+    [Fact]
+    public void SavedKeyUnmap_LoadsBackOnItsOwnDevice()
+    {
+        var configData = XBUtils.CreateConfigData(false);
+        var keyboard = configData.FindSubConfigKeyboard(0, true).MainXBBindingCollection;
+        keyboard.ControllerBindings[KeyScanCodeV2.DikEsc] = new XBBinding(keyboard) { RemapedTo = GamepadButtonDescription.Unmapped };
+        Main(configData)[GamepadButton.BUTTON_2].RemapedTo = GamepadButtonDescription.Unmapped;
+        string saved = Path.Combine(_folder, "unmaps.rewasd");
+        Assert.True(_service.SaveConfigFile(saved, configData, out _));
+
+        Assert.True(_service.ParseConfigFile(saved, out ConfigData readBack, out _));
+
+        var keys = readBack.FindSubConfigKeyboard(0).MainXBBindingCollection.ControllerBindings;
+        Assert.True(keys[KeyScanCodeV2.DikEsc]?.IsUnmapped);
+        Assert.NotEqual(true, keys[KeyScanCodeV2.SCAN_CODE_TABLE[2]]?.IsUnmapped);
+        Assert.True(Main(readBack)[GamepadButton.BUTTON_2].IsUnmapped);
+        Assert.False(Main(readBack)[GamepadButton.BUTTON_1].IsUnmapped);
+    }
+
+    // C6: a file that cannot be written, a folder of that name or a path in a missing folder,
+    // gives false and the exception.
+    [Fact]
+    public void SaveConfigFile_ReportsAFileItCannotWrite()
+    {
+        var configData = XBUtils.CreateConfigData(false);
+        string folderNamed = Path.Combine(_folder, "folder.rewasd");
+        Directory.CreateDirectory(folderNamed);
+
+        Assert.False(_service.SaveConfigFile(folderNamed, configData, out Exception exception));
+        Assert.NotNull(exception);
+        Assert.False(_service.SaveConfigFile(Path.Combine(_folder, "missing", "game.rewasd"), configData, out exception));
+        Assert.NotNull(exception);
+    }
+
+    // C6: a zero pause before a pause of 100 in B's macro is skipped; the 100 ms pause is saved
+    // and read back, and a file holding the same zero pause is read the same way.
+    [Fact]
+    public void ZeroPauseBeforeAPause_KeepsThatPauseOnSaveAndRead()
+    {
+        Assert.True(_service.ParseConfigFile(WriteFile("zero-pause.rewasd", ProfileJson), out ConfigData configData, out _));
+        Main(configData)[GamepadButton.BUTTON_2].SingleActivator.MacroSequence.Insert(1, new MacroPause(0));
+        string saved = Path.Combine(_folder, "zero-pause-saved.rewasd");
+
+        Assert.True(_service.SaveConfigFile(saved, configData, out Exception exception));
+        Assert.Null(exception);
+        Assert.True(_service.ParseConfigFile(saved, out ConfigData readBack, out _));
+        AssertProfileBindings(readBack);
+
+        string withZero = ProfileJson.Replace(@"{ ""pause"": { ""value"": 100 } }", @"{ ""pause"": { ""value"": 0 } }, { ""pause"": { ""value"": 100 } }");
+        Assert.True(_service.ParseConfigFile(WriteFile("zero-pause-file.rewasd", withZero), out ConfigData fromFile, out _));
+        AssertProfileBindings(fromFile);
+    }
+
+    // C5-C6: B's long press moves the left stick up (a step with no value: centre), waits 0 then
+    // 100 ms and taps A; it is read, saved and read back with the stick step and the 100 ms pause.
+    [Fact]
+    public void LongPressMacro_KeepsAStickStepWithoutValueAndAPauseAfterAZeroPause()
+    {
+        string json = @"{ ""schemaVersion"": 3.0, ""config"": { ""minTimeUnit"": 1 },
+  ""devices"": { ""hardware"": [ { ""id"": 1, ""name"": ""gamepad"" } ] },
+  ""masks"": [ { ""mask"": { ""id"": 1, ""set"": [ { ""deviceId"": 1, ""buttonId"": 2 } ] } } ],
+  ""mappings"": [ { ""condition"": { ""mask"": { ""id"": 1, ""activator"": { ""type"": ""long"", ""mode"": ""holdUntilRelease"" } } },
+    ""macros"": [ { ""gamepad"": { ""buttonId"": " + (int)GamepadButton.BTN_LEFT_THUMBSTICK_UP + @", ""action"": ""down"" } },
+                  { ""pause"": { ""value"": 0 } }, { ""pause"": { ""value"": 100 } },
+                  { ""keyboard"": { ""buttonId"": 30, ""description"": ""DIK_A"", ""action"": ""down"" } },
+                  { ""keyboard"": { ""buttonId"": 30, ""description"": ""DIK_A"", ""action"": ""up"" } } ] } ] }";
+        string path = WriteFile("long-press.rewasd", json);
+
+        foreach (var pass in new[] { "read", "saved" })
+        {
+            Assert.True(_service.ParseConfigFile(path, out ConfigData configData, out _), pass);
+            var macro = Main(configData)[GamepadButton.BUTTON_2].LongActivator.MacroSequence;
+            Assert.Equal(new[] { typeof(MacroGamepadStick), typeof(MacroPause), typeof(MacroKeyBinding), typeof(MacroKeyBinding) }, macro.Select(m => m.GetType()));
+            Assert.Equal(0, ((MacroGamepadStick)macro[0]).DeflectionPercentage);
+            Assert.Equal(100u, ((MacroPause)macro[1]).Duration);
+            macro.Insert(1, new MacroPause(0));
+            Assert.True(_service.SaveConfigFile(path, configData, out Exception exception), pass);
+            Assert.Null(exception);
+        }
+    }
+
     // C7: an XML 1.0 profile is read, converted to JSON under the same name, and the original is
     // kept as name.rewasd.bak.
     [Fact]

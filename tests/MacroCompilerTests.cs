@@ -7,6 +7,7 @@ using reWASDProtocol.Infrastructure;
 using reWASDProtocol.Infrastructure.Enums;
 using XBEliteWPF.Infrastructure;
 using XBEliteWPF.Infrastructure.KeyBindingsModel;
+using XBEliteWPF.Infrastructure.KeyBindingsModel.ControllerBindings;
 using XBEliteWPF.Infrastructure.KeyBindingsModel.XB;
 using XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes;
 using XBEliteWPF.Utils.Extensions;
@@ -47,6 +48,21 @@ public class MacroCompilerTests : ServiceTestBase, IDisposable
         Assert.False(Compiler.ControllerProfileExContainsProfileForID(all, "8"));
     }
 
+    // The id string lists each visible id once: 12 is kept after 123, whose digits hold it.
+    [Fact]
+    public void IdStringKeepsAnIdWhoseDigitsStandInAnEarlierId()
+    {
+        var wrapper = Wrapper(3);
+        wrapper.Profiles[0].GuiContext = 4;           // the slot with the user's config
+        wrapper.Profiles[0].Id[0] = 123;
+        wrapper.Profiles[0].Id[1] = 12;
+        wrapper.Profiles[0].Id[2] = 123;
+        wrapper.Profiles[0].Type[0] = wrapper.Profiles[0].Type[1] = wrapper.Profiles[0].Type[2] = 23;
+
+        Assert.Equal("123;12", wrapper.GetID());
+        Assert.Equal(new ulong[] { 123, 12 }, wrapper.EnumIDAndType().Select(t => t.Item1));
+    }
+
     [Fact]
     public void ExternalDeviceKindPicksBridgeOrSerialPortWrappers()
     {
@@ -79,6 +95,21 @@ public class MacroCompilerTests : ServiceTestBase, IDisposable
         var mouse = config.FindSubConfigMouse(0, true).MainXBBindingCollection;
         mouse.ControllerBindings[KeyScanCodeV2.MouseButtonLeft] = new XBBinding(mouse) { RemapedTo = GamepadButtonDescription.Unmapped };
         return config;
+    }
+
+    // A mouse button binding with a source and a mapping is valid; one with no source is not.
+    [Fact]
+    public void MouseButtonBindingWithASourceIsValid()
+    {
+        var bindings = ConfigWithoutMouse().FindSubConfigMouse(0).MainXBBindingCollection.ControllerBindings;
+        var left = Assert.Single(bindings.Items);
+
+        left.Validate();
+        Assert.True(left.IsValid);
+
+        var noSource = new ControllerBinding(new XBBinding(bindings.HostCollection) { RemapedTo = GamepadButtonDescription.Unmapped }, bindings);
+        noSource.Validate();
+        Assert.True(noSource.IsNoSourceSelected);
     }
 
     [Fact]

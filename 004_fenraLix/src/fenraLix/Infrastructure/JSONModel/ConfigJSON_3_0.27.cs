@@ -258,13 +258,18 @@ namespace fenraLix.Infrastructure.JSONModel
                     if (value > 0)
                     {
                         // Back-to-back pauses are merged, for example 100 then 50 becomes one
-                        // pause of 150. This happens only if the last added step is a pause.
+                        // pause of 150. If the last added step is no pause (the one before was
+                        // zero), this pause is added as a new step.
                         if (i > 0 && refActivator.Macros[i - 1].Pause != null)
                         {
                             BaseMacro last = macroSequence.LastOrDefault();
                             if (last != null && last.IsPause)
                             {
                                 ((MacroPause)last).Duration += value;
+                            }
+                            else
+                            {
+                                macroSequence.Add(new MacroPause(value));
                             }
                         }
                         else
@@ -466,10 +471,11 @@ namespace fenraLix.Infrastructure.JSONModel
                                     (GamepadButton)(int)(sMacroKeyScanCode.ButtonId)));
 
                             // Same down/up check as above, shifted by one for the leading rumble
-                            // that is not added. This branch has no RepeatCount limit.
+                            // that is not added.
                             if ((keyScanCode == sKeyScanCode) &&
                                 (gamepadMacro.Action == reWASDConfigJSON_3_0.Action.Down) &&
-                                (sMacroKeyScanCode.Action == reWASDConfigJSON_3_0.Action.Up))
+                                (sMacroKeyScanCode.Action == reWASDConfigJSON_3_0.Action.Up) &&
+                                macroSequence.RepeatCount < 2)
                             {
                                 if (((GamepadButton)(int)(gamepadMacro.ButtonId))
                                     .IsTouchpadTwoFingersTouch())
@@ -524,8 +530,9 @@ namespace fenraLix.Infrastructure.JSONModel
                         // up, right, left, down, etc sticks
                         if (gamepadButton.IsAnyStickDirection())
                         {
-                            var stickDeflection =
-                                (short)((gamepadMacro.Value + 1) * 100 / 32767);
+                            var stickDeflection = gamepadMacro.Value != null
+                                ? (short)((gamepadMacro.Value + 1) * 100 / 32767)
+                                : (short)0;
 
                             bool stickCompensation = gamepadMacro.Compensation ?? false;
 
