@@ -57,7 +57,7 @@ public class CoreHttpTests : ServiceTestBase
 
     // C19: the client finds the engine's HTTP API through the port setting on the local route.
     [Fact]
-    public async Task C19_GetAndPost_ReachLocalServer_AndJsonReadsBackAsDtos()
+    public async Task GetAndPost_ReachLocalServer_AndJsonReadsBackAsDtos()
     {
         int port = FreePort();
         Assert.True(HttpServerSettings.SetPort(port));
@@ -90,7 +90,7 @@ public class CoreHttpTests : ServiceTestBase
     // C19: with nothing listening on the local route and no engine program to start, the request
     // gives up and answers null.
     [Fact]
-    public async Task C19_NoEngine_RequestAnswersNull()
+    public async Task NoEngine_RequestAnswersNull()
     {
         Assert.True(HttpServerSettings.SetPort(FreePort()));
 
@@ -106,7 +106,7 @@ public class CoreGuidStorageTests : ServiceTestBase
     // C21: each controller keeps its GUID across calls; a DualSense keeps it when it moves from
     // USB to Bluetooth (its id alone is the key), other pads are keyed by id and type.
     [Fact]
-    public void C21_GuidsStoredAndReadBackPerController()
+    public void GuidsStoredAndReadBackPerController()
     {
         // The service's type codes of a DualSense on USB and on Bluetooth, and of an Xbox One pad.
         const uint dualSenseUsb = 25, dualSenseBt = 26, xbox = 2;
@@ -130,7 +130,7 @@ public class CoreControllerTests : ServiceTestBase
     // controller with its GUID and the state the service reports, the mouse a peripheral controller; both are
     // online with the service's handles.
     [Fact]
-    public async Task C18_GamepadAndPeripheral_FromServiceList_ReportTypeAndState()
+    public async Task GamepadAndPeripheral_FromServiceList_ReportTypeAndState()
     {
         // A DualShock 4 on USB (service type 23) and a mouse (0x80000001).
         using var service = StartService("--controller", "42:23:Pad", "--controller", "77:0x80000001:Mouse");
@@ -161,7 +161,7 @@ public class CoreControllerTests : ServiceTestBase
 
     // C18: a device on the blacklist (same ids) is not made into a controller.
     [Fact]
-    public async Task C18_BlacklistedPad_IsLeftOut()
+    public async Task BlacklistedPad_IsLeftOut()
     {
         using var service = StartService("--controller", "42:23:Pad", "--controller", "43:23:Other");
         await XBServiceCommunicator.Instance.ReinitService().WaitAsync(Bound);
@@ -198,7 +198,7 @@ public class CoreControllerTests : ServiceTestBase
     // C10: a profile activated on slot 2 of the pad gives the pad that slot; the profiles list
     // carries its config id and description from the profile's state.
     [Fact]
-    public async Task C10_ProfileActivatedOnSlot2_GivesPadItsSlotAndListsItsIdentity()
+    public async Task ProfileActivatedOnSlot2_GivesPadItsSlotAndListsItsIdentity()
     {
         using var service = StartService("--controller", $"{DualSenseId}:{DualSense}");
         var pad = await JoinedDualSense();
@@ -223,7 +223,7 @@ public class CoreControllerTests : ServiceTestBase
     // C10: two profiles of one slots wrapper are listed as one entry, each slot with the config id
     // and description of its own profile's state.
     [Fact]
-    public async Task C10_TwoProfilesOfOneWrapper_ListEachSlotsIdentity()
+    public async Task TwoProfilesOfOneWrapper_ListEachSlotsIdentity()
     {
         using var service = StartService();
         await XBServiceCommunicator.Instance.ReinitService().WaitAsync(Bound);
@@ -246,7 +246,7 @@ public class CoreControllerTests : ServiceTestBase
 
     // C11: the left-trigger bit of a pad's state reads back as the left trigger.
     [Fact]
-    public async Task C11_LeftTriggerInState_ReadsBackAsLeftTrigger()
+    public async Task LeftTriggerInState_ReadsBackAsLeftTrigger()
     {
         using var service = StartService("--controller", $"{DualSenseId}:{DualSense}");
         var pad = await JoinedDualSense();
@@ -259,7 +259,7 @@ public class CoreControllerTests : ServiceTestBase
 
     // C11: an idle pad answers None to "is a button pressed?", a pad with a pressed button Gamepad.
     [Fact]
-    public async Task C11_PressedButton_AnswersGamepad_IdlePadNone()
+    public async Task PressedButton_AnswersGamepad_IdlePadNone()
     {
         using var service = StartService("--controller", $"{DualSenseId}:{DualSense}");
         var pad = await JoinedDualSense();
@@ -272,7 +272,7 @@ public class CoreControllerTests : ServiceTestBase
     // C14: the service's "controllers changed" broadcast refreshes the gamepad service, as the
     // GUI start subscribes it: a controller added later appears without a manual refresh.
     [Fact]
-    public async Task C14_ControllerAdded_AppearsWithoutManualRefresh()
+    public async Task ControllerAdded_AppearsWithoutManualRefresh()
     {
         using var service = StartService();
         var handler = new TcpServiceEventHandler();
@@ -301,7 +301,7 @@ public class CoreAnalyticsTests : ServiceTestBase
     // C22: the installer's "no anonymous statistics" answer (read when the sender is first used)
     // stops every event that is not forced; a forced one reaches the analytics stand-in.
     [Fact]
-    public void C22_StatisticsOff_OnlyForcedEventIsRecorded()
+    public void StatisticsOff_OnlyForcedEventIsRecorded()
     {
         Settings.SetValue("", "AllowAnonymousReport", 0);
         MeasurementService.ClearRecorded();
@@ -343,7 +343,7 @@ public class CoreLedTests : ServiceTestBase
     // set once and released when its time is up; a blink alternates the colour with black until
     // Stop ends it and releases the LEDs.
     [Fact]
-    public async Task C17_SteadyAndBlink_ReachTheServiceAsLedRequests_AndStopEndsThem()
+    public async Task SteadyAndBlink_ReachTheServiceAsLedRequests_AndStopEndsThem()
     {
         using var service = StartService("--controller", "42:23:Pad");
         await XBServiceCommunicator.Instance.ReinitService().WaitAsync(Bound);

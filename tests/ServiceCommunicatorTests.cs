@@ -22,7 +22,7 @@ namespace Tests;
 public class ServiceCommunicatorTests : ServiceTestBase
 {
     [Fact]
-    public async Task C9_StopService_StopsTheService()
+    public async Task StopService_StopsTheService()
     {
         using var service = StartService();
         await XBServiceCommunicator.Instance.ReinitService().WaitAsync(Bound);
@@ -33,7 +33,7 @@ public class ServiceCommunicatorTests : ServiceTestBase
     }
 
     [Fact]
-    public async Task C10_Profile_ListedReadActivatedDeleted()
+    public async Task Profile_ListedReadActivatedDeleted()
     {
         using var service = StartService();
         byte[] profile = SampleProfile();
@@ -60,7 +60,7 @@ public class ServiceCommunicatorTests : ServiceTestBase
     }
 
     [Fact]
-    public async Task C11_ControllerListStateAndOptions()
+    public async Task ControllerListStateAndOptions()
     {
         // 25 is the service's code for a DualSense pad.
         using var service = StartService("--controller", "0x0000A1B2C3D4E5F6:25:DualSense");
@@ -87,7 +87,7 @@ public class ServiceCommunicatorTests : ServiceTestBase
     }
 
     [Fact]
-    public async Task C15_VirtualController_AddedFoundRemoved()
+    public async Task VirtualController_AddedFoundRemoved()
     {
         using var service = StartService();
         const ulong id = 0x77;

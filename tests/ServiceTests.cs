@@ -127,7 +127,7 @@ public abstract class ServiceTestBase : IDisposable
 public class ServiceTests : ServiceTestBase
 {
     [Fact]
-    public async Task C9_GetVersion_ReturnsServiceVersionAndConnection()
+    public async Task GetVersion_ReturnsServiceVersionAndConnection()
     {
         using var service = StartService();
         await LicensingCommunicator.Instance.ReinitService().WaitAsync(Bound);
@@ -140,7 +140,7 @@ public class ServiceTests : ServiceTestBase
     }
 
     [Fact]
-    public async Task C12_Bluetooth_ScanPairUnpair()
+    public async Task Bluetooth_ScanPairUnpair()
     {
         using var service = StartService("--bluetooth", "0x112233445566:0x2508:Wireless Controller");
         // BluetoothUtils asks the singleton communicators, which the GUI start connects once.
@@ -162,7 +162,7 @@ public class ServiceTests : ServiceTestBase
     }
 
     [Fact]
-    public async Task C13_LicenseControl_IsRefused()
+    public async Task LicenseControl_IsRefused()
     {
         using var service = StartService();
         await LicensingCommunicator.Instance.ReinitService().WaitAsync(Bound);
@@ -174,7 +174,7 @@ public class ServiceTests : ServiceTestBase
     }
 
     [Fact]
-    public async Task C14_Broadcast_RaisesMatchingEvent()
+    public async Task Broadcast_RaisesMatchingEvent()
     {
         using var service = StartService("--bluetooth", "0x112233445566:0x2508:Pad");
         var handler = new TcpServiceEventHandler();
@@ -227,7 +227,7 @@ public class ServiceTests : ServiceTestBase
 
     // C16: a profile the service keeps zlib-compressed is read back whole (C10 reads an LZSS one).
     [Fact]
-    public async Task C16_ProfileCompressedByService_IsDecompressed()
+    public async Task ProfileCompressedByService_IsDecompressed()
     {
         using var service = StartService();
         byte[] profile = SampleProfile();
