@@ -10,7 +10,7 @@ using XBEliteWPF.Utils;
 using Xunit;
 
 /// <summary>
-/// Admin helper (A1, A2). WCFBaseApp is a WPF Application and cannot start here, so the host is
+/// Admin helper. WCFBaseApp is a WPF Application and cannot start here, so the host is
 /// built with the same hosting calls its service thread makes, and the idle-timeout loop is left
 /// to be read in WCFBaseApp. The operations' callees are Windows-only: on Linux they fail or find
 /// nothing, which is what the results below show. The host's idle state is static and shared with

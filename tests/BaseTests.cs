@@ -37,7 +37,6 @@ public class BaseSettingsTests : IDisposable
         Directory.Delete(_folder, true);
     }
 
-    // B1
     [Fact]
     public void FacadeValueIsWrittenToTheJsonFileAndReadBackByAnotherStorage()
     {
@@ -129,7 +128,6 @@ public class BaseLocalizationTests
     private const uint German = 1031;
     private const uint Russian = 0x419;
 
-    // B2
     [Fact]
     public void StringsComeFromTheLanguageWithEnglishAndNumberFallbacks()
     {
@@ -215,7 +213,6 @@ public class BaseLocalizationTests
 [Collection("Base statics")]
 public class BaseTracerTests
 {
-    // B3
     [Fact]
     public void TextTracingWritesLinesIntoItsLogFile()
     {

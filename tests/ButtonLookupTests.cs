@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests;
 
-// G3: a model button's icon and name are looked up in the layout of the controller it sits on.
+// A model button's icon and name are looked up in the layout of the controller it sits on.
 public class ButtonLookupTests
 {
     static ButtonLookupTests()

@@ -115,7 +115,7 @@ public class ConfigFileTests : IDisposable
         Assert.Equal("DIK_RETURN", Key(sector.XBBinding));
     }
 
-    // C5: a 3.0 file with two layers, a mask, a macro and a radial menu is read into ConfigData.
+    // A 3.0 file with two layers, a mask, a macro and a radial menu is read into ConfigData.
     [Fact]
     public void ParseConfigFile_ReadsLayersMaskMacroAndRadialMenu()
     {
@@ -127,7 +127,7 @@ public class ConfigFileTests : IDisposable
         AssertProfileBindings(configData);
     }
 
-    // C5: a file that is not valid JSON gives an error result, not an exception. The reader keeps
+    // A file that is not valid JSON gives an error result, not an exception. The reader keeps
     // the broken file beside the original and reverts the original to the default profile.
     [Fact]
     public void ConfigFileWithSyntaxError_GivesTheErrorResult()
@@ -148,7 +148,7 @@ public class ConfigFileTests : IDisposable
         Assert.NotNull(exception);
     }
 
-    // C6: SaveConfigFile writes the ConfigData; reading the written file gives the same bindings,
+    // SaveConfigFile writes the ConfigData; reading the written file gives the same bindings,
     // and saving those again writes the same file.
     [Fact]
     public void SaveConfigFile_WritesWhatParseConfigFileReadsBack()
@@ -166,7 +166,7 @@ public class ConfigFileTests : IDisposable
         Assert.Equal(File.ReadAllText(saved), File.ReadAllText(again));
     }
 
-    // C6: a saved key unmap loads back on its own device only. The keyboard's Esc (button 1 in the
+    // A saved key unmap loads back on its own device only. The keyboard's Esc (button 1 in the
     // file) unmaps neither the pad's A (button 1), nor the pad's B (button 2) the keyboard's 1 key.
     [Fact]
     public void SavedKeyUnmap_LoadsBackOnItsOwnDevice()
@@ -187,7 +187,7 @@ public class ConfigFileTests : IDisposable
         Assert.False(Main(readBack)[GamepadButton.BUTTON_1].IsUnmapped);
     }
 
-    // C6: a file that cannot be written, a folder of that name or a path in a missing folder,
+    // A file that cannot be written, a folder of that name or a path in a missing folder,
     // gives false and the exception.
     [Fact]
     public void SaveConfigFile_ReportsAFileItCannotWrite()
@@ -202,7 +202,7 @@ public class ConfigFileTests : IDisposable
         Assert.NotNull(exception);
     }
 
-    // C6: a zero pause before a pause of 100 in B's macro is skipped; the 100 ms pause is saved
+    // A zero pause before a pause of 100 in B's macro is skipped; the 100 ms pause is saved
     // and read back, and a file holding the same zero pause is read the same way.
     [Fact]
     public void ZeroPauseBeforeAPause_KeepsThatPauseOnSaveAndRead()
@@ -221,7 +221,7 @@ public class ConfigFileTests : IDisposable
         AssertProfileBindings(fromFile);
     }
 
-    // C5-C6: B's long press moves the left stick up (a step with no value: centre), waits 0 then
+    // B's long press moves the left stick up (a step with no value: centre), waits 0 then
     // 100 ms and taps A; it is read, saved and read back with the stick step and the 100 ms pause.
     [Fact]
     public void LongPressMacro_KeepsAStickStepWithoutValueAndAPauseAfterAZeroPause()
@@ -249,7 +249,7 @@ public class ConfigFileTests : IDisposable
         }
     }
 
-    // C7: an XML 1.0 profile is read, converted to JSON under the same name, and the original is
+    // An XML 1.0 profile is read, converted to JSON under the same name, and the original is
     // kept as name.rewasd.bak.
     [Fact]
     public void Xml10Profile_IsUpgradedToJsonWithABackup()
@@ -283,7 +283,7 @@ public class ConfigFileTests : IDisposable
         Assert.Equal(new[] { "DIK_A", "DIK_D" }, keys.Select(k => k.KeyScanCode.Description).Distinct());
     }
 
-    // C5-C7: an XML 1.1 profile whose left stick inverts Y is upgraded to JSON that still inverts
+    // An XML 1.1 profile whose left stick inverts Y is upgraded to JSON that still inverts
     // it; saved with a virtual DS4, then a virtual Xbox One pad, it loads back with that pad and
     // the inversion each time. A numeric-code inversion also loads back after each save.
     [Fact]
@@ -317,7 +317,7 @@ public class ConfigFileTests : IDisposable
         }
     }
 
-    // C8: a radial-menu preset is saved, read back from its file, and copied into a config whose
+    // A radial-menu preset is saved, read back from its file, and copied into a config whose
     // radial menu layer had no bindings.
     [Fact]
     public void RadialMenuPreset_SavedReadBackAndCopiedIntoAConfig()

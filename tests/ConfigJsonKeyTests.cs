@@ -28,7 +28,7 @@ public class ConfigJsonKeyTests
         }
     }
 
-    // C5: a radial-menu sector keeps its icon under the key "icon" (the 3.0 format's name for it).
+    // A radial-menu sector keeps its icon under the key "icon" (the 3.0 format's name for it).
     [Fact]
     public void RadialMenuSectorIcon_IsReadFromTheIconKey()
     {
@@ -44,7 +44,7 @@ public class ConfigJsonKeyTests
         Assert.Equal("IconSelector_ArrowTool", sector.SelectedIcon?.Resource);
     }
 
-    // C5: the gamepad's physical-priority flag is read from the 3.0 key "applyToPhysicalPriority".
+    // The gamepad's physical-priority flag is read from the 3.0 key "applyToPhysicalPriority".
     [Fact]
     public void ApplyToPhysicalPriority_IsReadFromItsFormatKey()
     {

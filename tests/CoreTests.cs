@@ -30,7 +30,7 @@ using Xunit;
 namespace Tests;
 
 /// <summary>
-/// The rest of the core (C17-C22) through the real classes; settings go to a folder of their own
+/// The rest of the core through the real classes; settings go to a folder of their own
 /// (ServiceTestBase).
 /// </summary>
 [Collection("Service statics")]
@@ -55,7 +55,7 @@ public class CoreHttpTests : ServiceTestBase
         return seen;
     }
 
-    // C19: the client finds the engine's HTTP API through the port setting on the local route.
+    // The client finds the engine's HTTP API through the port setting on the local route.
     [Fact]
     public async Task GetAndPost_ReachLocalServer_AndJsonReadsBackAsDtos()
     {
@@ -87,7 +87,7 @@ public class CoreHttpTests : ServiceTestBase
         Assert.Equal("none", preview.ErrorText);
     }
 
-    // C19: with nothing listening on the local route and no engine program to start, the request
+    // With nothing listening on the local route and no engine program to start, the request
     // gives up and answers null.
     [Fact]
     public async Task NoEngine_RequestAnswersNull()
@@ -103,7 +103,7 @@ public class CoreHttpTests : ServiceTestBase
 [Collection("Service statics")]
 public class CoreGuidStorageTests : ServiceTestBase
 {
-    // C21: each controller keeps its GUID across calls; a DualSense keeps it when it moves from
+    // Each controller keeps its GUID across calls; a DualSense keeps it when it moves from
     // USB to Bluetooth (its id alone is the key), other pads are keyed by id and type.
     [Fact]
     public void GuidsStoredAndReadBackPerController()
@@ -126,7 +126,7 @@ public class CoreGuidStorageTests : ServiceTestBase
 [Collection("Service statics")]
 public class CoreControllerTests : ServiceTestBase
 {
-    // C18: the gamepad service reads the service's controller list: the pad becomes a gamepad
+    // The gamepad service reads the service's controller list: the pad becomes a gamepad
     // controller with its GUID and the state the service reports, the mouse a peripheral controller; both are
     // online with the service's handles.
     [Fact]
@@ -159,7 +159,7 @@ public class CoreControllerTests : ServiceTestBase
         Assert.Equal(service.Controllers[1].ApiHandle, mouse.ApiHandles.Single());
     }
 
-    // C18: a device on the blacklist (same ids) is not made into a controller.
+    // A device on the blacklist (same ids) is not made into a controller.
     [Fact]
     public async Task BlacklistedPad_IsLeftOut()
     {
@@ -195,7 +195,7 @@ public class CoreControllerTests : ServiceTestBase
         return XBServiceCommunicator.Instance.SetControllerState(pad.ApiHandle, pad.ControllerId, DualSense, request).WaitAsync(Bound);
     }
 
-    // C10: a profile activated on slot 2 of the pad gives the pad that slot; the profiles list
+    // A profile activated on slot 2 of the pad gives the pad that slot; the profiles list
     // carries its config id and description from the profile's state.
     [Fact]
     public async Task ProfileActivatedOnSlot2_GivesPadItsSlotAndListsItsIdentity()
@@ -220,7 +220,7 @@ public class CoreControllerTests : ServiceTestBase
         Assert.Equal("Racing", listed.ConfigDescription[(int)Slot.Slot2]);
     }
 
-    // C10: two profiles of one slots wrapper are listed as one entry, each slot with the config id
+    // Two profiles of one slots wrapper are listed as one entry, each slot with the config id
     // and description of its own profile's state.
     [Fact]
     public async Task TwoProfilesOfOneWrapper_ListEachSlotsIdentity()
@@ -244,7 +244,7 @@ public class CoreControllerTests : ServiceTestBase
         Assert.Equal(new[] { "Racing", "Flying" }, new[] { listed.ConfigDescription[(int)Slot.Slot1], listed.ConfigDescription[(int)Slot.Slot2] });
     }
 
-    // C11: the left-trigger bit of a pad's state reads back as the left trigger.
+    // The left-trigger bit of a pad's state reads back as the left trigger.
     [Fact]
     public async Task LeftTriggerInState_ReadsBackAsLeftTrigger()
     {
@@ -257,7 +257,7 @@ public class CoreControllerTests : ServiceTestBase
         Assert.Equal(GamepadButton.BTN_LEFT_TRIGGER, Assert.Single(state.PressedButtons).Button);
     }
 
-    // C11: an idle pad answers None to "is a button pressed?", a pad with a pressed button Gamepad.
+    // An idle pad answers None to "is a button pressed?", a pad with a pressed button Gamepad.
     [Fact]
     public async Task PressedButton_AnswersGamepad_IdlePadNone()
     {
@@ -269,7 +269,7 @@ public class CoreControllerTests : ServiceTestBase
         Assert.Equal(ControllerButtonType.Gamepad, await pad.GetIsControllerPressedButton().WaitAsync(Bound));
     }
 
-    // C14: the service's "controllers changed" broadcast refreshes the gamepad service, as the
+    // The service's "controllers changed" broadcast refreshes the gamepad service, as the
     // GUI start subscribes it: a controller added later appears without a manual refresh.
     [Fact]
     public async Task ControllerAdded_AppearsWithoutManualRefresh()
@@ -298,7 +298,7 @@ public class CoreControllerTests : ServiceTestBase
 [Collection("Service statics")]
 public class CoreAnalyticsTests : ServiceTestBase
 {
-    // C22: the installer's "no anonymous statistics" answer (read when the sender is first used)
+    // The installer's "no anonymous statistics" answer (read when the sender is first used)
     // stops every event that is not forced; a forced one reaches the analytics stand-in.
     [Fact]
     public void StatisticsOff_OnlyForcedEventIsRecorded()
@@ -339,7 +339,7 @@ public class CoreLedTests : ServiceTestBase
 
     private static string Describe(REWASD_SET_LED_REQUEST request) => $"{request.ApiHandle}:{request.Flags}:{request.Red},{request.Green},{request.Blue}";
 
-    // C17: the orchestrator hands its colours to the service as LED requests: a steady colour is
+    // The orchestrator hands its colours to the service as LED requests: a steady colour is
     // set once and released when its time is up; a blink alternates the colour with black until
     // Stop ends it and releases the LEDs.
     [Fact]

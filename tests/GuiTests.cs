@@ -26,7 +26,7 @@ using Xunit;
 namespace Tests;
 
 /// <summary>
-/// GUI pieces (G4-G10) as far as they run without WPF, WinForms and the registry.
+/// GUI pieces as far as they run without WPF, WinForms and the registry.
 /// </summary>
 public class GuiTests
 {
@@ -49,7 +49,7 @@ public class GuiTests
         return report;
     }
 
-    // G4: a DS5 input report becomes the 64-byte sensor report at the given position.
+    // A DS5 input report becomes the 64-byte sensor report at the given position.
     [Fact]
     public void GamepadStateConverter_Ds5ReportToSensorReport()
     {
@@ -70,7 +70,7 @@ public class GuiTests
         Assert.Equal(3300UL, total);
     }
 
-    // G4: each hat position sets its flags in the high nibble of the first byte and in the four
+    // Each hat position sets its flags in the high nibble of the first byte and in the four
     // 0x00/0xFF bytes; 8 and above is the centre.
     [Theory]
     [InlineData(0x0, 0x10)]
@@ -95,7 +95,7 @@ public class GuiTests
             Assert.Equal((flags & (0x80 >> bit)) != 0 ? 0xFF : 0x00, output[8 + bit]);
     }
 
-    // G5: the item size steps by sector count, with the 13-sector main menu as its own case.
+    // The item size steps by sector count, with the 13-sector main menu as its own case.
     [Theory]
     [InlineData(4, 0, 30, 30)]
     [InlineData(7, 0, 30, 40)]
@@ -111,7 +111,7 @@ public class GuiTests
         Assert.Equal(x, RadialMenuItemCalculations.ComputeX(sectors));
     }
 
-    // G8: the thumbprint of the certificate a file holds; a file without one gives "".
+    // The thumbprint of the certificate a file holds; a file without one gives "".
     [Fact]
     public void XBUtilsNative_CertThumbprint()
     {
@@ -138,7 +138,7 @@ public class GuiTests
 }
 
 /// <summary>
-/// G2/G3: what the binding annotation and the icon lookups decide before any drawing is looked up.
+/// What the binding annotation and the icon lookups decide before any drawing is looked up.
 /// </summary>
 public class BindingAnnotationTests
 {
@@ -210,7 +210,7 @@ public class BindingAnnotationTests
 }
 
 /// <summary>
-/// G7: driver tracing start and stop through logman; a logman.exe on PATH made by the test keeps
+/// Driver tracing start and stop through logman; a logman.exe on PATH made by the test keeps
 /// the sessions in a state file.
 /// </summary>
 public class DriverTracingTests
@@ -275,7 +275,7 @@ public class DriverTracingTests
 }
 
 /// <summary>
-/// G10: downloads through DSWebClient from a server on 127.0.0.1.
+/// Downloads through DSWebClient from a server on 127.0.0.1.
 /// </summary>
 public class DSWebClientTests
 {

@@ -27,7 +27,7 @@ using Xunit;
 
 namespace Tests;
 
-// H1: GIMX firmware check and flash against the avrdude stand-in (stubs/avrdude).
+// GIMX firmware check and flash against the avrdude stand-in (stubs/avrdude).
 public class FirmwareLoaderTests : IDisposable
 {
     // FirmwareLoader looks for its tool and image here (the paths are built as on Windows, so on
@@ -159,7 +159,7 @@ public class FirmwareLoaderTests : IDisposable
 
 }
 
-// H3: ESP32 discovery over mDNS, answered by a responder on loopback only.
+// ESP32 discovery over mDNS, answered by a responder on loopback only.
 public class MdnsEspSearcherTests
 {
     const string EspService = "_esp32._tcp.local";
@@ -242,7 +242,7 @@ public class MdnsEspSearcherTests
     }
 }
 
-// H4: external devices, their identities, state and saved form.
+// External devices, their identities, state and saved form.
 public class ExternalDeviceTests
 {
     [Theory]
@@ -374,7 +374,7 @@ public class ExternalDeviceTests
     }
 }
 
-// H4: the Bluetooth device asks the service, here its stand-in on loopback, for the local radio.
+// The Bluetooth device asks the service, here its stand-in on loopback, for the local radio.
 [Collection("Service statics")]
 public class BluetoothExternalDeviceTests : ServiceTestBase
 {

@@ -34,7 +34,7 @@ public class InstallerTests : IDisposable
     // Where the admin operations look for the service exe: beside the running program.
     private static readonly string ServiceExe = AppDomain.CurrentDomain.BaseDirectory + "xjn17svc.exe";
 
-    // I3: the install runs its steps into the folder, its progress and status reach the Install
+    // The install runs its steps into the folder, its progress and status reach the Install
     // page, and the Finish page's "Path" setting names the folder.
     [Fact]
     public async Task InstallReportsToInstallPageAndWritesPath()
@@ -68,7 +68,7 @@ public class InstallerTests : IDisposable
         Assert.Equal(100, Settings.GetValue("Config", "InstallProgress", 0));
     }
 
-    // I3: the install puts the program's files into the folder, where the Welcome page's check
+    // The install puts the program's files into the folder, where the Welcome page's check
     // finds the installed GUI; the shortcut step runs for the chosen shortcuts only (off Windows
     // the WScript.Shell object is missing, which the step traces).
     [Fact]
@@ -105,7 +105,7 @@ public class InstallerTests : IDisposable
         Assert.NotEqual(DTLocalization.GetString(10360), page.InstallButtonText);
     }
 
-    // I3: a folder that cannot be made fails the install, which rolls back and says so.
+    // A folder that cannot be made fails the install, which rolls back and says so.
     [Fact]
     public async Task InstallIntoUnusableFolderFailsAndRollsBack()
     {
@@ -123,7 +123,7 @@ public class InstallerTests : IDisposable
         Assert.Equal(before, Settings.GetString("", "Path", ""));
     }
 
-    // I3: with no service exe beside the installer the driver install answers -1: the install
+    // With no service exe beside the installer the driver install answers -1: the install
     // fails after the firewall step, rolls back and leaves "Path" unwritten.
     [Fact]
     public async Task InstallWithoutServiceExeFailsAndRollsBack()
@@ -141,7 +141,7 @@ public class InstallerTests : IDisposable
         Assert.Equal(before, Settings.GetString("", "Path", ""));
     }
 
-    // I2: the Configure page's IDataErrorInfo refuses relative and network paths (the latter with
+    // The Configure page's IDataErrorInfo refuses relative and network paths (the latter with
     // the local-folder hint) and accepts a local folder; Welcome's Next reads IsInstallFolderValid.
     [Fact]
     public void ConfigureValidatesInstallFolder()
@@ -163,7 +163,7 @@ public class InstallerTests : IDisposable
         Assert.True(page.IsInstallFolderValid);
     }
 
-    // I2: choosing a language on the Configure page stores its LCID and makes it active.
+    // Choosing a language on the Configure page stores its LCID and makes it active.
     [Fact]
     public void ConfigureLanguageChoiceIsSavedAndApplied()
     {
@@ -184,7 +184,7 @@ public class InstallerTests : IDisposable
         Assert.Equal(previous.LCID, Settings.GetValue("View", "Language", 0u));
     }
 
-    // I2: the checks Welcome's Next makes before Install: free space on the folder's drive and a
+    // The checks Welcome's Next makes before Install: free space on the folder's drive and a
     // writable folder (not yet made); a folder nothing can be written to fails the check.
     [Fact]
     public void WelcomeNextChecksSpaceAndWriteAccess()

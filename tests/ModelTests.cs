@@ -103,7 +103,7 @@ public class MacroAnnotationTests
         return sequence;
     }
 
-    // C3: keys, a pause and a gamepad button become one annotation each, in order.
+    // Keys, a pause and a gamepad button become one annotation each, in order.
     [Fact]
     public void CreateAnnotatesKeysPauseAndGamepadButton()
     {
@@ -190,7 +190,7 @@ public class UserSettingsFileTests
         public override void OnAfterLoaded() => AfterLoadedRan = true;
     }
 
-    // C4: the file is written by Save and read back by Load, then again through the async pair.
+    // The file is written by Save and read back by Load, then again through the async pair.
     [Fact]
     public async Task SavesAndLoadsItsFileSyncAndAsync()
     {

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests;
 
-// C1: the type-code converters turn the service's raw codes into the protocol enums.
+// The type-code converters turn the service's raw codes into the protocol enums.
 public class ProtocolConverterTests
 {
     [Theory]
@@ -58,7 +58,7 @@ public class ProtocolConverterTests
     }
 }
 
-// C1: the supported-controller catalogue gives a controller type's descriptor with its buttons.
+// The supported-controller catalogue gives a controller type's descriptor with its buttons.
 public class SupportedControllerCatalogueTests
 {
     static SupportedControllerCatalogueTests()

@@ -15,8 +15,9 @@ using Xunit;
 namespace Tests;
 
 /// <summary>
-/// C9-C11 and C15 through XBServiceCommunicator and EngineControllersWpapper against the stand-in,
-/// connected as the GUI start connects them (ReinitService).
+/// Service stop, profiles, controllers and virtual controllers through XBServiceCommunicator and
+/// EngineControllersWpapper against the stand-in, connected as the GUI start connects them
+/// (ReinitService).
 /// </summary>
 [Collection("Service statics")]
 public class ServiceCommunicatorTests : ServiceTestBase

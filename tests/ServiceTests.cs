@@ -119,7 +119,7 @@ public abstract class ServiceTestBase : IDisposable
 }
 
 /// <summary>
-/// Service communication (C9-C16) through the real communicators against the service stand-in,
+/// Service communication through the real communicators against the service stand-in,
 /// started in-process on a free loopback port. The communicators find it through the port setting,
 /// as the GUI start does.
 /// </summary>
@@ -225,7 +225,7 @@ public class ServiceTests : ServiceTestBase
         Assert.Equal(1, raised);
     }
 
-    // C16: a profile the service keeps zlib-compressed is read back whole (C10 reads an LZSS one).
+    // A profile the service keeps zlib-compressed is read back whole (ServiceCommunicatorTests reads an LZSS one).
     [Fact]
     public async Task ProfileCompressedByService_IsDecompressed()
     {
