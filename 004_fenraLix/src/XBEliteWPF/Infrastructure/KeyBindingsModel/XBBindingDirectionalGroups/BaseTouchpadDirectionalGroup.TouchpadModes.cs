@@ -11,7 +11,7 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups
 
     /// <summary>
     /// Only members marked DataMember go through the data contract. The zone buttons, ClickValue,
-    /// TapValue and the scale factors stand in BaseTouchpadDirectionalGroup.2.cs.
+    /// TapValue and the scale factors stand in BaseTouchpadDirectionalGroup.ZoneButtons.cs.
     /// </summary>
     [DataContract]
     public abstract partial class BaseTouchpadDirectionalGroup
