@@ -215,7 +215,7 @@ namespace fenraLix.Infrastructure.JSONModel
             }
         }
 
-#if false // repeats ReadRadialMenu in ConfigJSON_3_0.30.cs, where the fuller copy is built
+#if false // repeats ReadRadialMenu in ConfigJSON_3_0.ReadRadialMenuAndMouseStick.cs, where the fuller copy is built
         /// <summary>
         /// OverlayMenu is replaced with defaults before anything is checked, so it stays reset even
         /// when false is returned.
@@ -274,7 +274,7 @@ namespace fenraLix.Infrastructure.JSONModel
         }
 #endif
 
-#if false // repeats ReadMouseStickSettings in ConfigJSON_3_0.30.cs, where the fuller copy is built
+#if false // repeats ReadMouseStickSettings in ConfigJSON_3_0.ReadRadialMenuAndMouseStick.cs, where the fuller copy is built
         /// <summary>
         /// Each field is applied only when it is present and within range. Otherwise the group
         /// keeps its current value.

@@ -17,7 +17,7 @@ using IconType = reWASDConfigJSON_3_0.IconTypeJson;
 namespace fenraLix.Infrastructure.JSONModel;
 public partial class ConfigJSON_3_0
 {
-#if false // repeats ReadMasksBindingsFromFile in ConfigJSON_3_0.12.cs, where the fuller copy is built
+#if false // repeats ReadMasksBindingsFromFile in ConfigJSON_3_0.ReadMasksAndPeripheralButtons.cs, where the fuller copy is built
     private bool ReadMasksBindingsFromFile(ref reWASDConfigJSON_3_0.RewasdJson rewasdJson, ConfigData configData)
     {
         var retVal = false;
@@ -71,7 +71,7 @@ public partial class ConfigJSON_3_0
     }
 #endif
 
-#if false // repeats ReadOverlayMapping in ConfigJSON_3_0.12.cs, where the fuller copy is built
+#if false // repeats ReadOverlayMapping in ConfigJSON_3_0.ReadMasksAndPeripheralButtons.cs, where the fuller copy is built
     private void ReadOverlayMapping(ref reWASDConfigJSON_3_0.RewasdJson rewasdJson, XBBinding binding,
         reWASDConfigJSON_3_0.Mapping? singleActivator)
     {

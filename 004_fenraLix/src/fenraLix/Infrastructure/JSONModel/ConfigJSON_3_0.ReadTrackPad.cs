@@ -267,7 +267,7 @@ public partial class ConfigJSON_3_0
 		}
 	}
 
-#if false // repeats IsAdaptiveTriggerSettingsPresent in ConfigJSON_3_0.8.cs, where the fuller copy is built
+#if false // repeats IsAdaptiveTriggerSettingsPresent in ConfigJSON_3_0.ReadAdaptiveTriggers.cs, where the fuller copy is built
 	/// <summary>
 	/// Returns true if the description names DoNotInherit, or if any single numeric field lies in
 	/// 0..255. A description naming another preset does not count on its own, and neither do
@@ -342,7 +342,7 @@ public partial class ConfigJSON_3_0
 	}
 #endif
 
-#if false // repeats ReadBaseAdaptiveTriggerSettings in ConfigJSON_3_0.8.cs, where the fuller copy is built
+#if false // repeats ReadBaseAdaptiveTriggerSettings in ConfigJSON_3_0.ReadAdaptiveTriggers.cs, where the fuller copy is built
 	private void ReadBaseAdaptiveTriggerSettings(reWASDConfigJSON_3_0.TriggerElement triggerJSON, AdaptiveTriggerSettings trigger, bool isShift)
 	{
 		if (triggerJSON == null || trigger == null)

@@ -247,7 +247,7 @@ namespace fenraLix.Infrastructure.JSONModel
                     return LEDColorMode.Solid;
             }
         }
-#if false // repeats ReadStickZoneAndDirectionSingleActivator in ConfigJSON_3_0.28.cs, where the fuller copy is built
+#if false // repeats ReadStickZoneAndDirectionSingleActivator in ConfigJSON_3_0.ReadVirtualDeviceAndStickZones.cs, where the fuller copy is built
         private void ReadStickZoneAndDirectionSingleActivator(ref RewasdJson rewasdJson, ref BaseXBBindingCollection bindings, Mapping mapping, GamepadButton button, GamepadButtonDescription curButtonDescription, string mappingDescription, bool resetTurboFlag = false, bool resetToggleFlag = false)
         {
             // Read main mapping
