@@ -1,6 +1,0 @@
-namespace fenraLix.Infrastructure.JSONModel
-{
-    public partial class ConfigJSON_3_0
-    {
-    }
-}
