@@ -147,7 +147,7 @@ namespace Engine.NET.Base.Utils
             }
         }
 
-#if false // repeats GetUserLocaleID, GrantAccess and GrantAccessFolder of 002's DSUtils.cs, whose copies are built (002's grant Authenticated Users, these Everyone)
+#if false // repeats GetUserLocaleID, GrantAccess and GrantAccessFolder of DSUtils.cs, whose copies are built (those grant Authenticated Users, these Everyone)
         public static uint GetUserLocaleID()
         {
             var language = Settings.Settings.GetValue(Settings.Settings.VIEW_NAMESPACE, Settings.Settings.LANGUAGE, 0);
