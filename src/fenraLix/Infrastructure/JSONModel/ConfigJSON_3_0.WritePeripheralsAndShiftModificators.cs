@@ -62,23 +62,23 @@ public partial class ConfigJSON_3_0
 
         // Each flag below marks whether one kind of virtual device is needed. The shift layers
         // checked are those returned by FilterShiftXBBindingCollections for the current
-        // radial-menu setting. flag: mouse buttons; flag2: mouse direction or scroll that is
-        // remapped or unmapped; flag3: standard or system keys; flag4: consumer keys; flag5:
+        // radial-menu setting. mouseButtonsPresent: mouse buttons; mouseDirectionOrScrollMapped: mouse direction or scroll that is
+        // remapped or unmapped; keyboardKeysPresent: standard or system keys; consumerKeysPresent: consumer keys; sendInputKeysPresent:
         // SendInput keys.
-        bool flag = bindings.IsControllerBindingsMouseDigitalPresent || (bindings.FilterShiftXBBindingCollections(!writeRadialMenuShift).Count > 0 && bindings.FilterShiftXBBindingCollections(!writeRadialMenuShift).Any((ShiftXBBindingCollection x) => x.IsControllerBindingsMouseDigitalPresent));
-        bool flag2 = bindings.GamepadButtonBindings.Any((XBBinding x) => (x.GamepadButton.IsMouseDirection() || x.GamepadButton.IsMouseScroll()) && (x.IsAnyActivatorVirtualMappingPresent || x.IsUnmapped)) || (bindings.FilterShiftXBBindingCollections(!writeRadialMenuShift).Count > 0 && bindings.FilterShiftXBBindingCollections(!writeRadialMenuShift).Any((ShiftXBBindingCollection col) => col.GamepadButtonBindings.Any((XBBinding item) => (item.GamepadButton.IsMouseDirection() || item.GamepadButton.IsMouseScroll()) && (item.IsAnyActivatorVirtualMappingPresent || item.IsUnmapped)))) || bindings.MouseDirectionalGroup.IsUnmapped || (bindings.FilterShiftXBBindingCollections(!writeRadialMenuShift).Count > 0 && bindings.FilterShiftXBBindingCollections(!writeRadialMenuShift).Any((ShiftXBBindingCollection col) => col.MouseDirectionalGroup.IsUnmapped));
-        bool flag3 = bindings.IsControllerBindingsKeyboardStandartPresent || bindings.IsControllerBindingsKeyboardSystemPresent || (bindings.FilterShiftXBBindingCollections(!writeRadialMenuShift).Count > 0 && bindings.FilterShiftXBBindingCollections(!writeRadialMenuShift).Any((ShiftXBBindingCollection x) => x.IsControllerBindingsKeyboardStandartPresent || x.IsControllerBindingsKeyboardSystemPresent));
-        bool flag4 = bindings.IsControllerBindingsKeyboardConsumerPresent || (bindings.FilterShiftXBBindingCollections(!writeRadialMenuShift).Count > 0 && bindings.FilterShiftXBBindingCollections(!writeRadialMenuShift).Any((ShiftXBBindingCollection x) => x.IsControllerBindingsKeyboardConsumerPresent));
-        bool flag5 = isSendInput && (bindings.IsControllerBindingsSendInputPresent || (bindings.FilterShiftXBBindingCollections(!writeRadialMenuShift).Count > 0 && bindings.FilterShiftXBBindingCollections(!writeRadialMenuShift).Any((ShiftXBBindingCollection x) => x.IsControllerBindingsSendInputPresent)));
-        // flag6 to flag9 cover shift modifiers bound to a key of each category. A modifier alone
+        bool mouseButtonsPresent = bindings.IsControllerBindingsMouseDigitalPresent || (bindings.FilterShiftXBBindingCollections(!writeRadialMenuShift).Count > 0 && bindings.FilterShiftXBBindingCollections(!writeRadialMenuShift).Any((ShiftXBBindingCollection x) => x.IsControllerBindingsMouseDigitalPresent));
+        bool mouseDirectionOrScrollMapped = bindings.GamepadButtonBindings.Any((XBBinding x) => (x.GamepadButton.IsMouseDirection() || x.GamepadButton.IsMouseScroll()) && (x.IsAnyActivatorVirtualMappingPresent || x.IsUnmapped)) || (bindings.FilterShiftXBBindingCollections(!writeRadialMenuShift).Count > 0 && bindings.FilterShiftXBBindingCollections(!writeRadialMenuShift).Any((ShiftXBBindingCollection col) => col.GamepadButtonBindings.Any((XBBinding item) => (item.GamepadButton.IsMouseDirection() || item.GamepadButton.IsMouseScroll()) && (item.IsAnyActivatorVirtualMappingPresent || item.IsUnmapped)))) || bindings.MouseDirectionalGroup.IsUnmapped || (bindings.FilterShiftXBBindingCollections(!writeRadialMenuShift).Count > 0 && bindings.FilterShiftXBBindingCollections(!writeRadialMenuShift).Any((ShiftXBBindingCollection col) => col.MouseDirectionalGroup.IsUnmapped));
+        bool keyboardKeysPresent = bindings.IsControllerBindingsKeyboardStandartPresent || bindings.IsControllerBindingsKeyboardSystemPresent || (bindings.FilterShiftXBBindingCollections(!writeRadialMenuShift).Count > 0 && bindings.FilterShiftXBBindingCollections(!writeRadialMenuShift).Any((ShiftXBBindingCollection x) => x.IsControllerBindingsKeyboardStandartPresent || x.IsControllerBindingsKeyboardSystemPresent));
+        bool consumerKeysPresent = bindings.IsControllerBindingsKeyboardConsumerPresent || (bindings.FilterShiftXBBindingCollections(!writeRadialMenuShift).Count > 0 && bindings.FilterShiftXBBindingCollections(!writeRadialMenuShift).Any((ShiftXBBindingCollection x) => x.IsControllerBindingsKeyboardConsumerPresent));
+        bool sendInputKeysPresent = isSendInput && (bindings.IsControllerBindingsSendInputPresent || (bindings.FilterShiftXBBindingCollections(!writeRadialMenuShift).Count > 0 && bindings.FilterShiftXBBindingCollections(!writeRadialMenuShift).Any((ShiftXBBindingCollection x) => x.IsControllerBindingsSendInputPresent)));
+        // keyboardModifierPresent to sendInputModifierPresent cover shift modifiers bound to a key of each category. A modifier alone
         // can still require its device.
-        bool flag6 = shiftModificators.Any((KeyValuePair<int, ShiftModificator> x) => x.Value != null && x.Value.IsKeyScanCode && x.Value.KeyScanCode.IsCategoryKeyboardStandartOrSystem);
-        bool flag7 = shiftModificators.Any((KeyValuePair<int, ShiftModificator> x) => x.Value != null && x.Value.IsKeyScanCode && x.Value.KeyScanCode.IsCategoryKeyboardConsumer);
-        bool flag8 = isMouse && shiftModificators.Any((KeyValuePair<int, ShiftModificator> x) => x.Value != null && x.Value.IsKeyScanCode && x.Value.KeyScanCode.IsCategoryMouseDigital);
-        bool flag9 = isSendInput && shiftModificators.Any((KeyValuePair<int, ShiftModificator> x) => x.Value != null && x.Value.IsKeyScanCode && x.Value.KeyScanCode.IsCategorySendInput);
+        bool keyboardModifierPresent = shiftModificators.Any((KeyValuePair<int, ShiftModificator> x) => x.Value != null && x.Value.IsKeyScanCode && x.Value.KeyScanCode.IsCategoryKeyboardStandartOrSystem);
+        bool consumerModifierPresent = shiftModificators.Any((KeyValuePair<int, ShiftModificator> x) => x.Value != null && x.Value.IsKeyScanCode && x.Value.KeyScanCode.IsCategoryKeyboardConsumer);
+        bool mouseModifierPresent = isMouse && shiftModificators.Any((KeyValuePair<int, ShiftModificator> x) => x.Value != null && x.Value.IsKeyScanCode && x.Value.KeyScanCode.IsCategoryMouseDigital);
+        bool sendInputModifierPresent = isSendInput && shiftModificators.Any((KeyValuePair<int, ShiftModificator> x) => x.Value != null && x.Value.IsKeyScanCode && x.Value.KeyScanCode.IsCategorySendInput);
         // Nothing to map and no modifier to host, so the JSON is left untouched and this still
         // counts as success.
-        if (!flag && !flag2 && !flag3 && !flag4 && !flag5 && !flag6 && !flag7 && !flag8 && !flag9)
+        if (!mouseButtonsPresent && !mouseDirectionOrScrollMapped && !keyboardKeysPresent && !consumerKeysPresent && !sendInputKeysPresent && !keyboardModifierPresent && !consumerModifierPresent && !mouseModifierPresent && !sendInputModifierPresent)
         {
             return true;
         }
@@ -90,15 +90,15 @@ public partial class ConfigJSON_3_0
             switch (controllerFamily)
             {
                 case ControllerFamily.ControllerFamily_Keyboard:
-                    flag = false;
-                    flag2 = false;
-                    flag8 = false;
+                    mouseButtonsPresent = false;
+                    mouseDirectionOrScrollMapped = false;
+                    mouseModifierPresent = false;
                     break;
                 case ControllerFamily.ControllerFamily_Mouse:
-                    flag3 = false;
-                    flag4 = false;
-                    flag6 = false;
-                    flag7 = false;
+                    keyboardKeysPresent = false;
+                    consumerKeysPresent = false;
+                    keyboardModifierPresent = false;
+                    consumerModifierPresent = false;
                     break;
             }
         }
@@ -107,7 +107,7 @@ public partial class ConfigJSON_3_0
         // SendInput. deviceIndex 2 gives 21 to 24. The byte cast wraps above 255, so deviceIndex
         // 26 gives 261, stored as 5. A modifier alone adds the entry only when no matching
         // keyboard entry is listed yet.
-        if (flag3 || (flag6 && !devicesHardwareList.Exists((reWASDConfigJSON_3_0.HardwareDevice x) => x.Name.ToString() == "keyboard" && x.Type == reWASDConfigJSON_3_0.HardwareDeviceType.Standard)))
+        if (keyboardKeysPresent || (keyboardModifierPresent && !devicesHardwareList.Exists((reWASDConfigJSON_3_0.HardwareDevice x) => x.Name.ToString() == "keyboard" && x.Type == reWASDConfigJSON_3_0.HardwareDeviceType.Standard)))
         {
             reWASDConfigJSON_3_0.HardwareDevice peripheralHardware = GetPeripheralHardware(ref rewasdJson, groupIndex, (byte)(deviceIndex * 10 + 1), "keyboard", reWASDConfigJSON_3_0.HardwareDeviceType.Standard);
             if (peripheralHardware == null)
@@ -132,7 +132,7 @@ public partial class ConfigJSON_3_0
             }
         }
 
-        if (flag4 || (flag7 && !devicesHardwareList.Exists((reWASDConfigJSON_3_0.HardwareDevice x) => x.Name.ToString() == "keyboard" && x.Type == reWASDConfigJSON_3_0.HardwareDeviceType.Multimedia)))
+        if (consumerKeysPresent || (consumerModifierPresent && !devicesHardwareList.Exists((reWASDConfigJSON_3_0.HardwareDevice x) => x.Name.ToString() == "keyboard" && x.Type == reWASDConfigJSON_3_0.HardwareDeviceType.Multimedia)))
         {
             reWASDConfigJSON_3_0.HardwareDevice peripheralHardware2 = GetPeripheralHardware(ref rewasdJson, groupIndex, (byte)(deviceIndex * 10 + 2), "keyboard", reWASDConfigJSON_3_0.HardwareDeviceType.Multimedia);
             if (peripheralHardware2 == null)
@@ -155,7 +155,7 @@ public partial class ConfigJSON_3_0
         }
 
         // The mouse entry is matched by name only, whatever its type.
-        if (flag || flag2 || (flag8 && !devicesHardwareList.Exists((reWASDConfigJSON_3_0.HardwareDevice x) => x.Name.ToString() == "mouse")))
+        if (mouseButtonsPresent || mouseDirectionOrScrollMapped || (mouseModifierPresent && !devicesHardwareList.Exists((reWASDConfigJSON_3_0.HardwareDevice x) => x.Name.ToString() == "mouse")))
         {
             reWASDConfigJSON_3_0.HardwareDevice peripheralHardware3 = GetPeripheralHardware(ref rewasdJson, groupIndex, (byte)(deviceIndex * 10 + 3), "mouse", null);
             if (peripheralHardware3 == null)
@@ -177,7 +177,7 @@ public partial class ConfigJSON_3_0
             }
         }
 
-        if (flag5 || (flag9 && !devicesHardwareList.Exists((reWASDConfigJSON_3_0.HardwareDevice x) => x.Name.ToString() == "keyboard" && x.Type == reWASDConfigJSON_3_0.HardwareDeviceType.SendInput)))
+        if (sendInputKeysPresent || (sendInputModifierPresent && !devicesHardwareList.Exists((reWASDConfigJSON_3_0.HardwareDevice x) => x.Name.ToString() == "keyboard" && x.Type == reWASDConfigJSON_3_0.HardwareDeviceType.SendInput)))
         {
             reWASDConfigJSON_3_0.HardwareDevice peripheralHardware4 = GetPeripheralHardware(ref rewasdJson, groupIndex, (byte)(deviceIndex * 10 + 4), "keyboard", reWASDConfigJSON_3_0.HardwareDeviceType.SendInput);
             if (peripheralHardware4 == null)
@@ -227,13 +227,13 @@ public partial class ConfigJSON_3_0
 
             // Each key category maps to its own device index. Keys whose index is not valid are
             // skipped without error.
-            int num = CalculatePeripheralDeviceIndex(deviceIndex, controllerBinding.XBBinding.KeyScanCode.KeyScanCodeCategory);
-            if (!IsValidPeripheralDeviceIndex(num))
+            int peripheralDeviceIndex = CalculatePeripheralDeviceIndex(deviceIndex, controllerBinding.XBBinding.KeyScanCode.KeyScanCodeCategory);
+            if (!IsValidPeripheralDeviceIndex(peripheralDeviceIndex))
             {
                 continue;
             }
 
-            if (!JsonAddPeripheralSingleButtonMask(controllerFamily, (byte)num, ref maskList, maskCounter, controllerBinding.XBBinding.KeyScanCode))
+            if (!JsonAddPeripheralSingleButtonMask(controllerFamily, (byte)peripheralDeviceIndex, ref maskList, maskCounter, controllerBinding.XBBinding.KeyScanCode))
             {
                 Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing peripheral mask failed");
                 return false;
@@ -248,30 +248,30 @@ public partial class ConfigJSON_3_0
             // A single condition object is reused as the lookup key for every shift binding. Its
             // index and scan code are reset on each pass.
             MaskItemCondition tempItem = new MaskItemCondition(deviceIndex, KeyScanCodeV2.NoMap, controllerFamily);
-            foreach (ShiftXBBindingCollection item2 in shiftXBBindingCollections)
+            foreach (ShiftXBBindingCollection shiftCollection in shiftXBBindingCollections)
             {
                 // Radial-menu shift layers are skipped unless writeRadialMenuShift is set. The
                 // same rule applies in every shift loop below.
-                if (!writeRadialMenuShift && item2.IsRadialMenuShift)
+                if (!writeRadialMenuShift && shiftCollection.IsRadialMenuShift)
                 {
                     continue;
                 }
 
-                foreach (ControllerBindings.ControllerBinding item3 in item2.ControllerBindings.Items)
+                foreach (ControllerBindings.ControllerBinding shiftControllerBinding in shiftCollection.ControllerBindings.Items)
                 {
-                    if (isSendInput && !item3.XBBinding.KeyScanCode.IsVirtualKeySet || (isGamepadPeripheral && ((controllerFamily == ControllerFamily.ControllerFamily_Keyboard && item3.XBBinding.KeyScanCode.IsCategoryMouseDigitalOrAnalog) || (controllerFamily == ControllerFamily.ControllerFamily_Mouse && item3.XBBinding.KeyScanCode.IsCategoryAllKeyboardTypes))) || (!item3.XBBinding.KeyScanCode.IsCategoryAllKeyboardTypesOrMouseDigital && (!isSendInput || !item3.XBBinding.KeyScanCode.IsCategorySendInput)) || (!IsPeripheralMappingExist(item3) && !item3.XBBinding.IsAnyActivatorDescriptionPresent))
+                    if (isSendInput && !shiftControllerBinding.XBBinding.KeyScanCode.IsVirtualKeySet || (isGamepadPeripheral && ((controllerFamily == ControllerFamily.ControllerFamily_Keyboard && shiftControllerBinding.XBBinding.KeyScanCode.IsCategoryMouseDigitalOrAnalog) || (controllerFamily == ControllerFamily.ControllerFamily_Mouse && shiftControllerBinding.XBBinding.KeyScanCode.IsCategoryAllKeyboardTypes))) || (!shiftControllerBinding.XBBinding.KeyScanCode.IsCategoryAllKeyboardTypesOrMouseDigital && (!isSendInput || !shiftControllerBinding.XBBinding.KeyScanCode.IsCategorySendInput)) || (!IsPeripheralMappingExist(shiftControllerBinding) && !shiftControllerBinding.XBBinding.IsAnyActivatorDescriptionPresent))
                     {
                         continue;
                     }
 
-                    int num2 = CalculatePeripheralDeviceIndex(deviceIndex, item3.XBBinding.KeyScanCode.KeyScanCodeCategory);
-                    if (!IsValidPeripheralDeviceIndex(num2))
+                    int peripheralDeviceIndex = CalculatePeripheralDeviceIndex(deviceIndex, shiftControllerBinding.XBBinding.KeyScanCode.KeyScanCodeCategory);
+                    if (!IsValidPeripheralDeviceIndex(peripheralDeviceIndex))
                     {
                         continue;
                     }
 
-                    tempItem.ControllerFamilyIndex = (byte)num2;
-                    tempItem.KeyScanCode = item3.XBBinding.KeyScanCode;
+                    tempItem.ControllerFamilyIndex = (byte)peripheralDeviceIndex;
+                    tempItem.KeyScanCode = shiftControllerBinding.XBBinding.KeyScanCode;
                     // A shift-layer key already registered in _maskItemConditionDictionary for the
                     // same device index gets no second mask.
                     if (_maskItemConditionDictionary.Values.Count((MaskItemCondition x) => x.KeyScanCode.Equals(tempItem.KeyScanCode) && x.ControllerFamilyIndex == tempItem.ControllerFamilyIndex) != 0)
@@ -279,7 +279,7 @@ public partial class ConfigJSON_3_0
                         continue;
                     }
 
-                    if (!JsonAddPeripheralSingleButtonMask(controllerFamily, (byte)num2, ref maskList, maskCounter, item3.XBBinding.KeyScanCode))
+                    if (!JsonAddPeripheralSingleButtonMask(controllerFamily, (byte)peripheralDeviceIndex, ref maskList, maskCounter, shiftControllerBinding.XBBinding.KeyScanCode))
                     {
                         Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing peripheral shift mask failed");
                         return false;
@@ -303,10 +303,10 @@ public partial class ConfigJSON_3_0
             // description.
             if (IsMappingExist(gamepadButtonBinding, false) || IsZeroRumbleExist(gamepadButtonBinding) || gamepadButtonBinding.IsAnyActivatorDescriptionPresent)
             {
-                int num3 = CalculatePeripheralDeviceIndex(deviceIndex, KeyScanCodeCategory.MouseAnalog);
-                if (IsValidPeripheralDeviceIndex(num3))
+                int mouseAnalogDeviceIndex = CalculatePeripheralDeviceIndex(deviceIndex, KeyScanCodeCategory.MouseAnalog);
+                if (IsValidPeripheralDeviceIndex(mouseAnalogDeviceIndex))
                 {
-                    if (!JsonAddGamepadSingleButtonMask((byte)num3, ref maskList, maskCounter, gamepadButtonBinding.GamepadButton))
+                    if (!JsonAddGamepadSingleButtonMask((byte)mouseAnalogDeviceIndex, ref maskList, maskCounter, gamepadButtonBinding.GamepadButton))
                     {
                         Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing mask failed");
                         return false;
@@ -319,22 +319,22 @@ public partial class ConfigJSON_3_0
 
         if (shiftXBBindingCollections.Count > 0)
         {
-            int num4 = CalculatePeripheralDeviceIndex(deviceIndex, KeyScanCodeCategory.MouseAnalog);
+            int mouseAnalogDeviceIndex = CalculatePeripheralDeviceIndex(deviceIndex, KeyScanCodeCategory.MouseAnalog);
             // The index is computed once for all shift layers. GamepadButton is set on each
             // binding before the duplicate lookup, and the index is checked for validity per
             // binding.
-            MaskItemCondition tempItem2 = new MaskItemCondition((byte)num4, GamepadButton.BTN_CONNECT)
+            MaskItemCondition tempItem2 = new MaskItemCondition((byte)mouseAnalogDeviceIndex, GamepadButton.BTN_CONNECT)
             {
                 ControllerFamily = ControllerFamily.ControllerFamily_Gamepad
             };
-            foreach (ShiftXBBindingCollection item4 in shiftXBBindingCollections)
+            foreach (ShiftXBBindingCollection shiftCollection in shiftXBBindingCollections)
             {
-                if (!writeRadialMenuShift && item4.IsRadialMenuShift)
+                if (!writeRadialMenuShift && shiftCollection.IsRadialMenuShift)
                 {
                     continue;
                 }
 
-                foreach (XBBinding gamepadButtonBinding2 in item4.GamepadButtonBindings)
+                foreach (XBBinding gamepadButtonBinding2 in shiftCollection.GamepadButtonBindings)
                 {
                     if ((!gamepadButtonBinding2.GamepadButton.IsMouseStick() && !gamepadButtonBinding2.GamepadButton.IsMouseScroll()) || (!IsMappingExist(gamepadButtonBinding2, false) && !IsZeroRumbleExist(gamepadButtonBinding2) && !gamepadButtonBinding2.IsAnyActivatorDescriptionPresent))
                     {
@@ -344,9 +344,9 @@ public partial class ConfigJSON_3_0
                     tempItem2.GamepadButton = gamepadButtonBinding2.GamepadButton;
                     // The duplicate check matches on button and device index. The mask is added
                     // only when no entry matches and the index is valid.
-                    if (_maskItemConditionDictionary.Values.Count((MaskItemCondition x) => x.GamepadButton == tempItem2.GamepadButton && x.ControllerFamilyIndex == tempItem2.ControllerFamilyIndex) == 0 && IsValidPeripheralDeviceIndex(num4))
+                    if (_maskItemConditionDictionary.Values.Count((MaskItemCondition x) => x.GamepadButton == tempItem2.GamepadButton && x.ControllerFamilyIndex == tempItem2.ControllerFamilyIndex) == 0 && IsValidPeripheralDeviceIndex(mouseAnalogDeviceIndex))
                     {
-                        if (!JsonAddGamepadSingleButtonMask((byte)num4, ref maskList, maskCounter, gamepadButtonBinding2.GamepadButton))
+                        if (!JsonAddGamepadSingleButtonMask((byte)mouseAnalogDeviceIndex, ref maskList, maskCounter, gamepadButtonBinding2.GamepadButton))
                         {
                             Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing shift mask failed");
                             return false;
@@ -368,9 +368,9 @@ public partial class ConfigJSON_3_0
 
         if (shiftXBBindingCollections.Count > 0)
         {
-            foreach (ShiftXBBindingCollection item5 in shiftXBBindingCollections)
+            foreach (ShiftXBBindingCollection shiftCollection in shiftXBBindingCollections)
             {
-                if ((writeRadialMenuShift || !item5.IsRadialMenuShift) && !WriteBasePeripheralBindingCollection(controllerFamily, groupIndex, deviceIndex, isMouse, item5, shiftModificators, isGamepadPeripheral, isSendInput))
+                if ((writeRadialMenuShift || !shiftCollection.IsRadialMenuShift) && !WriteBasePeripheralBindingCollection(controllerFamily, groupIndex, deviceIndex, isMouse, shiftCollection, shiftModificators, isGamepadPeripheral, isSendInput))
                 {
                     Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing peripheral shift bindings failed");
                     return false;
@@ -386,9 +386,9 @@ public partial class ConfigJSON_3_0
 
         if (shiftXBBindingCollections.Count > 0)
         {
-            foreach (ShiftXBBindingCollection item6 in shiftXBBindingCollections)
+            foreach (ShiftXBBindingCollection shiftCollection in shiftXBBindingCollections)
             {
-                if ((writeRadialMenuShift || !item6.IsRadialMenuShift) && !WritePeripheralHardware(controllerFamily, deviceIndex, item6, isGamepadPeripheral, isSendInput))
+                if ((writeRadialMenuShift || !shiftCollection.IsRadialMenuShift) && !WritePeripheralHardware(controllerFamily, deviceIndex, shiftCollection, isGamepadPeripheral, isSendInput))
                 {
                     Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing peripheral shift HW bindings failed");
                     return false;
