@@ -22,7 +22,7 @@ namespace fenraLix.Infrastructure.JSONModel
     {
         /// <summary>
         /// Turns each legacy shift modifier into explicit jumps. A base-layer press jumps to layer
-        /// obj.Key. Inside that layer the same button jumps back to layer 0, on release for a hold
+        /// shiftModificator.Key. Inside that layer the same button jumps back to layer 0, on release for a hold
         /// modifier or on the next press for a toggle.
         /// </summary>
         private void ConvertOldShiftModifier(ShiftModificatorDictionary shiftModificators, MainXBBindingCollection bindings, ControllerFamily controllerFamily)
@@ -48,13 +48,13 @@ namespace fenraLix.Infrastructure.JSONModel
             }
 
 
-            foreach (var obj in normalizedShiftModificators)
+            foreach (var shiftModificator in normalizedShiftModificators)
             {
                 // Unset entries are skipped. So are keys with no shift collection, where
                 // GetShiftXBBindingCollections returns null.
-                if (obj.Value != null && obj.Value.IsSet)
+                if (shiftModificator.Value != null && shiftModificator.Value.IsSet)
                 {
-                    var shiftBindingColection = bindings.GetShiftXBBindingCollections(obj.Key);
+                    var shiftBindingColection = bindings.GetShiftXBBindingCollections(shiftModificator.Key);
 
                     if (shiftBindingColection != null)
                     {
@@ -62,78 +62,78 @@ namespace fenraLix.Infrastructure.JSONModel
                         // Keyboard and mouse families use KeyScanCode in ControllerBindings.
                         if (controllerFamily.IsGamepad())
                         {
-                            if (!bindings.Contains(obj.Value.GamepadButton))
+                            if (!bindings.Contains(shiftModificator.Value.GamepadButton))
                             {
-                                bindings[obj.Value.GamepadButton] = new XBBinding(bindings);
+                                bindings[shiftModificator.Value.GamepadButton] = new XBBinding(bindings);
                             }
 
-                            if (bindings[obj.Value.GamepadButton].ActivatorXBBindingDictionary == null)
+                            if (bindings[shiftModificator.Value.GamepadButton].ActivatorXBBindingDictionary == null)
                             {
-                                bindings[obj.Value.GamepadButton].ActivatorXBBindingDictionary = new ActivatorXBBindingDictionary(obj.Value.GamepadButton);
+                                bindings[shiftModificator.Value.GamepadButton].ActivatorXBBindingDictionary = new ActivatorXBBindingDictionary(shiftModificator.Value.GamepadButton);
                             }
 
-                            if (bindings[obj.Value.GamepadButton].ActivatorXBBindingDictionary != null)
+                            if (bindings[shiftModificator.Value.GamepadButton].ActivatorXBBindingDictionary != null)
                             {
                                 // Only the Single activator is copied, as a clone, so the button
                                 // keeps its base-layer press action inside the shift layer. Other
                                 // activators stay in the base layer only.
-                                foreach (var item in bindings[obj.Value.GamepadButton].ActivatorXBBindingDictionary.Dictionary.Where(x => x.Key == ActivatorType.Single))
+                                foreach (var item in bindings[shiftModificator.Value.GamepadButton].ActivatorXBBindingDictionary.Dictionary.Where(x => x.Key == ActivatorType.Single))
                                 {
-                                    if (shiftBindingColection[obj.Value.GamepadButton].ActivatorXBBindingDictionary == null)
+                                    if (shiftBindingColection[shiftModificator.Value.GamepadButton].ActivatorXBBindingDictionary == null)
                                     {
-                                        shiftBindingColection[obj.Value.GamepadButton].ActivatorXBBindingDictionary = new ActivatorXBBindingDictionary(obj.Value.GamepadButton);
+                                        shiftBindingColection[shiftModificator.Value.GamepadButton].ActivatorXBBindingDictionary = new ActivatorXBBindingDictionary(shiftModificator.Value.GamepadButton);
                                     }
 
-                                    if (shiftBindingColection[obj.Value.GamepadButton].ActivatorXBBindingDictionary[item.Key] == null)
+                                    if (shiftBindingColection[shiftModificator.Value.GamepadButton].ActivatorXBBindingDictionary[item.Key] == null)
                                     {
-                                        shiftBindingColection[obj.Value.GamepadButton].ActivatorXBBindingDictionary.FillEmpty(item.Key);
+                                        shiftBindingColection[shiftModificator.Value.GamepadButton].ActivatorXBBindingDictionary.FillEmpty(item.Key);
                                     }
 
-                                    shiftBindingColection[obj.Value.GamepadButton].ActivatorXBBindingDictionary[item.Key] = item.Value.Clone(null);
+                                    shiftBindingColection[shiftModificator.Value.GamepadButton].ActivatorXBBindingDictionary[item.Key] = item.Value.Clone(null);
                                 }
 
-                                if (obj.Value.IsToggle)
+                                if (shiftModificator.Value.IsToggle)
                                 {
-                                    if (shiftBindingColection[obj.Value.GamepadButton].ActivatorXBBindingDictionary[ActivatorType.Single] == null)
+                                    if (shiftBindingColection[shiftModificator.Value.GamepadButton].ActivatorXBBindingDictionary[ActivatorType.Single] == null)
                                     {
-                                        shiftBindingColection[obj.Value.GamepadButton].ActivatorXBBindingDictionary.FillEmpty(ActivatorType.Single);
+                                        shiftBindingColection[shiftModificator.Value.GamepadButton].ActivatorXBBindingDictionary.FillEmpty(ActivatorType.Single);
                                     }
 
                                     // Toggle modifier: pressing the button again inside the shift
                                     // layer returns to layer 0, so the two presses work as an
                                     // on/off pair.
-                                    shiftBindingColection[obj.Value.GamepadButton].ActivatorXBBindingDictionary[ActivatorType.Single].JumpToShift = 0;
+                                    shiftBindingColection[shiftModificator.Value.GamepadButton].ActivatorXBBindingDictionary[ActivatorType.Single].JumpToShift = 0;
                                 }
                                 else
                                 {
-                                    if (shiftBindingColection[obj.Value.GamepadButton].ActivatorXBBindingDictionary[ActivatorType.Release] == null)
+                                    if (shiftBindingColection[shiftModificator.Value.GamepadButton].ActivatorXBBindingDictionary[ActivatorType.Release] == null)
                                     {
-                                        shiftBindingColection[obj.Value.GamepadButton].ActivatorXBBindingDictionary.FillEmpty(ActivatorType.Release);
+                                        shiftBindingColection[shiftModificator.Value.GamepadButton].ActivatorXBBindingDictionary.FillEmpty(ActivatorType.Release);
                                     }
 
                                     // Hold modifier: releasing the button inside the shift layer
                                     // returns to layer 0, so the layer lasts only while the button
                                     // is held.
-                                    shiftBindingColection[obj.Value.GamepadButton].ActivatorXBBindingDictionary[ActivatorType.Release].JumpToShift = 0;
+                                    shiftBindingColection[shiftModificator.Value.GamepadButton].ActivatorXBBindingDictionary[ActivatorType.Release].JumpToShift = 0;
                                 }
 
                                 // The remap is copied as well, so inside the layer the button does
                                 // the same thing as in the base layer, apart from the jump.
-                                if (bindings[obj.Value.GamepadButton].IsRemapedOrUnmapped)
+                                if (bindings[shiftModificator.Value.GamepadButton].IsRemapedOrUnmapped)
                                 {
-                                    shiftBindingColection[obj.Value.GamepadButton].RemapedTo = bindings[obj.Value.GamepadButton].RemapedTo.Clone();
+                                    shiftBindingColection[shiftModificator.Value.GamepadButton].RemapedTo = bindings[shiftModificator.Value.GamepadButton].RemapedTo.Clone();
                                 }
                             }
 
-                            if (bindings[obj.Value.GamepadButton].ActivatorXBBindingDictionary[ActivatorType.Single] == null)
+                            if (bindings[shiftModificator.Value.GamepadButton].ActivatorXBBindingDictionary[ActivatorType.Single] == null)
                             {
-                                bindings[obj.Value.GamepadButton].ActivatorXBBindingDictionary[ActivatorType.Single] = new ActivatorXBBinding(obj.Value.GamepadButton, ActivatorType.Single);
+                                bindings[shiftModificator.Value.GamepadButton].ActivatorXBBindingDictionary[ActivatorType.Single] = new ActivatorXBBinding(shiftModificator.Value.GamepadButton, ActivatorType.Single);
                             }
 
                             // This is set only after the Single activator has been cloned into the
                             // shift layer above. That way the layer's copy does not carry a jump
                             // into its own layer; for hold modifiers nothing else would clear it.
-                            bindings[obj.Value.GamepadButton].ActivatorXBBindingDictionary[ActivatorType.Single].JumpToShift = obj.Key;
+                            bindings[shiftModificator.Value.GamepadButton].ActivatorXBBindingDictionary[ActivatorType.Single].JumpToShift = shiftModificator.Key;
                         }
 
                         if (controllerFamily.IsKeyboard() || controllerFamily.IsMouse())
@@ -144,17 +144,17 @@ namespace fenraLix.Infrastructure.JSONModel
                             var onDemandMode = bindings.ControllerBindings.CreateOnDemand;
                             bindings.ControllerBindings.CreateOnDemand = true;
 
-                            if (!bindings.ControllerBindings.Contains(obj.Value.KeyScanCode))
+                            if (!bindings.ControllerBindings.Contains(shiftModificator.Value.KeyScanCode))
                             {
-                                bindings.ControllerBindings[obj.Value.KeyScanCode] = new XBBinding(bindings);
+                                bindings.ControllerBindings[shiftModificator.Value.KeyScanCode] = new XBBinding(bindings);
                             }
 
-                            if (bindings.ControllerBindings[obj.Value.KeyScanCode].ActivatorXBBindingDictionary == null)
+                            if (bindings.ControllerBindings[shiftModificator.Value.KeyScanCode].ActivatorXBBindingDictionary == null)
                             {
-                                bindings.ControllerBindings[obj.Value.KeyScanCode].ActivatorXBBindingDictionary = new ActivatorXBBindingDictionary(obj.Value.KeyScanCode);
+                                bindings.ControllerBindings[shiftModificator.Value.KeyScanCode].ActivatorXBBindingDictionary = new ActivatorXBBindingDictionary(shiftModificator.Value.KeyScanCode);
                             }
 
-                            if (bindings.ControllerBindings[obj.Value.KeyScanCode].ActivatorXBBindingDictionary != null)
+                            if (bindings.ControllerBindings[shiftModificator.Value.KeyScanCode].ActivatorXBBindingDictionary != null)
                             {
                                 // The shift layer may have no controller bindings yet. They are
                                 // created here so the copy has a target.
@@ -168,54 +168,54 @@ namespace fenraLix.Infrastructure.JSONModel
                                 var onDemandMode2 = shiftBindingColection.ControllerBindings.CreateOnDemand;
                                 shiftBindingColection.ControllerBindings.CreateOnDemand = true;
 
-                                foreach (var item in bindings.ControllerBindings[obj.Value.KeyScanCode].ActivatorXBBindingDictionary.Dictionary.Where(x => x.Key == ActivatorType.Single))
+                                foreach (var item in bindings.ControllerBindings[shiftModificator.Value.KeyScanCode].ActivatorXBBindingDictionary.Dictionary.Where(x => x.Key == ActivatorType.Single))
                                 {
-                                    if (shiftBindingColection.ControllerBindings[obj.Value.KeyScanCode].ActivatorXBBindingDictionary == null)
+                                    if (shiftBindingColection.ControllerBindings[shiftModificator.Value.KeyScanCode].ActivatorXBBindingDictionary == null)
                                     {
-                                        shiftBindingColection.ControllerBindings[obj.Value.KeyScanCode].ActivatorXBBindingDictionary = new ActivatorXBBindingDictionary(obj.Value.KeyScanCode);
+                                        shiftBindingColection.ControllerBindings[shiftModificator.Value.KeyScanCode].ActivatorXBBindingDictionary = new ActivatorXBBindingDictionary(shiftModificator.Value.KeyScanCode);
                                     }
 
-                                    if (shiftBindingColection.ControllerBindings[obj.Value.KeyScanCode].ActivatorXBBindingDictionary[item.Key] == null)
+                                    if (shiftBindingColection.ControllerBindings[shiftModificator.Value.KeyScanCode].ActivatorXBBindingDictionary[item.Key] == null)
                                     {
-                                        shiftBindingColection.ControllerBindings[obj.Value.KeyScanCode].ActivatorXBBindingDictionary.FillEmpty(item.Key);
+                                        shiftBindingColection.ControllerBindings[shiftModificator.Value.KeyScanCode].ActivatorXBBindingDictionary.FillEmpty(item.Key);
                                     }
 
-                                    shiftBindingColection.ControllerBindings[obj.Value.KeyScanCode].ActivatorXBBindingDictionary[item.Key] = item.Value.Clone(null);
+                                    shiftBindingColection.ControllerBindings[shiftModificator.Value.KeyScanCode].ActivatorXBBindingDictionary[item.Key] = item.Value.Clone(null);
                                 }
 
-                                if (obj.Value.IsToggle)
+                                if (shiftModificator.Value.IsToggle)
                                 {
-                                    if (shiftBindingColection.ControllerBindings[obj.Value.KeyScanCode].ActivatorXBBindingDictionary[ActivatorType.Single] == null)
+                                    if (shiftBindingColection.ControllerBindings[shiftModificator.Value.KeyScanCode].ActivatorXBBindingDictionary[ActivatorType.Single] == null)
                                     {
-                                        shiftBindingColection.ControllerBindings[obj.Value.KeyScanCode].ActivatorXBBindingDictionary.FillEmpty(ActivatorType.Single);
+                                        shiftBindingColection.ControllerBindings[shiftModificator.Value.KeyScanCode].ActivatorXBBindingDictionary.FillEmpty(ActivatorType.Single);
                                     }
 
-                                    shiftBindingColection.ControllerBindings[obj.Value.KeyScanCode].ActivatorXBBindingDictionary[ActivatorType.Single].JumpToShift = 0;
+                                    shiftBindingColection.ControllerBindings[shiftModificator.Value.KeyScanCode].ActivatorXBBindingDictionary[ActivatorType.Single].JumpToShift = 0;
                                 }
                                 else
                                 {
-                                    if (shiftBindingColection.ControllerBindings[obj.Value.KeyScanCode].ActivatorXBBindingDictionary[ActivatorType.Release] == null)
+                                    if (shiftBindingColection.ControllerBindings[shiftModificator.Value.KeyScanCode].ActivatorXBBindingDictionary[ActivatorType.Release] == null)
                                     {
-                                        shiftBindingColection.ControllerBindings[obj.Value.KeyScanCode].ActivatorXBBindingDictionary.FillEmpty(ActivatorType.Release);
+                                        shiftBindingColection.ControllerBindings[shiftModificator.Value.KeyScanCode].ActivatorXBBindingDictionary.FillEmpty(ActivatorType.Release);
                                     }
 
-                                    shiftBindingColection.ControllerBindings[obj.Value.KeyScanCode].ActivatorXBBindingDictionary[ActivatorType.Release].JumpToShift = 0;
+                                    shiftBindingColection.ControllerBindings[shiftModificator.Value.KeyScanCode].ActivatorXBBindingDictionary[ActivatorType.Release].JumpToShift = 0;
                                 }
 
-                                if (bindings.ControllerBindings[obj.Value.KeyScanCode].IsRemapedOrUnmapped)
+                                if (bindings.ControllerBindings[shiftModificator.Value.KeyScanCode].IsRemapedOrUnmapped)
                                 {
-                                    shiftBindingColection.ControllerBindings[obj.Value.KeyScanCode].RemapedTo = bindings.ControllerBindings[obj.Value.KeyScanCode].RemapedTo.Clone();
+                                    shiftBindingColection.ControllerBindings[shiftModificator.Value.KeyScanCode].RemapedTo = bindings.ControllerBindings[shiftModificator.Value.KeyScanCode].RemapedTo.Clone();
                                 }
 
                                 shiftBindingColection.ControllerBindings.CreateOnDemand = onDemandMode2;
                             }
 
-                            if (bindings.ControllerBindings[obj.Value.KeyScanCode].ActivatorXBBindingDictionary[ActivatorType.Single] == null)
+                            if (bindings.ControllerBindings[shiftModificator.Value.KeyScanCode].ActivatorXBBindingDictionary[ActivatorType.Single] == null)
                             {
-                                bindings.ControllerBindings[obj.Value.KeyScanCode].ActivatorXBBindingDictionary[ActivatorType.Single] = new ActivatorXBBinding(obj.Value.KeyScanCode, ActivatorType.Single);
+                                bindings.ControllerBindings[shiftModificator.Value.KeyScanCode].ActivatorXBBindingDictionary[ActivatorType.Single] = new ActivatorXBBinding(shiftModificator.Value.KeyScanCode, ActivatorType.Single);
                             }
 
-                            bindings.ControllerBindings[obj.Value.KeyScanCode].ActivatorXBBindingDictionary[ActivatorType.Single].JumpToShift = obj.Key;
+                            bindings.ControllerBindings[shiftModificator.Value.KeyScanCode].ActivatorXBBindingDictionary[ActivatorType.Single].JumpToShift = shiftModificator.Key;
 
                             bindings.ControllerBindings.CreateOnDemand = onDemandMode;
                         }
