@@ -109,8 +109,8 @@ public partial class ConfigJSON_3_0
         // keyboard entry is listed yet.
         if (keyboardKeysPresent || (keyboardModifierPresent && !devicesHardwareList.Exists((reWASDConfigJSON_3_0.HardwareDevice x) => x.Name.ToString() == "keyboard" && x.Type == reWASDConfigJSON_3_0.HardwareDeviceType.Standard)))
         {
-            reWASDConfigJSON_3_0.HardwareDevice peripheralHardware = GetPeripheralHardware(ref rewasdJson, groupIndex, (byte)(deviceIndex * 10 + 1), "keyboard", reWASDConfigJSON_3_0.HardwareDeviceType.Standard);
-            if (peripheralHardware == null)
+            reWASDConfigJSON_3_0.HardwareDevice keyboardHardware = GetPeripheralHardware(ref rewasdJson, groupIndex, (byte)(deviceIndex * 10 + 1), "keyboard", reWASDConfigJSON_3_0.HardwareDeviceType.Standard);
+            if (keyboardHardware == null)
             {
                 Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: get peripheral device failed");
                 return false;
@@ -119,13 +119,13 @@ public partial class ConfigJSON_3_0
             // Keyboard settings are written only for a nonzero repeat rate, and mouse settings
             // only when they differ from the defaults. The same settings go to every hardware
             // entry created here.
-            if (bindings.VirtualKeyboardRepeatRate != 0 && !WriteKeyboardSettings(peripheralHardware, bindings))
+            if (bindings.VirtualKeyboardRepeatRate != 0 && !WriteKeyboardSettings(keyboardHardware, bindings))
             {
                 Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing keyboard settings failed");
                 return false;
             }
 
-            if (!IsMouseSettingsDefaults(bindings) && !WriteMouseSettings(peripheralHardware, bindings))
+            if (!IsMouseSettingsDefaults(bindings) && !WriteMouseSettings(keyboardHardware, bindings))
             {
                 Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing mouse settings failed");
                 return false;
@@ -134,20 +134,20 @@ public partial class ConfigJSON_3_0
 
         if (consumerKeysPresent || (consumerModifierPresent && !devicesHardwareList.Exists((reWASDConfigJSON_3_0.HardwareDevice x) => x.Name.ToString() == "keyboard" && x.Type == reWASDConfigJSON_3_0.HardwareDeviceType.Multimedia)))
         {
-            reWASDConfigJSON_3_0.HardwareDevice peripheralHardware2 = GetPeripheralHardware(ref rewasdJson, groupIndex, (byte)(deviceIndex * 10 + 2), "keyboard", reWASDConfigJSON_3_0.HardwareDeviceType.Multimedia);
-            if (peripheralHardware2 == null)
+            reWASDConfigJSON_3_0.HardwareDevice multimediaKeyboardHardware = GetPeripheralHardware(ref rewasdJson, groupIndex, (byte)(deviceIndex * 10 + 2), "keyboard", reWASDConfigJSON_3_0.HardwareDeviceType.Multimedia);
+            if (multimediaKeyboardHardware == null)
             {
                 Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: get peripheral device failed");
                 return false;
             }
 
-            if (bindings.VirtualKeyboardRepeatRate != 0 && !WriteKeyboardSettings(peripheralHardware2, bindings))
+            if (bindings.VirtualKeyboardRepeatRate != 0 && !WriteKeyboardSettings(multimediaKeyboardHardware, bindings))
             {
                 Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing keyboard settings failed");
                 return false;
             }
 
-            if (!IsMouseSettingsDefaults(bindings) && !WriteMouseSettings(peripheralHardware2, bindings))
+            if (!IsMouseSettingsDefaults(bindings) && !WriteMouseSettings(multimediaKeyboardHardware, bindings))
             {
                 Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing mouse settings failed");
                 return false;
@@ -157,20 +157,20 @@ public partial class ConfigJSON_3_0
         // The mouse entry is matched by name only, whatever its type.
         if (mouseButtonsPresent || mouseDirectionOrScrollMapped || (mouseModifierPresent && !devicesHardwareList.Exists((reWASDConfigJSON_3_0.HardwareDevice x) => x.Name.ToString() == "mouse")))
         {
-            reWASDConfigJSON_3_0.HardwareDevice peripheralHardware3 = GetPeripheralHardware(ref rewasdJson, groupIndex, (byte)(deviceIndex * 10 + 3), "mouse", null);
-            if (peripheralHardware3 == null)
+            reWASDConfigJSON_3_0.HardwareDevice mouseHardware = GetPeripheralHardware(ref rewasdJson, groupIndex, (byte)(deviceIndex * 10 + 3), "mouse", null);
+            if (mouseHardware == null)
             {
                 Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: get peripheral device failed");
                 return false;
             }
 
-            if (bindings.VirtualKeyboardRepeatRate != 0 && !WriteKeyboardSettings(peripheralHardware3, bindings))
+            if (bindings.VirtualKeyboardRepeatRate != 0 && !WriteKeyboardSettings(mouseHardware, bindings))
             {
                 Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing keyboard settings failed");
                 return false;
             }
 
-            if (!IsMouseSettingsDefaults(bindings) && !WriteMouseSettings(peripheralHardware3, bindings))
+            if (!IsMouseSettingsDefaults(bindings) && !WriteMouseSettings(mouseHardware, bindings))
             {
                 Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing mouse settings failed");
                 return false;
@@ -179,20 +179,20 @@ public partial class ConfigJSON_3_0
 
         if (sendInputKeysPresent || (sendInputModifierPresent && !devicesHardwareList.Exists((reWASDConfigJSON_3_0.HardwareDevice x) => x.Name.ToString() == "keyboard" && x.Type == reWASDConfigJSON_3_0.HardwareDeviceType.SendInput)))
         {
-            reWASDConfigJSON_3_0.HardwareDevice peripheralHardware4 = GetPeripheralHardware(ref rewasdJson, groupIndex, (byte)(deviceIndex * 10 + 4), "keyboard", reWASDConfigJSON_3_0.HardwareDeviceType.SendInput);
-            if (peripheralHardware4 == null)
+            reWASDConfigJSON_3_0.HardwareDevice sendInputHardware = GetPeripheralHardware(ref rewasdJson, groupIndex, (byte)(deviceIndex * 10 + 4), "keyboard", reWASDConfigJSON_3_0.HardwareDeviceType.SendInput);
+            if (sendInputHardware == null)
             {
                 Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: get peripheral SendInput device failed");
                 return false;
             }
 
-            if (bindings.VirtualKeyboardRepeatRate != 0 && !WriteKeyboardSettings(peripheralHardware4, bindings))
+            if (bindings.VirtualKeyboardRepeatRate != 0 && !WriteKeyboardSettings(sendInputHardware, bindings))
             {
                 Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing keyboard settings failed");
                 return false;
             }
 
-            if (!IsMouseSettingsDefaults(bindings) && !WriteMouseSettings(peripheralHardware4, bindings))
+            if (!IsMouseSettingsDefaults(bindings) && !WriteMouseSettings(sendInputHardware, bindings))
             {
                 Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing mouse settings failed");
                 return false;
@@ -334,19 +334,19 @@ public partial class ConfigJSON_3_0
                     continue;
                 }
 
-                foreach (XBBinding gamepadButtonBinding2 in shiftCollection.GamepadButtonBindings)
+                foreach (XBBinding shiftGamepadButtonBinding in shiftCollection.GamepadButtonBindings)
                 {
-                    if ((!gamepadButtonBinding2.GamepadButton.IsMouseStick() && !gamepadButtonBinding2.GamepadButton.IsMouseScroll()) || (!IsMappingExist(gamepadButtonBinding2, false) && !IsZeroRumbleExist(gamepadButtonBinding2) && !gamepadButtonBinding2.IsAnyActivatorDescriptionPresent))
+                    if ((!shiftGamepadButtonBinding.GamepadButton.IsMouseStick() && !shiftGamepadButtonBinding.GamepadButton.IsMouseScroll()) || (!IsMappingExist(shiftGamepadButtonBinding, false) && !IsZeroRumbleExist(shiftGamepadButtonBinding) && !shiftGamepadButtonBinding.IsAnyActivatorDescriptionPresent))
                     {
                         continue;
                     }
 
-                    tempItem2.GamepadButton = gamepadButtonBinding2.GamepadButton;
+                    tempItem2.GamepadButton = shiftGamepadButtonBinding.GamepadButton;
                     // The duplicate check matches on button and device index. The mask is added
                     // only when no entry matches and the index is valid.
                     if (_maskItemConditionDictionary.Values.Count((MaskItemCondition x) => x.GamepadButton == tempItem2.GamepadButton && x.ControllerFamilyIndex == tempItem2.ControllerFamilyIndex) == 0 && IsValidPeripheralDeviceIndex(mouseAnalogDeviceIndex))
                     {
-                        if (!JsonAddGamepadSingleButtonMask((byte)mouseAnalogDeviceIndex, ref maskList, maskCounter, gamepadButtonBinding2.GamepadButton))
+                        if (!JsonAddGamepadSingleButtonMask((byte)mouseAnalogDeviceIndex, ref maskList, maskCounter, shiftGamepadButtonBinding.GamepadButton))
                         {
                             Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing shift mask failed");
                             return false;
