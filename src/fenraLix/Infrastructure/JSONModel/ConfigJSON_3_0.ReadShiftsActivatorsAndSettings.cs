@@ -165,7 +165,7 @@ namespace fenraLix.Infrastructure.JSONModel
 
                                 // Same for the shift layer's collection. Its previous mode is
                                 // restored once the copy is done.
-                                var onDemandMode2 = shiftBindingColection.ControllerBindings.CreateOnDemand;
+                                var shiftOnDemandMode = shiftBindingColection.ControllerBindings.CreateOnDemand;
                                 shiftBindingColection.ControllerBindings.CreateOnDemand = true;
 
                                 foreach (var item in bindings.ControllerBindings[shiftModificator.Value.KeyScanCode].ActivatorXBBindingDictionary.Dictionary.Where(x => x.Key == ActivatorType.Single))
@@ -207,7 +207,7 @@ namespace fenraLix.Infrastructure.JSONModel
                                     shiftBindingColection.ControllerBindings[shiftModificator.Value.KeyScanCode].RemapedTo = bindings.ControllerBindings[shiftModificator.Value.KeyScanCode].RemapedTo.Clone();
                                 }
 
-                                shiftBindingColection.ControllerBindings.CreateOnDemand = onDemandMode2;
+                                shiftBindingColection.ControllerBindings.CreateOnDemand = shiftOnDemandMode;
                             }
 
                             if (bindings.ControllerBindings[shiftModificator.Value.KeyScanCode].ActivatorXBBindingDictionary[ActivatorType.Single] == null)
