@@ -636,13 +636,13 @@ namespace fenraLix.Infrastructure.JSONModel
 
                 if (leftSticK.Sensitivity?.X != null)
                 {
-                    UInt16 sensitivity = (UInt16)leftSticK.Sensitivity.X.Value;
+                    UInt16 xSensitivity = (UInt16)leftSticK.Sensitivity.X.Value;
                     // Only 1 to 32768 is accepted; anything else leaves the current value. 13573
                     // is written but does not count as a difference.
-                    if (sensitivity >= 1 && sensitivity <= 32768)
+                    if (xSensitivity >= 1 && xSensitivity <= 32768)
                     {
-                        bindings.LeftStickDirectionalGroup.XSensitivity = sensitivity;
-                        if (sensitivity != 13573)
+                        bindings.LeftStickDirectionalGroup.XSensitivity = xSensitivity;
+                        if (xSensitivity != 13573)
                         {
                             dirty = true;
                         }
@@ -651,11 +651,11 @@ namespace fenraLix.Infrastructure.JSONModel
 
                 if (leftSticK.Sensitivity?.Y != null)
                 {
-                    UInt16 sensitivity2 = (UInt16)leftSticK.Sensitivity.Y.Value;
-                    if (sensitivity2 >= 1 && sensitivity2 <= 32768)
+                    UInt16 ySensitivity = (UInt16)leftSticK.Sensitivity.Y.Value;
+                    if (ySensitivity >= 1 && ySensitivity <= 32768)
                     {
-                        bindings.LeftStickDirectionalGroup.YSensitivity = sensitivity2;
-                        if (sensitivity2 != 13573)
+                        bindings.LeftStickDirectionalGroup.YSensitivity = ySensitivity;
+                        if (ySensitivity != 13573)
                         {
                             dirty = true;
                         }
@@ -805,11 +805,11 @@ namespace fenraLix.Infrastructure.JSONModel
 
                 if (rightStick.Sensitivity?.X != null)
                 {
-                    UInt16 sensitivity = (UInt16)rightStick.Sensitivity.X.Value;
-                    if (sensitivity >= 1 && sensitivity <= 32768)
+                    UInt16 xSensitivity = (UInt16)rightStick.Sensitivity.X.Value;
+                    if (xSensitivity >= 1 && xSensitivity <= 32768)
                     {
-                        bindings.RightStickDirectionalGroup.XSensitivity = sensitivity;
-                        if (sensitivity != 13573)
+                        bindings.RightStickDirectionalGroup.XSensitivity = xSensitivity;
+                        if (xSensitivity != 13573)
                         {
                             dirty = true;
                         }
@@ -818,11 +818,11 @@ namespace fenraLix.Infrastructure.JSONModel
 
                 if (rightStick.Sensitivity?.Y != null)
                 {
-                    UInt16 sensitivity2 = (UInt16)rightStick.Sensitivity.Y.Value;
-                    if (sensitivity2 >= 1 && sensitivity2 <= 32768)
+                    UInt16 ySensitivity = (UInt16)rightStick.Sensitivity.Y.Value;
+                    if (ySensitivity >= 1 && ySensitivity <= 32768)
                     {
-                        bindings.RightStickDirectionalGroup.YSensitivity = sensitivity2;
-                        if (sensitivity2 != 13573)
+                        bindings.RightStickDirectionalGroup.YSensitivity = ySensitivity;
+                        if (ySensitivity != 13573)
                         {
                             dirty = true;
                         }
@@ -963,11 +963,11 @@ namespace fenraLix.Infrastructure.JSONModel
 
                     if (additionallStick.Sensitivity?.X != null)
                     {
-                        UInt16 sensitivity = (UInt16)additionallStick.Sensitivity.X.Value;
-                        if (sensitivity >= 1 && sensitivity <= 32768)
+                        UInt16 xSensitivity = (UInt16)additionallStick.Sensitivity.X.Value;
+                        if (xSensitivity >= 1 && xSensitivity <= 32768)
                         {
-                            bindings.AdditionalStickDirectionalGroup.XSensitivity = sensitivity;
-                            if (sensitivity != 13573)
+                            bindings.AdditionalStickDirectionalGroup.XSensitivity = xSensitivity;
+                            if (xSensitivity != 13573)
                             {
                                 dirty = true;
                             }
@@ -976,11 +976,11 @@ namespace fenraLix.Infrastructure.JSONModel
 
                     if (additionallStick.Sensitivity?.Y != null)
                     {
-                        UInt16 sensitivity2 = (UInt16)additionallStick.Sensitivity.Y.Value;
-                        if (sensitivity2 >= 1 && sensitivity2 <= 32768)
+                        UInt16 ySensitivity = (UInt16)additionallStick.Sensitivity.Y.Value;
+                        if (ySensitivity >= 1 && ySensitivity <= 32768)
                         {
-                            bindings.AdditionalStickDirectionalGroup.YSensitivity = sensitivity2;
-                            if (sensitivity2 != 13573)
+                            bindings.AdditionalStickDirectionalGroup.YSensitivity = ySensitivity;
+                            if (ySensitivity != 13573)
                             {
                                 dirty = true;
                             }
