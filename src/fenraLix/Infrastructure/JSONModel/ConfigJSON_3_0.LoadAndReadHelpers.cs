@@ -191,12 +191,12 @@ namespace fenraLix.Infrastructure.JSONModel
         /// <summary>
         /// Wraps the one-argument loader. It returns false with exception null for an empty
         /// fileName or a null result. When the loader throws, the exception is captured here rather
-        /// than propagated, and obj stays null.
+        /// than propagated, and rewasdJson stays null.
         /// </summary>
-        private bool LoadFromFile(string fileName, out RewasdJson obj, out Exception exception)
+        private bool LoadFromFile(string fileName, out RewasdJson rewasdJson, out Exception exception)
         {
             exception = null;
-            obj = null;
+            rewasdJson = null;
             bool retVal;
 
             if (!string.IsNullOrEmpty(fileName))
@@ -204,9 +204,9 @@ namespace fenraLix.Infrastructure.JSONModel
                 try
                 {
                     // Deserialize the object
-                    obj = LoadFromFile(fileName);
+                    rewasdJson = LoadFromFile(fileName);
 
-                    retVal = obj != null;
+                    retVal = rewasdJson != null;
                 }
                 catch (Exception ex)
                 {
