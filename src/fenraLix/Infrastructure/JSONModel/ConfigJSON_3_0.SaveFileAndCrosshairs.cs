@@ -176,9 +176,9 @@ namespace fenraLix.Infrastructure.JSONModel
                     if (!string.IsNullOrEmpty(configData.Crosshairs[i].Name))
                         crosshair.Name = configData.Crosshairs[i].Name;
                     crosshair.Guid = configData.Crosshairs[i].Guid.ToString();
-                    var tmp = configData.Crosshairs[i].CrosshairResourceIdx.ToString();
-                    if (!string.IsNullOrEmpty(tmp))
-                        crosshair.CrosshairType = tmp;
+                    var crosshairType = configData.Crosshairs[i].CrosshairResourceIdx.ToString();
+                    if (!string.IsNullOrEmpty(crosshairType))
+                        crosshair.CrosshairType = crosshairType;
                     crosshair.Size = configData.Crosshairs[i].Size;
                     crosshair.Thickness = configData.Crosshairs[i].Thickness;
                     crosshair.EdgingThickness = configData.Crosshairs[i].EdgingThickness;
