@@ -176,11 +176,11 @@ namespace fenraLix.Infrastructure.LED.Orchestrator
                 msPassed += LedTimings.Rainbow.ColorUpdateDelayMS;
 
                 // Counts whole rainbow cycles; the fractional part is the position in the current
-                // one. With TransitionTimeSec 5 and 7500 ms passed, val is 1.5 and Rainbow gets
+                // one. With TransitionTimeSec 5 and 7500 ms passed, cycles is 1.5 and Rainbow gets
                 // 0.5.
-                var val = (double)msPassed / LedTimings.Rainbow.TransitionTimeSec / 1000;
+                var cycles = (double)msPassed / LedTimings.Rainbow.TransitionTimeSec / 1000;
 
-                var color = Rainbow(val - Math.Truncate(val));
+                var color = Rainbow(cycles - Math.Truncate(cycles));
                 _colorChanger.SetColor(ledDeviceInfo, color);
                 await Task.Delay(LedTimings.Rainbow.ColorUpdateDelayMS, ct);
             }
