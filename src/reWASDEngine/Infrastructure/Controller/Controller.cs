@@ -1087,11 +1087,11 @@ namespace reWASDEngine.Infrastructure.Controller
 				{
 					// The mask keeps the low 48 bits, the width of a Bluetooth address. For
 					// example, id 0x0001AABBCCDDEEFF is compared as 0xAABBCCDDEEFF.
-					var tmp = list.Exists(x => x is not null
+					var isXimNexusFound = list.Exists(x => x is not null
 					                           && x.Address == (controllerId & 0x0000FFFFFFFFFFFF) 
 					                           && !string.IsNullOrEmpty(x.Name) 
 					                           && x.Name.ToLower().Contains("xim nexus"));
-					if (tmp)
+					if (isXimNexusFound)
 					{
 						return true;
 					}
