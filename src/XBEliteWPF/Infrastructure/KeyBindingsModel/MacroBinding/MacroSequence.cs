@@ -367,8 +367,8 @@ public class MacroSequence : List<BaseMacro>, IDisposable
             {
                 // For a break at index 0 this looks at the break itself, so a leading break gets
                 // no crutch in front of it.
-                int i2 = i != 0 ? i - 1 : 0;
-                BaseMacro edb = this[i2];
+                int previousIndex = i != 0 ? i - 1 : 0;
+                BaseMacro edb = this[previousIndex];
                 if (!(edb is MacroBreak) && !(edb is MacroCrutchHoldUntillRelease))
                 {
                     var crutch = new MacroCrutchHoldUntillRelease(ControllerButton);
