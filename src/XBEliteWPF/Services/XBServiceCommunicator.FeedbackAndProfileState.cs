@@ -427,12 +427,12 @@ namespace XBEliteWPF.Services
 
             // The override path sends only the microphone flags, so the player LED bits and the
             // PlayerLeds flag are not included.
-            uint flag = (uint)LedFlags.ForceMic;
+            uint ledFlags = (uint)LedFlags.ForceMic;
             if (pulsation)
             {
-                flag |= (uint)LedFlags.ForceMicAndOff;
+                ledFlags |= (uint)LedFlags.ForceMicAndOff;
             }
-            return await SetGamepadPlayerLed(apiHandle, type, PlayerLedBits.None, 0, flag, true, false);
+            return await SetGamepadPlayerLed(apiHandle, type, PlayerLedBits.None, 0, ledFlags, true, false);
         }
 
         public async Task<bool> SetGamepadPlayerLedDefault(uint apiHandle, ControllerType type, PlayerLedBits playerLeds)
