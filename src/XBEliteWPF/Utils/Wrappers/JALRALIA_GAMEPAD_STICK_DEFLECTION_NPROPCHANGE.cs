@@ -81,34 +81,34 @@ namespace XBEliteWPF.Utils.Wrappers
         /// </summary>
         public bool IsDefault()
         {
-            var tmp = JALRALIA_GAMEPAD_STICK_DEFLECTION.CreateBlankInstance();
-            XBUtils.SetStickCurveDeflectionDefault(ref tmp);
-            XBUtils.CopyStickDeflectionFromBinding(this, ref tmp);
-            return XBUtils.IsStickCurveDeflectionDefault(ref tmp);
+            var deflection = JALRALIA_GAMEPAD_STICK_DEFLECTION.CreateBlankInstance();
+            XBUtils.SetStickCurveDeflectionDefault(ref deflection);
+            XBUtils.CopyStickDeflectionFromBinding(this, ref deflection);
+            return XBUtils.IsStickCurveDeflectionDefault(ref deflection);
         }
 
         public bool IsCustom()
         {
-            var tmp = JALRALIA_GAMEPAD_STICK_DEFLECTION.CreateBlankInstance();
-            XBUtils.SetStickCurveDeflectionDefault(ref tmp);
-            XBUtils.CopyStickDeflectionFromBinding(this, ref tmp);
-            return XBUtils.IsStickCurveDeflectionCustom(ref tmp);
+            var deflection = JALRALIA_GAMEPAD_STICK_DEFLECTION.CreateBlankInstance();
+            XBUtils.SetStickCurveDeflectionDefault(ref deflection);
+            XBUtils.CopyStickDeflectionFromBinding(this, ref deflection);
+            return XBUtils.IsStickCurveDeflectionCustom(ref deflection);
         }
 
         public bool IsGyroDefault()
         {
-            var tmp = JALRALIA_GAMEPAD_STICK_DEFLECTION.CreateBlankInstance();
-            XBUtils.SetGyroCurveDeflectionDefault(ref tmp);
-            XBUtils.CopyStickDeflectionFromBinding(this, ref tmp);
-            return XBUtils.IsGyroCurveDeflectionDefault(ref tmp);
+            var deflection = JALRALIA_GAMEPAD_STICK_DEFLECTION.CreateBlankInstance();
+            XBUtils.SetGyroCurveDeflectionDefault(ref deflection);
+            XBUtils.CopyStickDeflectionFromBinding(this, ref deflection);
+            return XBUtils.IsGyroCurveDeflectionDefault(ref deflection);
         }
 
         public bool IsPhysicalTrackPadDefault()
         {
-            var tmp = JALRALIA_GAMEPAD_STICK_DEFLECTION.CreateBlankInstance();
-            XBUtils.SetPhysicalTrackPadCurveDeflectionDefault(ref tmp);
-            XBUtils.CopyStickDeflectionFromBinding(this, ref tmp);
-            return XBUtils.IsPhysicalTrackPadCurveDeflectionDefault(ref tmp);
+            var deflection = JALRALIA_GAMEPAD_STICK_DEFLECTION.CreateBlankInstance();
+            XBUtils.SetPhysicalTrackPadCurveDeflectionDefault(ref deflection);
+            XBUtils.CopyStickDeflectionFromBinding(this, ref deflection);
+            return XBUtils.IsPhysicalTrackPadCurveDeflectionDefault(ref deflection);
         }
     }
 }
