@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
 using TelmeNex;
+using XBEliteWPF.Infrastructure.XBEliteService;
 using XBEliteWPF.Utils.XBUtilModel;
 
 namespace ServiceStandIn
@@ -37,7 +38,7 @@ namespace ServiceStandIn
             public string Name = "";
             public uint ApiHandle;
             public uint OwnerConnectionId;
-            public byte[] State = new byte[128];
+            public byte[] State = new byte[ServiceStructSizes.REWASD_CONTROLLER_STATE_SIZE];
             public uint OptionsFlags;
         }
 
@@ -226,7 +227,7 @@ namespace ServiceStandIn
             response.Enabled = stored.Enabled;
             response.LZSS_window_size = stored.LzssWindowSize;
             Buffer.BlockCopy(compressed, 0, response.CompressedProfile, 0, compressed.Length);
-            response.Header.Size = (uint)(16 + compressed.Length);
+            response.Header.Size = (uint)(ServiceStructSizes.REWASD_GET_PROFILE_RESPONSE_SIZE_without_CompressedProfile_SIZE + compressed.Length);
             return XBUtils.ObjectToByteArray(response);
         }
 
@@ -376,9 +377,9 @@ namespace ServiceStandIn
             {
                 return Status(ERROR_INVALID_HANDLE);
             }
-            byte[] response = new byte[256];
+            byte[] response = new byte[ServiceStructSizes.REWASD_GET_CONTROLLER_STATE_RESPONSE_SIZE];
             BinaryPrimitives.WriteUInt32LittleEndian(response, (uint)response.Length);
-            Buffer.BlockCopy(controller.State, 0, response, 128, controller.State.Length);
+            Buffer.BlockCopy(controller.State, 0, response, ServiceStructSizes.REWASD_GET_CONTROLLER_STATE_RESPONSE_without_union_SIZE, controller.State.Length);
             return response;
         }
 
@@ -393,7 +394,7 @@ namespace ServiceStandIn
                 return Status(ERROR_INVALID_HANDLE);
             }
             Array.Clear(controller.State);
-            Buffer.BlockCopy(request, 16, controller.State, 0, Math.Min(controller.State.Length, Math.Max(0, request.Length - 16)));
+            Buffer.BlockCopy(request, ServiceStructSizes.REWASD_SET_CONTROLLER_STATE_REQUEST_without_union_SIZE, controller.State, 0, Math.Min(controller.State.Length, Math.Max(0, request.Length - ServiceStructSizes.REWASD_SET_CONTROLLER_STATE_REQUEST_without_union_SIZE)));
             return Status(ERROR_SUCCESS);
         }
 

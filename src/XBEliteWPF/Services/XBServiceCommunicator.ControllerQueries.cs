@@ -12,6 +12,7 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Threading.Tasks;
 using XBEliteWPF.Infrastructure;
+using XBEliteWPF.Infrastructure.XBEliteService;
 using XBEliteWPF.Services.Interfaces;
 using XBEliteWPF.Utils.Extensions;
 using XBEliteWPF.Utils.XBUtilModel;
@@ -239,7 +240,7 @@ namespace XBEliteWPF.Services
                 return null;
             }
 
-            return XBUtils.ObjectToByteArray(response.ServiceResponse).Skip(Marshal.SizeOf<REWASD_GET_CONTROLLER_STATE_RESPONSE>() - 128).ToArray();
+            return XBUtils.ObjectToByteArray(response.ServiceResponse).Skip(Marshal.SizeOf<REWASD_GET_CONTROLLER_STATE_RESPONSE>() - ServiceStructSizes.REWASD_CONTROLLER_STATE_SIZE).ToArray();
         }
 
         public async Task<bool> IsVirtualGamepadPressedButton(ushort serviceProfileId)

@@ -1,4 +1,5 @@
 using BelsaZo;
+using fenraLix.Infrastructure;
 using fenraLix.Infrastructure.Enums;
 using reWASDProtocol.Infrastructure.Enums;
 using XBEliteWPF.Infrastructure;
@@ -43,17 +44,17 @@ namespace XBEliteWPF.Utils.XBUtilModel
             return true;
         }
 
-        public static void SetStickCurveDeflectionDefault(ref JALRALIA_GAMEPAD_STICK_DEFLECTION deflection) => SetTwoPointCurve(ref deflection, 8190, 8195, 24575, 24575);
+        public static void SetStickCurveDeflectionDefault(ref JALRALIA_GAMEPAD_STICK_DEFLECTION deflection) => SetTwoPointCurve(ref deflection, Constants.StickDeflectionDefaultPoint1TravelDistance, Constants.StickDeflectionDefaultPoint1NewValue, Constants.StickDeflectionDefaultPoint2TravelDistance, Constants.StickDeflectionDefaultPoint2NewValue);
 
-        public static void SetGyroCurveDeflectionDefault(ref JALRALIA_GAMEPAD_STICK_DEFLECTION deflection) => SetTwoPointCurve(ref deflection, 8000, 16000, 16384, 32768);
+        public static void SetGyroCurveDeflectionDefault(ref JALRALIA_GAMEPAD_STICK_DEFLECTION deflection) => SetTwoPointCurve(ref deflection, Constants.GyroDeflectionDefaultPoint1TravelDistance, Constants.GyroDeflectionDefaultPoint1NewValue, Constants.GyroDeflectionDefaultPoint2TravelDistance, Constants.GyroDeflectionDefaultPoint2NewValue);
 
-        public static void SetPhysicalTrackPadCurveDeflectionDefault(ref JALRALIA_GAMEPAD_STICK_DEFLECTION deflection) => SetTwoPointCurve(ref deflection, 8190, 9584, 28000, 32768);
+        public static void SetPhysicalTrackPadCurveDeflectionDefault(ref JALRALIA_GAMEPAD_STICK_DEFLECTION deflection) => SetTwoPointCurve(ref deflection, Constants.TouchpadDeflectionDefaultPoint1TravelDistance, Constants.TouchpadDeflectionDefaultPoint1NewValue, Constants.TouchpadDeflectionDefaultPoint2TravelDistance, Constants.TouchpadDeflectionDefaultPoint2NewValue);
 
-        public static bool IsStickCurveDeflectionDefault(ref JALRALIA_GAMEPAD_STICK_DEFLECTION deflection) => IsTwoPointCurve(ref deflection, 8190, 8195, 24575, 24575);
+        public static bool IsStickCurveDeflectionDefault(ref JALRALIA_GAMEPAD_STICK_DEFLECTION deflection) => IsTwoPointCurve(ref deflection, Constants.StickDeflectionDefaultPoint1TravelDistance, Constants.StickDeflectionDefaultPoint1NewValue, Constants.StickDeflectionDefaultPoint2TravelDistance, Constants.StickDeflectionDefaultPoint2NewValue);
 
-        public static bool IsGyroCurveDeflectionDefault(ref JALRALIA_GAMEPAD_STICK_DEFLECTION deflection) => IsTwoPointCurve(ref deflection, 8000, 16000, 16384, 32768);
+        public static bool IsGyroCurveDeflectionDefault(ref JALRALIA_GAMEPAD_STICK_DEFLECTION deflection) => IsTwoPointCurve(ref deflection, Constants.GyroDeflectionDefaultPoint1TravelDistance, Constants.GyroDeflectionDefaultPoint1NewValue, Constants.GyroDeflectionDefaultPoint2TravelDistance, Constants.GyroDeflectionDefaultPoint2NewValue);
 
-        public static bool IsPhysicalTrackPadCurveDeflectionDefault(ref JALRALIA_GAMEPAD_STICK_DEFLECTION deflection) => IsTwoPointCurve(ref deflection, 8190, 9584, 28000, 32768);
+        public static bool IsPhysicalTrackPadCurveDeflectionDefault(ref JALRALIA_GAMEPAD_STICK_DEFLECTION deflection) => IsTwoPointCurve(ref deflection, Constants.TouchpadDeflectionDefaultPoint1TravelDistance, Constants.TouchpadDeflectionDefaultPoint1NewValue, Constants.TouchpadDeflectionDefaultPoint2TravelDistance, Constants.TouchpadDeflectionDefaultPoint2NewValue);
 
         /// <summary>
         /// A curve the user drew: not the stick default.

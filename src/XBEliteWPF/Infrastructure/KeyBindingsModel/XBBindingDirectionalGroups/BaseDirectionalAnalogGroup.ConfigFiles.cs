@@ -1,4 +1,5 @@
 using System.Text.Json.Serialization;
+using fenraLix.Infrastructure;
 using XBEliteWPF.Utils.Wrappers;
 
 namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups;
@@ -51,7 +52,7 @@ public abstract partial class BaseDirectionalAnalogGroup
         set => _mouseSensitivityY = value;
     }
 
-    public ushort FlickStickSensitivity { get; set; } = 500;
+    public ushort FlickStickSensitivity { get; set; } = Constants.FlickStickSensitivity;
 
     /// <summary>
     /// The curve is compared with the default of its input: the gyro's, a touchpad's or a stick's.
@@ -66,7 +67,7 @@ public abstract partial class BaseDirectionalAnalogGroup
     /// no flick smoothing.
     /// </summary>
     public bool IsFlickStickDefault() =>
-        FlickStickSensitivity == 500 && FlickStickDuration == 100u && FlickStickThreshold == 20000 && IsMouseFlickSmoothingDefault();
+        FlickStickSensitivity == Constants.FlickStickSensitivity && FlickStickDuration == Constants.FlickStickDuration && FlickStickThreshold == Constants.FlickStickThreshold && IsMouseFlickSmoothingDefault();
 
     /// <summary>
     /// True when any zone limit differs from the group's default.

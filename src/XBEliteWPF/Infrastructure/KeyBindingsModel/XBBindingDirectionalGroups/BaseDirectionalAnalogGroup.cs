@@ -1,4 +1,5 @@
 using System.Text.Json.Serialization;
+using fenraLix.Infrastructure;
 
 namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups;
 
@@ -21,13 +22,13 @@ public abstract partial class BaseDirectionalAnalogGroup : BaseDirectionalGroup
     /// <value>
     /// The flick stick threshold.
     /// </value>
-    public ushort FlickStickThreshold { get; set; } = 20000;
+    public ushort FlickStickThreshold { get; set; } = Constants.FlickStickThreshold;
     
     /// <summary>
     /// Gets the duration of the flick stick.
     /// </summary>
     /// <value>The duration of the flick stick.</value>
-    public uint FlickStickDuration { get; set; } = 100;
+    public uint FlickStickDuration { get; set; } = Constants.FlickStickDuration;
 
     public ushort MouseSmoothing { get; set; }
     public ushort MouseFlickSmoothing { get; set; }
