@@ -65,7 +65,7 @@ public class InstallerTests : IDisposable
         Assert.Equal(DTLocalization.GetString(10355), page.Status);
         Assert.False(Installer.Instance.RallbackDone);
         Assert.Equal(folder, Settings.GetString("", "Path", ""));
-        Assert.Equal(100, Settings.GetValue("Config", "InstallProgress", 0));
+        Assert.Equal(100, Settings.GetValue(Settings.CONFIG_NAMESPACE, "InstallProgress", 0));
     }
 
     // The install puts the program's files into the folder, where the Welcome page's check
@@ -174,14 +174,14 @@ public class InstallerTests : IDisposable
         {
             page.ActiveLanguage = other;
 
-            Assert.Equal(other.LCID, Settings.GetValue("View", "Language", 0u));
+            Assert.Equal(other.LCID, Settings.GetValue(Settings.VIEW_NAMESPACE, Settings.LANGUAGE, 0u));
             Assert.Same(other, TranslationManager.Instance.ActiveLanguage);
         }
         finally
         {
             page.ActiveLanguage = previous;
         }
-        Assert.Equal(previous.LCID, Settings.GetValue("View", "Language", 0u));
+        Assert.Equal(previous.LCID, Settings.GetValue(Settings.VIEW_NAMESPACE, Settings.LANGUAGE, 0u));
     }
 
     // The checks Welcome's Next makes before Install: free space on the folder's drive and a

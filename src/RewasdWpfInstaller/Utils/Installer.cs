@@ -110,7 +110,7 @@ namespace RewasdWpfInstaller.Utils
 
 		private void Progress(int progress)
 		{
-			Settings.SetValue("Config", "InstallProgress", progress);
+			Settings.SetValue(Settings.CONFIG_NAMESPACE, "InstallProgress", progress);
 			OnProgressChanged?.Invoke(progress);
 		}
 	}
