@@ -187,7 +187,7 @@ namespace ServiceStandIn
             }
             byte[] compressed = request.CompressedProfile.Take((int)request.CompressedProfileSize).ToArray();
             byte[] profile = request.LZSS_window_size == 0 ? UtilsArchive.ZlibDecompress(compressed) : UtilsArchive.LzssDecompress(compressed);
-            if (profile == null || profile.Length != PROFILE_SIZE)
+            if (profile == null || profile.Length != ServiceStructSizes.REWASD_CONTROLLER_PROFILE_SIZE)
             {
                 return Status(ERROR_INVALID_PARAMETER);
             }

@@ -13,7 +13,6 @@ using System.Runtime.InteropServices;
 using System.Threading;
 using System.Threading.Tasks;
 using TelmeNex;
-using XBEliteWPF.Infrastructure.XBEliteService;
 using XBEliteWPF.Utils.XBUtilModel;
 
 namespace ServiceStandIn
@@ -31,8 +30,6 @@ namespace ServiceStandIn
         public const uint ERROR_ACCESS_DENIED = 5;
         public const uint ERROR_INVALID_HANDLE = 6;
         public const uint ERROR_INVALID_PARAMETER = 87;
-
-        public const int PROFILE_SIZE = ServiceStructSizes.REWASD_CONTROLLER_PROFILE_SIZE;
 
         private readonly StandInOptions _options;
         private readonly object _lock = new object();
