@@ -46,15 +46,15 @@ internal class DarkWalkerShotPad : SupportedGamepad
         .ToDictionary(k => k.Key, v => v.Value);
 
     /// <summary>
-    /// Returns true only for BUTTON_13, BUTTON_14, BUTTON_15 and BTN_LEFT_TRIGGER. Every other
-    /// button returns false, including BTN_RIGHT_TRIGGER and any button missing from Buttons. A
+    /// Returns true only for BUTTON_13, BUTTON_14 and BUTTON_15. Every other button returns false,
+    /// including BTN_LEFT_TRIGGER, BTN_RIGHT_TRIGGER and any button missing from Buttons. A
     /// button added to the back needs a case here as well as an entry in Buttons.
     /// </summary>
     public override bool IsBackSideButton(GamepadButton button)
     {
         return button switch
         {
-            GamepadButton.BUTTON_13 or GamepadButton.BUTTON_14 or GamepadButton.BUTTON_15 or GamepadButton.BTN_LEFT_TRIGGER => true,
+            GamepadButton.BUTTON_13 or GamepadButton.BUTTON_14 or GamepadButton.BUTTON_15 => true,
             _ => false,
         };
     }
