@@ -494,14 +494,14 @@ namespace fenraLix.Infrastructure.JSONModel
                                 // value is cast to byte, so it stays in range only while
                                 // deviceIndexStart plus the index is at most 25 (25 * 10 + 4 =
                                 // 254).
-                                var device = this.GetPeripheralHardware(
+                                var keyboardHardware = this.GetPeripheralHardware(
                                     ref json,
                                     (byte)(groupIndexStart + maskItemCondition.ControllerFamilyIndex),
                                     (byte)(((deviceIndexStart + maskItemCondition.ControllerFamilyIndex) * 10) + 1),
                                     "keyboard",
                                     reWASDConfigJSON_3_0.HardwareDeviceType.Standard,
                                     true);
-                                if (device == null)
+                                if (keyboardHardware == null)
                                 {
                                     Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: get peripheral device for mask failed");
                                     return false;
@@ -513,7 +513,7 @@ namespace fenraLix.Infrastructure.JSONModel
                                 {
                                     if (mainXBBindingCollection.VirtualKeyboardRepeatRate != KeyboardRepeatType.Native)
                                     {
-                                        if (!this.WriteKeyboardSettings(device, mainXBBindingCollection))
+                                        if (!this.WriteKeyboardSettings(keyboardHardware, mainXBBindingCollection))
                                         {
                                             Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing keyboard settings failed");
                                             return false;
@@ -522,7 +522,7 @@ namespace fenraLix.Infrastructure.JSONModel
 
                                     if (!this.IsMouseSettingsDefaults(mainXBBindingCollection))
                                     {
-                                        if (!this.WriteMouseSettings(device, mainXBBindingCollection))
+                                        if (!this.WriteMouseSettings(keyboardHardware, mainXBBindingCollection))
                                         {
                                             Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing mouse settings failed");
                                             return false;
@@ -533,14 +533,14 @@ namespace fenraLix.Infrastructure.JSONModel
 
                             if (media)
                             {
-                                var device2 = this.GetPeripheralHardware(
+                                var multimediaKeyboardHardware = this.GetPeripheralHardware(
                                     ref json,
                                     (byte)(groupIndexStart + maskItemCondition.ControllerFamilyIndex),
                                     (byte)(((deviceIndexStart + maskItemCondition.ControllerFamilyIndex) * 10) + 2),
                                     "keyboard",
                                     reWASDConfigJSON_3_0.HardwareDeviceType.Multimedia,
                                     true);
-                                if (device2 == null)
+                                if (multimediaKeyboardHardware == null)
                                 {
                                     Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: get peripheral device for mask failed");
                                     return false;
@@ -549,7 +549,7 @@ namespace fenraLix.Infrastructure.JSONModel
                                 {
                                     if (mainXBBindingCollection.VirtualKeyboardRepeatRate != KeyboardRepeatType.Native)
                                     {
-                                        if (!this.WriteKeyboardSettings(device2, mainXBBindingCollection))
+                                        if (!this.WriteKeyboardSettings(multimediaKeyboardHardware, mainXBBindingCollection))
                                         {
                                             Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing keyboard settings failed");
                                             return false;
@@ -558,7 +558,7 @@ namespace fenraLix.Infrastructure.JSONModel
 
                                     if (!this.IsMouseSettingsDefaults(mainXBBindingCollection))
                                     {
-                                        if (!this.WriteMouseSettings(device2, mainXBBindingCollection))
+                                        if (!this.WriteMouseSettings(multimediaKeyboardHardware, mainXBBindingCollection))
                                         {
                                             Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing mouse settings failed");
                                             return false;
@@ -569,14 +569,14 @@ namespace fenraLix.Infrastructure.JSONModel
 
                             if (mouse)
                             {
-                                var device3 = this.GetPeripheralHardware(
+                                var mouseHardware = this.GetPeripheralHardware(
                                     ref json,
                                     (byte)(groupIndexStart + maskItemCondition.ControllerFamilyIndex),
                                     (byte)(((deviceIndexStart + maskItemCondition.ControllerFamilyIndex) * 10) + 3),
                                     "mouse",
                                     null,
                                     true);
-                                if (device3 == null)
+                                if (mouseHardware == null)
                                 {
                                     Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: get peripheral device for mask failed");
                                     return false;
@@ -585,7 +585,7 @@ namespace fenraLix.Infrastructure.JSONModel
                                 {
                                     if (mainXBBindingCollection.VirtualKeyboardRepeatRate != KeyboardRepeatType.Native)
                                     {
-                                        if (!this.WriteKeyboardSettings(device3, mainXBBindingCollection))
+                                        if (!this.WriteKeyboardSettings(mouseHardware, mainXBBindingCollection))
                                         {
                                             Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing keyboard settings failed");
                                             return false;
@@ -594,7 +594,7 @@ namespace fenraLix.Infrastructure.JSONModel
 
                                     if (!this.IsMouseSettingsDefaults(mainXBBindingCollection))
                                     {
-                                        if (!this.WriteMouseSettings(device3, mainXBBindingCollection))
+                                        if (!this.WriteMouseSettings(mouseHardware, mainXBBindingCollection))
                                         {
                                             Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing mouse settings failed");
                                             return false;
@@ -605,14 +605,14 @@ namespace fenraLix.Infrastructure.JSONModel
 
                             if (Constants.SendInputKeyboard && sendInput)
                             {
-                                var device4 = this.GetPeripheralHardware(
+                                var sendInputKeyboardHardware = this.GetPeripheralHardware(
                                     ref json,
                                     (byte)(groupIndexStart + maskItemCondition.ControllerFamilyIndex),
                                     (byte)(((deviceIndexStart + maskItemCondition.ControllerFamilyIndex) * 10) + 4),
                                     "keyboard",
                                     reWASDConfigJSON_3_0.HardwareDeviceType.SendInput,
                                     true);
-                                if (device4 == null)
+                                if (sendInputKeyboardHardware == null)
                                 {
                                     Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: get peripheral SendInput device for mask failed");
                                     return false;
@@ -621,7 +621,7 @@ namespace fenraLix.Infrastructure.JSONModel
                                 {
                                     if (mainXBBindingCollection.VirtualKeyboardRepeatRate != KeyboardRepeatType.Native)
                                     {
-                                        if (!this.WriteKeyboardSettings(device4, mainXBBindingCollection))
+                                        if (!this.WriteKeyboardSettings(sendInputKeyboardHardware, mainXBBindingCollection))
                                         {
                                             Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing keyboard settings failed");
                                             return false;
@@ -630,7 +630,7 @@ namespace fenraLix.Infrastructure.JSONModel
 
                                     if (!this.IsMouseSettingsDefaults(mainXBBindingCollection))
                                     {
-                                        if (!this.WriteMouseSettings(device4, mainXBBindingCollection))
+                                        if (!this.WriteMouseSettings(sendInputKeyboardHardware, mainXBBindingCollection))
                                         {
                                             Tracer.TraceWrite("reWASDconfigWrapperJSON_3.0_write: writing mouse settings failed");
                                             return false;
