@@ -89,8 +89,8 @@ namespace fenraLix.Infrastructure.JSONModel
 
                     // This reloads the same fileName, which now holds the reverted content. On
                     // success rewasdJson is replaced with it.
-                    if (LoadFromFile(fileName, out rewasdJson, out Exception exception2) &&
-                        exception2 == null)
+                    if (LoadFromFile(fileName, out rewasdJson, out Exception reloadException) &&
+                        reloadException == null)
                     {
                         Tracer.TraceWrite("reWASDconfigWrapper_3.0_read: default config loaded");
                         isLoadDefaultSuccess = false;
