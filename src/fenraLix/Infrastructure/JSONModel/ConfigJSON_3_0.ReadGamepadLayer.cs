@@ -170,7 +170,7 @@ namespace fenraLix.Infrastructure.JSONModel
                             }
                         }
 
-                        GamepadButtonDescription bap1 = description;
+                        GamepadButtonDescription remappedTo = description;
 
                         // The button that triggers this shift gets no remap and no activators in
                         // its own layer. At most the single mapping's description is copied, and
@@ -185,7 +185,7 @@ namespace fenraLix.Infrastructure.JSONModel
                             {
                                 if (!string.IsNullOrEmpty(singleMapping?.Description))
                                 {
-                                    bindings[button] = new XBBinding(bindings, description, bap1) { SingleActivator = { Description = singleMapping.Description } };
+                                    bindings[button] = new XBBinding(bindings, description, remappedTo) { SingleActivator = { Description = singleMapping.Description } };
                                 }
                             }
                         }
@@ -201,7 +201,7 @@ namespace fenraLix.Infrastructure.JSONModel
                                 {
                                     //button remap
 
-                                    bap1 = ReadButtonHardwareRemap(description, librarySingleMapping);
+                                    remappedTo = ReadButtonHardwareRemap(description, librarySingleMapping);
 
                                     // An unheritable mask creates no binding here; the
                                     // NoInheritance code is attached by the fallback binding after
@@ -214,7 +214,7 @@ namespace fenraLix.Infrastructure.JSONModel
                                     {
                                         // The binding is replaced before the activator readers
                                         // run, so they fill a fresh binding for this button.
-                                        bindings[button] = new XBBinding(bindings, description, bap1);
+                                        bindings[button] = new XBBinding(bindings, description, remappedTo);
                                         isSelectedInsideLayer = true;
                                         ReadGemapadButtonSingleActivator(ref rewasdJson, ref bindings, singleMapping, button, description, layerName);
                                         ReadGamepadButtonOtherActivators(ref rewasdJson, ref bindings, currMappings, button, description);
@@ -241,7 +241,7 @@ namespace fenraLix.Infrastructure.JSONModel
                                     }
                                 }
 
-                                // Stick zones and directions take no hardware remap. bap1 is still
+                                // Stick zones and directions take no hardware remap. remappedTo is still
                                 // the button's own description unless the branch above changed it.
                                 if (description.Button >= GamepadButton.BTN_LEFT_THUMBSTICK_LOW && description.Button <= GamepadButton.BTN_RIGHT_THUMBSTICK_RIGHT)
                                 {
@@ -251,7 +251,7 @@ namespace fenraLix.Infrastructure.JSONModel
                                     }
                                     else
                                     {
-                                        bindings[button] = new XBBinding(bindings, description, bap1);
+                                        bindings[button] = new XBBinding(bindings, description, remappedTo);
                                         isSelectedInsideLayer = true;
                                         ReadStickZoneAndDirectionSingleActivator(ref rewasdJson, ref bindings, singleMapping, button, description, layerName, false, false);
                                     }
@@ -286,7 +286,7 @@ namespace fenraLix.Infrastructure.JSONModel
                                 {
                                     //button remap
 
-                                    bap1 = ReadButtonHardwareRemap(description, librarySingleMapping);
+                                    remappedTo = ReadButtonHardwareRemap(description, librarySingleMapping);
 
                                     if (isMaskUnheritable)
                                     {
@@ -294,7 +294,7 @@ namespace fenraLix.Infrastructure.JSONModel
                                     }
                                     else
                                     {
-                                        bindings[button] = new XBBinding(bindings, description, bap1);
+                                        bindings[button] = new XBBinding(bindings, description, remappedTo);
                                         isSelectedInsideLayer = true;
                                         ReadGemapadButtonSingleActivator(ref rewasdJson, ref bindings, singleMapping, button, description, layerName);
                                         ReadGamepadButtonOtherActivators(ref rewasdJson, ref bindings, currMappings, button, description);
@@ -325,7 +325,7 @@ namespace fenraLix.Infrastructure.JSONModel
                                     }
                                     else
                                     {
-                                        bindings[button] = new XBBinding(bindings, description, bap1);
+                                        bindings[button] = new XBBinding(bindings, description, remappedTo);
                                         isSelectedInsideLayer = true;
                                         ReadStickZoneAndDirectionSingleActivator(ref rewasdJson, ref bindings, singleMapping, button, description, layerName, false, false);
                                     }
@@ -362,7 +362,7 @@ namespace fenraLix.Infrastructure.JSONModel
                                 }
 
                                 //button remap
-                                bap1 = ReadButtonHardwareRemap(description, librarySingleMapping);
+                                remappedTo = ReadButtonHardwareRemap(description, librarySingleMapping);
 
                                 if (isMaskUnheritable)
                                 {
@@ -370,7 +370,7 @@ namespace fenraLix.Infrastructure.JSONModel
                                 }
                                 else
                                 {
-                                    bindings[button] = new XBBinding(bindings, description, bap1);
+                                    bindings[button] = new XBBinding(bindings, description, remappedTo);
                                     isSelectedInsideLayer = true;
                                     ReadGemapadButtonSingleActivator(ref rewasdJson, ref bindings, singleMapping, button, description, layerName);
                                     ReadGamepadButtonOtherActivators(ref rewasdJson, ref bindings, currMappings, button, description);
@@ -382,7 +382,7 @@ namespace fenraLix.Infrastructure.JSONModel
                             // NoInheritance marker on its own does not make the layer differ from
                             // defaults. A hardware remap does, and so do a virtual mapping on a
                             // binding made here or local rumble.
-                            if ((codeSystem != null && codeSystem != KeyScanCodeV2.NoInheritance) || IsHardwareRemap(description, bap1) || isSelectedInsideLayer && bindings[button].IsAnyActivatorVirtualMappingPresent || dirtyRmble)
+                            if ((codeSystem != null && codeSystem != KeyScanCodeV2.NoInheritance) || IsHardwareRemap(description, remappedTo) || isSelectedInsideLayer && bindings[button].IsAnyActivatorVirtualMappingPresent || dirtyRmble)
                             {
                                 dirty = true;
                             }
@@ -392,7 +392,7 @@ namespace fenraLix.Infrastructure.JSONModel
                             // NoInheritance code.
                             if (!isSelectedInsideLayer)
                             {
-                                bindings[button] = new XBBinding(bindings, description, bap1) { ActivatorXBBindingDictionary = { [fenraLix.Infrastructure.Enums.ActivatorType.Single] = new ActivatorXBBinding(description.Button, fenraLix.Infrastructure.Enums.ActivatorType.Single, null, codeSystem, layerName) } };
+                                bindings[button] = new XBBinding(bindings, description, remappedTo) { ActivatorXBBindingDictionary = { [fenraLix.Infrastructure.Enums.ActivatorType.Single] = new ActivatorXBBinding(description.Button, fenraLix.Infrastructure.Enums.ActivatorType.Single, null, codeSystem, layerName) } };
                             }
 
                             if (dirtyRmble)
