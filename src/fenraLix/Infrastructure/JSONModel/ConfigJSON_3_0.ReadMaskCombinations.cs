@@ -278,10 +278,10 @@ public partial class ConfigJSON_3_0
                                                     var ext = maskItemSet.Extended;
                                                     if (ext.HasValue)
                                                     {
-                                                        var val = ext.GetValueOrDefault();
-                                                        if (val >= 0 && val <= 0xFFFF)
+                                                        var extendedValue = ext.GetValueOrDefault();
+                                                        if (extendedValue >= 0 && extendedValue <= 0xFFFF)
                                                         {
-                                                            kc.VirtualKeyPacket = (ushort)val;
+                                                            kc.VirtualKeyPacket = (ushort)extendedValue;
                                                         }
                                                     }
                                                     maskItem.MaskConditions[idx].KeyScanCode = kc;
