@@ -205,11 +205,11 @@ namespace fenraLix.Infrastructure.JSONModel
             {
                 if (virtualGamepad.Shifts != null)
                 {
-                    foreach (var shiftId in virtualGamepad.Shifts.Where(x => x.ShiftId > 0 && x.Sticks?.Count > 0).ToList())
+                    foreach (var shiftLayer in virtualGamepad.Shifts.Where(x => x.ShiftId > 0 && x.Sticks?.Count > 0).ToList())
                     {
-                        var list = shiftId.Sticks;
-                        if (list == null) continue;
-                        int id = (int)shiftId.ShiftId;
+                        var sticks = shiftLayer.Sticks;
+                        if (sticks == null) continue;
+                        int id = (int)shiftLayer.ShiftId;
                         // Layers grow on demand to hold the highest shift seen. For example,
                         // ShiftId 3 with LayersCount 2 raises the count to 4.
                         if (id >= configData.LayersCount)
@@ -217,7 +217,7 @@ namespace fenraLix.Infrastructure.JSONModel
 
                         // This only throws if SetLayersCount did not actually reach id + 1.
                         if (id < configData.LayersCount)
-                            ReadVirtualDeviceSticksSettingsInternal(list, configData.AdditionalData[id].VirtualDeviceSettings, true);
+                            ReadVirtualDeviceSticksSettingsInternal(sticks, configData.AdditionalData[id].VirtualDeviceSettings, true);
                         else
                             throw new ArgumentOutOfRangeException($"{nameof(ReadVirtualDeviceSticksSettings)}: Invalid LayerIndex: {id}");
                     }
