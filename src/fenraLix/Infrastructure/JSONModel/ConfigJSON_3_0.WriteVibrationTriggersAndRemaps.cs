@@ -726,10 +726,10 @@ namespace fenraLix.Infrastructure.JSONModel
                     }
 
                     mapping.Hardware.ButtonId = (long?)binding.RemapedTo.Button;
-                    string desc2 = XBUtils.GetGamepadButtonDescription(binding.RemapedTo.Button);
-                    if (desc2 != "")
+                    string remappedToDesc = XBUtils.GetGamepadButtonDescription(binding.RemapedTo.Button);
+                    if (remappedToDesc != "")
                     {
-                        mapping.Hardware.Description = desc2;
+                        mapping.Hardware.Description = remappedToDesc;
                     }
                 }
             }
