@@ -131,8 +131,8 @@ namespace fenraLix.Infrastructure.RadialMenu.Utils
         /// </summary>
         private static Double CalculateCurrentIndexForCompute(Int32 rightSideNum, Boolean isLeftSide, Int32 sectorsCount, Int32 itemIndex, Boolean isHalfShiftedVisual, Int32 itemIndexForCompute, Boolean isEvenRight, Boolean isEvenLeft)
         {
-            Int32 value1 = 0;
-            Int32 value2 = 0;
+            Int32 indexAtMinusHalf = 0;
+            Int32 indexAtPlusHalf = 0;
             Double currentItemIndexForCompute;
             if (!isLeftSide)
             {
@@ -168,27 +168,27 @@ namespace fenraLix.Infrastructure.RadialMenu.Utils
                     }
                     else
                     {
-                        value1 = (Int32)Math.Floor(middle);
-                        value2 = (Int32)Math.Ceiling(middle);
+                        indexAtMinusHalf = (Int32)Math.Floor(middle);
+                        indexAtPlusHalf = (Int32)Math.Ceiling(middle);
                         if (itemIndexForCompute < middle)
                         {
-                            currentItemIndexForCompute = -(value1 - itemIndexForCompute) - 0.5f;
+                            currentItemIndexForCompute = -(indexAtMinusHalf - itemIndexForCompute) - 0.5f;
                         }
                         else
                         {
-                            currentItemIndexForCompute = -(value2 - itemIndexForCompute) + 0.5f;
+                            currentItemIndexForCompute = -(indexAtPlusHalf - itemIndexForCompute) + 0.5f;
                         }
-                        if (itemIndexForCompute == value1)
+                        if (itemIndexForCompute == indexAtMinusHalf)
                         {
                             currentItemIndexForCompute = -0.5f;
                         }
 
-                        if (itemIndexForCompute == value1 && sectorsCount == 3)
+                        if (itemIndexForCompute == indexAtMinusHalf && sectorsCount == 3)
                         {
                             currentItemIndexForCompute = 0f;
                         }
 
-                        if (itemIndexForCompute == value2)
+                        if (itemIndexForCompute == indexAtPlusHalf)
                         {
                             currentItemIndexForCompute = 0.5f;
                         }
@@ -236,47 +236,47 @@ namespace fenraLix.Infrastructure.RadialMenu.Utils
                     {
                         // The left-side bounds sit past the right side's indices and move by one
                         // depending on left parity and half-shift.
-                        value1 = (Int32)Math.Floor(middle) + rightSideNum + 1;
-                        value2 = (Int32)Math.Ceiling(middle) + rightSideNum - 1;
+                        indexAtMinusHalf = (Int32)Math.Floor(middle) + rightSideNum + 1;
+                        indexAtPlusHalf = (Int32)Math.Ceiling(middle) + rightSideNum - 1;
                         if (!isEvenLeft)
                         {
-                            value1 -= 1;
-                            value2 -= 1;
+                            indexAtMinusHalf -= 1;
+                            indexAtPlusHalf -= 1;
                             if (isHalfShiftedVisual)
                             {
-                                value1 += 1;
-                                value2 += 1;
+                                indexAtMinusHalf += 1;
+                                indexAtPlusHalf += 1;
                             }
                         }
                         else
                         {
                             if (isHalfShiftedVisual)
                             {
-                                value1 -= 1;
-                                value2 -= 1;
+                                indexAtMinusHalf -= 1;
+                                indexAtPlusHalf -= 1;
                             }
                         }
 
-                        if (itemIndexForCompute > value1)
+                        if (itemIndexForCompute > indexAtMinusHalf)
                         {
-                            currentItemIndexForCompute = value1 - itemIndexForCompute - 0.5f;
+                            currentItemIndexForCompute = indexAtMinusHalf - itemIndexForCompute - 0.5f;
                         }
                         else
                         {
-                            currentItemIndexForCompute = value2 - itemIndexForCompute + 0.5f;
+                            currentItemIndexForCompute = indexAtPlusHalf - itemIndexForCompute + 0.5f;
                         }
 
-                        if (itemIndexForCompute == value1)
+                        if (itemIndexForCompute == indexAtMinusHalf)
                         {
                             currentItemIndexForCompute = -0.5f;
                         }
 
-                        if (itemIndexForCompute == value1 && sectorsCount == 3)
+                        if (itemIndexForCompute == indexAtMinusHalf && sectorsCount == 3)
                         {
                             currentItemIndexForCompute = 0f;
                         }
 
-                        if (itemIndexForCompute == value2)
+                        if (itemIndexForCompute == indexAtPlusHalf)
                         {
                             currentItemIndexForCompute = 0.5f;
                         }
