@@ -147,7 +147,7 @@ namespace fenraLix.Infrastructure.JSONModel
             // falls back to 10.
             if (refActivator.Condition?.Mask?.Activator?.Params?.delay is >= 0 && activatorDelay <= 500)
             {
-                macroSequence.KeyDelaySilentChange = (int)activatorDelay;
+                macroSequence.KeyDelaySilentChange = activatorDelay;
             }
             else
             {
@@ -194,7 +194,7 @@ namespace fenraLix.Infrastructure.JSONModel
                     : null;
 
             // Hack for turbo
-            bool enableTurboHack = (bool)(refActivator.Condition?.Mask?.Activator?.Params?.macro ?? false);
+            bool enableTurboHack = refActivator.Condition?.Mask?.Activator?.Params?.macro ?? false;
 
             // A return inside this loop ends the whole method, so steps after it and the stick
             // compensation are skipped.
@@ -224,7 +224,7 @@ namespace fenraLix.Infrastructure.JSONModel
                         // The rumble duration is scaled by 10 like pauses, for example 20 becomes
                         // 200 ms.
                         macroSequence.Add(new MacroRumble(
-                            convertPauseToMs ? duration * 10 : (uint)duration, startRT, finishRT,
+                            convertPauseToMs ? duration * 10 : duration, startRT, finishRT,
                             startLT, finishLT));
                         continue;
                     }

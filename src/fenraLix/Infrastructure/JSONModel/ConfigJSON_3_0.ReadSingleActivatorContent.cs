@@ -36,14 +36,14 @@ public partial class ConfigJSON_3_0
         // 50 ms. The repeat count is not scaled.
         if (isGlobalStep) { repeatInterval *= 10; keyDelay *= 10; }
         macroSequence.RepeatCount = repeatCount;
-        macroSequence.RepeatInterval = (int)repeatInterval; 
+        macroSequence.RepeatInterval = repeatInterval; 
         // Turbo reuses the scaled repeat interval as its delay.
-        if (turboFlag) macroSequence.TurboDelay = (int)repeatInterval;
+        if (turboFlag) macroSequence.TurboDelay = repeatInterval;
         // The key delay is used only when the profile gives a non-negative delay and the scaled
         // result is at most 500. Otherwise it becomes 10. For example, a stored 60 in global-step
         // units gives 600, which falls back to 10.
         if (single.Condition?.Mask?.Activator?.Params?.delay is >= 0 && keyDelay <= 500)
-            macroSequence.KeyDelaySilentChange = (int)keyDelay;
+            macroSequence.KeyDelaySilentChange = keyDelay;
         else
             macroSequence.KeyDelaySilentChange = 10;
         if (single.JumpToLayer != null)
@@ -233,7 +233,7 @@ public partial class ConfigJSON_3_0
             {
                 // Stays 0 unless the button id converts and has a key. Zero means the entry adds
                 // no step.
-                byte keyScanCodeUint = 0; if ((mms.ButtonId is { } buttonId) && ConvertMouseButtonId((long)buttonId, out var mouseButton) && XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes.KeyScanCodeV2.FindKeyScanCodeByMouseButton(mouseButton).IsSet) keyScanCodeUint = (byte)KeyScanCodeV2.GetIndex(XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes.KeyScanCodeV2.FindKeyScanCodeByMouseButton(mouseButton));
+                byte keyScanCodeUint = 0; if ((mms.ButtonId is { } buttonId) && ConvertMouseButtonId(buttonId, out var mouseButton) && XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes.KeyScanCodeV2.FindKeyScanCodeByMouseButton(mouseButton).IsSet) keyScanCodeUint = (byte)KeyScanCodeV2.GetIndex(XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes.KeyScanCodeV2.FindKeyScanCodeByMouseButton(mouseButton));
                 // A flick, or a direction or wheel with a known key, becomes the whole mapping at
                 // whatever position it appears. When macroFlag is set, neither produces a step.
                 if (mms.Direction is { } direction) { if (mms.Flick is true && !macroFlag) { var msc = FindKeyScanCodeByMouseFlickDirection(direction); mappedKey = KeyScanCodeV2.GetKeyScanCodeByIndex((ushort)KeyScanCodeV2.GetIndex(msc)); return; } var dsc = FindKeyScanCodeByMouseDirection(direction); if (dsc.IsSet && !macroFlag) { keyScanCodeUint = (byte)KeyScanCodeV2.GetIndex(dsc); mappedKey = KeyScanCodeV2.GetKeyScanCodeByIndex(keyScanCodeUint); return; } }
@@ -241,12 +241,12 @@ public partial class ConfigJSON_3_0
                 if (keyScanCodeUint != 0)
                 {
                     if ((currentMasterIndex == 0 && macrosCount == 1) || (currentMasterIndex == 1 && macrosCount == 2 && single.Macros[0].Rumble != null && !rumbleMacroFlag)) { if (!macroFlag) { mappedKey = KeyScanCodeV2.GetKeyScanCodeByIndex(keyScanCodeUint); return; } }
-                    if (currentMasterIndex == 0 && macrosCount == 2 && single.Macros[1].Mouse is var ms2 && ms2 != null && (ms2.ButtonId is { } secondButtonId) && ConvertMouseButtonId((long)secondButtonId, out var secondMouseButton) && XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes.KeyScanCodeV2.FindKeyScanCodeByMouseButton(secondMouseButton).IsSet && keyScanCodeUint == ((byte)KeyScanCodeV2.GetIndex(XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes.KeyScanCodeV2.FindKeyScanCodeByMouseButton(secondMouseButton))) && mms.Action == reWASDConfigJSON_3_0.Action.Down && ms2.Action == reWASDConfigJSON_3_0.Action.Up && macroSequence.RepeatCount < 2 && !macroFlag) {
+                    if (currentMasterIndex == 0 && macrosCount == 2 && single.Macros[1].Mouse is var ms2 && ms2 != null && (ms2.ButtonId is { } secondButtonId) && ConvertMouseButtonId(secondButtonId, out var secondMouseButton) && XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes.KeyScanCodeV2.FindKeyScanCodeByMouseButton(secondMouseButton).IsSet && keyScanCodeUint == ((byte)KeyScanCodeV2.GetIndex(XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes.KeyScanCodeV2.FindKeyScanCodeByMouseButton(secondMouseButton))) && mms.Action == reWASDConfigJSON_3_0.Action.Down && ms2.Action == reWASDConfigJSON_3_0.Action.Up && macroSequence.RepeatCount < 2 && !macroFlag) {
                         macroSequence.MacroSequenceType = MacroSequenceType.HoldUntilRelease;
                         mappedKey = KeyScanCodeV2.GetKeyScanCodeByIndex(keyScanCodeUint);
                         return;
                     }
-                    if (currentMasterIndex == 1 && macrosCount == 3 && single.Macros[0].Rumble != null && !rumbleMacroFlag && single.Macros[2].Mouse is var ms3 && ms3 != null && (ms3.ButtonId is { } thirdButtonId) && ConvertMouseButtonId((long)thirdButtonId, out var thirdMouseButton) && XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes.KeyScanCodeV2.FindKeyScanCodeByMouseButton(thirdMouseButton).IsSet && keyScanCodeUint == ((byte)KeyScanCodeV2.GetIndex(XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes.KeyScanCodeV2.FindKeyScanCodeByMouseButton(thirdMouseButton))) && mms.Action == reWASDConfigJSON_3_0.Action.Down && ms3.Action == reWASDConfigJSON_3_0.Action.Up && macroSequence.RepeatCount < 2 && !macroFlag) { macroSequence.MacroSequenceType = MacroSequenceType.HoldUntilRelease; mappedKey = KeyScanCodeV2.GetKeyScanCodeByIndex(keyScanCodeUint); return; }
+                    if (currentMasterIndex == 1 && macrosCount == 3 && single.Macros[0].Rumble != null && !rumbleMacroFlag && single.Macros[2].Mouse is var ms3 && ms3 != null && (ms3.ButtonId is { } thirdButtonId) && ConvertMouseButtonId(thirdButtonId, out var thirdMouseButton) && XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes.KeyScanCodeV2.FindKeyScanCodeByMouseButton(thirdMouseButton).IsSet && keyScanCodeUint == ((byte)KeyScanCodeV2.GetIndex(XBEliteWPF.Infrastructure.reWASDMapping.KeyScanCodes.KeyScanCodeV2.FindKeyScanCodeByMouseButton(thirdMouseButton))) && mms.Action == reWASDConfigJSON_3_0.Action.Down && ms3.Action == reWASDConfigJSON_3_0.Action.Up && macroSequence.RepeatCount < 2 && !macroFlag) { macroSequence.MacroSequenceType = MacroSequenceType.HoldUntilRelease; mappedKey = KeyScanCodeV2.GetKeyScanCodeByIndex(keyScanCodeUint); return; }
                     MacroKeyType mouseButtonMacroType = ConvertActivatorKeyAction(mms.Action, macroSequence.MacroSequenceType); if (mouseButtonMacroType != MacroKeyType.InvalidType) macroSequence.Add(new XBEliteWPF.Infrastructure.KeyBindingsModel.MacroBinding.MacroKeyBinding(keyScanCodeUint, mouseButtonMacroType));
                 }
                 continue;
