@@ -578,7 +578,7 @@ namespace fenraLix.Infrastructure.JSONModel
             // Mouse slots follow every keyboard slot, including the keyboard mask devices just
             // added. Example: 2 + 2 + 1 + 3 gives a start of 8.
             int mouseHardwareStartIndex =
-                (int)(controllerMaskIndex + keyboardAutoBindingIndex + mouseAutoBindingIndex + tempMaskIndex);
+                controllerMaskIndex + keyboardAutoBindingIndex + mouseAutoBindingIndex + tempMaskIndex;
 
             controllerTriggerIndex = (byte)mouseHardwareStartIndex;
 
@@ -624,8 +624,8 @@ namespace fenraLix.Infrastructure.JSONModel
             // This is computed even when the SendInput block below is skipped, because WriteMasks
             // always receives it.
             int sendInputHardwareStartIndex =
-                (int)(controllerMaskIndex + keyboardAutoBindingIndex + mouseAutoBindingIndex + tempMaskIndex +
-                        tempMouseMaskIndex);
+                controllerMaskIndex + keyboardAutoBindingIndex + mouseAutoBindingIndex + tempMaskIndex +
+                        tempMouseMaskIndex;
 
             controllerTriggerIndex = (byte)sendInputHardwareStartIndex;
 

@@ -665,7 +665,7 @@ public partial class ConfigJSON_3_0
                             // 32767 * 40 / 100 = 13106.
                             if (percentage < 0)
                             {
-                                percentage = (short)Math.Abs(percentage);
+                                percentage = Math.Abs(percentage);
                                 button = button.RevertStickAxis();
                             }
 
@@ -1112,7 +1112,7 @@ public partial class ConfigJSON_3_0
                                     {
                                         doubleWaitTimeDefined = true;
                                         newMapping.Condition.Mask.Activator.Params ??= new reWASDConfigJSON_3_0.ActivatorParams();
-                                        dIntVal = (ushort)binding.ActivatorsWaitTime.DoubleWaitTimeInMs;
+                                        dIntVal = binding.ActivatorsWaitTime.DoubleWaitTimeInMs;
                                     }
 
                                     if (doubleWaitTimeDefined)

@@ -964,7 +964,7 @@ namespace fenraLix.Infrastructure.JSONModel
                         // A zero or negative pause adds no entry and takes part in no merge.
                         if (macroPause.Duration > 0)
                         {
-                            uint duration = (uint)macroPause.Duration;
+                            uint duration = macroPause.Duration;
                             macroJson.Pause.Value = duration;
 
                             // A pause that directly follows another pause step is merged into the

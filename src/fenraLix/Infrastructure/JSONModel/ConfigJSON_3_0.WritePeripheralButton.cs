@@ -387,7 +387,7 @@ namespace fenraLix.Infrastructure.JSONModel
                             // direction.
                             if (abs < 0)
                             {
-                                abs = (short)System.Math.Abs(abs);
+                                abs = System.Math.Abs(abs);
                                 gamepadButton = gamepadButton.RevertStickAxis();
                             }
                             rewasdJso.Gamepad.Id = macroGamepadStickDeflection.GamepadIndex + 1;

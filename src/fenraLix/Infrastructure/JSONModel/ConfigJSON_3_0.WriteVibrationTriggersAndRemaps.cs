@@ -358,7 +358,7 @@ namespace fenraLix.Infrastructure.JSONModel
                             bindings.AdaptiveLeftTriggerSettings))
                     {
                         var deviceHardwareShift = JsonGetDeviceHardwareShift(ref device,
-                            (int)shiftXbBindingCollection.ShiftModificatorNum);
+                            shiftXbBindingCollection.ShiftModificatorNum);
                         var triggerElement =
                             JsonGetDeviceHardwareTrigger(ref deviceHardwareShift, LeftRightEnum.Left);
                         if (triggerElement == null)
@@ -372,14 +372,14 @@ namespace fenraLix.Infrastructure.JSONModel
                         WriteBaseAdaptiveTriggerSettings(ref triggerElement,
                             shiftXbBindingCollection.AdaptiveLeftTriggerSettings,
                             true, bindings.AdaptiveLeftTriggerSettings,
-                            (int)shiftXbBindingCollection.ShiftModificatorNum);
+                            shiftXbBindingCollection.ShiftModificatorNum);
                     }
 
                     if (IsAdaptiveTriggerSettingsNonDefault(shiftXbBindingCollection.AdaptiveRightTriggerSettings, true,
                             bindings.AdaptiveRightTriggerSettings))
                     {
                         var deviceHardwareShift =
-                            JsonGetDeviceHardwareShift(ref device, (int)shiftXbBindingCollection.ShiftModificatorNum);
+                            JsonGetDeviceHardwareShift(ref device, shiftXbBindingCollection.ShiftModificatorNum);
                         var triggerElement =
                             JsonGetDeviceHardwareTrigger(ref deviceHardwareShift, LeftRightEnum.Right);
                         if (triggerElement == null)
@@ -393,7 +393,7 @@ namespace fenraLix.Infrastructure.JSONModel
                         WriteBaseAdaptiveTriggerSettings(ref triggerElement,
                             shiftXbBindingCollection.AdaptiveRightTriggerSettings,
                             true, bindings.AdaptiveRightTriggerSettings,
-                            (int)shiftXbBindingCollection.ShiftModificatorNum);
+                            shiftXbBindingCollection.ShiftModificatorNum);
                     }
                 }
             }

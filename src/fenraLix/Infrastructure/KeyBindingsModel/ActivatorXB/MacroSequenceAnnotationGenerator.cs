@@ -518,7 +518,7 @@ namespace fenraLix.Infrastructure.KeyBindingsModel.ActivatorXB
                     }
 
                     KeyScanCodeV2 scanCode = KeyScanCodeV2.FindKeyScanCodeByGamepadButton(stickButton);
-                    annotations.Add(new MacroGamepadStickAnnotation(scanCode, (short)percentage));
+                    annotations.Add(new MacroGamepadStickAnnotation(scanCode, percentage));
                 }
 
                 // Swipes and zooms are spaced the same way as stick moves.
