@@ -106,7 +106,7 @@ namespace fenraLix.Infrastructure.JSONModel
 
             // Only 1..2500 ms and different from the default is applied. Null or out of range
             // keeps the current value, and the range fits the ushort cast.
-            if (refActivator.Condition?.Mask?.Activator?.Params?.LongWaitTime is > 0 and <= 2500 &&
+            if (refActivator.Condition?.Mask?.Activator?.Params?.LongWaitTime is > 0 and <= Constants.LongWaitTimeMaxInMs &&
                 refActivator.Condition?.Mask?.Activator?.Params?.LongWaitTime != Constants.LongWaitTimeInMs)
             {
                 activatorsWaitTime.LongWaitTimeInMs = (ushort)refActivator.Condition?.Mask?.Activator?.Params
@@ -120,12 +120,12 @@ namespace fenraLix.Infrastructure.JSONModel
             {
                 long doubleWaitTime = (long)refActivator.Condition?.Mask?.Activator?.Params?.DoubleWaitTime!;
                 long singleWaitTime = (long)refActivator.Condition?.Mask?.Activator?.Params?.SingleWaitTime!;
-                if (singleWaitTime is > 0 and <= 900 && singleWaitTime != Constants.SingleWaitTimeInMs)
+                if (singleWaitTime is > 0 and <= Constants.SingleWaitTimeMaxInMs && singleWaitTime != Constants.SingleWaitTimeInMs)
                 {
                     activatorsWaitTime.SingleWaitTimeInMs = (ushort)singleWaitTime;
                 }
 
-                if (doubleWaitTime > singleWaitTime && doubleWaitTime is > 0 and <= 1000 &&
+                if (doubleWaitTime > singleWaitTime && doubleWaitTime is > 0 and <= Constants.DoubleWaitTimeMaxInMs &&
                     doubleWaitTime != Constants.DoubleWaitTimeInMs)
                 {
                     activatorsWaitTime.DoubleWaitTimeInMs = (ushort)doubleWaitTime;

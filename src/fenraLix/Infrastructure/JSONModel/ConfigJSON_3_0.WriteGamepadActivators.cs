@@ -1074,7 +1074,7 @@ public partial class ConfigJSON_3_0
                                 // from the default. Anything outside that range is silently
                                 // omitted.
                                 if (di.Value.MacroSequence.ActivatorType == ActivatorType.Long &&
-                                    (tmWaitLong > 0 && tmWaitLong <= 2500) && tmWaitLong != Constants.LongWaitTimeInMs)
+                                    (tmWaitLong > 0 && tmWaitLong <= Constants.LongWaitTimeMaxInMs) && tmWaitLong != Constants.LongWaitTimeInMs)
                                 {
                                     newMapping.Condition.Mask.Activator.Params ??= new reWASDConfigJSON_3_0.ActivatorParams();
                                     newMapping.Condition.Mask.Activator.Params.LongWaitTime =
@@ -1094,7 +1094,7 @@ public partial class ConfigJSON_3_0
                                     // For example, a custom single of 300 with the default double
                                     // writes 300 and Constants.DoubleWaitTimeInMs.
                                     if (binding.ActivatorsWaitTime.SingleWaitTimeInMs > 0 &&
-                                        binding.ActivatorsWaitTime.SingleWaitTimeInMs <= 900 &&
+                                        binding.ActivatorsWaitTime.SingleWaitTimeInMs <= Constants.SingleWaitTimeMaxInMs &&
                                         binding.ActivatorsWaitTime.SingleWaitTimeInMs != Constants.SingleWaitTimeInMs)
                                     {
                                         doubleWaitTimeDefined = true;
@@ -1107,7 +1107,7 @@ public partial class ConfigJSON_3_0
                                     if (binding.ActivatorsWaitTime.DoubleWaitTimeInMs >
                                         binding.ActivatorsWaitTime.SingleWaitTimeInMs &&
                                         binding.ActivatorsWaitTime.DoubleWaitTimeInMs > 0 &&
-                                        binding.ActivatorsWaitTime.DoubleWaitTimeInMs <= 1000 &&
+                                        binding.ActivatorsWaitTime.DoubleWaitTimeInMs <= Constants.DoubleWaitTimeMaxInMs &&
                                         binding.ActivatorsWaitTime.DoubleWaitTimeInMs != Constants.DoubleWaitTimeInMs)
                                     {
                                         doubleWaitTimeDefined = true;

@@ -844,7 +844,7 @@ namespace fenraLix.Infrastructure.JSONModel
 				{
 					// The long wait is written only for 1..2500 ms, and only when it differs from
 					// the default.
-					if (item.Value.MacroSequence.ActivatorType == ActivatorType.Long && binding.XBBinding.ActivatorsWaitTime.LongWaitTimeInMs > 0 && binding.XBBinding.ActivatorsWaitTime.LongWaitTimeInMs <= 2500 && binding.XBBinding.ActivatorsWaitTime.LongWaitTimeInMs != Constants.LongWaitTimeInMs)
+					if (item.Value.MacroSequence.ActivatorType == ActivatorType.Long && binding.XBBinding.ActivatorsWaitTime.LongWaitTimeInMs > 0 && binding.XBBinding.ActivatorsWaitTime.LongWaitTimeInMs <= Constants.LongWaitTimeMaxInMs && binding.XBBinding.ActivatorsWaitTime.LongWaitTimeInMs != Constants.LongWaitTimeInMs)
 					{
 						reWASDConfigJSON_3_0.Activator activator = mapping.Condition.Mask.Activator;
 						if (activator.Params == null)
@@ -861,14 +861,14 @@ namespace fenraLix.Infrastructure.JSONModel
 						ushort singleWaitTimeInMs = Constants.SingleWaitTimeInMs;
 						ushort doubleWaitTimeInMs = Constants.DoubleWaitTimeInMs;
 						bool waitTimeChanged = false;
-						if (binding.XBBinding.ActivatorsWaitTime.SingleWaitTimeInMs > 0 && binding.XBBinding.ActivatorsWaitTime.SingleWaitTimeInMs <= 900 && binding.XBBinding.ActivatorsWaitTime.SingleWaitTimeInMs != Constants.SingleWaitTimeInMs)
+						if (binding.XBBinding.ActivatorsWaitTime.SingleWaitTimeInMs > 0 && binding.XBBinding.ActivatorsWaitTime.SingleWaitTimeInMs <= Constants.SingleWaitTimeMaxInMs && binding.XBBinding.ActivatorsWaitTime.SingleWaitTimeInMs != Constants.SingleWaitTimeInMs)
 						{
 							waitTimeChanged = true;
 							singleWaitTimeInMs = binding.XBBinding.ActivatorsWaitTime.SingleWaitTimeInMs;
 						}
 						// Double wait must exceed the stored single wait, even when that single
 						// value was rejected above, and must be 1..1000 ms.
-						if (binding.XBBinding.ActivatorsWaitTime.DoubleWaitTimeInMs > binding.XBBinding.ActivatorsWaitTime.SingleWaitTimeInMs && binding.XBBinding.ActivatorsWaitTime.DoubleWaitTimeInMs > 0 && binding.XBBinding.ActivatorsWaitTime.DoubleWaitTimeInMs <= 1000 && binding.XBBinding.ActivatorsWaitTime.DoubleWaitTimeInMs != Constants.DoubleWaitTimeInMs)
+						if (binding.XBBinding.ActivatorsWaitTime.DoubleWaitTimeInMs > binding.XBBinding.ActivatorsWaitTime.SingleWaitTimeInMs && binding.XBBinding.ActivatorsWaitTime.DoubleWaitTimeInMs > 0 && binding.XBBinding.ActivatorsWaitTime.DoubleWaitTimeInMs <= Constants.DoubleWaitTimeMaxInMs && binding.XBBinding.ActivatorsWaitTime.DoubleWaitTimeInMs != Constants.DoubleWaitTimeInMs)
 						{
 							waitTimeChanged = true;
 							doubleWaitTimeInMs = binding.XBBinding.ActivatorsWaitTime.DoubleWaitTimeInMs;
