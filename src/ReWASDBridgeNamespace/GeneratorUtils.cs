@@ -89,10 +89,10 @@ public static class GeneratorUtils
             Array.Resize(ref bytes, size);
 
         // The buffer is pinned so the collector cannot move it while the structure is read.
-        var ptr = GCHandle.Alloc(bytes, GCHandleType.Pinned);
-        var obj = Marshal.PtrToStructure<T>(ptr.AddrOfPinnedObject());
-        ptr.Free();
-        return obj;
+        var handle = GCHandle.Alloc(bytes, GCHandleType.Pinned);
+        var structure = Marshal.PtrToStructure<T>(handle.AddrOfPinnedObject());
+        handle.Free();
+        return structure;
     }
 
     #endregion

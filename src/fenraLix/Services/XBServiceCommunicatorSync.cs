@@ -202,9 +202,9 @@ namespace fenraLix.Services
             {
                 throw new Exception("XBServiceCommunicatorLite: ByteArrayToStructure. GCHandle.Alloc.IsAllocated false");
             }
-            T stuff = Marshal.PtrToStructure<T>(handle.AddrOfPinnedObject());
+            T structure = Marshal.PtrToStructure<T>(handle.AddrOfPinnedObject());
             handle.Free();
-            return stuff;
+            return structure;
         }
         #endregion
     }
