@@ -14,6 +14,7 @@ using fenraLix.Infrastructure.Enums;
 using fenraLix.Interfaces;
 using fenraLix.Network.HTTP.DataTransferObjects;
 using XBEliteWPF.Infrastructure;
+using XBEliteWPF.Infrastructure.XBEliteService;
 using XBEliteWPF.Utils.Extensions;
 using Settings = Engine.NET.Base.Utils.Settings.Settings;
 
@@ -537,14 +538,14 @@ namespace fenraLix.Services
                 // rejected and the list stays empty.
                 uint dataSize = responseProfileList.ServiceResponse.Header.Size - (uint) Marshal.SizeOf<REWASD_RESPONSE_HEADER>();
                 // Any nonzero remainder converts to true.
-                if (Convert.ToBoolean(dataSize % 516)) //sizeof(REWASD_PROFILE_HEADER)
+                if (Convert.ToBoolean(dataSize % ServiceStructSizes.REWASD_CONTROLLER_PROFILE_INFO_SIZE))
                 {
                     Tracer.TraceWrite($"EngineServiceCommunicator: GetHiddenAppliedConfigsList: List of profiles is invalid. " +
-                                      $"DataSize {dataSize} ItemSize {516}");
+                                      $"DataSize {dataSize} ItemSize {ServiceStructSizes.REWASD_CONTROLLER_PROFILE_INFO_SIZE}");
                 }
                 else
                 {
-                    uint numProfiles = dataSize / 516; //sizeof(REWASD_PROFILE_HEADER)
+                    uint numProfiles = dataSize / ServiceStructSizes.REWASD_CONTROLLER_PROFILE_INFO_SIZE;
                     for (int i = 0; i < (int) numProfiles; i++)
                     {
                         // The count comes from Header.Size but indexes Info, so the loop stops at
@@ -568,7 +569,7 @@ namespace fenraLix.Services
                         {
                             Tracer.TraceWrite($"EngineServiceCommunicator: GetHiddenAppliedConfigsList error: " +
                                               $"ServiceResponse.Info.Length {responseProfileList.ServiceResponse.Info.Length} Index {i} " +
-                                              $"NumProfiles {numProfiles} DataSize {dataSize} ItemSize {516}");
+                                              $"NumProfiles {numProfiles} DataSize {dataSize} ItemSize {ServiceStructSizes.REWASD_CONTROLLER_PROFILE_INFO_SIZE}");
                             break;
                         }
                     }
