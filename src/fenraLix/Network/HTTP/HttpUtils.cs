@@ -76,8 +76,7 @@ public class HttpUtils {
 			try {
 				// requestFunc is called on each attempt because an HttpRequestMessage cannot be
 				// sent twice.
-				var response = await clientTimout.SendAsync(requestFunc());
-				return response;
+				return await clientTimout.SendAsync(requestFunc());
 			} catch(Exception e) {
 				Tracer.TraceException(e, "SendRequestWithTimeout");
 				// On a local route, a failed engine start ends the loop at once. Otherwise the
@@ -97,8 +96,7 @@ public class HttpUtils {
 		// try to send message twice if after unsuccessful try we found the engine
 		for (int i = 0; i< 2; i++) {
 			try {
-				var response = await client.SendAsync(requestFunc());
-				return response;
+				return await client.SendAsync(requestFunc());
 			} catch(Exception e) {
 				Tracer.TraceException(e, "SendRequest");
 				if (HttpServerSettings.GetIsLocalRoute() && !await UtilsCommon.TryRunEngine(true)) {

@@ -439,8 +439,7 @@ namespace reWASDEngine.Infrastructure.Controller
 				return new GamepadState();
 			}
 			
-			var result = await XBServiceCommunicator.Instance.GetGamepadPressedButtons(ApiHandle, ControllerId, ControllerType, false);
-			return result;
+			return await XBServiceCommunicator.Instance.GetGamepadPressedButtons(ApiHandle, ControllerId, ControllerType, false);
 		}
 
 		/// <summary>
@@ -449,8 +448,7 @@ namespace reWASDEngine.Infrastructure.Controller
 		/// </summary>
 		public override async Task<Slot?> GetActivePhyscialSlot()
 		{
-			var result = await XBServiceCommunicator.Instance.GetActivePhysicalSlot(ApiHandle, ControllerId, ControllerType);
-			return result;
+			return await XBServiceCommunicator.Instance.GetActivePhysicalSlot(ApiHandle, ControllerId, ControllerType);
 		}
 
 
@@ -460,14 +458,12 @@ namespace reWASDEngine.Infrastructure.Controller
 			{
 				return ControllerButtonType.None;
 			}
-			var result = await XBServiceCommunicator.Instance.IsControllerPressedButton(ApiHandle, ControllerId, ControllerType);
-			return result;
+			return await XBServiceCommunicator.Instance.IsControllerPressedButton(ApiHandle, ControllerId, ControllerType);
 		}
 
 		public override async Task<bool> GetIsVirtualGamepadPressedButton()
 		{
-			var result = await GamepadService.GetIsVirtualGamepadPressedButton(this);
-			return result;
+			return await GamepadService.GetIsVirtualGamepadPressedButton(this);
 		}
 
 		public override void SetIsInitialized(bool value) => IsInitialized = value;
