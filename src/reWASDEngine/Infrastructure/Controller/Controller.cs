@@ -16,6 +16,7 @@ using fenraLix.Utils.Converters;
 using fenraLix.Utils.Extensions;
 using reWASDProtocol.Infrastructure;
 using reWASDProtocol.Infrastructure.Enums;
+using vids_pidsNamespace;
 using XBEliteWPF.Infrastructure;
 using XBEliteWPF.Services;
 using XBEliteWPF.Utils.Extensions;
@@ -1072,7 +1073,7 @@ namespace reWASDEngine.Infrastructure.Controller
 			{
 				return true;
 			}
-			if ((vendorId == 0x045E /*1118 XINPUT VID*/ &&
+			if ((vendorId == vids_pids.MICROSOFT_USB_VENDOR_ID &&
 			     productId == 0x2E0 /*736*/) &&
 			    isBluetoothConnectionFlagPresent)
 			{
