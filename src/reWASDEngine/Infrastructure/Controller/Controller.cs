@@ -1079,12 +1079,12 @@ namespace reWASDEngine.Infrastructure.Controller
 			{
 				//For Bluetooth connection this is not always enough to identify XIM Nexus. XB1 BT dongle has the same VID/PID.
 				//So we should check its device name
-				var list  = await XBServiceCommunicator.Instance.GetBluetoothDeviceInfoList();
-				if (list.Count > 0)
+				var bluetoothDevices  = await XBServiceCommunicator.Instance.GetBluetoothDeviceInfoList();
+				if (bluetoothDevices.Count > 0)
 				{
 					// The mask keeps the low 48 bits, the width of a Bluetooth address. For
 					// example, id 0x0001AABBCCDDEEFF is compared as 0xAABBCCDDEEFF.
-					var isXimNexusFound = list.Exists(x => x is not null
+					var isXimNexusFound = bluetoothDevices.Exists(x => x is not null
 					                           && x.Address == (controllerId & 0x0000FFFFFFFFFFFF) 
 					                           && !string.IsNullOrEmpty(x.Name) 
 					                           && x.Name.ToLower().Contains("xim nexus"));
@@ -1106,17 +1106,17 @@ namespace reWASDEngine.Infrastructure.Controller
 				return;
 			}
 			// A per-controller setting. With no stored value, auto calibration is assumed.
-			var serviceValue = Settings.GetBool($"Calibration\\{ControllerId}", 
+			var isAutoCalibration = Settings.GetBool($"Calibration\\{ControllerId}", 
 				"IsAutoCalibration", 
 				true);
 			// The manual flag in the sensors info must be the opposite of the auto setting. On a
 			// mismatch, both modes are logged and the service is asked to update the mode.
-			if (SensorsInfo.IsGyroscopeManualCalibration == !serviceValue)
+			if (SensorsInfo.IsGyroscopeManualCalibration == !isAutoCalibration)
 			{
 				//All is OK
 				return;
 			}
-			var expectedMode = serviceValue ? "\"Auto\"" : "\"Manual\"";
+			var expectedMode = isAutoCalibration ? "\"Auto\"" : "\"Manual\"";
 			var actualMode = SensorsInfo.IsGyroscopeManualCalibration ? "\"Manual\"" : "\"Auto\"";
 			Tracer.TraceWrite($"Gyroscope calibration mode: current service status is {actualMode} for ControllerId {ControllerId} / 0x{ControllerId:X}");
 			Tracer.TraceWrite($"Gyroscope calibration mode: set service status to {expectedMode} for ControllerId {ControllerId} / 0x{ControllerId:X}");
