@@ -71,8 +71,8 @@ namespace fenraLix.Services
                         if (info.EngineControllerTypes.Any(x => x.IsSendInputKeyboard()))
                         {
                             _idKeyboardInternal = id;
-                            var et = info.EngineControllerTypes.Find(x => x.IsSendInputKeyboard());
-                            Settings.SetValue($"Controllers\\{_idKeyboardInternal}", "EngineControllerType", (int)et);
+                            var engineControllerType = info.EngineControllerTypes.Find(x => x.IsSendInputKeyboard());
+                            Settings.SetValue($"Controllers\\{_idKeyboardInternal}", "EngineControllerType", (int)engineControllerType);
                         }
 
                         Tracer.TraceWrite($"EngineServiceCommunicator: Constructor: generate new EngineKeyboardId {_idKeyboardInternal}");
@@ -101,15 +101,15 @@ namespace fenraLix.Services
                         // is no longer the one persisted in EngineMouseId.
                         if (info.EngineControllerTypes.Any(x => x.IsMouseTouchpad()))
                         {
-                            var et = info.EngineControllerTypes.Find(x => x.IsMouseTouchpad());
-                            Settings.SetValue($"Controllers\\{_idMouseInternal}", "EngineControllerType", (int)et);
+                            var engineControllerType = info.EngineControllerTypes.Find(x => x.IsMouseTouchpad());
+                            Settings.SetValue($"Controllers\\{_idMouseInternal}", "EngineControllerType", (int)engineControllerType);
                         }
 
                         if (info.EngineControllerTypes.Any(x => x.IsSendInputMouse()))
                         {
                             _idMouseInternal = id;
-                            var et = info.EngineControllerTypes.Find(x => x.IsSendInputMouse());
-                            Settings.SetValue($"Controllers\\{_idMouseInternal}", "EngineControllerType", (int)et);
+                            var engineControllerType = info.EngineControllerTypes.Find(x => x.IsSendInputMouse());
+                            Settings.SetValue($"Controllers\\{_idMouseInternal}", "EngineControllerType", (int)engineControllerType);
                         }
 
                         Tracer.TraceWrite($"EngineServiceCommunicator: Constructor: generate new EngineMouseId {_idMouseInternal}");
