@@ -41,15 +41,15 @@ namespace fenraLix
                 if (ServicesList.Count < ServicesNameList.Count)
                     foreach (string serviceName in ServicesNameList)
                     {
-                        Process pr = Process.Start(new ProcessStartInfo(AppDomain.CurrentDomain.BaseDirectory + serviceName + ".exe", "-install")
+                        Process installProcess = Process.Start(new ProcessStartInfo(AppDomain.CurrentDomain.BaseDirectory + serviceName + ".exe", "-install")
                             {UseShellExecute = false});
-                        pr.WaitForExit(60000);
-                        if (!pr.HasExited)
+                        installProcess.WaitForExit(60000);
+                        if (!installProcess.HasExited)
                         {
                             statuses.Add(1460);
                             continue;
                         }
-                        statuses.Add(pr.ExitCode);
+                        statuses.Add(installProcess.ExitCode);
                     }
             }
             catch (Exception e)
@@ -65,11 +65,11 @@ namespace fenraLix
             RunningTasksCounter++;
             try
             {
-                Process pr = Process.Start(new ProcessStartInfo(AppDomain.CurrentDomain.BaseDirectory + "xjn17svc.exe", "-drvinstall")
+                Process installProcess = Process.Start(new ProcessStartInfo(AppDomain.CurrentDomain.BaseDirectory + "xjn17svc.exe", "-drvinstall")
                     { UseShellExecute = false });
-                pr.WaitForExit(600000);
+                installProcess.WaitForExit(600000);
                 RunningTasksCounter--;
-                return !pr.HasExited ? 1460 : pr.ExitCode;
+                return !installProcess.HasExited ? 1460 : installProcess.ExitCode;
             }
             catch (Exception e)
             {
