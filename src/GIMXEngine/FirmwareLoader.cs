@@ -161,16 +161,16 @@ namespace GIMXEngine
             var stdErrTask = cliProcess.StandardError.ReadToEndAsync();
             while (cliProcess.StandardOutput.EndOfStream == false)
             {
-                var stStr = cliProcess.StandardOutput.ReadLine();
-                if (stStr != null)
+                var outputLine = cliProcess.StandardOutput.ReadLine();
+                if (outputLine != null)
                 {
                     if (lineParser is not null)
-                        lineParser(stStr);
+                        lineParser(outputLine);
 
-                    if (stStr.Contains("Wrong boot mode detected"))
+                    if (outputLine.Contains("Wrong boot mode detected"))
                         wrongBootMode = true;
 
-                    Logger.LogMessage(stStr);
+                    Logger.LogMessage(outputLine);
                 }
             }
 

@@ -52,16 +52,16 @@ namespace GIMXEngine
         {
             try
             {
-                var fn = LogPath();
+                var logPath = LogPath();
                 // The access grant happens only when the file is created. Giving Authenticated
                 // Users full control lets other accounts append to the same file later.
-                if (File.Exists(fn) == false)
+                if (File.Exists(logPath) == false)
                 {
-                    File.CreateText(fn).Close();
-                    GrantAccess(fn);
+                    File.CreateText(logPath).Close();
+                    GrantAccess(logPath);
                 }
 
-                File.AppendAllText(fn, msg.ToString());
+                File.AppendAllText(logPath, msg.ToString());
                 if (EnableConsoleMessages)
                     WriteToConsole(msg.ToString());
 
@@ -77,10 +77,10 @@ namespace GIMXEngine
 
         private static void GrantAccess(string fullPath)
         {
-            var dInfo = new FileInfo(fullPath);
-            var dSecurity = dInfo.GetAccessControl();
-            dSecurity.SetAccessRule(new FileSystemAccessRule(new SecurityIdentifier(WellKnownSidType.AuthenticatedUserSid, null), FileSystemRights.FullControl, AccessControlType.Allow));
-            dInfo.SetAccessControl(dSecurity);
+            var fileInfo = new FileInfo(fullPath);
+            var fileSecurity = fileInfo.GetAccessControl();
+            fileSecurity.SetAccessRule(new FileSystemAccessRule(new SecurityIdentifier(WellKnownSidType.AuthenticatedUserSid, null), FileSystemRights.FullControl, AccessControlType.Allow));
+            fileInfo.SetAccessControl(fileSecurity);
         }
     }
 }
