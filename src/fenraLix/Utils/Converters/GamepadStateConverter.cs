@@ -222,8 +222,8 @@ namespace fenraLix.Utils.Converters
             // Bytes 0x0A and 0x0B hold a 16-bit count that is added to the running total at 0.5333
             // µs per count, so 3000 counts adds 1600. The fractional part is dropped on each call,
             // and the total only grows.
-            UInt32 gyroTemp = (UInt32)(((UInt16)(inputReport[0x0B] << 8)) | inputReport[0x0A]);
-            totalMicroSec += (ulong)((double)gyroTemp * 0.5333333333333333); // 0.5(3) microsec per count, resolution
+            UInt32 timestampCount = (UInt32)(((UInt16)(inputReport[0x0B] << 8)) | inputReport[0x0A]);
+            totalMicroSec += (ulong)((double)timestampCount * 0.5333333333333333); // 0.5(3) microsec per count, resolution
 
             // The tail holds the 8-byte total, then roll, pitch, yaw and acceleration X, Y, Z as
             // 4-byte floats, all in machine byte order.
