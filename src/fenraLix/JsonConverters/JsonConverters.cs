@@ -38,8 +38,8 @@ namespace fenraLix.JsonConverters
 			}
 			// Unparseable text reads as null rather than throwing, because TryParse leaves the
 			// address null on failure.
-			IPAddress.TryParse(ipAddressString, out var re);
-			return re;
+			IPAddress.TryParse(ipAddressString, out var address);
+			return address;
 		}
 
 		public override void Write(Utf8JsonWriter writer, IPAddress value, JsonSerializerOptions options) =>

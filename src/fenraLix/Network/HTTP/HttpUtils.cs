@@ -68,15 +68,15 @@ public class HttpUtils {
 	public static async Task<HttpResponseMessage> SendRequestWithTimeout(Func<HttpRequestMessage> requestFunc, int secTimeout) {
     // A separate client lets the caller's timeout apply. Unlike the shared client, it sets no
     // User-Agent.
-    HttpClient clientTimout = new HttpClient();
-		clientTimout.DefaultRequestHeaders.ConnectionClose = true;
-		clientTimout.Timeout = new TimeSpan(0,0,secTimeout);
+    HttpClient timeoutClient = new HttpClient();
+		timeoutClient.DefaultRequestHeaders.ConnectionClose = true;
+		timeoutClient.Timeout = new TimeSpan(0,0,secTimeout);
 		// try to send message twice if after unsuccessful try we found the engine
 		for (int i = 0; i< 2; i++) {
 			try {
 				// requestFunc is called on each attempt because an HttpRequestMessage cannot be
 				// sent twice.
-				return await clientTimout.SendAsync(requestFunc());
+				return await timeoutClient.SendAsync(requestFunc());
 			} catch(Exception e) {
 				Tracer.TraceException(e, "SendRequestWithTimeout");
 				// On a local route, a failed engine start ends the loop at once. Otherwise the

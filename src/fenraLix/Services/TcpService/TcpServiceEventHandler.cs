@@ -56,8 +56,8 @@ public class TcpServiceEventHandler : IServiceEventHandler
 
 		// Every remaining GUID shares the standard layout. Each branch reads its Id differently:
 		// as a controller ApiHandle, a session, a packed profile value or a UID.
-		REWASD_SERVICE_STANDARD_BROADCAST broadcast0 = ByteArrayToStructure<REWASD_SERVICE_STANDARD_BROADCAST>(data);
-		ulong id = broadcast0.Id;
+		REWASD_SERVICE_STANDARD_BROADCAST standardBroadcast = ByteArrayToStructure<REWASD_SERVICE_STANDARD_BROADCAST>(data);
+		ulong id = standardBroadcast.Id;
 
 		if ( header.Guid.Equals(JalraLiaReWASDGui.GUID_REWASD_SERVICE_CONTROLLERS_CHANGED) )
 		{
