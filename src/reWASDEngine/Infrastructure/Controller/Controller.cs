@@ -16,6 +16,7 @@ using fenraLix.Utils.Converters;
 using fenraLix.Utils.Extensions;
 using reWASDProtocol.Infrastructure;
 using reWASDProtocol.Infrastructure.Enums;
+using vids_pidsNamespace;
 using XBEliteWPF.Infrastructure;
 using XBEliteWPF.Services;
 using XBEliteWPF.Utils.Extensions;
@@ -439,8 +440,7 @@ namespace reWASDEngine.Infrastructure.Controller
 				return new GamepadState();
 			}
 			
-			var result = await XBServiceCommunicator.Instance.GetGamepadPressedButtons(ApiHandle, ControllerId, ControllerType, false);
-			return result;
+			return await XBServiceCommunicator.Instance.GetGamepadPressedButtons(ApiHandle, ControllerId, ControllerType, false);
 		}
 
 		/// <summary>
@@ -449,8 +449,7 @@ namespace reWASDEngine.Infrastructure.Controller
 		/// </summary>
 		public override async Task<Slot?> GetActivePhyscialSlot()
 		{
-			var result = await XBServiceCommunicator.Instance.GetActivePhysicalSlot(ApiHandle, ControllerId, ControllerType);
-			return result;
+			return await XBServiceCommunicator.Instance.GetActivePhysicalSlot(ApiHandle, ControllerId, ControllerType);
 		}
 
 
@@ -460,14 +459,12 @@ namespace reWASDEngine.Infrastructure.Controller
 			{
 				return ControllerButtonType.None;
 			}
-			var result = await XBServiceCommunicator.Instance.IsControllerPressedButton(ApiHandle, ControllerId, ControllerType);
-			return result;
+			return await XBServiceCommunicator.Instance.IsControllerPressedButton(ApiHandle, ControllerId, ControllerType);
 		}
 
 		public override async Task<bool> GetIsVirtualGamepadPressedButton()
 		{
-			var result = await GamepadService.GetIsVirtualGamepadPressedButton(this);
-			return result;
+			return await GamepadService.GetIsVirtualGamepadPressedButton(this);
 		}
 
 		public override void SetIsInitialized(bool value) => IsInitialized = value;
@@ -1076,18 +1073,18 @@ namespace reWASDEngine.Infrastructure.Controller
 			{
 				return true;
 			}
-			if ((vendorId == 0x045E /*1118 XINPUT VID*/ &&
+			if ((vendorId == vids_pids.MICROSOFT_USB_VENDOR_ID &&
 			     productId == 0x2E0 /*736*/) &&
 			    isBluetoothConnectionFlagPresent)
 			{
 				//For Bluetooth connection this is not always enough to identify XIM Nexus. XB1 BT dongle has the same VID/PID.
 				//So we should check its device name
-				var list  = await XBServiceCommunicator.Instance.GetBluetoothDeviceInfoList();
-				if (list.Count > 0)
+				var bluetoothDevices  = await XBServiceCommunicator.Instance.GetBluetoothDeviceInfoList();
+				if (bluetoothDevices.Count > 0)
 				{
 					// The mask keeps the low 48 bits, the width of a Bluetooth address. For
 					// example, id 0x0001AABBCCDDEEFF is compared as 0xAABBCCDDEEFF.
-					var isXimNexusFound = list.Exists(x => x is not null
+					var isXimNexusFound = bluetoothDevices.Exists(x => x is not null
 					                           && x.Address == (controllerId & 0x0000FFFFFFFFFFFF) 
 					                           && !string.IsNullOrEmpty(x.Name) 
 					                           && x.Name.ToLower().Contains("xim nexus"));
@@ -1109,17 +1106,17 @@ namespace reWASDEngine.Infrastructure.Controller
 				return;
 			}
 			// A per-controller setting. With no stored value, auto calibration is assumed.
-			var serviceValue = Settings.GetBool($"Calibration\\{ControllerId}", 
+			var isAutoCalibration = Settings.GetBool($"Calibration\\{ControllerId}", 
 				"IsAutoCalibration", 
 				true);
 			// The manual flag in the sensors info must be the opposite of the auto setting. On a
 			// mismatch, both modes are logged and the service is asked to update the mode.
-			if (SensorsInfo.IsGyroscopeManualCalibration == !serviceValue)
+			if (SensorsInfo.IsGyroscopeManualCalibration == !isAutoCalibration)
 			{
 				//All is OK
 				return;
 			}
-			var expectedMode = serviceValue ? "\"Auto\"" : "\"Manual\"";
+			var expectedMode = isAutoCalibration ? "\"Auto\"" : "\"Manual\"";
 			var actualMode = SensorsInfo.IsGyroscopeManualCalibration ? "\"Manual\"" : "\"Auto\"";
 			Tracer.TraceWrite($"Gyroscope calibration mode: current service status is {actualMode} for ControllerId {ControllerId} / 0x{ControllerId:X}");
 			Tracer.TraceWrite($"Gyroscope calibration mode: set service status to {expectedMode} for ControllerId {ControllerId} / 0x{ControllerId:X}");
