@@ -336,7 +336,7 @@ namespace XBEliteWPF.Services
             // Force is added on top of whatever flags the caller built, and it is never removed.
             if (force)
             {
-                requestData.Flags |= (uint)LedFlags.Force;
+                requestData.Flags |= LedFlags.Force;
             }
 
             byte[] reqBytes = XBUtils.ObjectToByteArray(requestData);
@@ -365,7 +365,7 @@ namespace XBEliteWPF.Services
         {
             // With flagOverride the given flag is sent on its own. Without it, LedFlags.Set is
             // always included and any non-zero flag is added to it.
-            uint flags = (uint)(flagOverride ? flag : LedFlags.Set);
+            uint flags = flagOverride ? flag : LedFlags.Set;
             if (!flagOverride && flag != 0)
             {
                 flags |= flag;
@@ -378,7 +378,7 @@ namespace XBEliteWPF.Services
 
         public async Task<bool> SetGamepadRGBLedDefault(uint apiHandle, ControllerType type, byte red, byte green, byte blue)
         {
-            return await SetGamepadRGBLed(apiHandle, type, red, green, blue, 0, (uint)LedFlags.Default, true, false);
+            return await SetGamepadRGBLed(apiHandle, type, red, green, blue, 0, LedFlags.Default, true, false);
         }
 
         public async Task<bool> SetGamepadPlayerLed(uint apiHandle, ControllerType typeEnum, PlayerLedBits playerLeds, ushort profileId = 0, uint flag = 0, bool flagOverride = false, bool force = false)
@@ -404,7 +404,7 @@ namespace XBEliteWPF.Services
 
             // The flags are built the same way as in SetGamepadRGBLed, but the base flag here is
             // PlayerLeds.
-            uint flags = (uint)(flagOverride ? flag : LedFlags.PlayerLeds);
+            uint flags = flagOverride ? flag : LedFlags.PlayerLeds;
             if (!flagOverride && flag != 0)
             {
                 flags |= flag;
@@ -427,17 +427,17 @@ namespace XBEliteWPF.Services
 
             // The override path sends only the microphone flags, so the player LED bits and the
             // PlayerLeds flag are not included.
-            uint ledFlags = (uint)LedFlags.ForceMic;
+            uint ledFlags = LedFlags.ForceMic;
             if (pulsation)
             {
-                ledFlags |= (uint)LedFlags.ForceMicAndOff;
+                ledFlags |= LedFlags.ForceMicAndOff;
             }
             return await SetGamepadPlayerLed(apiHandle, type, PlayerLedBits.None, 0, ledFlags, true, false);
         }
 
         public async Task<bool> SetGamepadPlayerLedDefault(uint apiHandle, ControllerType type, PlayerLedBits playerLeds)
         {
-            return await SetGamepadPlayerLed(apiHandle, type, playerLeds, 0, (uint)LedFlags.Default, true, false);
+            return await SetGamepadPlayerLed(apiHandle, type, playerLeds, 0, LedFlags.Default, true, false);
         }
 
         public async Task<ServiceResponseWrapper<REWASD_SET_ADAPTIVE_TRIGGERS_RESPONSE>> SetAdaptiveTrigger(
