@@ -223,7 +223,7 @@ public static class LEDSupportedDeviceExtensions
 				LEDColorMode.Breath
 			};
 		}
-		List<LEDColorMode> list = new List<LEDColorMode>(Enum.GetValues<LEDColorMode>().Cast<LEDColorMode>());
+		List<LEDColorMode> list = new List<LEDColorMode>(Enum.GetValues<LEDColorMode>());
 		if (d.IsMonochromeColor())
 		{
 			list.Remove(LEDColorMode.Rainbow);

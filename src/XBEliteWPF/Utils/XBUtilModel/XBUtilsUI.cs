@@ -46,7 +46,7 @@ namespace XBEliteWPF.Utils.XBUtilModel
         /// </summary>
         public static KeyScanCodeV2 FindKeyScanCodeByKey(Key key, bool currentLayout = true)
         {
-            var mappedScanCode = (uint) key.GetScanCodeFromKey(currentLayout);
+            var mappedScanCode = key.GetScanCodeFromKey(currentLayout);
 
             // The scan code is used directly as an index into SCAN_CODE_TABLE, so the table must
             // hold an entry at every code GetScanCodeFromKey can return; a code past its end

@@ -35,8 +35,8 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups
         {
             get
             {
-                // The cast always succeeds, so this never returns null; it is the group itself.
-                return this as BaseTouchpadDirectionalGroup;
+                // This never returns null; it is the group itself.
+                return this;
             }
         }
 

@@ -145,7 +145,7 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel.XBBindingDirectionalGroups
                 // Only the upper bound is enforced. Anything above MAX_ROTATION is stored as
                 // MAX_ROTATION, while lower values are stored as given, including negative ones,
                 // since the field is a short.
-                mRotation = (value > MAX_ROTATION) ? (short)MAX_ROTATION : value;
+                mRotation = (value > MAX_ROTATION) ? MAX_ROTATION : value;
                 NotifyDefaultsChanged(PropertyChangeCodes.Rotation);
             }
         }
