@@ -164,7 +164,7 @@ namespace XBEliteWPF.Services
                 ServiceResponseWrapper<REWASD_SET_BLUETOOTH_COD_RESPONSE> rResponse = new ServiceResponseWrapper<REWASD_SET_BLUETOOTH_COD_RESPONSE>(default(REWASD_SET_BLUETOOTH_COD_RESPONSE), false);
                 REWASD_SET_BLUETOOTH_COD_REQUEST rRequest = REWASD_SET_BLUETOOTH_COD_REQUEST.CreateBlankInstance();
                 rRequest.Header.Size = (uint)Marshal.SizeOf(typeof(REWASD_SET_BLUETOOTH_COD_REQUEST));
-                rRequest.Header.Command = 15;
+                rRequest.Header.Command = (uint)eServiceCommands.REWASD_SET_BLUETOOTH_COD;
                 rRequest.LocalBthAddr = localBthAddr;
                 rRequest.ClassOfDevice = classOfDevice;
                 rRequest.IoCapability = ioCapability;
@@ -218,7 +218,7 @@ namespace XBEliteWPF.Services
                 var rResponse = new ServiceResponseWrapper<REWASD_UNPAIR_CONTROLLER_RESPONSE>(default(REWASD_UNPAIR_CONTROLLER_RESPONSE), false);
                 REWASD_UNPAIR_CONTROLLER_REQUEST rRequest = REWASD_UNPAIR_CONTROLLER_REQUEST.CreateBlankInstance();
                 rRequest.Header.Size = (uint)Marshal.SizeOf(typeof(REWASD_UNPAIR_CONTROLLER_REQUEST));
-                rRequest.Header.Command = 21;
+                rRequest.Header.Command = (uint)eServiceCommands.REWASD_UNPAIR_CONTROLLER;
                 rRequest.RemoteBthAddr = remoteBthAddr;
                 var ret = XBUtils.ObjectToByteArray(rRequest);
                 if (ret == null)

@@ -233,7 +233,7 @@ namespace XBEliteWPF.Services
                 var rResponse = new ServiceResponseWrapper<REWASD_GET_VERSION_RESPONSE>();
                 var sRequest = REWASD_GET_VERSION_REQUEST.CreateBlankInstance();
                 sRequest.Header.Size = (uint)Marshal.SizeOf(typeof(REWASD_GET_VERSION_REQUEST));
-                sRequest.Header.Command = 0U; //REWASD_GET_VERSION
+                sRequest.Header.Command = (uint)eServiceCommands.REWASD_GET_VERSION;
 
                 var bufRequest = XBUtils.ObjectToByteArray(sRequest);
                 if (bufRequest == null)
@@ -276,7 +276,7 @@ namespace XBEliteWPF.Services
                 var rResponse = new ServiceResponseWrapper<REWASD_SERVICE_STOP_RESPONSE>();
                 var sRequest = REWASD_SERVICE_STOP_REQUEST.CreateBlankInstance();
                 sRequest.Header.Size = (uint)Marshal.SizeOf(typeof(REWASD_SERVICE_STOP_REQUEST));
-                sRequest.Header.Command = 26U; //REWASD_SERVICE_STOP
+                sRequest.Header.Command = (uint)eServiceCommands.REWASD_SERVICE_STOP;
 
                 var bufRequest = XBUtils.ObjectToByteArray(sRequest);
                 if (bufRequest == null)
