@@ -169,14 +169,14 @@ namespace XBEliteWPF.Services
                 rRequest.ClassOfDevice = classOfDevice;
                 rRequest.IoCapability = ioCapability;
                 rRequest.RestartRadio = restartRadio;
-                byte[] ret = XBUtils.ObjectToByteArray(rRequest);
+                byte[] requestBytes = XBUtils.ObjectToByteArray(rRequest);
                 // If the request cannot be serialized, nothing is sent.
-                if (ret == null)
+                if (requestBytes == null)
                 {
                     return rResponse;
                 }
 
-                byte[] responseBytes = await SendPipeRequst(ret, (uint)Marshal.SizeOf(typeof(REWASD_SET_BLUETOOTH_COD_RESPONSE)));
+                byte[] responseBytes = await SendPipeRequst(requestBytes, (uint)Marshal.SizeOf(typeof(REWASD_SET_BLUETOOTH_COD_RESPONSE)));
                 if (responseBytes != null && responseBytes.Length > 0)
                 {
                     rResponse.ServiceResponse = XBUtils.ByteArrayToStructure<REWASD_SET_BLUETOOTH_COD_RESPONSE>(responseBytes);
@@ -220,13 +220,13 @@ namespace XBEliteWPF.Services
                 rRequest.Header.Size = (uint)Marshal.SizeOf(typeof(REWASD_UNPAIR_CONTROLLER_REQUEST));
                 rRequest.Header.Command = (uint)eServiceCommands.REWASD_UNPAIR_CONTROLLER;
                 rRequest.RemoteBthAddr = remoteBthAddr;
-                var ret = XBUtils.ObjectToByteArray(rRequest);
-                if (ret == null)
+                var requestBytes = XBUtils.ObjectToByteArray(rRequest);
+                if (requestBytes == null)
                 {
                     return false;
                 }
 
-                var responseBytes = await SendPipeRequst(ret, (uint)Marshal.SizeOf(typeof(REWASD_UNPAIR_CONTROLLER_RESPONSE)));
+                var responseBytes = await SendPipeRequst(requestBytes, (uint)Marshal.SizeOf(typeof(REWASD_UNPAIR_CONTROLLER_RESPONSE)));
                 if (responseBytes != null && responseBytes.Length > 0)
                 {
                     rResponse.ServiceResponse = XBUtils.ByteArrayToStructure<REWASD_UNPAIR_CONTROLLER_RESPONSE>(responseBytes);
