@@ -271,13 +271,13 @@ namespace XBEliteWPF.Infrastructure
 
             // Record which overrides were set before clearing, so notifications are raised only
             // for properties whose source actually changes.
-            bool update1 = _isJitter != null;
-            bool update2 = _jitterType != null;
-            bool update3 = _jitterDeflectionMin != null;
-            bool update4 = _jitterDeflectionMax != null;
-            bool update5 = _jitterDelayMin != null;
-            bool update6 = _jitterDelayMax != null;
-            bool update7 = _jitterOptionalParameter != null;
+            bool hadIsJitter = _isJitter != null;
+            bool hadJitterType = _jitterType != null;
+            bool hadJitterDeflectionMin = _jitterDeflectionMin != null;
+            bool hadJitterDeflectionMax = _jitterDeflectionMax != null;
+            bool hadJitterDelayMin = _jitterDelayMin != null;
+            bool hadJitterDelayMax = _jitterDelayMax != null;
+            bool hadJitterOptionalParameter = _jitterOptionalParameter != null;
 
             _isJitter = default;
             _jitterType = default;
@@ -287,24 +287,24 @@ namespace XBEliteWPF.Infrastructure
             _jitterDelayMax = default;
             _jitterOptionalParameter = default; 
 
-            if (update1)
+            if (hadIsJitter)
                 OnPropertyChanged(nameof(IsJitter));
-            if (update2)
+            if (hadJitterType)
                 OnPropertyChanged(nameof(JitterType));
-            if (update3)
+            if (hadJitterDeflectionMin)
                 OnPropertyChanged(nameof(JitterDeflectionMin));
-            if (update4)
+            if (hadJitterDeflectionMax)
                 OnPropertyChanged(nameof(JitterDeflectionMax));
-            if (update5)
+            if (hadJitterDelayMin)
                 OnPropertyChanged(nameof(JitterDelayMin));
-            if (update6)
+            if (hadJitterDelayMax)
                 OnPropertyChanged(nameof(JitterDelayMax));
-            if (update7)
+            if (hadJitterOptionalParameter)
                 OnPropertyChanged(nameof(JitterOptionalParameter));
             
             // Slider visibility depends on IsJitter and JitterType, so it is re-raised when those
             // overrides are dropped.
-            if (update1 || update2 || update7)
+            if (hadIsJitter || hadJitterType || hadJitterOptionalParameter)
             {
                 OnPropertyChanged(nameof(IsJitterDeflectionMultiSliderVisible));
             }
