@@ -382,7 +382,7 @@ public static class REWASD_CONTROLLER_PROFILE_COMMON_Extensions
     public static string GetID(this ref REWASD_CONTROLLER_PROFILE_COMMON instance)
     {
         var result = "";
-        var arr = new List<ulong>();
+        var listedIds = new List<ulong>();
 
         if (instance.Id == null) return "";
 
@@ -391,10 +391,10 @@ public static class REWASD_CONTROLLER_PROFILE_COMMON_Extensions
             // Skips zero ids and lists each id once, in order of first appearance. For example,
             // {0x1A, 0, 0x1A, 0x2B} gives "0x1A;0x2B".
             foreach (var id in instance.Id)
-                if (id != 0 && !arr.Contains(id))
+                if (id != 0 && !listedIds.Contains(id))
                 {
                     result += $"0x{id:X}" + ";";
-                    arr.Add(id);
+                    listedIds.Add(id);
                 }
 
             return result.TrimEnd(';');
