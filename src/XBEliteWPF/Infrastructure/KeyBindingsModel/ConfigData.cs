@@ -1291,8 +1291,7 @@ namespace XBEliteWPF.Infrastructure.KeyBindingsModel
 
         public List<int> GetUnlockLayerIndexes(ShiftType shiftType)
         {
-            List<int> list = new List<int>();
-            return list;
+            return new List<int>();
         }
         #endregion
     }
