@@ -72,10 +72,10 @@ namespace XBEliteWPF.Infrastructure
             {
                 // Several communicators can share one id, one per type, and each type is reported
                 // only once.
-                var list = _engineControllerList.FindAll(x => x != null && x.GetEngineId() == id);
-                if (list?.Count > 0) 
+                var sameIdControllers = _engineControllerList.FindAll(x => x != null && x.GetEngineId() == id);
+                if (sameIdControllers?.Count > 0) 
                 {
-                    foreach (var foundItem in list)
+                    foreach (var foundItem in sameIdControllers)
                     {
                         var type = foundItem.GetEngineType();
                         if (!types.Exists(y => y == type)) { types.Add(type); }

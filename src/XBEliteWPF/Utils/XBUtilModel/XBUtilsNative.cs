@@ -49,7 +49,7 @@ public class XBUtilsNative
     /// </returns>
     public static IntPtr LoadPolicyDll() 
     {
-        IntPtr ptr = IntPtr.Zero;
+        IntPtr policyDllHandle = IntPtr.Zero;
         if (UtilsNative.IsWindows10OrHigher())
         {
             var policyDllName = "reWASDPolicy.dll";
@@ -58,17 +58,17 @@ public class XBUtilsNative
             // matches. The path is built from the executable's directory, not the working directory.
             if (CheckCertDll(policyDllName))
             {
-                ptr = UtilsNative.Win32.LoadLibrary(Path.GetDirectoryName(Application.ExecutablePath) + $@"\{policyDllName}");
+                policyDllHandle = UtilsNative.Win32.LoadLibrary(Path.GetDirectoryName(Application.ExecutablePath) + $@"\{policyDllName}");
                 Tracer.TraceWrite($"LoadPolicyDll success", false);
             }
             // When no policy library was loaded, the process mitigation policy is applied instead.
-            if (ptr == IntPtr.Zero)
+            if (policyDllHandle == IntPtr.Zero)
             {
                 UtilsNative.RunProcessMitigationPolicy();
             }
         }
 
-        return ptr;
+        return policyDllHandle;
     }
 
     public static void LoadGlobalLibsDll()
