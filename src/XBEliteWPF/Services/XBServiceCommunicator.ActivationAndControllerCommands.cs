@@ -11,6 +11,7 @@ using fenraLix.Utils.Converters;
 using reWASDProtocol.Infrastructure;
 using reWASDProtocol.Infrastructure.Enums;
 using XBEliteWPF.Infrastructure;
+using XBEliteWPF.Infrastructure.XBEliteService;
 using XBEliteWPF.Services.Interfaces;
 using XBEliteWPF.Utils.Extensions;
 
@@ -296,7 +297,7 @@ namespace XBEliteWPF.Services
                 // the union fields are taken from newRequest. The header and ApiHandle that
                 // callers fill in are replaced.
                 var request = REWASD_SET_CONTROLLER_OPTIONS_REQUEST.CreateBlankInstance();
-                request.Header.Size = 50;
+                request.Header.Size = ServiceStructSizes.REWASD_SET_CONTROLLER_OPTIONS_REQUEST_SIZE;
                 request.Header.Command = (uint)eServiceCommands.REWASD_SET_CONTROLLER_OPTIONS;
                 request.ApiHandle = apiHandle;
                 request.Flags = newRequest.Flags;
@@ -381,7 +382,7 @@ namespace XBEliteWPF.Services
             }
 
             var request = REWASD_SET_CONTROLLER_OPTIONS_REQUEST.CreateBlankInstance();
-            request.Header.Size = 50;
+            request.Header.Size = ServiceStructSizes.REWASD_SET_CONTROLLER_OPTIONS_REQUEST_SIZE;
             request.Header.Command = (uint)eServiceCommands.REWASD_SET_CONTROLLER_OPTIONS;
             request.ApiHandle = apiHandle;
             request.Flags |= REWASD_SET_CONTROLLER_OPTIONS_REQUEST.REWASD_OPTION_POWERDOWN;
@@ -399,7 +400,7 @@ namespace XBEliteWPF.Services
             }
 
             var request = REWASD_SET_CONTROLLER_OPTIONS_REQUEST.CreateBlankInstance();
-            request.Header.Size = 50;
+            request.Header.Size = ServiceStructSizes.REWASD_SET_CONTROLLER_OPTIONS_REQUEST_SIZE;
             request.Header.Command = (uint)eServiceCommands.REWASD_SET_CONTROLLER_OPTIONS;
             request.ApiHandle = apiHandle;
             request.Flags |= REWASD_SET_CONTROLLER_OPTIONS_REQUEST.REWASD_OPTION_VIG_KEYBOARDINPUT;
@@ -415,7 +416,7 @@ namespace XBEliteWPF.Services
             }
 
             var request = REWASD_SET_CONTROLLER_OPTIONS_REQUEST.CreateBlankInstance();
-            request.Header.Size = 50;
+            request.Header.Size = ServiceStructSizes.REWASD_SET_CONTROLLER_OPTIONS_REQUEST_SIZE;
             request.Header.Command = (uint)eServiceCommands.REWASD_SET_CONTROLLER_OPTIONS;
             request.ApiHandle = apiHandle;
             request.Flags |= REWASD_SET_CONTROLLER_OPTIONS_REQUEST.REWASD_OPTION_MASTERBTHADDR;
@@ -443,7 +444,7 @@ namespace XBEliteWPF.Services
             }
 
             var request = REWASD_SET_CONTROLLER_OPTIONS_REQUEST.CreateBlankInstance();
-            request.Header.Size = 50;
+            request.Header.Size = ServiceStructSizes.REWASD_SET_CONTROLLER_OPTIONS_REQUEST_SIZE;
             request.Header.Command = (uint)eServiceCommands.REWASD_SET_CONTROLLER_OPTIONS;
             request.ApiHandle = apiHandle;
 
@@ -464,7 +465,7 @@ namespace XBEliteWPF.Services
             }
 
             var request = REWASD_SET_CONTROLLER_OPTIONS_REQUEST.CreateBlankInstance();
-            request.Header.Size = 50;
+            request.Header.Size = ServiceStructSizes.REWASD_SET_CONTROLLER_OPTIONS_REQUEST_SIZE;
             request.Header.Command = (uint)eServiceCommands.REWASD_SET_CONTROLLER_OPTIONS;
             request.ApiHandle = apiHandle;
 
@@ -483,7 +484,7 @@ namespace XBEliteWPF.Services
             }
 
             var request = REWASD_SET_CONTROLLER_OPTIONS_REQUEST.CreateBlankInstance();
-            request.Header.Size = 50;
+            request.Header.Size = ServiceStructSizes.REWASD_SET_CONTROLLER_OPTIONS_REQUEST_SIZE;
             request.Header.Command = (uint)eServiceCommands.REWASD_SET_CONTROLLER_OPTIONS;
             request.ApiHandle = apiHandle;
             uint rewasdPhysicalType = type.ConvertEnumToPhysicalType();
@@ -528,7 +529,7 @@ namespace XBEliteWPF.Services
             }
 
             var request = REWASD_SET_CONTROLLER_OPTIONS_REQUEST.CreateBlankInstance();
-            request.Header.Size = 50;
+            request.Header.Size = ServiceStructSizes.REWASD_SET_CONTROLLER_OPTIONS_REQUEST_SIZE;
             request.Header.Command = (uint)eServiceCommands.REWASD_SET_CONTROLLER_OPTIONS;
             request.ApiHandle = apiHandle;
             uint rewasdPhysicalType = type.ConvertEnumToPhysicalType();
@@ -552,7 +553,7 @@ namespace XBEliteWPF.Services
             }
 
             var request = REWASD_SET_CONTROLLER_OPTIONS_REQUEST.CreateBlankInstance();
-            request.Header.Size = 50;
+            request.Header.Size = ServiceStructSizes.REWASD_SET_CONTROLLER_OPTIONS_REQUEST_SIZE;
             request.Header.Command = (uint)eServiceCommands.REWASD_SET_CONTROLLER_OPTIONS;
             request.ApiHandle = apiHandle;
             uint rewasdPhysicalType = type.ConvertEnumToPhysicalType();

@@ -14,6 +14,7 @@ using System.Security.Principal;
 using System.Text.Json;
 using System.Threading;
 using System.Threading.Tasks;
+using XBEliteWPF.Infrastructure.XBEliteService;
 using XBEliteWPF.Services.Interfaces;
 using XBEliteWPF.Utils;
 using XBEliteWPF.Utils.Extensions;
@@ -190,7 +191,7 @@ namespace XBEliteWPF.Services
             REWASD_SET_CONTROLLER_OPTIONS_REQUEST request = REWASD_SET_CONTROLLER_OPTIONS_REQUEST.CreateBlankInstance();
             // The size is fixed at 50 and does not come from Marshal.SizeOf, unlike the other
             // requests in this file.
-            request.Header.Size = 50;
+            request.Header.Size = ServiceStructSizes.REWASD_SET_CONTROLLER_OPTIONS_REQUEST_SIZE;
             request.Header.Command = (uint)eServiceCommands.REWASD_SET_CONTROLLER_OPTIONS;
             request.ApiHandle = apiHandle;
             request.Flags |= 0x4000;
@@ -245,7 +246,7 @@ namespace XBEliteWPF.Services
             }
 
             REWASD_SET_CONTROLLER_OPTIONS_REQUEST request = REWASD_SET_CONTROLLER_OPTIONS_REQUEST.CreateBlankInstance();
-            request.Header.Size = 50;
+            request.Header.Size = ServiceStructSizes.REWASD_SET_CONTROLLER_OPTIONS_REQUEST_SIZE;
             request.Header.Command = (uint)eServiceCommands.REWASD_SET_CONTROLLER_OPTIONS;
             request.ApiHandle = apiHandle;
             // Flag 0x2000 asks the service to switch the controller, which then drops off the list
@@ -564,8 +565,8 @@ namespace XBEliteWPF.Services
 
             // The reply length is fixed at 4936 bytes for both pipes.
             byte[] response_buffer = isPoller
-                                     ? await PollerSendPipeRequst(request_buffer, 4936u)
-                                     : await SendPipeRequst(request_buffer, 4936u);
+                                     ? await PollerSendPipeRequst(request_buffer, ServiceStructSizes.REWASD_GET_PROFILE_STATE_RESPONSE_SIZE)
+                                     : await SendPipeRequst(request_buffer, ServiceStructSizes.REWASD_GET_PROFILE_STATE_RESPONSE_SIZE);
 
             if (response_buffer != null
                 && response_buffer.Length > 0)

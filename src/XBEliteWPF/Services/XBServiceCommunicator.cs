@@ -11,6 +11,7 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Threading.Tasks;
 using XBEliteWPF.Infrastructure;
+using XBEliteWPF.Infrastructure.XBEliteService;
 using XBEliteWPF.Services.Interfaces;
 using XBEliteWPF.Utils;
 using XBEliteWPF.Utils.Extensions;
@@ -368,7 +369,7 @@ namespace XBEliteWPF.Services
 
                 // Fixed reply length requested for this command, rather than a size computed from
                 // a struct.
-                const uint responseStructSize = 200016;
+                const uint responseStructSize = ServiceStructSizes.REWASD_GET_PROFILE_RESPONSE_SIZE;
                 var buf = await SendPipeRequst(bufRequest, responseStructSize);
                 if (buf != null && buf.Length != 0)
                 {
@@ -460,7 +461,7 @@ namespace XBEliteWPF.Services
                 var sRequest = REWASD_DEL_PROFILES_REQUEST.CreateBlankInstance();
                 // The request is cut to a fixed 2056 bytes. Only the first ProfileId slot is
                 // filled, and the rest stay as CreateBlankInstance left them.
-                sRequest.Header.Size = 2056U;
+                sRequest.Header.Size = ServiceStructSizes.REWASD_DEL_PROFILES_REQUEST_SIZE;
                 sRequest.Header.Command = (uint)eServiceCommands.REWASD_DEL_PROFILES;
                 sRequest.ProfileId[0] = serviceProfileId;
 
@@ -505,7 +506,7 @@ namespace XBEliteWPF.Services
                 }
 
                 var sRequest = REWASD_DEL_PROFILES_REQUEST.CreateBlankInstance();
-                sRequest.Header.Size = 2056U;
+                sRequest.Header.Size = ServiceStructSizes.REWASD_DEL_PROFILES_REQUEST_SIZE;
                 sRequest.Header.Command = (uint)eServiceCommands.REWASD_DEL_PROFILES;
 
                 string sIdsString = "";
@@ -568,7 +569,7 @@ namespace XBEliteWPF.Services
                 // Fixed request length for this command. GetBytes(type) below does the
                 // serialization instead of ObjectToByteArray, so the layout depends on the
                 // physical controller type.
-                sRequest.Header.Size = 144U;
+                sRequest.Header.Size = ServiceStructSizes.REWASD_SET_CONTROLLER_STATE_REQUEST_SIZE;
                 sRequest.Header.Command = (uint)eServiceCommands.REWASD_SET_CONTROLLER_STATE;
 
                 sRequest.ApiHandle = apiHandle;
@@ -580,7 +581,7 @@ namespace XBEliteWPF.Services
                 var bufRequest = sRequest.GetBytes(type);
 
                 // An 8-byte reply is expected.
-                var buf = await SendPipeRequst(bufRequest, 8U);
+                var buf = await SendPipeRequst(bufRequest, ServiceStructSizes.REWASD_SET_CONTROLLER_STATE_RESPONSE_SIZE);
                 if (buf != null && buf.Length != 0)
                 {
                     rResponse.ServiceResponse = XBUtils.ByteArrayToStructure<REWASD_SET_CONTROLLER_STATE_RESPONSE>(buf);
@@ -636,11 +637,11 @@ namespace XBEliteWPF.Services
                 if (isPoller)
                 {
                     // Both paths ask for a 256-byte reply.
-                    buf = await PollerSendPipeRequst(bufRequest, 256U);
+                    buf = await PollerSendPipeRequst(bufRequest, ServiceStructSizes.REWASD_GET_CONTROLLER_STATE_RESPONSE_SIZE);
                 }
                 else
                 {
-                    buf = await SendPipeRequst(bufRequest, 256U);
+                    buf = await SendPipeRequst(bufRequest, ServiceStructSizes.REWASD_GET_CONTROLLER_STATE_RESPONSE_SIZE);
                 }
                 if (buf != null && buf.Length != 0)
                 {
