@@ -14,6 +14,7 @@ using System.Security.Principal;
 using System.Text.Json;
 using System.Threading;
 using System.Threading.Tasks;
+using XBEliteWPF.Infrastructure.XBEliteService;
 using XBEliteWPF.Services.Interfaces;
 using XBEliteWPF.Utils;
 using XBEliteWPF.Utils.Extensions;
@@ -190,7 +191,7 @@ namespace XBEliteWPF.Services
             REWASD_SET_CONTROLLER_OPTIONS_REQUEST request = REWASD_SET_CONTROLLER_OPTIONS_REQUEST.CreateBlankInstance();
             // The size is fixed at 50 and does not come from Marshal.SizeOf, unlike the other
             // requests in this file.
-            request.Header.Size = 50;
+            request.Header.Size = ServiceStructSizes.REWASD_SET_CONTROLLER_OPTIONS_REQUEST_SIZE;
             request.Header.Command = (uint)eServiceCommands.REWASD_SET_CONTROLLER_OPTIONS;
             request.ApiHandle = apiHandle;
             request.Flags |= 0x4000;
@@ -245,7 +246,7 @@ namespace XBEliteWPF.Services
             }
 
             REWASD_SET_CONTROLLER_OPTIONS_REQUEST request = REWASD_SET_CONTROLLER_OPTIONS_REQUEST.CreateBlankInstance();
-            request.Header.Size = 50;
+            request.Header.Size = ServiceStructSizes.REWASD_SET_CONTROLLER_OPTIONS_REQUEST_SIZE;
             request.Header.Command = (uint)eServiceCommands.REWASD_SET_CONTROLLER_OPTIONS;
             request.ApiHandle = apiHandle;
             // Flag 0x2000 asks the service to switch the controller, which then drops off the list
@@ -336,7 +337,7 @@ namespace XBEliteWPF.Services
             // Force is added on top of whatever flags the caller built, and it is never removed.
             if (force)
             {
-                requestData.Flags |= (uint)LedFlags.Force;
+                requestData.Flags |= LedFlags.Force;
             }
 
             byte[] reqBytes = XBUtils.ObjectToByteArray(requestData);
@@ -365,7 +366,7 @@ namespace XBEliteWPF.Services
         {
             // With flagOverride the given flag is sent on its own. Without it, LedFlags.Set is
             // always included and any non-zero flag is added to it.
-            uint flags = (uint)(flagOverride ? flag : LedFlags.Set);
+            uint flags = flagOverride ? flag : LedFlags.Set;
             if (!flagOverride && flag != 0)
             {
                 flags |= flag;
@@ -378,7 +379,7 @@ namespace XBEliteWPF.Services
 
         public async Task<bool> SetGamepadRGBLedDefault(uint apiHandle, ControllerType type, byte red, byte green, byte blue)
         {
-            return await SetGamepadRGBLed(apiHandle, type, red, green, blue, 0, (uint)LedFlags.Default, true, false);
+            return await SetGamepadRGBLed(apiHandle, type, red, green, blue, 0, LedFlags.Default, true, false);
         }
 
         public async Task<bool> SetGamepadPlayerLed(uint apiHandle, ControllerType typeEnum, PlayerLedBits playerLeds, ushort profileId = 0, uint flag = 0, bool flagOverride = false, bool force = false)
@@ -404,7 +405,7 @@ namespace XBEliteWPF.Services
 
             // The flags are built the same way as in SetGamepadRGBLed, but the base flag here is
             // PlayerLeds.
-            uint flags = (uint)(flagOverride ? flag : LedFlags.PlayerLeds);
+            uint flags = flagOverride ? flag : LedFlags.PlayerLeds;
             if (!flagOverride && flag != 0)
             {
                 flags |= flag;
@@ -427,17 +428,17 @@ namespace XBEliteWPF.Services
 
             // The override path sends only the microphone flags, so the player LED bits and the
             // PlayerLeds flag are not included.
-            uint ledFlags = (uint)LedFlags.ForceMic;
+            uint ledFlags = LedFlags.ForceMic;
             if (pulsation)
             {
-                ledFlags |= (uint)LedFlags.ForceMicAndOff;
+                ledFlags |= LedFlags.ForceMicAndOff;
             }
             return await SetGamepadPlayerLed(apiHandle, type, PlayerLedBits.None, 0, ledFlags, true, false);
         }
 
         public async Task<bool> SetGamepadPlayerLedDefault(uint apiHandle, ControllerType type, PlayerLedBits playerLeds)
         {
-            return await SetGamepadPlayerLed(apiHandle, type, playerLeds, 0, (uint)LedFlags.Default, true, false);
+            return await SetGamepadPlayerLed(apiHandle, type, playerLeds, 0, LedFlags.Default, true, false);
         }
 
         public async Task<ServiceResponseWrapper<REWASD_SET_ADAPTIVE_TRIGGERS_RESPONSE>> SetAdaptiveTrigger(
@@ -564,8 +565,8 @@ namespace XBEliteWPF.Services
 
             // The reply length is fixed at 4936 bytes for both pipes.
             byte[] response_buffer = isPoller
-                                     ? await PollerSendPipeRequst(request_buffer, 4936u)
-                                     : await SendPipeRequst(request_buffer, 4936u);
+                                     ? await PollerSendPipeRequst(request_buffer, ServiceStructSizes.REWASD_GET_PROFILE_STATE_RESPONSE_SIZE)
+                                     : await SendPipeRequst(request_buffer, ServiceStructSizes.REWASD_GET_PROFILE_STATE_RESPONSE_SIZE);
 
             if (response_buffer != null
                 && response_buffer.Length > 0)

@@ -164,19 +164,19 @@ namespace XBEliteWPF.Services
                 ServiceResponseWrapper<REWASD_SET_BLUETOOTH_COD_RESPONSE> rResponse = new ServiceResponseWrapper<REWASD_SET_BLUETOOTH_COD_RESPONSE>(default(REWASD_SET_BLUETOOTH_COD_RESPONSE), false);
                 REWASD_SET_BLUETOOTH_COD_REQUEST rRequest = REWASD_SET_BLUETOOTH_COD_REQUEST.CreateBlankInstance();
                 rRequest.Header.Size = (uint)Marshal.SizeOf(typeof(REWASD_SET_BLUETOOTH_COD_REQUEST));
-                rRequest.Header.Command = 15;
+                rRequest.Header.Command = (uint)eServiceCommands.REWASD_SET_BLUETOOTH_COD;
                 rRequest.LocalBthAddr = localBthAddr;
                 rRequest.ClassOfDevice = classOfDevice;
                 rRequest.IoCapability = ioCapability;
                 rRequest.RestartRadio = restartRadio;
-                byte[] ret = XBUtils.ObjectToByteArray(rRequest);
+                byte[] requestBytes = XBUtils.ObjectToByteArray(rRequest);
                 // If the request cannot be serialized, nothing is sent.
-                if (ret == null)
+                if (requestBytes == null)
                 {
                     return rResponse;
                 }
 
-                byte[] responseBytes = await SendPipeRequst(ret, (uint)Marshal.SizeOf(typeof(REWASD_SET_BLUETOOTH_COD_RESPONSE)));
+                byte[] responseBytes = await SendPipeRequst(requestBytes, (uint)Marshal.SizeOf(typeof(REWASD_SET_BLUETOOTH_COD_RESPONSE)));
                 if (responseBytes != null && responseBytes.Length > 0)
                 {
                     rResponse.ServiceResponse = XBUtils.ByteArrayToStructure<REWASD_SET_BLUETOOTH_COD_RESPONSE>(responseBytes);
@@ -218,15 +218,15 @@ namespace XBEliteWPF.Services
                 var rResponse = new ServiceResponseWrapper<REWASD_UNPAIR_CONTROLLER_RESPONSE>(default(REWASD_UNPAIR_CONTROLLER_RESPONSE), false);
                 REWASD_UNPAIR_CONTROLLER_REQUEST rRequest = REWASD_UNPAIR_CONTROLLER_REQUEST.CreateBlankInstance();
                 rRequest.Header.Size = (uint)Marshal.SizeOf(typeof(REWASD_UNPAIR_CONTROLLER_REQUEST));
-                rRequest.Header.Command = 21;
+                rRequest.Header.Command = (uint)eServiceCommands.REWASD_UNPAIR_CONTROLLER;
                 rRequest.RemoteBthAddr = remoteBthAddr;
-                var ret = XBUtils.ObjectToByteArray(rRequest);
-                if (ret == null)
+                var requestBytes = XBUtils.ObjectToByteArray(rRequest);
+                if (requestBytes == null)
                 {
                     return false;
                 }
 
-                var responseBytes = await SendPipeRequst(ret, (uint)Marshal.SizeOf(typeof(REWASD_UNPAIR_CONTROLLER_RESPONSE)));
+                var responseBytes = await SendPipeRequst(requestBytes, (uint)Marshal.SizeOf(typeof(REWASD_UNPAIR_CONTROLLER_RESPONSE)));
                 if (responseBytes != null && responseBytes.Length > 0)
                 {
                     rResponse.ServiceResponse = XBUtils.ByteArrayToStructure<REWASD_UNPAIR_CONTROLLER_RESPONSE>(responseBytes);
