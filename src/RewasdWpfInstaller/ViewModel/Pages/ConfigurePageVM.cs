@@ -170,7 +170,7 @@ namespace RewasdWpfInstaller.ViewModel.Pages
         {
             // The LCID is stored first, then TranslationManager is switched and told to raise its
             // change event.
-            Settings.SetValue("View", "Language", ActiveLanguage.LCID);
+            Settings.SetValue(Settings.VIEW_NAMESPACE, Settings.LANGUAGE, ActiveLanguage.LCID);
             TranslationManager.Instance.ActiveLanguage = ActiveLanguage;
             TranslationManager.Instance.OnLanguageChanged();
         }

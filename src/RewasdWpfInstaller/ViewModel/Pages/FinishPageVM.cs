@@ -44,7 +44,7 @@ namespace RewasdWpfInstaller.ViewModel.Pages
         /// </summary>
         private void LaunchFinishPage()
         {
-            Settings.SetValue("Config", "ShowReleaseNotes", App.IsReWASDProduct);
+            Settings.SetValue(Settings.CONFIG_NAMESPACE, "ShowReleaseNotes", App.IsReWASDProduct);
         }
 
         /// <summary>
@@ -128,7 +128,7 @@ namespace RewasdWpfInstaller.ViewModel.Pages
         private void RebootExecute()
         {
             // Same setting as LaunchFinishPage, written before Reboot.
-            Settings.SetValue("Config", "ShowReleaseNotes", App.IsReWASDProduct);
+            Settings.SetValue(Settings.CONFIG_NAMESPACE, "ShowReleaseNotes", App.IsReWASDProduct);
             Helper.Reboot();
         }
 

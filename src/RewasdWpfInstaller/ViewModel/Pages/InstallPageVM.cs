@@ -85,7 +85,7 @@ namespace RewasdWpfInstaller.ViewModel.Pages
             Settings.SetValue("Installer", "DesktopShortcut", System.Convert.ToInt32(config.DesktopShortcut));
             Settings.SetValue("Installer", "StartMenu", System.Convert.ToInt32(config.StartMenu));
             Settings.SetValue("", "AllowAnonymousReport", System.Convert.ToInt32(config.SendStat));
-            Settings.SetValue("Config", "InstallProgress", 0);
+            Settings.SetValue(Settings.CONFIG_NAMESPACE, "InstallProgress", 0);
 
             // The async lambda becomes async void, so this thread ends at the first incomplete
             // await and the rest continues on a pool thread.

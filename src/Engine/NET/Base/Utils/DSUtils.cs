@@ -840,7 +840,7 @@ namespace Engine.NET.Base.Utils
             // 0x409 - english - 1033
             // 0x407 -german - 1031
             // 0x405 - czech = 1029
-            var selLocale = Settings.Settings.GetValue("View", "Language", 0, false);
+            var selLocale = Settings.Settings.GetValue(Settings.Settings.VIEW_NAMESPACE, Settings.Settings.LANGUAGE, 0, false);
 
             // A stored nonzero LCID wins; 0 falls back to the current thread's culture, e.g. 1033
             // for en-US.
