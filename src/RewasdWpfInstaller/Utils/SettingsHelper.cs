@@ -20,24 +20,24 @@ namespace RewasdWpfInstaller.Utils
 		{
 			try
 			{
-				using (RegistryKey userKey = Registry.CurrentUser.OpenSubKey("Software\\JalraLia\\reWASD\\"))
+				using (RegistryKey userKey = Registry.CurrentUser.OpenSubKey(RegistrySettingsStorage.ProgramKey))
 				{
 					string settingsFile = FileSettingsStorage.UserSettingsPath();
 					if (userKey != null && !File.Exists(settingsFile))
 					{
 						MigrateKeyToFileSettings(userKey, settingsFile);
-						Registry.CurrentUser.DeleteSubKeyTree("Software\\JalraLia\\reWASD\\");
+						Registry.CurrentUser.DeleteSubKeyTree(RegistrySettingsStorage.ProgramKey);
 					}
 					// The 64-bit view makes a 32-bit process read the native machine hive.
 					using (RegistryKey localMachineKey = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64))
 					{
-						using (RegistryKey globalKey = localMachineKey.OpenSubKey("Software\\JalraLia\\reWASD\\"))
+						using (RegistryKey globalKey = localMachineKey.OpenSubKey(RegistrySettingsStorage.ProgramKey))
 						{
 							settingsFile = FileSettingsStorage.GlobalSettingsPath();
 							if (globalKey != null && !File.Exists(settingsFile))
 							{
 								MigrateKeyToFileSettings(globalKey, settingsFile);
-								localMachineKey.DeleteSubKeyTree("Software\\JalraLia\\reWASD\\");
+								localMachineKey.DeleteSubKeyTree(RegistrySettingsStorage.ProgramKey);
 							}
 						}
 					}
