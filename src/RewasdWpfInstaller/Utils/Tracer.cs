@@ -294,13 +294,10 @@ namespace RewasdWpfInstaller.Utils
         {
             get
             {
-                string str = String.Empty;
                 DateTime local = DateTime.Now;
 
                 // Time of day only, no date. For example, 9:05:03.007 gives "09:05:03:007".
-                str = string.Format("{0:D2}:{1:D2}:{2:D2}:{3:D3}", local.Hour, local.Minute, local.Second, local.Millisecond);
-
-                return str;
+                return string.Format("{0:D2}:{1:D2}:{2:D2}:{3:D3}", local.Hour, local.Minute, local.Second, local.Millisecond);
             }
         }
 

@@ -349,8 +349,7 @@ namespace Engine.NET.Base.Utils
         {
             // Milliseconds are dropped and Kind is Unspecified: 2024-05-01 with 14:30:15.750 gives
             // 2024-05-01 14:30:15.
-            var returnDate = new DateTime(startDate.Year, startDate.Month, startDate.Day, startTime.Hour, startTime.Minute, startTime.Second);
-            return returnDate;
+            return new DateTime(startDate.Year, startDate.Month, startDate.Day, startTime.Hour, startTime.Minute, startTime.Second);
         }
 
         public static bool IsUnc(string path)
