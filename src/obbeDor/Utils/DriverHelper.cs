@@ -19,11 +19,10 @@ namespace obbeDor.Utils
         {
             // The 64-bit view is forced so a 32-bit process reaches the same service key. Null
             // comes back if the key is absent.
-            RegistryKey driverPath = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine,
+            RegistryKey localMachine = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine,
                 RegistryView.Registry64);
 
-            RegistryKey driverKey = driverPath.OpenSubKey("SYSTEM\\CurrentControlSet\\Services\\xjn17hlp", isWritable);
-            return driverKey;
+            return localMachine.OpenSubKey("SYSTEM\\CurrentControlSet\\Services\\xjn17hlp", isWritable);
         }
 
         /// <summary>
