@@ -235,11 +235,11 @@ namespace Engine.NET.Base.Utils
         {
             // value is the message, key the HMAC key; both are UTF-8 encoded, and the result is 64
             // lowercase hex characters.
-            byte[] keyByte = Encoding.UTF8.GetBytes(value);
+            byte[] messageBytes = Encoding.UTF8.GetBytes(value);
 
             using (var hmacsha256 = new HMACSHA256(Encoding.UTF8.GetBytes(key)))
             {
-                hmacsha256.ComputeHash(keyByte);
+                hmacsha256.ComputeHash(messageBytes);
                 return BitConverter.ToString(hmacsha256.Hash).Replace("-", "").ToLower();
             }
         }
