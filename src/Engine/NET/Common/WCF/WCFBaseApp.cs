@@ -47,11 +47,11 @@ namespace Engine.NET.Common.WCF
             Tracer.TraceWrite("Application argument: " + e.Args.FirstOrDefault());
             Tracer.TraceWrite("Checking mutex...");
             Tracer.TraceWrite("Mutex name: " + WCF_MODE_MUTEX_NAME);
-            // bFlag is true only when this call created the mutex, so a second launch exits at
-            // once and the first instance keeps serving.
-            mutex = new Mutex(true, WCF_MODE_MUTEX_NAME, out var bFlag);
-            Tracer.TraceWrite("Mutex is free: " + bFlag.ToString());
-            if (bFlag)
+            // createdNew is true only when this call created the mutex, so a second launch exits
+            // at once and the first instance keeps serving.
+            mutex = new Mutex(true, WCF_MODE_MUTEX_NAME, out var createdNew);
+            Tracer.TraceWrite("Mutex is free: " + createdNew.ToString());
+            if (createdNew)
             {
                 // The service host runs on its own thread, and that thread shuts the application
                 // down when the host stops.
