@@ -24,7 +24,7 @@ namespace obbeDor.TellaRio;
 
 public class TellaRiolication : PrismApplication
 {
-    private ResourceDictionary? addedLangDict;
+    private ResourceDictionary? addedDpiDictionary;
 
     private const string PARSE_CONFIG_ERROR_RESTART = "PARSE_CONFIG_ERROR_RESTART";
 
@@ -124,7 +124,7 @@ public class TellaRiolication : PrismApplication
 
         // Forgetting the 4k dictionary keeps it merged, because the next call would otherwise
         // remove it when it adds the scale dictionary.
-        addedLangDict = null;
+        addedDpiDictionary = null;
 
         CheckDPIAwareResources(dpiX,
             GetX150ResourcesUri(),
@@ -153,10 +153,10 @@ public class TellaRiolication : PrismApplication
 
         if (dpiX <= 96)
         {
-            if (addedLangDict != null)
+            if (addedDpiDictionary != null)
             {
-                Current.Resources.MergedDictionaries.Remove(addedLangDict);
-                addedLangDict = null;
+                Current.Resources.MergedDictionaries.Remove(addedDpiDictionary);
+                addedDpiDictionary = null;
             }
             return;
         }
@@ -180,14 +180,14 @@ public class TellaRiolication : PrismApplication
         // If no tier matches, the dictionary merged earlier stays in place.
         if (uri != null)
         {
-            if (addedLangDict != null)
+            if (addedDpiDictionary != null)
             {
-                Current.Resources.MergedDictionaries.Remove(addedLangDict);
+                Current.Resources.MergedDictionaries.Remove(addedDpiDictionary);
             }
             try
             {
-                addedLangDict = LoadComponent(uri) as ResourceDictionary;
-                Current.Resources.MergedDictionaries.Add(addedLangDict);
+                addedDpiDictionary = LoadComponent(uri) as ResourceDictionary;
+                Current.Resources.MergedDictionaries.Add(addedDpiDictionary);
             }
             catch (Exception)
             {
