@@ -42,10 +42,10 @@ public class MdnsEspSearcher
 
     private void ProcessAnswer(object s, MessageEventArgs e)
     {
-        var ptrRecord = e.Message.Answers.OfType<PTRRecord>()
+        var ptrRecords = e.Message.Answers.OfType<PTRRecord>()
             .Where(r => r.Name == mServiceName).ToList();
 
-        if (ptrRecord.Count == 0) { return; }
+        if (ptrRecords.Count == 0) { return; }
 
         // SRV, TXT and A records may arrive in either the answer or the additional section, so
         // both sections are searched.
@@ -67,25 +67,25 @@ public class MdnsEspSearcher
             .GroupBy(r => r.Name)
             .ToDictionary(g => g.Key, g => g.ToList());
 
-        foreach (var ptr in ptrRecord)
+        foreach (var ptr in ptrRecords)
         {
             // A device is reported only when TXT and SRV records share the PTR's domain name and
             // an A record exists for the SRV target.
-            if (txtRecords.TryGetValue(ptr.DomainName, out List<TXTRecord> txtRecord)
-            && srvRecords.TryGetValue(ptr.DomainName, out List<SRVRecord> srvRecord))
+            if (txtRecords.TryGetValue(ptr.DomainName, out List<TXTRecord> txtRecordList)
+            && srvRecords.TryGetValue(ptr.DomainName, out List<SRVRecord> srvRecordList))
             {
-                var firstTxtRecords = txtRecord.First();
-                var firstSrvRecord = srvRecord.First();
+                var firstTxtRecord = txtRecordList.First();
+                var firstSrvRecord = srvRecordList.First();
 
                 // Takes the text after the last '='. For example, "address=ab:cd" is reported as
                 // "AB:CD". The value is empty when no such string exists.
-                var compName = firstTxtRecords.Strings.FirstOrDefault(_ => _.Contains("address="))
+                var macAddress = firstTxtRecord.Strings.FirstOrDefault(_ => _.Contains("address="))
                     ?.Split("=").LastOrDefault() ?? "";
                 var aRecordRes = aRecords.TryGetValue(firstSrvRecord.Target, out List<ARecord> aRecordList)
                     ? aRecordList.FirstOrDefault() : null;
                 if (aRecordRes != null)
                 {
-                    mDeviceWasFound((aRecordRes).Address.ToString(), compName.ToUpper(), firstSrvRecord.Port);
+                    mDeviceWasFound((aRecordRes).Address.ToString(), macAddress.ToUpper(), firstSrvRecord.Port);
                 }
             }
         }
