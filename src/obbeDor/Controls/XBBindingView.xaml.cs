@@ -185,15 +185,15 @@ namespace obbeDor.Controls
                 {
                     // For gamepad keys, MappedKey must be a KeyScanCodeV2 with a
                     // VirtualGamepadButton. Otherwise the cast or .Value throws.
-                    var gb = ((activatorXbBinding.MappedKey as KeyScanCodeV2)!).VirtualGamepadButton.Value;
+                    var gamepadButton = ((activatorXbBinding.MappedKey as KeyScanCodeV2)!).VirtualGamepadButton.Value;
                     // Null when any link in the config chain is missing. The drawing lookup then
                     // gets no controller type.
                     var controllerType = xbBinding?.HostCollection?.SubConfigData?.ConfigData?.VirtualGamepadType.GetControllerType();
 
-                    var drawing = XBUtilsUI.GetAnnotationDrawingForGamepadButton(gb, controllerType, false);
+                    var drawing = XBUtilsUI.GetAnnotationDrawingForGamepadButton(gamepadButton, controllerType, false);
                     if (drawing != null)
                     {
-                        var svg2 = new RecolorableSVG()
+                        var buttonSvg = new RecolorableSVG()
                         {
                             Drawing = drawing,
                             Margin = new Thickness(0, 0, 2, 0),
@@ -204,15 +204,15 @@ namespace obbeDor.Controls
                         // buttons use AltDescription.
                         if (key != null && key.VirtualGamepadButton.HasValue && key.VirtualGamepadButton.Value.IsAnyPhysicalTrackPad())
                         {
-                            svg2.SetValue(AutomationProperties.AutomationIdProperty, key.VirtualGamepadButton.Value.ToString());
+                            buttonSvg.SetValue(AutomationProperties.AutomationIdProperty, key.VirtualGamepadButton.Value.ToString());
                         }
                         else
                         {
-                            svg2.SetValue(AutomationProperties.AutomationIdProperty, activatorXbBinding.MappedKey.AltDescription);
+                            buttonSvg.SetValue(AutomationProperties.AutomationIdProperty, activatorXbBinding.MappedKey.AltDescription);
                         }
 
-                        IsInheritedBinding(xbBinding, ref svg2, colorShiftBrush);
-                        WrapPanel.Children.Add(svg2);
+                        IsInheritedBinding(xbBinding, ref buttonSvg, colorShiftBrush);
+                        WrapPanel.Children.Add(buttonSvg);
                     }
                 }
                 else
@@ -221,15 +221,15 @@ namespace obbeDor.Controls
 
                     if (drawing != null)
                     {
-                        var svg1 = new RecolorableSVG()
+                        var keySvg = new RecolorableSVG()
                         {
                             Drawing = drawing,
                             Margin = new Thickness(0, 0, 2, 0),
                             IsColorShift = true,
                         };
-                        svg1.SetValue(AutomationProperties.AutomationIdProperty, activatorXbBinding.MappedKey.Description);
-                        IsInheritedBinding(xbBinding, ref svg1, colorShiftBrush);
-                        WrapPanel.Children.Add(svg1);
+                        keySvg.SetValue(AutomationProperties.AutomationIdProperty, activatorXbBinding.MappedKey.Description);
+                        IsInheritedBinding(xbBinding, ref keySvg, colorShiftBrush);
+                        WrapPanel.Children.Add(keySvg);
                     }
                 }
                 // The text label is independent of the icon above. It appears even when no drawing
@@ -319,10 +319,10 @@ namespace obbeDor.Controls
                     {
                         if (macroGamepadAnnotation.Key.VirtualGamepadButton.HasValue)
                         {
-                            var gb = macroGamepadAnnotation.Key.VirtualGamepadButton.Value;
+                            var gamepadButton = macroGamepadAnnotation.Key.VirtualGamepadButton.Value;
                             var controllerType = xbBinding?.HostCollection?.SubConfigData?.ConfigData?.VirtualGamepadType.GetControllerType();
 
-                            drawing = XBUtilsUI.GetAnnotationDrawingForGamepadButton(gb, controllerType, false);
+                            drawing = XBUtilsUI.GetAnnotationDrawingForGamepadButton(gamepadButton, controllerType, false);
                             if (macroGamepadAnnotation.Key.VirtualGamepadButton.HasValue && macroGamepadAnnotation.Key.VirtualGamepadButton.Value.IsAnyPhysicalTrackPad())
                             {
                                 automationId = macroGamepadAnnotation.Key.VirtualGamepadButton.Value.ToString();
@@ -354,19 +354,19 @@ namespace obbeDor.Controls
                     {
                         automationId = macroAnnotation.AutomationDescription();
                     }
-                    var svg1 = new RecolorableSVG()
+                    var macroSvg = new RecolorableSVG()
                     {                       
                         Drawing = drawing,
                         Margin = new Thickness(0, 0, 2, 0),
                         IsColorShift = true,
                     };
-                    svg1.SetValue(AutomationProperties.AutomationIdProperty, automationId);
-                    IsInheritedBinding(xbBinding, ref svg1, colorShiftBrush);
+                    macroSvg.SetValue(AutomationProperties.AutomationIdProperty, automationId);
+                    IsInheritedBinding(xbBinding, ref macroSvg, colorShiftBrush);
                     // The element is built even without a drawing, but it is added only when one
                     // exists. The step's text below is added either way.
                     if (drawing != null)
                     {
-                        WrapPanel.Children.Add(svg1);
+                        WrapPanel.Children.Add(macroSvg);
                     }
                    
                     
@@ -463,7 +463,7 @@ namespace obbeDor.Controls
                                     var shiftType = activatorXbBinding.GetCurrentShiftType();
                                     if (shiftType != ActivatorShiftType.Custom)
                                     {
-                                        var svg1 = new RecolorableSVG()
+                                        var shiftTypeSvg = new RecolorableSVG()
                                         {
                                             Drawing = Application.Current.TryFindResource(shiftType == ActivatorShiftType.Toggle ? "Toggle" : "Hold") as Drawing,
                                             Margin = new Thickness(0, 0, 2, 0),
@@ -471,8 +471,8 @@ namespace obbeDor.Controls
                                             IsColorShift = true,
                                         };
 
-                                        svg1.SetValue(AutomationProperties.AutomationIdProperty, shiftType.ToString());
-                                        WrapPanel.Children.Add(svg1);
+                                        shiftTypeSvg.SetValue(AutomationProperties.AutomationIdProperty, shiftType.ToString());
+                                        WrapPanel.Children.Add(shiftTypeSvg);
 
                                     }
                                     // A missing "Shift{n}White" drawing yields a null Drawing, not
