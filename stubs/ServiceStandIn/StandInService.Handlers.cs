@@ -284,13 +284,13 @@ namespace ServiceStandIn
         {
             int headerSize = Marshal.SizeOf<REWASD_REQUEST_HEADER>();
             int infoSize = Marshal.SizeOf<REWASD_SET_PROFILE_INFO>();
-            int count = Math.Min((int)BinaryPrimitives.ReadUInt32LittleEndian(request), request.Length) - headerSize;
-            if (count <= 0 || count % infoSize != 0)
+            int entryBytes = Math.Min((int)BinaryPrimitives.ReadUInt32LittleEndian(request), request.Length) - headerSize;
+            if (entryBytes <= 0 || entryBytes % infoSize != 0)
             {
                 return Status(ERROR_INVALID_PARAMETER);
             }
             var infos = new List<REWASD_SET_PROFILE_INFO>();
-            for (int offset = headerSize; offset < headerSize + count; offset += infoSize)
+            for (int offset = headerSize; offset < headerSize + entryBytes; offset += infoSize)
             {
                 infos.Add(request.Skip(offset).Take(infoSize).ToArray().ByteArrayToStructure<REWASD_SET_PROFILE_INFO>());
             }
