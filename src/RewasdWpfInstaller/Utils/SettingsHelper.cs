@@ -67,7 +67,7 @@ namespace RewasdWpfInstaller.Utils
 		/// "HKCU\A\B\C" gives "B\C", and root values go to "". Keys without non-null values get no
 		/// section. Byte arrays are stored as Base64 and all other values as ToString().
 		/// </summary>
-		private static void CollectRegistryKeys(RegistryKey key, string prefix, Dictionary<string, Dictionary<string, string>> dic)
+		private static void CollectRegistryKeys(RegistryKey key, string prefix, Dictionary<string, Dictionary<string, string>> sections)
 		{
 			foreach (string valueName in key.GetValueNames())
 			{
@@ -75,17 +75,17 @@ namespace RewasdWpfInstaller.Utils
 				{
 					string subPath = key.Name.Substring(prefix.Length);
 					subPath = subPath.TrimStart('\\');
-					if (!dic.ContainsKey(subPath))
+					if (!sections.ContainsKey(subPath))
 					{
-						dic[subPath] = new Dictionary<string, string>();
+						sections[subPath] = new Dictionary<string, string>();
 					}
 					if (key.GetValue(valueName) is byte[] bytes)
 					{
-						dic[subPath][valueName] = Convert.ToBase64String(bytes);
+						sections[subPath][valueName] = Convert.ToBase64String(bytes);
 					}
 					else
 					{
-						dic[subPath][valueName] = key.GetValue(valueName)?.ToString() ?? "";
+						sections[subPath][valueName] = key.GetValue(valueName)?.ToString() ?? "";
 					}
 				}
 			}
@@ -94,7 +94,7 @@ namespace RewasdWpfInstaller.Utils
 			{
 				using (RegistryKey subKey = key.OpenSubKey(name))
 				{
-					CollectRegistryKeys(subKey, prefix, dic);
+					CollectRegistryKeys(subKey, prefix, sections);
 				}
 			}
 		}

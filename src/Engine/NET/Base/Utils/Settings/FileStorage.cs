@@ -45,7 +45,7 @@ namespace Engine.NET.Base.Utils.Settings
 					// Values are stored as text, and the runtime type of defaultValue chooses the
 					// conversion. A parse failure throws, is caught below, and yields
 					// defaultValue.
-					if (_settings.TryGetValue(nameSpace, out var tmpSubKeys) && tmpSubKeys.TryGetValue(name, out var value))
+					if (_settings.TryGetValue(nameSpace, out var section) && section.TryGetValue(name, out var value))
 					{
 						return ConvertToValueType(value, defaultValue);
 					}
@@ -156,18 +156,18 @@ namespace Engine.NET.Base.Utils.Settings
 				{
 					ReadSettings();
 
-					_settings.TryGetValue(nameSpace, out var tmpSubKeys);
+					_settings.TryGetValue(nameSpace, out var section);
 
 					// When the name is not a section itself, the full names of sections nested
 					// under it are returned, e.g. "A" gives "A\B" and "A\C".
-					if (tmpSubKeys == null)
+					if (section == null)
 					{
 						// If nameSpace is not a key (actual subkey) - try to return subkeys that start with nameSpace
 						return _settings.Keys.Where(k => k.StartsWith(nameSpace + @"\")).ToList()
 							   ?? new List<string>();
 					}
 
-					return tmpSubKeys?.Keys.ToList() ?? new List<string>();
+					return section?.Keys.ToList() ?? new List<string>();
 				}
 			}
 			catch (Exception e)
