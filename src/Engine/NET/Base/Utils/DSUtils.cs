@@ -235,11 +235,11 @@ namespace Engine.NET.Base.Utils
         {
             // value is the message, key the HMAC key; both are UTF-8 encoded, and the result is 64
             // lowercase hex characters.
-            byte[] keyByte = Encoding.UTF8.GetBytes(value);
+            byte[] messageBytes = Encoding.UTF8.GetBytes(value);
 
             using (var hmacsha256 = new HMACSHA256(Encoding.UTF8.GetBytes(key)))
             {
-                hmacsha256.ComputeHash(keyByte);
+                hmacsha256.ComputeHash(messageBytes);
                 return BitConverter.ToString(hmacsha256.Hash).Replace("-", "").ToLower();
             }
         }
@@ -349,8 +349,7 @@ namespace Engine.NET.Base.Utils
         {
             // Milliseconds are dropped and Kind is Unspecified: 2024-05-01 with 14:30:15.750 gives
             // 2024-05-01 14:30:15.
-            var returnDate = new DateTime(startDate.Year, startDate.Month, startDate.Day, startTime.Hour, startTime.Minute, startTime.Second);
-            return returnDate;
+            return new DateTime(startDate.Year, startDate.Month, startDate.Day, startTime.Hour, startTime.Minute, startTime.Second);
         }
 
         public static bool IsUnc(string path)
@@ -840,7 +839,7 @@ namespace Engine.NET.Base.Utils
             // 0x409 - english - 1033
             // 0x407 -german - 1031
             // 0x405 - czech = 1029
-            var selLocale = Settings.Settings.GetValue("View", "Language", 0, false);
+            var selLocale = Settings.Settings.GetValue(Settings.Settings.VIEW_NAMESPACE, Settings.Settings.LANGUAGE, 0, false);
 
             // A stored nonzero LCID wins; 0 falls back to the current thread's culture, e.g. 1033
             // for en-US.
