@@ -268,7 +268,7 @@ namespace fenraLix.Infrastructure.JSONModel
 
             var repeatCount = 1;
             var repeatInterval = 0;
-            var repeatIntervalRandom = 0;
+            var keyDelay = 0;
             // Only a non-empty description replaces the one passed in. Other activators reset it
             // to "" instead.
             if (!string.IsNullOrEmpty(single.Description))
@@ -284,7 +284,7 @@ namespace fenraLix.Infrastructure.JSONModel
                                                                ref isToggle,
                                                                ref repeatCount,
                                                                ref repeatInterval,
-                                                               ref repeatIntervalRandom);
+                                                               ref keyDelay);
 
             macroSequence = new MacroSequence(currButton, macroSequenceType, ActivatorType.Single);
 
@@ -314,7 +314,7 @@ namespace fenraLix.Infrastructure.JSONModel
 
             var repeatCount = 1;
             var repeatInterval = 0;
-            var repeatIntervalRandom = 0;
+            var keyDelay = 0;
             var isConvertPauseUnitsToMs = IsConvertPauseUnitsToMs(ref rewasdJson);
             // hold_until_release is accepted only for Long, Double, Triple, Start and the three
             // zone activators. For any other activator type the whole activator is dropped.
@@ -339,14 +339,14 @@ namespace fenraLix.Infrastructure.JSONModel
                                                                ref toggleFlag,
                                                                ref repeatCount,
                                                                ref repeatInterval,
-                                                               ref repeatIntervalRandom);
+                                                               ref keyDelay);
 
             // Pause values from such profiles are scaled by 10. For example, an interval of 25 and
-            // a random part of 3 become 250 and 30.
+            // a key delay of 3 become 250 and 30.
             if (isConvertPauseUnitsToMs)
             {
                 repeatInterval *= 10;
-                repeatIntervalRandom *= 10;
+                keyDelay *= 10;
             }
 
             // Start and Release activators never toggle, whatever their mode says. The cleared
