@@ -3,6 +3,7 @@ using fenraLix.Infrastructure.Enums;
 using fenraLix.Infrastructure.SupportedControllers;
 using reWASDProtocol.Infrastructure.Enums;
 using XBEliteWPF.Infrastructure;
+using XBEliteWPF.Utils.Extensions;
 using Xunit;
 
 namespace Tests;
@@ -38,5 +39,13 @@ public class ButtonLookupTests
                 ControllersHelper.GetGamepadButtonDescription(button, controllerType);
                 ControllersHelper.IsGamepadButtonExist(button, controllerType);
             }
+    }
+
+    // Pressure zones are offered on the Steam Deck for the trackpad directions GetZone has zones for.
+    [Fact]
+    public void PressureZonesAreOfferedForTrackpadCardinalsOnly()
+    {
+        Assert.True(GamepadButton.BTN_TRACKPAD_1_UP.IsPressureZonesMappingAvailiable(ControllerType.ControllerType_SteamDeck));
+        Assert.False(GamepadButton.BTN_TRACKPAD_1_UP_LEFT.IsPressureZonesMappingAvailiable(ControllerType.ControllerType_SteamDeck));
     }
 }

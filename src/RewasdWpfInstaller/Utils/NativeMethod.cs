@@ -78,7 +78,7 @@ namespace RewasdWpfInstaller.Utils
 	}
 
 	/// <summary>
-	/// The Win32 calls SetupHlpLib uses to start a process with a duplicate of this process's token.
+	/// The Win32 calls SetupHlpLib uses to start a process with a duplicate of the shell's token.
 	/// </summary>
 	internal static class NativeMethod
 	{
@@ -93,5 +93,14 @@ namespace RewasdWpfInstaller.Utils
 
 		[DllImport("kernel32.dll", SetLastError = true)]
 		public static extern bool CloseHandle(IntPtr handle);
+
+		[DllImport("user32.dll")]
+		public static extern IntPtr GetShellWindow();
+
+		[DllImport("user32.dll", SetLastError = true)]
+		public static extern uint GetWindowThreadProcessId(IntPtr hWnd, out uint processId);
+
+		[DllImport("kernel32.dll", SetLastError = true)]
+		public static extern IntPtr OpenProcess(uint desiredAccess, bool inheritHandle, uint processId);
 	}
 }

@@ -15,8 +15,9 @@ namespace RewasdWpfInstaller.Utils
 		}
 
 		/// <summary>
-		/// Duplicates the current process token as a primary token and starts commandLine with it.
-		/// Any failure returns silently, and the CreateProcessWithTokenW result is ignored.
+		/// Duplicates the shell's (non-elevated) process token as a primary token and starts
+		/// commandLine with it. Any failure returns silently, and the CreateProcessWithTokenW result
+		/// is ignored.
 		/// </summary>
 		public static void ExecLowerIntegrity(string commandLine)
 		{
@@ -24,9 +25,12 @@ namespace RewasdWpfInstaller.Utils
 			SafeTokenHandle duplicateTokenHandle = null;
 			STARTUPINFO startupInfo = default(STARTUPINFO);
 			PROCESS_INFORMATION processInformation = default(PROCESS_INFORMATION);
+			IntPtr shellProcess = IntPtr.Zero;
 			try
 			{
-				if (!NativeMethod.OpenProcessToken(Process.GetCurrentProcess().Handle, 11u, out accessToken))
+				NativeMethod.GetWindowThreadProcessId(NativeMethod.GetShellWindow(), out uint shellProcessId);
+				shellProcess = NativeMethod.OpenProcess(0x400u, false, shellProcessId);
+				if (!NativeMethod.OpenProcessToken(shellProcess, 11u, out accessToken))
 				{
 					return;
 				}
@@ -40,6 +44,10 @@ namespace RewasdWpfInstaller.Utils
 			}
 			finally
 			{
+				if (shellProcess != IntPtr.Zero)
+				{
+					NativeMethod.CloseHandle(shellProcess);
+				}
 				if (accessToken != null)
 				{
 					accessToken.Close();

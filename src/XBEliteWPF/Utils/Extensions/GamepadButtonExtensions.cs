@@ -1104,8 +1104,8 @@ public static class GamepadButtonExtensions
 
     public static bool IsPressureZonesMappingAvailiable(this GamepadButton gb, ControllerType? controllerType)
     {
-        // Только на Steam Deck
-        return gb.IsAnyPhysicalTrackPadDirection() && controllerType == ControllerType.ControllerType_SteamDeck;
+        // Только на Steam Deck; GetZone has pressure zones for the trackpad cardinals only
+        return gb.IsAnyPhysicalTrackPadDirection() && !gb.IsAnyPhysicalTrackDiagonalDirection() && controllerType == ControllerType.ControllerType_SteamDeck;
     }
 
     /// <summary>
