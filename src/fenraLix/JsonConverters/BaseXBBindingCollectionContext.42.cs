@@ -64,7 +64,7 @@ namespace fenraLix.JsonConverters
         {
             if (type.Assembly != typeof(global::fenraLix.JsonConverters.BaseXBBindingCollectionContext).Assembly) return null;
             if (type == typeof(global::XBEliteWPF.Infrastructure.KeyBindingsModel.BaseXBBindingCollection))
-                return this.BaseXBBindingCollection;
+                return Create_BaseXBBindingCollection(options);
             return null;
         }
     }
