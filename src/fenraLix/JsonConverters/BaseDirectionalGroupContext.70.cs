@@ -24,6 +24,7 @@ namespace fenraLix.JsonConverters
                 JsonObjectInfoValues<BaseDirectionalGroup> objectInfo = new JsonObjectInfoValues<BaseDirectionalGroup>
                 {
                     ObjectCreator = () => new BaseDirectionalGroup(),
+                    PropertyMetadataInitializer = _ => BaseDirectionalGroupPropInit(options),
                     SerializeHandler = null
                 };
 
