@@ -23,7 +23,7 @@ namespace fenraLix.JsonConverters
             {
                 JsonObjectInfoValues<BaseDirectionalGroup> objectInfo = new JsonObjectInfoValues<BaseDirectionalGroup>
                 {
-                    ObjectCreator = () => new BaseDirectionalGroup(),
+                    ObjectCreator = null,
                     PropertyMetadataInitializer = _ => BaseDirectionalGroupPropInit(options),
                     SerializeHandler = null
                 };
@@ -768,7 +768,7 @@ namespace fenraLix.JsonConverters
 
                 JsonObjectInfoValues<BaseTouchpadDirectionalGroup> objectInfo = new JsonObjectInfoValues<BaseTouchpadDirectionalGroup>
                 {
-                    ObjectCreator = () => new BaseTouchpadDirectionalGroup(),
+                    ObjectCreator = null,
                     PropertyMetadataInitializer = _ => properties,
                     SerializeHandler = null
                 };
